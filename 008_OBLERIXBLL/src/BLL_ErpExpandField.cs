@@ -1,0 +1,6 @@
+namespace OBLERIX.BLL
+{
+	public class BLL_ErpExpandField : BaseBLL.BaseBLL_ErpExpandField
+	{
+	}
+}

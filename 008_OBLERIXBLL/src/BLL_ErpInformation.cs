@@ -1,0 +1,6 @@
+namespace OBLERIX.BLL
+{
+	public class BLL_ErpInformation : BaseBLL.BaseBLL_ErpInformation
+	{
+	}
+}

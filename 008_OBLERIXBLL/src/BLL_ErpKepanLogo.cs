@@ -1,0 +1,6 @@
+namespace OBLERIX.BLL
+{
+	public class BLL_ErpKepanLogo : BaseBLL.BaseBLL_ErpKepanLogo
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using OBLERIX.DAL;
+using OBLERIX.Helper;
+using System.Data;
+
+namespace OBLERIX.BLL
+{
+    public class BLL_ErpPieceCommissionRecords : OBLERIX.BLL.BaseBLL.BaseBLL_ErpPieceCommissionRecords
+    {
+        public BLL_ErpPieceCommissionRecords()
+        { }
+
+        /// <summary>
+        /// 自定义查询
+        /// </summary>
+        /// <param name="StrWhere"></param>
+        /// <returns></returns>
+        public DataSet Vw_ErpPieceCommissionRecords(string StrWhere)
+        {
+            DAL_ErpPieceCommissionRecords dal = new DAL_ErpPieceCommissionRecords();
+            return dal.Vw_ErpPieceCommissionRecords(StrWhere);
+        }
+
+    }
+}

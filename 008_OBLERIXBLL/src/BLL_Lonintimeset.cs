@@ -1,0 +1,11 @@
+using OBLERIX.BLL.BaseBLL;
+using OBLERIX.DAL;
+using OBLERIX.Model;
+using Newtonsoft.Json;
+
+namespace OBLERIX.BLL
+{
+	public partial class BLL_Lonintimeset:BaseBLL_Lonintimeset
+	{
+	}
+}

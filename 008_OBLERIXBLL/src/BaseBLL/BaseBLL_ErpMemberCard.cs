@@ -1,0 +1,182 @@
+using System.Data;
+using System.Collections.Generic;
+using OBLERIX.StandardInterface;
+using OBLERIX.Model;
+using OBLERIX.Command;
+using OBLERIX.Helper;
+using OBLERIX.DAL;
+using OBLERIX.DAL.BaseDAL;
+
+namespace OBLERIX.BLL.BaseBLL
+{
+    /// <summary>
+    /// 代码生成器自动生成的BLL,如需要修改请在BaseBLL进行扩展 生成时间2018/8/7 14:56:57
+    /// </summary>
+    public class BaseBLL_ErpMemberCard : BaseBllOperate
+    {
+        /// <summary>
+        /// The DAL instance is created once per BLL object; IDal below exposes this same instance
+        /// to the base class.
+        /// </summary>
+        protected readonly OBLERIX.DAL.DAL_ErpMemberCard dal = new OBLERIX.DAL.DAL_ErpMemberCard();
+        public BaseBLL_ErpMemberCard() { }
+        #region 重写操作对象
+        /// <summary>
+        /// The base class reaches the data layer only through this override, so the base Add and
+        /// GetModelObjByCache work on this table's DAL.
+        /// </summary>
+        protected override IBaseDataLaye IDal
+        {
+            get { return dal; }
+        }
+        #endregion
+        #region 方式一：强类型处理
+
+        /// <summary>
+        /// 添加模型
+        /// </summary>
+        /// <param name="model">数据模型</param>
+        /// <returns>true/false</returns>
+        public bool Add(Model_ErpMemberCard model)
+        {
+            // A call with only a model binds to this overload, not the one with the optional
+            // argument, so the insert goes through the base class and leaves out "ID".
+            return base.Add(model, "ID");
+        }
+
+        /// <summary>
+        /// 添加模型
+        /// </summary>
+        /// <param name="model">数据模型</param>
+        /// <param name="overlookFieldList">过滤字段列表</param>
+        /// <returns>true/false</returns>
+        public bool Add(Model_ErpMemberCard model,string overlookFieldList="ID")
+        {
+            // The cast only succeeds if DAL_ErpMemberCard derives from BaseDAL_ErpMemberCard;
+            // otherwise it throws InvalidCastException.
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            return bll_dal.Add(model, overlookFieldList);
+        }
+
+        /// <summary>
+        /// 删除模型,此方法谨慎调用,表结构未删除字段ISRemove时使用删除记录
+        /// </summary>
+        /// <param name="model">数据模型</param>
+        /// <returns>true/false</returns>
+        public bool Delete(Model_ErpMemberCard model)
+        {
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            return bll_dal.Delete(model);
+        }
+
+        /// <summary>
+        /// 更新模型
+        /// </summary>
+        /// <param name="model">数据模型</param>
+        /// <param name="filterFieldName">过滤字段名/param>
+        /// <param name="operators">操作符</param>
+        /// <param name="overlookFieldList">忽略字段列表<param>
+        /// <returns>true/false</returns>
+        public bool Update(Model_ErpMemberCard model, string filterFieldName = "ID", string operators = "=", string overlookFieldList = "ID")
+        {
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            // By default this matches on ID = model.ID and leaves ID out of the written columns;
+            // another filter field changes which rows are updated.
+            return bll_dal.Update(model, filterFieldName,operators,overlookFieldList);
+        }
+
+        /// <summary>
+        /// 获取数据模型
+        /// </summary>
+        /// <param name="ID">ID</param>
+        /// <returns>model</returns>
+        public   Model_ErpMemberCard GetModel(int ID)
+        {
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            return bll_dal.GetModel(ID);
+        }
+
+        /// <summary>
+        /// 获取数据模型
+        /// </summary>
+        /// <param name="filterFieldName">过滤字段</param>
+        /// <param name="filterValue">过滤值</param>
+        /// <returns>model</returns>
+        public Model_ErpMemberCard GetModel(string filterFieldName, object filterValue)
+        {
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            // The result is cast directly, so an object of another type throws
+            // InvalidCastException, while null passes through.
+            return  (Model_ErpMemberCard)bll_dal.GetModelObject(filterFieldName,filterValue);
+        }
+
+        /// <summary>
+        /// 数据行赋予模型
+        /// </summary>
+        /// <param name="row">DataRow数据行</param>
+        /// <returns>model</returns>
+        public   Model_ErpMemberCard DataRowToModel(DataRow row)
+        {
+            BaseDAL_ErpMemberCard bll_dal = (BaseDAL_ErpMemberCard)dal;
+            return bll_dal.DataRowToModel(row);
+        }
+
+        /// <summary>
+        /// 缓存获取
+        /// </summary>
+        /// <param name="ID">ID</param>
+        /// <returns></returns>
+        public Model_ErpMemberCard GetModelByCache(int ID)
+        { 
+            // The cached object is cast to the model type, so the cache entry for this ID must
+            // hold a Model_ErpMemberCard.
+            return (Model_ErpMemberCard)base.GetModelObjByCache(ID);
+        }
+
+        /// <summary>
+        /// 返回数据列表
+        /// </summary>
+        /// <param name="strWhere">过滤条件语句</param>
+        /// <returns></returns>
+        public List<Model_ErpMemberCard> GetModelList(string strWhere)
+        {
+            // A call with one argument binds to this overload, not the one with the optional
+            // order, so it always sorts by ascending ID.
+            DataSet ds = ((OBLERIX.DAL.BaseDataOperate)dal).GetList(strWhere, "ID asc");
+            return DataTableToList(ds.Tables[0]);
+        }
+        
+        /// <summary>
+        /// 返回制定排序字段的数据列表
+        /// </summary>
+        /// <param name="strWhere">过滤条件语句</param>
+        /// <param name="filedOrder">指定排序字段</param>
+        /// <returns></returns>
+        public List<Model_ErpMemberCard> GetModelList(string strWhere,string filedOrder="ID asc")
+        {
+            // filedOrder is passed to the DAL unchanged; to get an order other than "ID asc" the
+            // caller must supply the second argument explicitly.
+            DataSet ds = ((OBLERIX.DAL.BaseDataOperate)dal).GetList(strWhere, filedOrder);
+            return DataTableToList(ds.Tables[0]);
+        }
+
+        /// <summary>
+        /// 数据表转化数据列表
+        /// </summary>
+        /// <param name="dt">数据表</param> 
+        /// <returns>数据列表</returns>
+        public List<Model_ErpMemberCard> DataTableToList(DataTable dt)
+        {
+            List<Model_ErpMemberCard> modelList = new List<Model_ErpMemberCard>();
+            // An empty table gives an empty list, not null; a converted object of another type
+            // makes the cast below throw.
+            List<object> modelObjList = base.GetDataTableToOblList(dt);
+            foreach (object model in modelObjList)
+            {
+                modelList.Add((Model_ErpMemberCard)model);
+            }
+            return modelList;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,125 @@
+using System.Collections.Generic; 
+using System.Data;
+using OBLERIX.StandardInterface;
+using OBLERIX.DAL;
+using OBLERIX.Model;
+using OBLERIX.DAL.BaseDAL;
+
+
+namespace OBLERIX.BLL.BaseBLL
+{
+    /// <summary>
+    /// Business wrapper for vendor records, backed by DAL_ErpVendor.
+    /// </summary>
+    public class BaseBLL_ErpVendor:BaseBllOperate
+    {
+        /// <summary>
+        /// 实例化接口
+        /// </summary>
+        protected readonly DAL_ErpVendor dal = new DAL_ErpVendor();
+        /// <summary>
+        /// 构造函数,继承基类
+        /// </summary>
+        public BaseBLL_ErpVendor() { }
+        /// <summary>
+        /// 初始化抽象类
+        /// </summary>
+        protected override IBaseDataLaye IDal
+        {
+            // The base class cache and list helpers reach the data layer through this property.
+            get { return this.dal; }
+        }
+        /// <summary>
+        /// 新增model到数据库
+        /// 备注:采用系统默认的方式
+        /// </summary>
+        /// <param name="model">实体对象model</param>
+        public bool Add(Model_ErpVendor model)
+        {
+            // A one-argument call binds here rather than to the overload with a defaulted
+            // parameter; the "ID" column is left out of the insert.
+            return base.Add(model, "ID");
+        }
+        /// <summary>
+        /// 新增实体对象
+        /// </summary>
+        /// <param name="model">实体对象</param>
+        /// <param name="overlookFieldList">需要忽略的字段</param>
+        /// <returns></returns>
+        public bool Add(Model_ErpVendor model, string overlookFieldList = "ID")
+        {
+            // This overload is used only when a skip list is given explicitly.
+            return ((BaseDAL_ErpVendor)this.dal).Add(model, overlookFieldList);
+        } 
+        /// <summary>
+        /// 删除数据
+        /// </summary>
+        public bool Delete(Model_ErpVendor model)
+        {
+            return ((BaseDAL_ErpVendor)this.dal).Delete(model);
+        }
+        /// <summary>
+        /// 更新 model 到数据库
+        /// </summary>
+        /// <param name="model">实体对象模型</param>
+        /// <param name="filterFieldName">过滤字段</param>
+        /// <param name="operators">过滤运算符</param>
+        /// <param name="overlookFieldList">需要忽略的列,不进行更新的列格式:Field+','</param>
+        /// <returns></returns>
+        public bool Update(Model_ErpVendor model, string filterFieldName = "ID", string operators = "=", string overlookFieldList = "ID")
+        {
+            // The default filter is ID = model.ID; the ID column is excluded from the update.
+            return ((BaseDAL_ErpVendor)this.dal).Update(model, filterFieldName, operators, overlookFieldList);
+        }
+        /// <summary>
+        /// 根据表主键ID，得到一个对象实体
+        /// </summary>
+        /// <param name="ID">主键ID</param>
+        /// <returns></returns>
+        public Model_ErpVendor GetModel(int ID)
+        {
+            return ((BaseDAL_ErpVendor)this.dal).GetModel(ID);
+        }
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public Model_ErpVendor DataRowToModel(DataRow row)
+        {
+            return ((BaseDAL_ErpVendor)this.dal).DataRowToModel(row);
+        }
+        /// <summary>
+        /// 根据主键获取实体(先从缓存获取，缓存没有再从数据库获取，且数据添加到缓存中，方便下次获取)
+        /// </summary>
+        public Model_ErpVendor GetModelByCache(int ID)
+        {
+            // This throws InvalidCastException if the cache holds another type under this ID.
+            return (Model_ErpVendor)GetModelObjByCache(ID);
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// 备注:表的主键必须为ID且自动增长
+        /// </summary>
+        public List<Model_ErpVendor> GetModelList(string strWhere)
+        {
+            // Ascending ID order; strWhere is passed through unchanged.
+            DataSet ds = this.dal.GetList(strWhere, "ID asc");
+            // This assumes the result holds at least one table.
+            return DataTableToList(ds.Tables[0]);
+        }
+        /// <summary>
+        /// 把DataTable转成实体列表
+        /// </summary>
+        public List<Model_ErpVendor> DataTableToList(DataTable dt)
+        {
+            List<Model_ErpVendor> modelList = new List<Model_ErpVendor>();
+            // No items gives an empty list.
+            var obl=GetDataTableToOblList(dt);
+            foreach (var model in obl)
+            {
+                // Each item must be a Model_ErpVendor, or the cast throws.
+                modelList.Add((Model_ErpVendor)model);
+            }
+            return modelList;
+        }
+    }
+}

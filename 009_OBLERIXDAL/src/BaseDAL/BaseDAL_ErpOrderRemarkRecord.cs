@@ -1,0 +1,110 @@
+using System.Data;
+using OBLERIX.Model;
+using System.Data.SqlClient;
+using OBLERIX.Helper;
+
+namespace OBLERIX.DAL.BaseDAL
+{
+    public class BaseDAL_ErpOrderRemarkRecord : BaseDataOperate
+    {
+
+        private string _tableName = "tb_ErpOrderRemarkRecord";
+        public BaseDAL_ErpOrderRemarkRecord()
+        {
+            this.TableFieldNameString = "";
+
+        }
+
+        public override string TableName
+        {
+            get { return _tableName; }
+            set { _tableName = value; }
+        }
+
+        public override object ObjModel
+        {
+            get
+            {
+                return CurrentModel;
+            }
+        }
+        public Model_ErpOrderRemarkRecord CurrentModel
+        {
+            get
+            {
+                return new Model_ErpOrderRemarkRecord();
+            }
+        }
+
+        private string _tableFieldNameString = "";
+
+        public override string TableFieldNameString
+        {
+            get { return _tableFieldNameString; }
+            set { _tableFieldNameString = value; }
+        }
+
+            
+        #region OverrideMethod 方法重写区
+		/// <summary>
+		/// ID is left out of the inserted columns, so a value set on the model is not written.
+		/// </summary>
+		public bool Add(Model.Model_ErpOrderRemarkRecord  model)
+        {
+            return Add(model, "ID");
+        }
+        public bool Add(Model.Model_ErpOrderRemarkRecord model, string overlookFieldList = "ID")
+        {
+            return base.Add(model, overlookFieldList);
+        }
+        /// <summary>
+        /// Only the ID is used; a null model throws before any delete.
+        /// </summary>
+        public bool Delete(Model.Model_ErpOrderRemarkRecord model)
+        {
+            return this.Delete(model.ID);
+        }
+        /// <summary>
+        /// Rows are matched by ID, and ID is left out of the written columns, so the key is never
+        /// changed.
+        /// </summary>
+        public bool Update(Model.Model_ErpOrderRemarkRecord model)
+        {
+            return Update(model, "ID", "=", "ID");
+        }
+        /// <summary>
+        /// The cast to object binds this call to the base overload; without it the call would pick
+        /// this method again and recurse without end.
+        /// </summary>
+        public bool Update(Model.Model_ErpOrderRemarkRecord model, string filterFieldName = "ID", string operators = "=", string overlookFieldList = "ID")
+        {
+            return this.Update((object)model, filterFieldName, operators, overlookFieldList);
+        }
+      
+        public new Model_ErpOrderRemarkRecord GetModel(int ID)
+        {
+
+            DataRow row = GetDataRow(ID);
+            return this.DataRowToModel(row);
+
+        }
+
+        #endregion
+
+        #region 通用方法区
+
+        /// <summary>
+        /// 将一行数据转成Model模型
+        /// </summary>
+        /// <param name="row"></param>
+        /// <returns></returns>
+        public new Model.Model_ErpOrderRemarkRecord DataRowToModel(DataRow row)
+        {
+            return DataRowToModelObject(row) as Model.Model_ErpOrderRemarkRecord;
+        }
+		
+		#endregion
+
+    }
+
+}

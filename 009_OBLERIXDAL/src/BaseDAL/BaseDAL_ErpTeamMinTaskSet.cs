@@ -1,0 +1,112 @@
+using System.Data;
+using OBLERIX.Model;
+using System.Data.SqlClient;
+using OBLERIX.Helper;
+
+namespace OBLERIX.DAL.BaseDAL
+{
+    public class BaseDAL_ErpTeamMinTaskSet : BaseDataOperate
+    {
+
+        /// <summary>
+        /// 最低产量保证
+        /// </summary>
+        private string _tableName = "tb_ErpTeamMinTaskSet";
+        public BaseDAL_ErpTeamMinTaskSet()
+        {
+            this.TableFieldNameString = "";
+
+        }
+
+        public override string TableName
+        {
+            get { return _tableName; }
+            set { _tableName = value; }
+        }
+
+        public override object ObjModel
+        {
+            get
+            {
+                return CurrentModel;
+            }
+        }
+        public Model_ErpTeamMinTaskSet CurrentModel
+        {
+            get
+            {
+                return new Model_ErpTeamMinTaskSet();
+            }
+        }
+
+        private string _tableFieldNameString = "";
+
+        public override string TableFieldNameString
+        {
+            get { return _tableFieldNameString; }
+            set { _tableFieldNameString = value; }
+        }
+
+            
+        #region OverrideMethod 方法重写区
+		/// <summary>
+		/// ID is left out of the inserted columns, so a value set on the model is not written.
+		/// </summary>
+		public bool Add(Model.Model_ErpTeamMinTaskSet  model)
+        {
+            return Add(model, "ID");
+        }
+        public bool Add(Model.Model_ErpTeamMinTaskSet model, string overlookFieldList = "ID")
+        {
+            return base.Add(model, overlookFieldList);
+        }
+        public bool Delete(Model.Model_ErpTeamMinTaskSet model)
+        {
+            return this.Delete(model.ID);
+        }
+        /// <summary>
+        /// Rows are matched by ID, and ID is not written, so the key never changes.
+        /// </summary>
+        public bool Update(Model.Model_ErpTeamMinTaskSet model)
+        {
+            return Update(model, "ID", "=", "ID");
+        }
+        /// <summary>
+        /// Without the cast to object this call would bind to this method itself and recurse
+        /// forever; the cast sends it to the base overload.
+        /// </summary>
+        public bool Update(Model.Model_ErpTeamMinTaskSet model, string filterFieldName = "ID", string operators = "=", string overlookFieldList = "ID")
+        {
+            return this.Update((object)model, filterFieldName, operators, overlookFieldList);
+        }
+      
+        /// <summary>
+        /// Hides the base method with new; a row that converts to another type comes back as null.
+        /// </summary>
+        public new Model_ErpTeamMinTaskSet GetModel(int ID)
+        {
+
+            DataRow row = GetDataRow(ID);
+            return this.DataRowToModel(row);
+
+        }
+
+        #endregion
+
+        #region 通用方法区
+
+        /// <summary>
+        /// 将一行数据转成Model模型
+        /// </summary>
+        /// <param name="row"></param>
+        /// <returns></returns>
+        public new Model.Model_ErpTeamMinTaskSet DataRowToModel(DataRow row)
+        {
+            return DataRowToModelObject(row) as Model.Model_ErpTeamMinTaskSet;
+        }
+		
+		#endregion
+
+    }
+
+}

@@ -1,0 +1,12 @@
+using OBLERIX.DAL.BaseDAL;
+using OBLERIX.DAL.BaseDAL.DBProvider;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.WinAPI;
+namespace OBLERIX.DAL
+{
+    public class DAL_DressDepositReceivables : BaseDAL_ErpDressDepositReceivables
+    {
+        //tb_ErpDressDepositReceivables 租衣登记表
+    }
+}

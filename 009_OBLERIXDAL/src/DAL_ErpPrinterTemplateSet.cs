@@ -1,0 +1,13 @@
+using OBLERIX.DAL.BaseDAL;
+using OBLERIX.Model;
+using OBLERIX.DAL.Common;
+using OBLERIX.Helper;
+namespace OBLERIX.DAL
+{
+    public class DAL_ErpPrinterTemplateSet : BaseDAL_ErpPrinterTemplateSet
+    {
+        public DAL_ErpPrinterTemplateSet()
+        {
+        }
+    }
+}

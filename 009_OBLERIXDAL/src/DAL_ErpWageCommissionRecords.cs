@@ -1,0 +1,14 @@
+using OBLERIX.DAL.BaseDAL;
+using OBLERIX.Model;
+using OBLERIX.DAL.Common;
+using OBLERIX.Helper;
+
+namespace OBLERIX.DAL
+{
+    public class DAL_ErpWageCommissionRecords : BaseDAL_ErpWageCommissionRecords
+    {
+        public DAL_ErpWageCommissionRecords()
+        {
+        }
+    }
+}

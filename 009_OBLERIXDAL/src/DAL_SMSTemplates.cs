@@ -1,0 +1,575 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Collections.Generic;
+using OBLERIX.Model;
+using OBLERIX.DAL.BaseDAL;
+using System.Runtime.Serialization.Formatters.Binary;
+using OBLERIX.DAL;
+using OBLERIX.Helper;
+namespace OBLERIX.DAL
+{
+    /// <summary>
+    /// DAL_SMSTemplates 的摘要说明
+    /// </summary>
+    public class DAL_SMSTemplates : OBLERIX.DAL.BaseDAL.BaseDAL_SMSTemplates
+    {
+        public DAL_SMSTemplates()
+        {
+        }
+
+        /// <summary>
+        /// 转义SQL字符串中的单引号
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// 批量设置短信模版是否启用
+        /// </summary>
+        /// <param name="idList">IDList</param>
+        /// <param name="isEnabled">true:是 false:否</param>
+        /// <returns></returns>
+        public Boolean UpdateIsEnabled(string idList, Boolean isEnabled)
+        {
+            bool result = false;
+            int num = 0;
+            if (isEnabled)
+            {
+                num = 1;
+            }
+            List<string> ids = new List<string>();
+            foreach (string part in idList.Split(','))
+            {
+                string id = part.Trim();
+                if (id.Length == 0)
+                {
+                    continue;
+                }
+                long value;
+                if (!long.TryParse(id, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out value))
+                {
+                    return result;
+                }
+                ids.Add(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            }
+            string sqlString = "UPDATE [dbo].[tb_SMSTemplates] SET [ST_IsEnabled] =" + num + "  WHERE id in (" + string.Join(",", ids) + ")";
+            if (ids.Count > 0)
+            {
+                if (SQLHelper.ExecuteSql(sqlString) > 0) result = true;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 获取医院客服通讯录客户列表
+        /// </summary>
+        /// <param name="whereString">查询条件</param>
+        /// <returns>医院客服通讯录客户列表</returns>
+        public DataTable GetHospitalTrackingSystemCustomerList(string whereString)
+        {
+            DataTable dt = new DataTable();
+            string strSql = "select ID,Hct_Oddnumber,Hct_CustomerName,Hct_CustomerName_PY,Hct_BabyName,Hct_BabyName_PY,Hct_BabySex,Hct_BabyBirthday,Hct_AreLunar,GregorianCalendar_Birthday,GregorianCalendar_NowYearBirthday,Hct_BirthdayType,Age_Year,Age_Day,Age_String,Hct_DividedShop,DaysOfPregnancy,WeeksOfPregnancy FROM [dbo].[View_HospitalCustomer] where  " + whereString;
+            dt = SQLHelper.Query(strSql).Tables[0];
+            return dt;
+        }
+
+        /// <summary>
+        /// 获取距离会员纪念日容差范围内的客户
+        /// </summary>
+        /// <param name="whereString">查询条件</param>
+        /// <returns>距离会员纪念日容差范围内的客户</returns>
+        public DataTable GetMemorialDayCustomerList(string whereString)
+        {
+            DataTable dt = new DataTable();
+            string strSql = "select [Cus_CustomerNumber],GM_RelatedPersonID,[Cus_Name],Cus_Sex_cs,Cus_Telephone,GregorianCalendar_NowYearBirthday ,[Age_Year],[Age_Day],[GregorianCalendar_NowYearDayForMarriage],[GregorianCalendar_DayForMarriage],[GP_DividedShop] FROM [dbo].[View_CustomerGroupAndCustomerGroupMembersAndErpCustomer] where  " + whereString;
+            dt = SQLHelper.Query(strSql).Tables[0];
+            return dt;
+        }
+
+        /// <summary>
+        /// 获取距离会员纪念日容差范围内的员工
+        /// </summary>
+        /// <param name="whereString">查询条件</param>
+        /// <returns></returns>
+        public DataTable GetMemorialDayEmployeeList(string whereString)
+        {
+            DataTable dt = new DataTable();
+            string strSql = "SELECT [ID] ,[User_Name] ,[User_Sex] ,[User_Telephone] ,User_DateOfBirth,[User_DividedShop] ,GregorianCalendar_NowYearBirthday FROM [dbo].[Vw_MemorialDayEmployeeList]   where  " + whereString;
+            dt = SQLHelper.Query(strSql).Tables[0];
+            return dt;
+        }
+
+        /// <summary>
+        /// 获取会员卡有效期限将至列表
+        /// </summary>
+        ///<param name="whereString">查询条件</param>
+        /// <returns>会员卡有效期限将至列表</returns>
+        public DataTable GetMemberCardValidList(string whereString)
+        {
+            DataTable dt = new System.Data.DataTable();
+            string strSql = "select [ID],[Mcvy_Number],[Mcvy_Type],[Mcvy_ValidityTime],[Mcvy_CreateDatetime],[Mcvy_CreateName],[Mcvy_UpdateDatetime],[Mcvy_UpdateName]FROM [dbo].[tb_ErpMemberCardValidity]   where  " + whereString;
+            dt = SQLHelper.Query(strSql).Tables[0];
+            return dt;
+        }
+
+        public System.Data.DataTable GetParental(string BBID)
+        {
+              System.Data.DataSet ds= SQLHelper.Query("SELECT distinct GM_CustomerID  FROM tb_ErpCustomerGroupMembers where  GM_ProtagonistCustomer=0 and GM_RelatedPersonID='" + SqlText(BBID) + "'");
+              return ds.Tables[0];
+        }
+
+        /// <summary>
+        /// 获取常用短信类别
+        /// </summary>
+        /// <returns>常用短信类别</returns>
+        public System.Collections.Generic.List<string> GetCommonSMSClassList()
+        {
+            System.Collections.Generic.List<string> result = new System.Collections.Generic.List<string>();
+            DataSet ds = SQLHelper.Query("SELECT [ST_Title] FROM [dbo].[tb_SMSTemplates] where [ST_Type]=0 group by [ST_Title]");
+            try
+            {
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                {
+                    result.Add(ds.Tables[0].Rows[i][0].ToString());
+                }
+            }
+            catch { }
+            return result;
+        }
+
+        /// <summary>
+        /// 获取生成财务短信
+        /// </summary>
+        /// <param name="storeID">门市ID</param>
+        /// <param name="date">日期</param>
+        /// <returns></returns>
+        public string GetGenerateFinancialSMS(string storeID, DateTime date)
+        {
+            string result = "";
+            DAL_ErpOrder ordDal = new DAL_ErpOrder();
+            DataTable dtcompanyInfo = ordDal.GetView_Custom("tb_ErpCompanyInfo", " Company_DividedShop='" + SqlText(storeID) + "'", "", "Company_Name").Tables[0];
+            if (dtcompanyInfo.Rows.Count > 0)
+            {
+                string companyName = dtcompanyInfo.Rows[0]["Company_Name"].ToString();
+                result = companyName + "  " + date.ToString("MM-dd") + "  ";
+                string sdate = date.ToString("yyyy-MM-dd");
+                string txtSql = ordDal.GetView_CustomReturnExecuteSql("tb_ErpOrder", "(Ord_CreateDatetime between '" + Convert.ToDateTime(sdate).ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + Convert.ToDateTime(sdate).AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')", "", "Ord_Type,Ord_Class");
+                txtSql += ";" + ordDal.GetView_CustomReturnExecuteSql("tb_ErpSystemCategory", "", "", "Sc_ClassCode,Sc_ClassName");
+                txtSql += ";" + ordDal.GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", "(日期 between '" + Convert.ToDateTime(sdate).ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + Convert.ToDateTime(sdate).AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')", "", "sum(金额) as 金额");
+                txtSql += ";" + ordDal.GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", "(日期 between '" + Convert.ToDateTime(sdate).ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + Convert.ToDateTime(sdate).AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')", "", "金额,类别,付款方式,日期,模块");
+                DataSet ds = ordDal.GetView_Custom(txtSql);
+                DataTable dt = ds.Tables["ds"];
+                DataRow[] dr0 = dt.Select("Ord_Type = '0'");
+                DataRow[] dr1 = dt.Select("Ord_Type = '1'");
+                DataRow[] dr2 = dt.Select("Ord_Type = '2'");
+                DataRow[] dr3 = dt.Select("Ord_Type = '3'");
+                DataRow[] dr4 = dt.Select("Ord_Type = '4'");
+                DataRow[] dr5 = dt.Select("Ord_Class = '0'");
+                System.Data.DataTable dts = ds.Tables["ds1"];
+                dts.PrimaryKey = new System.Data.DataColumn[] { dts.Columns["Sc_ClassCode"] };
+                System.Collections.Hashtable hs = new System.Collections.Hashtable();
+                decimal totalPerformance = 0; decimal main = 0; decimal outsource = 0; decimal faceTest = 0; decimal communityRevenue = 0; decimal others = 0; decimal marryCode = 0; decimal others1 = 0;
+                decimal others2 = 0;   decimal others3 = 0;  decimal paymentForTheDress = 0;   decimal refundOfTheDress = 0;
+                decimal dressEssentialLoss = 0;
+                System.Data.DataTable dt1 = ds.Tables["ds2"];
+                for (int i = 0; i < dt1.Rows.Count; i++)
+                {
+                    if (!string.IsNullOrEmpty(dt1.Rows[i]["金额"].ToString().Trim()))
+                    {
+                        totalPerformance += Convert.ToDecimal(dt1.Rows[i]["金额"]);
+                    }
+                }
+                System.Data.DataTable dt2 = ds.Tables["ds3"];
+                DataRow[] dr6 = dt2.Select("模块 = '订单收款'");
+
+                for (int i = 0; i < dr6.Length; i++)
+                {
+                    if (dr6[i]["类别"].ToString().Trim() == "全款" || dr6[i]["类别"].ToString().Trim() == "预约收款")
+                    {
+                        main += Convert.ToDecimal(dr6[i]["金额"]);
+                    }
+                    else if (dr6[i]["类别"].ToString().Trim() == "预约补款")
+                    {
+                        outsource += Convert.ToDecimal(dr6[i]["金额"]);
+                    }
+                    else if (dr6[i]["类别"].ToString().Trim() == "后期收款")
+                    {
+                        if (dr6[i]["付款方式"].ToString().Trim() != "储值卡扣款" && dr6[i]["付款方式"].ToString().Trim() != "代金券" && dr6[i]["付款方式"].ToString().Trim() != "BEBACCAFEGECFBJFD" && dr6[i]["付款方式"].ToString().Trim() != "BEBCABAJBDFBBJGID")
+                        {//不是使用储值卡扣款、代金券
+                            faceTest += Convert.ToDecimal(dr6[i]["金额"]);
+                        }
+                    }
+                }
+                DataRow[] dr7 = dt2.Select("模块 = '其它收款'");
+
+                for (int i = 0; i < dr7.Length; i++)
+                {
+                    if (dr7[i]["类别"].ToString().Trim() == "收入")
+                    {
+                        others += Convert.ToDecimal(dr7[i]["金额"]);
+                    }
+                    else if (dr7[i]["类别"].ToString().Trim() == "支出")
+                    {
+                        others2 += Convert.ToDecimal(dr7[i]["金额"]);
+                        if (dr7[i]["付款方式"].ToString().Trim() == "BEBACCAFFHEAJICDF" || dr7[i]["付款方式"].ToString().Trim() == "现金")
+                        {
+                            others3 += Convert.ToDecimal(dr7[i]["金额"]);
+                        }
+                    }
+                    else if (dr7[i]["类别"].ToString().Trim() == "财务支出")
+                    {
+                        others2 += Convert.ToDecimal(dr7[i]["金额"]);
+                    }
+                }
+                DataRow[] dr8 = dt2.Select("模块 = '会员充值'");
+
+                for (int i = 0; i < dr8.Length; i++)
+                {
+                    marryCode += Convert.ToDecimal(dr8[i]["金额"]);
+                }
+                DataRow[] dr9 = dt2.Select("模块 = '服务消费'");
+
+                for (int i = 0; i < dr9.Length; i++)
+                {
+                    others1 += Convert.ToDecimal(dr9[i]["金额"]);
+                }
+                DataRow[] dr10 = dt2.Select("模块 = '摄友会收款'");
+
+                for (int i = 0; i < dr10.Length; i++)
+                {
+                    communityRevenue += Convert.ToDecimal(dr10[i]["金额"]);
+                }
+                DataRow[] dr11 = dt2.Select("模块 = '礼服押金'");
+
+                for (int i = 0; i < dr11.Length; i++)
+                {
+                    paymentForTheDress += Convert.ToDecimal(dr11[i]["金额"]);
+                }
+                DataRow[] dr12 = dt2.Select("模块 = '礼服退款'");
+
+                for (int i = 0; i < dr12.Length; i++)
+                {
+                    refundOfTheDress += Convert.ToDecimal(dr12[i]["金额"]);
+                }
+                DataRow[] dr13 = dt2.Select("模块 = '礼服报损'");
+
+                for (int i = 0; i < dr13.Length; i++)
+                {
+                    dressEssentialLoss += Convert.ToDecimal(dr13[i]["金额"]);
+                }
+
+
+                //返现支出
+                DataRow[] drCashback = dt2.Select("模块 = '会员返现'");
+                for (int i = 0; i < drCashback.Length; i++)
+                {
+                    others2 += Convert.ToDecimal(drCashback[i]["金额"]);
+                    others3 += Convert.ToDecimal(drCashback[i]["金额"]);
+                }
+                //摄友会返还款
+                DataRow[] drRefundSyh = dt2.Select("模块 = '摄友会返还款'");
+                for (int i = 0; i < drRefundSyh.Length; i++)
+                {
+                    others2 += Convert.ToDecimal(drRefundSyh[i]["金额"]);
+                }
+
+                #region 获取现金
+                for (int i = 0; i < dt2.Rows.Count; i++)
+                {
+                    //添加除礼服退款以外的记录
+                    if (dt2.Rows[i]["模块"].ToString().Trim() != "礼服退款" && dt2.Rows[i]["类别"].ToString().Trim() != "支出" && dt2.Rows[i]["类别"].ToString().Trim() != "财务支出")
+                    {
+                        System.Data.DataRow dr14 = dts.Rows.Find(dt2.Rows[i]["付款方式"].ToString().Trim());
+                        if (dr14 != null)
+                        {
+                            if (hs.ContainsKey(dr14["Sc_ClassName"].ToString().Trim()))
+                            {
+                                hs[dr14["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(hs[dr14["Sc_ClassName"].ToString().Trim()].ToString()) + Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                            }
+                            else
+                            {
+                                hs[dr14["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                            }
+                        }
+                        else
+                        {
+                            if (hs.ContainsKey(dt2.Rows[i]["付款方式"].ToString().Trim()))
+                            {
+                                hs[dt2.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(hs[dt2.Rows[i]["付款方式"].ToString().Trim()].ToString()) + Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                            }
+                            else
+                            {
+                                hs[dt2.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                            }
+                        }
+                    }
+                }
+
+
+
+                string HandleValue = "；进帐方式：";
+                decimal SupplierManagementFees = 0;
+                foreach (System.Collections.DictionaryEntry de in hs)
+                {
+                    if (de.Key.ToString().Trim() == "现金")
+                    {
+                        SupplierManagementFees += Convert.ToDecimal(de.Value);
+                    }
+                    if (Convert.ToDecimal(de.Value) != 0)
+                    {
+                        HandleValue += de.Key.ToString().Trim() + "：" + de.Value.ToString().Trim() + "；";
+                    }
+                }
+                #endregion
+
+                decimal total = main + outsource + faceTest + communityRevenue + others + marryCode+others1 + dressEssentialLoss;
+                decimal net = total - others2;
+                string str = "";
+                if (dr0.Length > 0)
+                    str += "婚纱：" + dr0.Length + "；";
+                if (dr1.Length > 0)
+                    str += "儿童：" + dr1.Length + "；";
+                if (dr2.Length > 0)
+                    str += "写真：" + dr2.Length + "；";
+                if (dr3.Length > 0)
+                    str += "服务：" + dr3.Length + "；";
+                if (dr4.Length > 0)
+                    str += "婚庆：" + dr4.Length + "；";
+                if (dr5.Length > 0)
+                    result += "其中意向：" + dr5.Length + "；";
+                if (!string.IsNullOrEmpty(str))
+                    str = "订单数：" + str;
+
+                string str1 = "总收入:" + total + "；支出:" + others2 + "；";
+                if (!totalPerformance.Equals(0))
+                    str1 += "总业绩：" + totalPerformance + "；";
+                if (!net.Equals(0))
+                    str1 += "净收入：" + net + "；";
+                if (!main.Equals(0))
+                    str1 += "订单定金：" + main + "；";
+                if (!outsource.Equals(0))
+                    str1 += "订单补款：" + outsource + "；";
+                if (!faceTest.Equals(0))
+                    str1 += "后期收入：" + faceTest + "；";
+                if (!others.Equals(0))
+                    str1 += "其它收入：" + others + "；";
+                if (!marryCode.Equals(0))
+                    str1 += "会员充值：" + marryCode + "；";
+                if (!others1.Equals(0))
+                    str1 += "服务卡充值：" + others1 + "；";
+                if (!communityRevenue.Equals(0))
+                    str1 += "摄友会收款：" + communityRevenue + "；";
+                if (!dressEssentialLoss.Equals(0))
+                    str1 += "当天礼服报损：" + dressEssentialLoss + "；";
+                if (!others2.Equals(0))
+                    str1 += "支出：" + others2 + "；";
+                if (!paymentForTheDress.Equals(0))
+                    str1 += "当天押金：" + paymentForTheDress + "；";
+                if (!refundOfTheDress.Equals(0))
+                    str1 += "当天退押金：" + refundOfTheDress + "；";
+                if (!string.IsNullOrEmpty(str1))
+                    str1 = "财务统计：" + str1;
+
+                if (!string.IsNullOrEmpty(str))
+                    result += str;
+                if (!string.IsNullOrEmpty(str1))
+                    result += str1;
+                result += HandleValue.Trim('；') + "柜台现金：" + (SupplierManagementFees - others3 - refundOfTheDress);
+            }
+            return result;
+        }
+        /// <summary>
+        /// 当前订单可收取金额的总和
+        /// </summary>
+        ///<param name="time">时间</param>
+        ///<param name="Pay_PaymentMethod">付款方式</param>
+        /// <returns>当前订单可收取金额的总和</returns>
+        public decimal PayTotalRevenueSun(string time, string Pay_PaymentMethod)
+        {
+            DAL_ErpWagesSet aveDal = new DAL_ErpWagesSet();
+            decimal sumVal = 0;
+            System.Text.StringBuilder whereString = new System.Text.StringBuilder();
+            whereString.Append(" Pay_CreateDatetime>='" + SqlText(time) + "' and Pay_CreateDatetime<='" + SqlText(time) + " 23:59:59.000'");
+            if (!string.IsNullOrEmpty(Pay_PaymentMethod))
+            {
+                whereString.Append(" and Pay_PaymentMethod='" + SqlText(Pay_PaymentMethod) + "'");
+            }
+            System.Data.DataTable dt = aveDal.GetTwoPieSum(whereString.ToString()).Tables[0];
+            if (string.IsNullOrEmpty(dt.Rows[0]["Pay_AmountOf"].ToString()))
+            {
+                sumVal = 0;
+            }
+            else
+            {
+                sumVal = Convert.ToDecimal(dt.Rows[0]["Pay_AmountOf"]);
+            }
+            return sumVal;
+        }
+        /// <summary>
+        /// 篸加的金额总和
+        /// </summary>
+        ///<param name="time">时间</param>
+        ///<param name="Pay_PaymentMethod">付款方式</param>
+        /// <returns>篸加的金额总和</returns>
+        public decimal PayOtherIncomeSum(string time, string Pay_PaymentMethod)
+        {
+            DAL_ErpWagesSet aveDal = new DAL_ErpWagesSet();
+            decimal sumVal; //总价
+
+            System.Text.StringBuilder whereString = new System.Text.StringBuilder();
+            whereString.Append("Oiae_Type='收入' and Oiae_IEDatetime>='" + SqlText(time) + "' and Oiae_IEDatetime<='" + SqlText(time) + " 23:59:59.000'");
+            if (!string.IsNullOrEmpty(Pay_PaymentMethod))
+            {
+                whereString.Append(" and Oiae_PaymentMethod='" + SqlText(Pay_PaymentMethod) + "'");
+            }
+
+            System.Data.DataTable dt = aveDal.GetOtherIncomeSum(whereString.ToString()).Tables[0];
+            if (string.IsNullOrEmpty(dt.Rows[0]["Oiae_Money"].ToString()))
+            {
+                sumVal = 0;
+            }
+            else
+            {
+                sumVal = Convert.ToDecimal(dt.Rows[0]["Oiae_Money"]);
+            }
+            return sumVal;
+        }
+        /// <summary>
+        /// 会员充值金额总和
+        /// </summary>
+        ///<param name="time">时间</param>
+        ///<param name="Pay_PaymentMethod">付款方式</param>
+        /// <returns>会员充值金额总和</returns>
+        public decimal PayMembersRechargeSum(string time, string Pay_PaymentMethod)
+        {
+            DAL_ErpWagesSet aveDal = new DAL_ErpWagesSet();
+            decimal sumVal;
+            System.Text.StringBuilder whereString = new System.Text.StringBuilder();
+            whereString.Append("  Mcrr_CreateDatetime>='" + SqlText(time) + "' and Mcrr_CreateDatetime<='" + SqlText(time) + " 23:59:59.000'");
+            if (!string.IsNullOrEmpty(Pay_PaymentMethod))
+            {
+                whereString.Append(" and Mcrr_PaymentMethod='" + SqlText(Pay_PaymentMethod) + "'");
+            }
+
+            System.Data.DataTable dt = aveDal.GetMembersRechargeSum(whereString.ToString()).Tables[0];
+            if (string.IsNullOrEmpty(dt.Rows[0]["Mcrr_RechargeAmount"].ToString()))
+            {
+                sumVal = 0;
+            }
+            else
+            {
+                sumVal = Convert.ToDecimal(dt.Rows[0]["Mcrr_RechargeAmount"]);
+            }
+            return sumVal;
+        }
+
+        /// <summary>
+        /// 会员卡收取金额总和
+        /// </summary>
+        ///<param name="time">时间</param>
+        ///<param name="Pay_PaymentMethod">付款方式</param>
+        /// <returns>会员卡收取金额总和</returns>
+        public decimal PayMemberCardPayment(string time, string Pay_PaymentMethod)
+        {
+            decimal sumVal;
+            System.Text.StringBuilder whereString = new System.Text.StringBuilder();
+            whereString.Append(" and 创建日期>='" + SqlText(time) + "' and 创建日期<='" + SqlText(time) + " 23:59:59.000'");
+            if (!string.IsNullOrEmpty(Pay_PaymentMethod))
+            {
+                whereString.Append(" and 付款方式编号='" + SqlText(Pay_PaymentMethod) + "'");
+            }
+
+
+            DAL_AllViewSet aveDal = new DAL_AllViewSet();
+            System.Data.DataTable dt = aveDal.GetMemberCardPaymentSum(whereString.ToString()).Tables[0];
+            if (string.IsNullOrEmpty(dt.Rows[0]["收款金额"].ToString()))
+            {
+                sumVal = 0;
+            }
+            else
+            {
+                sumVal = Convert.ToDecimal(dt.Rows[0]["收款金额"]);
+            }
+            return sumVal;
+        }
+
+        /// <summary>
+        /// 支出
+        /// </summary>
+        ///<param name="time">时间</param>
+        ///<param name="Pay_PaymentMethod">付款方式</param>
+        /// <returns>支出</returns>
+        public decimal CashCounter(string time, string Pay_PaymentMethod)
+        {
+            DAL_ErpWagesSet aveDal = new DAL_ErpWagesSet();
+            decimal sumVal; //总价
+            System.Text.StringBuilder whereString = new System.Text.StringBuilder();
+            whereString.Append("Oiae_Type='支出' and Oiae_IEDatetime>='" + SqlText(time) + "' and Oiae_IEDatetime<='" + SqlText(time) + " 23:59:59.000'");
+            if (!string.IsNullOrEmpty(Pay_PaymentMethod))
+            {
+                whereString.Append(" and Oiae_PaymentMethod='" + SqlText(Pay_PaymentMethod) + "'");
+            }
+
+            System.Data.DataTable dt = aveDal.GetOtherIncomeSum(whereString.ToString()).Tables[0];
+            if (string.IsNullOrEmpty(dt.Rows[0]["Oiae_Money"].ToString()))
+            {
+                sumVal = 0;
+            }
+            else
+            {
+                sumVal = Convert.ToDecimal(dt.Rows[0]["Oiae_Money"]);
+            }
+            return sumVal;
+        }
+
+        /// <summary>
+        /// 获取当前的订单短信
+        /// </summary>
+        /// <param name="timeS">日起</param>
+        /// <returns></returns>
+        public string GetTodayMumberOrders(string timeS)
+        {
+            string returnValue = "";
+
+            DAL_ErpWagesSet aveDal = new DAL_ErpWagesSet();
+
+            string time = SqlText(timeS);
+
+            int Num = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int Num1 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='1' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int Num2 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='2' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int Num3 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Class='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+
+            if (Num > 0 || Num1 > 0 || Num2 > 0 || Num3 > 0)
+            {
+                returnValue += "订单数:";
+            }
+            if (Num > 0)
+            {
+                returnValue += " 婚纱：" + Num + " ；";
+            }
+            if (Num1 > 0)
+            {
+                returnValue += " 儿童：" + Num1 + " ；";
+            }
+            if (Num2 > 0)
+            {
+                returnValue += " 写真：" + Num2 + " ；";
+            }
+            if (Num3 > 0)
+            {
+                returnValue += " 意向：" + Num3 + " ；";
+            }
+
+            return returnValue;
+        }
+    }
+}
