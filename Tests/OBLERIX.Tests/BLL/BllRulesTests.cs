@@ -1,0 +1,57 @@
+using System.Data;
+using System.Reflection;
+using OBLERIX.BLL;
+using OBLERIX.BLL.Common;
+using Xunit;
+
+namespace OBLERIX.Tests.BLL
+{
+    /// <summary>
+    /// BLL rules that need no database: commission tiers (wages), query date ranges and entered dates.
+    /// </summary>
+    public class BllRulesTests
+    {
+        private static void SetCommissionTiers(bool performanceHight)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Wcs_TypeCode");
+            dt.Columns.Add("Wcs_Percentage", typeof(decimal));
+            dt.Columns.Add("Wcs_PerformanceBeginValue", typeof(int));
+            dt.Columns.Add("Wcs_PerformanceEndValue", typeof(int));
+            dt.Columns.Add("Wcs_PerformanceHight", typeof(bool));
+            dt.Rows.Add("T1", 5m, 0, 1000, performanceHight);
+            dt.Rows.Add("T1", 8m, 1001, 5000, performanceHight);
+            typeof(BLL_ErpWageCommissionSet).GetField("CommissionSetDataTable", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dt);
+        }
+
+        [Fact]
+        public void Commission_FlatAndCumulativeTiers()
+        {
+            SetCommissionTiers(false);
+            Assert.Equal(240m, BLL_ErpWageCommissionSet.SumComputeResults("T1", 3000m)); // 3000 * 8%
+            Assert.Equal(0m, BLL_ErpWageCommissionSet.SumComputeResults("NONE", 3000m));
+            SetCommissionTiers(true);
+            Assert.Equal(210m, BLL_ErpWageCommissionSet.SumComputeResults("T1", 3000m)); // 1000 * 5% + 2000 * 8%
+        }
+
+        [Fact]
+        public void QueryDateRange_EndDayIsInclusive()
+        {
+            Assert.Equal(" And  (Ord_CreateDateTime between '2024-01-01 00:00:00' and '2024-01-31 23:59:59')",
+                BLL_Com_Data.GetDateTime("Ord_CreateDateTime", "2024-01-01", "2024-01-31"));
+            Assert.Equal(" And Ord_CreateDateTime >= '2024-01-01 00:00:00'", BLL_Com_Data.GetDateTime("Ord_CreateDateTime", "2024-01-01", ""));
+            Assert.Equal("", BLL_Com_Data.GetDateTime("Ord_CreateDateTime", "", ""));
+        }
+
+        [Fact]
+        public void EnteredDate_Checks()
+        {
+            Assert.Equal(0, BLL_Com_Data.CheckDateValue("2024-02-29"));
+            Assert.Equal(0, BLL_Com_Data.CheckDateValue(""));
+            Assert.Equal(1, BLL_Com_Data.CheckDateValue("1899-05-01"));
+            Assert.Equal(1, BLL_Com_Data.CheckDateValue("2023-13-01"));
+            Assert.Equal(2, BLL_Com_Data.CheckDateValue("2023-02-29", "0"));   // solar calendar: no such day
+            Assert.Equal(0, BLL_Com_Data.CheckDateValue("2023-02-30", "", "1")); // lunar calendar: allowed
+        }
+    }
+}
