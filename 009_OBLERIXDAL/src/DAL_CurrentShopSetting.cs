@@ -1,12 +1,9 @@
 using System;
 using OBLERIX.Helper;
-using OBLERIX.StandardInterface.DataAccess;
 using OBLERIX.Model;
 using OBLERIX.WinAPI;
 using OBLERIX.CustomAttributes;
-using OBLERIX.Model.data;
 using Newtonsoft.Json;
-using OBLERIX.Model.JsonModel;
 
 namespace OBLERIX.DAL
 {

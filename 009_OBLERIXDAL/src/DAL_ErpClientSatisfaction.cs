@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using OBLERIX.Helper;
-using OBLERIX.StandardInterface.DataAccess;
 namespace OBLERIX.DAL
 {
     /// <summary>

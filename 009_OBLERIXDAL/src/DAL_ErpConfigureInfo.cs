@@ -1,5 +1,4 @@
 using OBLERIX.Helper;
-using OBLERIX.StandardInterface.DataAccess;
 using OBLERIX.Model;
 namespace OBLERIX.DAL
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using OBLERIX.IDAL.IDAL_ErpDressSendWashDetail;
 using OBLERIX.Helper;
 namespace OBLERIX.DAL
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using OBLERIX.IDAL.IDAL_ErpDressSendWashOrder;
 using OBLERIX.Helper;
 namespace OBLERIX.DAL
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using OBLERIX.IDAL.IDAL_ErpFormalDress;
 using OBLERIX.Helper;
 namespace OBLERIX.DAL
 {

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using OBLERIX.IDAL.IDAL_ErpInformation;
 using OBLERIX.Helper;
 namespace OBLERIX.DAL
 {

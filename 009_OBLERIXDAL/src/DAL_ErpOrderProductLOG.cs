@@ -40,7 +40,11 @@ namespace OBLERIX.DAL
             /// <summary>
             /// 选片商品变动记录
             /// </summary>
-            选片商品变更日志 = 7
+            选片商品变更日志 = 7,
+            /// <summary>
+            /// 产品重设选片日志
+            /// </summary>
+            产品重设选片日志 = 8
         }
     }
 }

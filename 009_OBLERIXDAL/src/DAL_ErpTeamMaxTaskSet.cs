@@ -1,5 +1,4 @@
 using OBLERIX.DAL.BaseDAL;
-using OBLERIX.DAL.BaseDAL.DBProvider;
 using OBLERIX.Helper;
 using OBLERIX.WinAPI;
 using OBLERIX.Model;

@@ -571,5 +571,31 @@ namespace OBLERIX.DAL
 
             return returnValue;
         }
+
+        /// <summary>
+        /// 获取短信模版列表
+        /// </summary>
+        /// <param name="strWhere">where之后的语句(可带 order by)</param>
+        public DataSet GetTemplateList(string strWhere)
+        {
+            return SQLHelper.Query("select * from " + TableName + " where " + strWhere);
+        }
+
+        /// <summary>
+        /// 按KeyId删除短信模版
+        /// </summary>
+        /// <returns>删除的行数</returns>
+        public int DeleteTemplate(string keyid)
+        {
+            return SQLHelper.ExecuteSql("delete from " + TableName + " where KeyId=@KeyId", new System.Data.SqlClient.SqlParameter("@KeyId", keyid));
+        }
+
+        /// <summary>
+        /// 按条件判断记录是否存在
+        /// </summary>
+        public bool IsRecordExists(string strWhere)
+        {
+            return Exists(strWhere);
+        }
     }
 }

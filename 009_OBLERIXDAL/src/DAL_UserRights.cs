@@ -1,14 +1,11 @@
 using System;
 using OBLERIX.Helper;
-using OBLERIX.StandardInterface.DataAccess;
 using System.Collections.Generic;
 using OBLERIX.Model;
 using OBLERIX.WinAPI;
 using OBLERIX.CustomAttributes;
-using OBLERIX.Model.data;
 using System.Reflection;
 using Newtonsoft.Json;
-using OBLERIX.Model.JsonModel;
 
 namespace OBLERIX.DAL
 {

@@ -89,7 +89,17 @@ namespace OBLERIX
              看版回访 = 32,
              取件回访 = 33,
              服务回访 = 34,
-			 其它回访 = 35
+			 其它回访 = 35,
+			 满意度回访_接单回访 = 37,
+			 满意度回访_选衣回访 = 38,
+			 满意度回访_拍照回访 = 39,
+			 满意度回访_选片回访 = 40,
+			 满意度回访_看版回访 = 41,
+			 满意度回访_取件回访 = 42,
+			 满意度回访_服务回访 = 43,
+			 满意度回访_其它回访 = 44,
+			 售前现场预约 = 45,
+			 联络记录 = 46
         }
         /// <summary>
         /// 客户服务计划类型枚举
@@ -99,7 +109,9 @@ namespace OBLERIX
             /// <summary>
             /// -1 means no category, as it does in ClientServiceTaskItem.
             /// </summary>
-            无分类 = -1, 沟通助手 = 0, 满意度回访 = 1, 流程通知 = 2, 意向跟踪 = 3, 摄控确认 = 4
+            无分类 = -1, 沟通助手 = 0, 满意度回访 = 1, 流程通知 = 2, 意向跟踪 = 3, 摄控确认 = 4,
+            售前跟进 = 5,
+            额外跟进 = 6
         }
 
 
@@ -112,7 +124,60 @@ namespace OBLERIX
             /// OrderType numbers wedding as 0, while OrderNumberPrefixType numbers it as 1, so the
             /// two cannot be cast into each other directly.
             /// </summary>
-            婚纱订单 = 0, 儿童订单 = 1, 写真订单 = 2, 服务订单 = 3, 婚庆订单 = 4
+            婚纱订单 = 0, 儿童订单 = 1, 写真订单 = 2, 服务订单 = 3, 婚庆订单 = 4,
+            写真 = 5,
+            工厂定制 = 6,
+            儿童 = 7,
+            婚纱 = 8,
+            服务 = 9,
+            儿童单 = 10,
+            预约拍 = 11,
+            婚纱摄影 = 12,
+            LaterPeriod = 13,
+            外景订单 = 14,
+            DaiXiao60 = 15,
+            ZiYingERP = 16,
+            DaJinTaoBao = 17,
+            Tejia = 18,
+            Photo = 19,
+            Family_portrait = 20,
+            Graduation_photo = 21,
+            ServiceReservation = 22,
+            摄影单 = 23,
+            设计制作单 = 24,
+            外卖单 = 25,
+            送货单 = 26,
+            驻店类 = 27,
+            THREE = 28,
+            FOUR = 29,
+            客户结账 = 30,
+            二维 = 31,
+            客照订单 = 32,
+            工作室订单 = 33,
+            量房订单 = 34,
+            婚纱摄影接单 = 35,
+            Reservation = 36,
+            CameraOrder = 37,
+            VideoOrder = 38,
+            Photography = 39,
+            Service = 40,
+            摄影婚礼策划订单 = 41,
+            后期制作修图订单 = 42,
+            Wedding = 43,
+            Childrens = 44,
+            DressSale = 45,
+            WeddingService = 46,
+            跟拍订单 = 47,
+            每日外景订单 = 48,
+            每日内景订单 = 49,
+            婚庆仿真订单 = 50,
+            购买 = 51,
+            OtherAppointment = 52,
+            WeddingAppointment = 53,
+            ChildrenAppointment = 54,
+            PhotoAppointment = 55,
+            商品 = 56,
+            手工单 = 57
         }
 
         /// <summary>
@@ -136,7 +201,69 @@ namespace OBLERIX
             /// OrderType value plus 1; for a children's order OrderType is 1 and the prefix value
             /// is 2.
             /// </summary>
-            其它消费 = 0, 婚纱订单 = 1, 儿童订单 = 2, 写真订单 = 3, 服务订单 = 4, 婚庆订单 = 5
+            其它消费 = 0, 婚纱订单 = 1, 儿童订单 = 2, 写真订单 = 3, 服务订单 = 4, 婚庆订单 = 5,
+            其它 = 6,
+            婚纱 = 7,
+            儿童 = 8,
+            写真 = 9,
+            婚纱摄影预约单 = 10,
+            儿童摄影预约单 = 11,
+            OrderMainOrderNo = 12,
+            婚纱单 = 13,
+            写真单 = 14,
+            外拍单 = 15,
+            儿童单 = 16,
+            TA = 17,
+            AA = 18,
+            CA = 19,
+            婚 = 20,
+            写 = 21,
+            宝 = 22,
+            婚纱摄影 = 23,
+            儿童摄影 = 24,
+            I = 25,
+            L = 26,
+            Custom = 27,
+            T = 28,
+            服务客户 = 29,
+            Ord = 30,
+            Pgo = 31,
+            Kid = 32,
+            WEHS = 33,
+            WEFW = 34,
+            WEKT = 35,
+            亲 = 36,
+            主订单 = 37,
+            写真摄影 = 38,
+            婚纱写真 = 39,
+            婚纱模板 = 40,
+            儿童模板 = 41,
+            儿童写真 = 42,
+            婚纱跟拍 = 43,
+            公用 = 44,
+            婚纱艺术照 = 45,
+            写真个性照 = 46,
+            亲子儿童照 = 47,
+            工程 = 48,
+            儿影 = 49,
+            婚纱照 = 50,
+            写真照 = 51,
+            儿童照 = 52,
+            DA = 53,
+            DL = 54,
+            MM = 55,
+            SingalChildOrder = 56,
+            写真服务单 = 57,
+            W = 58,
+            EE = 59,
+            X = 60,
+            E = 61,
+            WeddingOrdersPrefix = 62,
+            ChildrensOrdersPrefix = 63,
+            PhotoOrdersPrefix = 64,
+            DressSaleOrdersPrefix = 65,
+            WeddingServicesPrefix = 66,
+            DefaultPrefix = 67
         }
 
         /// <summary>
@@ -144,7 +271,23 @@ namespace OBLERIX
         /// </summary>
         public enum PaymentCategoryEnum
         {
-            全款 = 0, 预约收款 = 1, 预约补款 = 2, 后期收款 = 3
+            全款 = 0, 预约收款 = 1, 预约补款 = 2, 后期收款 = 3,
+            定金 = 4,
+            部分付款 = 5,
+            已付全款 = 6,
+            已缴定金 = 7,
+            全额付款 = 8,
+            补款 = 9,
+            尾款 = 10,
+            后期预付款 = 11
+        }
+
+        /// <summary>
+        /// 非核心类别（公司类别表中的类别类型）
+        /// </summary>
+        public enum CategoryNonCoreEnum
+        {
+            产品风格 = 0
         }
 
         /// <summary>
@@ -152,7 +295,11 @@ namespace OBLERIX
         /// </summary>
         public enum EnumDressOrderType
         {
-            预选 = 0, 出租 = 1, 出售 = 2, 送洗 = 3
+            预选 = 0, 出租 = 1, 出售 = 2, 送洗 = 3,
+            出售订单 = 4,
+            出租订单 = 5,
+            预约订单 = 6,
+            送洗订单 = 7
         }
 
         /// <summary>
@@ -229,7 +376,11 @@ namespace OBLERIX
             /// <summary>
             /// Starts at 1.
             /// </summary>
-            储值 = 1, 积分 = 2, 返现 = 3, 服务 = 4, 新摄会 = 5
+            储值 = 1, 积分 = 2, 返现 = 3, 服务 = 4, 新摄会 = 5,
+            宠物新摄会 = 6,
+            Points = 7,
+            NewPhotographMemberValidity = 8,
+            返现有效期 = 9
         }
 
 
@@ -250,7 +401,13 @@ namespace OBLERIX
             /// <summary>
             /// Implicitly ordered values 0 to 2.
             /// </summary>
-            AgoPeriod_RMB = 0, LatePeriod_RMB = 1, txtReferral_RMB = 2
+            AgoPeriod_RMB = 0, LatePeriod_RMB = 1, txtReferral_RMB = 2,
+            首单 = 3,
+            OldPointsCalculation = 4,
+            IncreaseByAmountFromMemberCardConsumption = 5,
+            IReferrals = 6,
+            介绍人付款赠送 = 7,
+            享受折扣奖励 = 8
         }
 
 
@@ -296,7 +453,10 @@ namespace OBLERIX
             /// <summary>
             /// Values 0 to 2.
             /// </summary>
-            MattersApplication = 0, LeaveApplication = 1, WorkReport = 2
+            MattersApplication = 0, LeaveApplication = 1, WorkReport = 2,
+            日常事务 = 3,
+            请假 = 4,
+            事前审批 = 5
         }
 
         /// <summary>
@@ -315,7 +475,8 @@ namespace OBLERIX
             /// <summary>
             /// Steps of the digital workflow in order, from 0.
             /// </summary>
-            开单 = 0, 上传原片 = 1, 选片 = 2, 发片取件 = 3, 摄控服务 = 4
+            开单 = 0, 上传原片 = 1, 选片 = 2, 发片取件 = 3, 摄控服务 = 4,
+            WeddingService = 5
         }
 
         /// <summary>
@@ -323,7 +484,10 @@ namespace OBLERIX
         /// </summary>
         public enum OtherIncomeExpenditure
         {
-            支出 = 0, 财务支出 = 1, 收入 = 2
+            支出 = 0, 财务支出 = 1, 收入 = 2,
+            零花钱 = 3,
+            其他收入 = 4,
+            其他支出 = 5
         }
 
         /// <summary>
@@ -334,7 +498,20 @@ namespace OBLERIX
             /// <summary>
             /// Per-order-type SMS groups; these numbers do not follow OrderType.
             /// </summary>
-            公共短信 = 0, 婚纱短信 = 1, 儿童短信 = 2, 写真短信 = 3, 医院跟踪短信 = 4, 婚庆订单短信 = 5, 服务订单短信 = 6
+            公共短信 = 0, 婚纱短信 = 1, 儿童短信 = 2, 写真短信 = 3, 医院跟踪短信 = 4, 婚庆订单短信 = 5, 服务订单短信 = 6,
+            专属门诊 = 7,
+            宝宝成长 = 8,
+            Default = 9,
+            O2OOrder = 10,
+            FranchiseeOrder = 11,
+            TaobaoOrder = 12,
+            BargainbuyOrder = 13,
+            Sales = 14,
+            订单短信 = 15,
+            设计制作短信 = 16,
+            外卖短信 = 17,
+            送货单短信 = 18,
+            通用短信 = 19
         }
 
 
@@ -514,6 +691,100 @@ namespace OBLERIX
 
             [System.ComponentModel.Description("说明：XXX 为客户姓名；")]
             怀孕X天周期跟踪短信 = 9992,
+            CustomerBirthday = 9993,
+            wedding_day = 9994,
+            Wedding_anniversary = 9995,
+            Parental_birthday = 9996,
+            Man_birthday = 9997,
+            Woman_birthday = 9998,
+            Baby_birthday = 9999,
+            BabyBirthday_Year = 10000,
+            GrowDays = 10001,
+            GrowYear = 10002,
+            EmployeeBirthday1 = 10003,
+            EmployeeBirthday9 = 10004,
+            PregnancyPeriodDays = 10005,
+            vipCarType2 = 10006,
+            memberTc = 10007,
+            vipCarTypeDj = 10008,
+            memberYhk = 10009,
+            memberJsj = 10010,
+            InternalCallsNotYetAnswered = 10011,
+            customerCallsNotYetAnswered = 10012,
+            LandlineCallsNotYetAnswered = 10013,
+            FINANCIALS = 10014,
+            WeddingServiceArrange = 10015,
+            WeddingServiceCompleted = 10016,
+            完成发短信 = 10017,
+            订单X分钟发送 = 10018,
+            预约开始前X分钟发送 = 10019,
+            预约完成X分钟发送 = 10020,
+            预约开始独立发送 = 10021,
+            订单完成后X分钟反送 = 10022,
+            选片前X分钟发送 = 10023,
+            选片完成X分钟发送 = 10024,
+            看样前X分钟发送 = 10025,
+            看样完成X分钟发送 = 10026,
+            取件前X分钟发送 = 10027,
+            取件完成X分钟发送 = 10028,
+            下次回访X分钟后发送 = 10029,
+            周年X分钟后发送 = 10030,
+            生日X分钟后发送 = 10031,
+            回访X分钟后发送_固定点 = 10032,
+            宝贝生日X分钟后发送 = 10033,
+            宝贝回访X分钟后发送 = 10034,
+            会员开卡发送 = 10035,
+            订单完成后发送给宝贝父母 = 10036,
+            宝贝回访 = 10037,
+            延期又有人预约时发送 = 10038,
+            会员密码重置发送 = 10039,
+            会员卡挂失发送 = 10040,
+            会员卡补办发送 = 10041,
+            订单逾期三日不安装送货后发送短信 = 10042,
+            订单逾期五天送货员未送货_提醒媳妇时发送 = 10043,
+            订单逾期十天送货员未送货_提醒媳妇时发送 = 10044,
+            订单逾期十天送货员未送货_提醒送货员时发送 = 10045,
+            订单逾期周一送货员未按预约时间送货_提醒媳妇时 = 10046,
+            订单逾期周二送货员未按预约时间送货_提醒媳妇时 = 10047,
+            订单逾期周三送货员未按预约时间送货_提醒媳妇时 = 10048,
+            订单完成后未当日取货发送短信 = 10049,
+            结账通知发送 = 10050,
+            会员积分达到X时发送 = 10051,
+            积分增减发送 = 10052,
+            推荐会员给推荐人发送红包 = 10053,
+            回访X分钟后发送_宝贝分组 = 10054,
+            陪产假手术结束X分钟后发送 = 10055,
+            孕检结束X分钟后发送 = 10056,
+            手术结束X分钟后发送 = 10057,
+            临床订单X分钟后发送 = 10058,
+            呼入提醒 = 10059,
+            呼出提醒 = 10060,
+            回访提醒 = 10061,
+            生日感谢客户 = 10062,
+            生日创建短信 = 10063,
+            储值卡返现通知 = 10064,
+            医院跟踪短信 = 10065,
+            MemberConsumptio = 10066,
+            MemberGainsCredits = 10067,
+            IReferrals = 10068,
+            MemberAccountOpening = 10069,
+            MemberPointsChange = 10070,
+            MemberCardConsumption = 10071,
+            ExchangeArticlesAndSMS = 10072,
+            MemberCardCanceledSucceeded = 10073,
+            ChangePaymentPassword = 10074,
+            ServiceCardUse = 10075,
+            MemberRecharge = 10076,
+            选片预约修改成功 = 10077,
+            看版预约修改成功 = 10078,
+            订单创建短信 = 10079,
+            会员持折扣副卡来单送积分 = 10080,
+            赶单有返现 = 10081,
+            会员持积分副卡消费减积分 = 10082,
+            会员持积分副卡消费加积分 = 10083,
+            赶单有积分 = 10084,
+            StoredValueRecharge = 10085,
+            OrderScheduling = 10086
 
 
 
@@ -567,7 +838,11 @@ namespace OBLERIX
             /// </summary>
             CustomerOrderFulfillment = 0, CustomerPictures = 1, CustomerSelectionOfFilms = 2, CustomersLikeToSee = 3, CustomerPiecesTogether = 4, CustomerPickup = 5,
             SMSMembershipCard = 6, SMSReferrals = 7,
-            SMSRedeem = 8
+            SMSRedeem = 8,
+            短信_开卡成功 = 9,
+            CourierPickedUpFromAMedium = 10,
+            NotifyTheCustomerTaking = 11,
+            ClientShotting = 12
         }
 
         /// <summary>
@@ -615,6 +890,11 @@ namespace OBLERIX
 
             [System.ComponentModel.Description("1012")]
             现金卡充值后X分钟发提醒消息 = 999982,
+            MemberOpenCardNotice = 999983,
+            MemberConsumption = 999984,
+            MemberStoreMoneyNotice = 999985,
+            订单提交通知 = 999986,
+            SucceedSubmitPost = 999987
         }
 
 
@@ -657,6 +937,22 @@ namespace OBLERIX
             拍摄服务提醒 = 3002,
             [System.ComponentModel.Description("OPENTM405575503")]
             影楼服务通知 = 3003,
+            售后预约提醒短信 = 3004,
+            客户关怀通知 = 3005,
+            服务完成通知 = 3006,
+            UniteOrderNotice = 3007,
+            OrderPayNotice = 3008,
+            Secondsale = 3009,
+            Secondsale2 = 3010,
+            ViewProofNotice = 3011,
+            ProducecheckNotice = 3012,
+            PickupNotice = 3013,
+            MemberRegistNotice = 3014,
+            MemberVisitNotice = 3015,
+            CardBookRecharge = 3016,
+            FinanceAuditingNotice = 3017,
+            ReminderNotice = 3018,
+            FinishNotice = 3019
         }
 
         
@@ -705,7 +1001,8 @@ namespace OBLERIX
             /// 1 means done and 2 in progress, so the order differs from the retouch and design
             /// statuses, where 2 means done.
             /// </summary>
-            未拍 = 0, OK = 1,拍照中=2
+            未拍 = 0, OK = 1,拍照中=2,
+            拍摄中 = 3
         }
 
         /// <summary>
@@ -716,7 +1013,8 @@ namespace OBLERIX
             /// <summary>
             /// Here 2 means done, with 1 meaning in progress.
             /// </summary>
-            未修 = 0, 初修中=1,OK = 2
+            未修 = 0, 初修中=1,OK = 2,
+            修片中 = 3
         }
 
         /// <summary>
@@ -751,7 +1049,8 @@ namespace OBLERIX
             /// <summary>
             /// After 1, values 2 to 4 track a revision cycle: awaiting change, changing, changed.
             /// </summary>
-            未看 = 0, OK = 1,待修改=2,修改中=3,已修改=4
+            未看 = 0, OK = 1,待修改=2,修改中=3,已修改=4,
+            设计中 = 5
         }
 
         /// <summary>
@@ -800,7 +1099,51 @@ namespace OBLERIX
             库存采购申请单=28,
             库存采购验收单 = 29,
             考勤报表=30,
-            加减乘除 = 31
+            加减乘除 = 31,
+            采购单打印 = 32,
+            采购类采购验收单列表 = 33,
+            收款单 = 34,
+            退款单 = 35,
+            押金单 = 36,
+            门市收银结账单 = 37,
+            研习会收据 = 38,
+            形象设计收据 = 39,
+            摄影收据 = 40,
+            婚礼收据 = 41,
+            证件照打印 = 42,
+            照片预览 = 43,
+            杰纳姆客照 = 44,
+            杰纳姆扫描 = 45,
+            摄影积分卡 = 46,
+            验证码 = 47,
+            客照 = 48,
+            金色客照 = 49,
+            金色扫描 = 50,
+            扫描 = 51,
+            摄影袋 = 52,
+            金色摄影袋 = 53,
+            PrintMembershipCollection = 54,
+            会员卡充值打印 = 55,
+            礼服出售 = 56,
+            OtherIncome = 57,
+            Customers_婚礼服务明细 = 58,
+            Customers_预约选片客人 = 59,
+            Customers_预约看设计客人 = 60,
+            Customers_预约取件客人 = 61,
+            套系明细 = 62,
+            套系排名情况 = 63,
+            拍摄打印表 = 64,
+            外拍打印表 = 65,
+            年代打印表 = 66,
+            婚纱订单 = 67,
+            套照 = 68,
+            单张 = 69,
+            打印婚纱订单 = 70,
+            MonthFinancePrintForm = 71,
+            年财务报表打印 = 72,
+            预约单 = 73,
+            个性化订单 = 74,
+            支出 = 75
         }
 
         /// <summary>
@@ -837,6 +1180,7 @@ namespace OBLERIX
             /// "AAAAACA" //颜色规格 不管顾客选什么颜色的礼服，收取不同的售价
             /// </summary>
             AAAAACA = 1,
+            TaoXi = 2
         }
 
 
@@ -860,7 +1204,19 @@ namespace OBLERIX
             /// 42 and 43 come after the block started on the earlier lines.
             /// </summary>
             其它操作 = 42,
-            删除会员使用服务 = 43
+            删除会员使用服务 = 43,
+            取件删除相片 = 44,
+            UpdateTheData = 45,
+            其它收支记录 = 46,
+            更新医院跟踪客户 = 47,
+            MemberCardChange = 48,
+            开单收付款日志 = 49,
+            ERPUPDATEORDER = 50,
+            ERPADDORDER = 51,
+            礼服资料 = 52,
+            DeleteOtherConsumeOrder = 53,
+            来单删除 = 54,
+            收款操作 = 55
         }
 
 
@@ -918,7 +1274,10 @@ namespace OBLERIX
             /// Starts at 0, unlike EnumUnityArrangeWorkType, which starts at 1 with dress selection
             /// last.
             /// </summary>
-            摄控安排选礼服客人 = 0, 摄控安排拍照客人 = 1, 摄控安排选片客人 = 2, 摄控安排看版客人 = 3, 摄控安排取件客人 = 4, 摄控安排服务客人 = 5
+            摄控安排选礼服客人 = 0, 摄控安排拍照客人 = 1, 摄控安排选片客人 = 2, 摄控安排看版客人 = 3, 摄控安排取件客人 = 4, 摄控安排服务客人 = 5,
+            WeddingService = 6,
+            Finalize = 7,
+            拍摄 = 8
         }
 
 
@@ -930,7 +1289,13 @@ namespace OBLERIX
             /// <summary>
             /// 3 is the application stage, listed after the three purchase states.
             /// </summary>
-            采购中 = 0, 采购完成 = 1, 采购取消 = 2, 申请中 = 3
+            采购中 = 0, 采购完成 = 1, 采购取消 = 2, 申请中 = 3,
+            在申请 = 4,
+            审批中 = 5,
+            已付款 = 6,
+            已存在 = 7,
+            不需采购 = 8,
+            部分完成 = 9
         }
 
         /// <summary>
@@ -950,6 +1315,30 @@ namespace OBLERIX
             E_FormAll_A0051, E_FormAll_A0052, E_FormAll_A0053, E_FormAll_A0054, E_FormAll_A0055, E_FormAll_A0056, E_FormAll_A0057, E_FormAll_A0058, E_FormAll_A0059, E_FormAll_A0060,
             E_FormAll_A0061, E_FormAll_A0062, E_FormAll_A0063, E_FormAll_A0064, E_FormAll_A0065, E_FormAll_A0066, E_FormAll_A0067, E_FormAll_A0068, E_FormAll_A0069, E_FormAll_A0070,
             E_FormAll_A0071, E_FormAll_A0072, E_FormAll_A0073, E_FormAll_A0074, E_FormAll_A0075, E_FormAll_A0076, E_FormAll_A0077, E_FormAll_A0078, E_FormAll_A0079, E_FormAll_A0080
+        }
+
+        /// <summary>
+        /// 拍照状态
+        /// </summary>
+        public enum PhotographyStatusType
+        {
+            OK = 0
+        }
+
+        /// <summary>
+        /// 设计状态
+        /// </summary>
+        public enum DesignerStatusType
+        {
+            OK = 0, 设计中 = 1
+        }
+
+        /// <summary>
+        /// 工作设置类型
+        /// </summary>
+        public enum WorkSetType
+        {
+            客户沟通通知 = 0
         }
     }
 }

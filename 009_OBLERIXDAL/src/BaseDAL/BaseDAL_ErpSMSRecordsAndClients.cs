@@ -1,7 +1,6 @@
 #region BaseDAL_SMSRecord类（短消息记录数据访问操作父类）
 
 using System.Data;
-using OBLERIX.StandardInterface.IEnumerable;
 using OBLERIX.Model;
 using OBLERIX.Helper;
 namespace OBLERIX.DAL.BaseDAL

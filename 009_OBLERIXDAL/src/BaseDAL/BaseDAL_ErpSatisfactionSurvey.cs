@@ -1,5 +1,4 @@
 using System.Data;
-using OBLERIX.StandardInterface.IEnumerable;
 using OBLERIX.Model;
 using OBLERIX.Helper;
 

@@ -826,11 +826,456 @@ namespace OBLERIX.CustomAttributes
         /// </summary>
         [ControlProperty("FTP传片", PropertyCategory.Function)]
         FTPUpLoadPhoto = 1162,
+        /// <summary>
+        /// AddOrder
+        /// </summary>
+        [ControlProperty("AddOrder", PropertyCategory.Function)]
+        AddOrder = 1163,
+        /// <summary>
+        /// AddOrdersReceivables
+        /// </summary>
+        [ControlProperty("AddOrdersReceivables", PropertyCategory.Function)]
+        AddOrdersReceivables = 1164,
+        /// <summary>
+        /// AllowTo
+        /// </summary>
+        [ControlProperty("AllowTo", PropertyCategory.Function)]
+        AllowTo = 1165,
+        /// <summary>
+        /// BulletinBoardCompetenceAnnouncement
+        /// </summary>
+        [ControlProperty("BulletinBoardCompetenceAnnouncement", PropertyCategory.Function)]
+        BulletinBoardCompetenceAnnouncement = 1166,
+        /// <summary>
+        /// BulletinBoardCompetenceDelete
+        /// </summary>
+        [ControlProperty("BulletinBoardCompetenceDelete", PropertyCategory.Function)]
+        BulletinBoardCompetenceDelete = 1167,
+        /// <summary>
+        /// BulletinBoardCompetenceReleaseMail
+        /// </summary>
+        [ControlProperty("BulletinBoardCompetenceReleaseMail", PropertyCategory.Function)]
+        BulletinBoardCompetenceReleaseMail = 1168,
+        /// <summary>
+        /// Collection
+        /// </summary>
+        [ControlProperty("Collection", PropertyCategory.Function)]
+        Collection = 1169,
+        /// <summary>
+        /// CompanyInfoShowDataAuthority
+        /// </summary>
+        [ControlProperty("CompanyInfoShowDataAuthority", PropertyCategory.Function)]
+        CompanyInfoShowDataAuthority = 1170,
+        /// <summary>
+        /// DeleteLog
+        /// </summary>
+        [ControlProperty("DeleteLog", PropertyCategory.Function)]
+        DeleteLog = 1171,
+        /// <summary>
+        /// DeletePhotos
+        /// </summary>
+        [ControlProperty("DeletePhotos", PropertyCategory.Function)]
+        DeletePhotos = 1172,
+        /// <summary>
+        /// DeleteView
+        /// </summary>
+        [ControlProperty("DeleteView", PropertyCategory.Function)]
+        DeleteView = 1173,
+        /// <summary>
+        /// Derived
+        /// </summary>
+        [ControlProperty("Derived", PropertyCategory.Function)]
+        Derived = 1174,
+        /// <summary>
+        /// DerivedFilmFoodSellerAuthority
+        /// </summary>
+        [ControlProperty("DerivedFilmFoodSellerAuthority", PropertyCategory.Function)]
+        DerivedFilmFoodSellerAuthority = 1175,
+        /// <summary>
+        /// DesignedEditingPictureAuthority
+        /// </summary>
+        [ControlProperty("DesignedEditingPictureAuthority", PropertyCategory.Function)]
+        DesignedEditingPictureAuthority = 1176,
+        /// <summary>
+        /// DetailsData
+        /// </summary>
+        [ControlProperty("DetailsData", PropertyCategory.Function)]
+        DetailsData = 1177,
+        /// <summary>
+        /// Edit
+        /// </summary>
+        [ControlProperty("Edit", PropertyCategory.Function)]
+        Edit = 1178,
+        /// <summary>
+        /// EditOrder
+        /// </summary>
+        [ControlProperty("EditOrder", PropertyCategory.Function)]
+        EditOrder = 1179,
+        /// <summary>
+        /// Entry
+        /// </summary>
+        [ControlProperty("Entry", PropertyCategory.Function)]
+        Entry = 1180,
+        /// <summary>
+        /// Export
+        /// </summary>
+        [ControlProperty("Export", PropertyCategory.Function)]
+        Export = 1181,
+        /// <summary>
+        /// ExportTables
+        /// </summary>
+        [ControlProperty("ExportTables", PropertyCategory.Function)]
+        ExportTables = 1182,
+        /// <summary>
+        /// FileDelete
+        /// </summary>
+        [ControlProperty("FileDelete", PropertyCategory.Function)]
+        FileDelete = 1183,
+        /// <summary>
+        /// FileModify
+        /// </summary>
+        [ControlProperty("FileModify", PropertyCategory.Function)]
+        FileModify = 1184,
+        /// <summary>
+        /// FileRead
+        /// </summary>
+        [ControlProperty("FileRead", PropertyCategory.Function)]
+        FileRead = 1185,
+        /// <summary>
+        /// GroupInfoLook
+        /// </summary>
+        [ControlProperty("GroupInfoLook", PropertyCategory.Function)]
+        GroupInfoLook = 1186,
+        /// <summary>
+        /// GroupInfo_CheckBoxView
+        /// </summary>
+        [ControlProperty("GroupInfo_CheckBoxView", PropertyCategory.Function)]
+        GroupInfo_CheckBoxView = 1187,
+        /// <summary>
+        /// GroupInformation
+        /// </summary>
+        [ControlProperty("GroupInformation", PropertyCategory.Function)]
+        GroupInformation = 1188,
+        /// <summary>
+        /// ImagesToView
+        /// </summary>
+        [ControlProperty("ImagesToView", PropertyCategory.Function)]
+        ImagesToView = 1189,
+        /// <summary>
+        /// ImportZOOM
+        /// </summary>
+        [ControlProperty("ImportZOOM", PropertyCategory.Function)]
+        ImportZOOM = 1190,
+        /// <summary>
+        /// Increase
+        /// </summary>
+        [ControlProperty("Increase", PropertyCategory.Function)]
+        Increase = 1191,
+        /// <summary>
+        /// LookOverAuthority
+        /// </summary>
+        [ControlProperty("LookOverAuthority", PropertyCategory.Function)]
+        LookOverAuthority = 1192,
+        /// <summary>
+        /// MemberView_Delete
+        /// </summary>
+        [ControlProperty("MemberView_Delete", PropertyCategory.Function)]
+        MemberView_Delete = 1193,
+        /// <summary>
+        /// Modifier
+        /// </summary>
+        [ControlProperty("Modifier", PropertyCategory.Function)]
+        Modifier = 1194,
+        /// <summary>
+        /// Modify
+        /// </summary>
+        [ControlProperty("Modify", PropertyCategory.Function)]
+        Modify = 1195,
+        /// <summary>
+        /// New
+        /// </summary>
+        [ControlProperty("New", PropertyCategory.Function)]
+        New = 1196,
+        /// <summary>
+        /// OrderReport_Delete
+        /// </summary>
+        [ControlProperty("OrderReport_Delete", PropertyCategory.Function)]
+        OrderReport_Delete = 1197,
+        /// <summary>
+        /// OrderReport_ExportData
+        /// </summary>
+        [ControlProperty("OrderReport_ExportData", PropertyCategory.Function)]
+        OrderReport_ExportData = 1198,
+        /// <summary>
+        /// Query
+        /// </summary>
+        [ControlProperty("Query", PropertyCategory.Function)]
+        Query = 1199,
+        /// <summary>
+        /// RoleButtonOpen
+        /// </summary>
+        [ControlProperty("RoleButtonOpen", PropertyCategory.Function)]
+        RoleButtonOpen = 1200,
+        /// <summary>
+        /// SMSEmployeesCompetence_StaffGroup
+        /// </summary>
+        [ControlProperty("SMSEmployeesCompetence_StaffGroup", PropertyCategory.Function)]
+        SMSEmployeesCompetence_StaffGroup = 1201,
+        /// <summary>
+        /// SMS_EDIT_SMSSEND
+        /// </summary>
+        [ControlProperty("SMS_EDIT_SMSSEND", PropertyCategory.Function)]
+        SMS_EDIT_SMSSEND = 1202,
+        /// <summary>
+        /// SalesPositive
+        /// </summary>
+        [ControlProperty("SalesPositive", PropertyCategory.Function)]
+        SalesPositive = 1203,
+        /// <summary>
+        /// Save
+        /// </summary>
+        [ControlProperty("Save", PropertyCategory.Function)]
+        Save = 1204,
+        /// <summary>
+        /// SaveOrderPayment
+        /// </summary>
+        [ControlProperty("SaveOrderPayment", PropertyCategory.Function)]
+        SaveOrderPayment = 1205,
+        /// <summary>
+        /// SendRecordsCompetence_Delete
+        /// </summary>
+        [ControlProperty("SendRecordsCompetence_Delete", PropertyCategory.Function)]
+        SendRecordsCompetence_Delete = 1206,
+        /// <summary>
+        /// SendRecordsCompetence_Export
+        /// </summary>
+        [ControlProperty("SendRecordsCompetence_Export", PropertyCategory.Function)]
+        SendRecordsCompetence_Export = 1207,
+        /// <summary>
+        /// ShortSmsMessageCompetence_Send
+        /// </summary>
+        [ControlProperty("ShortSmsMessageCompetence_Send", PropertyCategory.Function)]
+        ShortSmsMessageCompetence_Send = 1208,
+        /// <summary>
+        /// StatisticalInquiryAllWagesExport
+        /// </summary>
+        [ControlProperty("StatisticalInquiryAllWagesExport", PropertyCategory.Function)]
+        StatisticalInquiryAllWagesExport = 1209,
+        /// <summary>
+        /// StatisticalInquiryAllWagesPrint
+        /// </summary>
+        [ControlProperty("StatisticalInquiryAllWagesPrint", PropertyCategory.Function)]
+        StatisticalInquiryAllWagesPrint = 1210,
+        /// <summary>
+        /// StoresDigitalAnPaiWork
+        /// </summary>
+        [ControlProperty("StoresDigitalAnPaiWork", PropertyCategory.Function)]
+        StoresDigitalAnPaiWork = 1211,
+        /// <summary>
+        /// SysActionBtnBtnTurnPoints
+        /// </summary>
+        [ControlProperty("SysActionBtnBtnTurnPoints", PropertyCategory.Function)]
+        SysActionBtnBtnTurnPoints = 1212,
+        /// <summary>
+        /// SysActionBtnCash
+        /// </summary>
+        [ControlProperty("SysActionBtnCash", PropertyCategory.Function)]
+        SysActionBtnCash = 1213,
+        /// <summary>
+        /// SysActionBtnChangingCard
+        /// </summary>
+        [ControlProperty("SysActionBtnChangingCard", PropertyCategory.Function)]
+        SysActionBtnChangingCard = 1214,
+        /// <summary>
+        /// SysActionBtnLogout
+        /// </summary>
+        [ControlProperty("SysActionBtnLogout", PropertyCategory.Function)]
+        SysActionBtnLogout = 1215,
+        /// <summary>
+        /// SysActionBtnModifyData
+        /// </summary>
+        [ControlProperty("SysActionBtnModifyData", PropertyCategory.Function)]
+        SysActionBtnModifyData = 1216,
+        /// <summary>
+        /// SysActionBtnOpenCard
+        /// </summary>
+        [ControlProperty("SysActionBtnOpenCard", PropertyCategory.Function)]
+        SysActionBtnOpenCard = 1217,
+        /// <summary>
+        /// SysActionBtnPassword
+        /// </summary>
+        [ControlProperty("SysActionBtnPassword", PropertyCategory.Function)]
+        SysActionBtnPassword = 1218,
+        /// <summary>
+        /// SysActionBtnRecharge
+        /// </summary>
+        [ControlProperty("SysActionBtnRecharge", PropertyCategory.Function)]
+        SysActionBtnRecharge = 1219,
+        /// <summary>
+        /// SysActionBtnRedeemPoint
+        /// </summary>
+        [ControlProperty("SysActionBtnRedeemPoint", PropertyCategory.Function)]
+        SysActionBtnRedeemPoint = 1220,
+        /// <summary>
+        /// SysActionBtnSendPoint
+        /// </summary>
+        [ControlProperty("SysActionBtnSendPoint", PropertyCategory.Function)]
+        SysActionBtnSendPoint = 1221,
+        /// <summary>
+        /// Telephone
+        /// </summary>
+        [ControlProperty("Telephone", PropertyCategory.Function)]
+        Telephone = 1222,
+        /// <summary>
+        /// formatPrint
+        /// </summary>
+        [ControlProperty("formatPrint", PropertyCategory.Function)]
+        formatPrint = 1223,
+        /// <summary>
+        /// 付款
+        /// </summary>
+        [ControlProperty("付款", PropertyCategory.Function)]
+        付款 = 1224,
+        /// <summary>
+        /// 修改
+        /// </summary>
+        [ControlProperty("修改", PropertyCategory.Function)]
+        修改 = 1225,
+        /// <summary>
+        /// 删除
+        /// </summary>
+        [ControlProperty("删除", PropertyCategory.Function)]
+        删除 = 1226,
+        /// <summary>
+        /// 删除权限
+        /// </summary>
+        [ControlProperty("删除权限", PropertyCategory.Function)]
+        删除权限 = 1227,
+        /// <summary>
+        /// 原片领取
+        /// </summary>
+        [ControlProperty("原片领取", PropertyCategory.Function)]
+        原片领取 = 1228,
+        /// <summary>
+        /// 发送短信
+        /// </summary>
+        [ControlProperty("发送短信", PropertyCategory.Function)]
+        发送短信 = 1229,
+        /// <summary>
+        /// 启动界面
+        /// </summary>
+        [ControlProperty("启动界面", PropertyCategory.Function)]
+        启动界面 = 1230,
+        /// <summary>
+        /// 回访操作
+        /// </summary>
+        [ControlProperty("回访操作", PropertyCategory.Function)]
+        回访操作 = 1231,
+        /// <summary>
+        /// 增加
+        /// </summary>
+        [ControlProperty("增加", PropertyCategory.Function)]
+        增加 = 1232,
+        /// <summary>
+        /// 导入
+        /// </summary>
+        [ControlProperty("导入", PropertyCategory.Function)]
+        导入 = 1233,
+        /// <summary>
+        /// 导入初修片
+        /// </summary>
+        [ControlProperty("导入初修片", PropertyCategory.Function)]
+        导入初修片 = 1234,
+        /// <summary>
+        /// 导出
+        /// </summary>
+        [ControlProperty("导出", PropertyCategory.Function)]
+        导出 = 1235,
+        /// <summary>
+        /// 录入权限
+        /// </summary>
+        [ControlProperty("录入权限", PropertyCategory.Function)]
+        录入权限 = 1236,
+        /// <summary>
+        /// 摄影摄像控制_内容_短信发送
+        /// </summary>
+        [ControlProperty("摄影摄像控制_内容_短信发送", PropertyCategory.Function)]
+        摄影摄像控制_内容_短信发送 = 1237,
+        /// <summary>
+        /// 新增
+        /// </summary>
+        [ControlProperty("新增", PropertyCategory.Function)]
+        新增 = 1238,
+        /// <summary>
+        /// 新建
+        /// </summary>
+        [ControlProperty("新建", PropertyCategory.Function)]
+        新建 = 1239,
+        /// <summary>
+        /// 权限管理员权限
+        /// </summary>
+        [ControlProperty("权限管理员权限", PropertyCategory.Function)]
+        权限管理员权限 = 1240,
+        /// <summary>
+        /// 查看
+        /// </summary>
+        [ControlProperty("查看", PropertyCategory.Function)]
+        查看 = 1241,
+        /// <summary>
+        /// 查看初修片
+        /// </summary>
+        [ControlProperty("查看初修片", PropertyCategory.Function)]
+        查看初修片 = 1242,
+        /// <summary>
+        /// 查看原片
+        /// </summary>
+        [ControlProperty("查看原片", PropertyCategory.Function)]
+        查看原片 = 1243,
+        /// <summary>
+        /// 添加
+        /// </summary>
+        [ControlProperty("添加", PropertyCategory.Function)]
+        添加 = 1244,
+        /// <summary>
+        /// 编辑
+        /// </summary>
+        [ControlProperty("编辑", PropertyCategory.Function)]
+        编辑 = 1245,
+        /// <summary>
+        /// 群发信息
+        /// </summary>
+        [ControlProperty("群发信息", PropertyCategory.Function)]
+        群发信息 = 1246,
+        /// <summary>
+        /// 群发短信
+        /// </summary>
+        [ControlProperty("群发短信", PropertyCategory.Function)]
+        群发短信 = 1247,
+        /// <summary>
+        /// 连锁总店
+        /// </summary>
+        [ControlProperty("连锁总店", PropertyCategory.Function)]
+        连锁总店 = 1248,
+        /// <summary>
+        /// 集团总店信息_页面_查看
+        /// </summary>
+        [ControlProperty("集团总店信息_页面_查看", PropertyCategory.Function)]
+        集团总店信息_页面_查看 = 1249,
+        /// <summary>
+        /// 集团管理
+        /// </summary>
+        [ControlProperty("集团管理", PropertyCategory.Function)]
+        集团管理 = 1250,
+        /// <summary>
+        /// 预览
+        /// </summary>
+        [ControlProperty("预览", PropertyCategory.Function)]
+        预览 = 1251,
     }
     /// <summary>
     /// The OperatingAuthority codes above are explicit and do not follow declaration order. For
     /// example, SeeAnPaiWork is 1082 while its neighbours are 1016 and 1017. Scan the whole list
-    /// before adding a code (the highest in use is 1162), and never reuse or change an existing
+    /// before adding a code (the highest in use is 1251), and never reuse or change an existing
     /// one.
     /// </summary>
     public enum PropertyCategory
@@ -846,6 +1291,14 @@ namespace OBLERIX.CustomAttributes
         /// <summary>
         /// 报表字段设置类
         /// </summary>
-        ReportFields = 2
+        ReportFields = 2,
+        /// <summary>
+        /// 权限类
+        /// </summary>
+        Permission = 3,
+        /// <summary>
+        /// 系统接口类
+        /// </summary>
+        SystemInterface = 4
     }
 }

@@ -12,8 +12,8 @@ namespace OBLERIX.Model
 			set{ _id = value;}
 		}
 		
-		private decimal _mcacr_amountstatus;
-		public decimal Mcacr_AmountStatus
+		private int _mcacr_amountstatus;
+		public int Mcacr_AmountStatus
 		{
 		    get{ return _mcacr_amountstatus; }
 			set{ _mcacr_amountstatus = value;}

@@ -26,8 +26,8 @@ namespace OBLERIX.Model
 			set{ _mcbc_alreadywithdrawcash = value;}
 		}
 		
-		private decimal _mcbc_cashbacknumber;
-		public decimal Mcbc_CashBackNumber
+		private int _mcbc_cashbacknumber;
+		public int Mcbc_CashBackNumber
 		{
 		    get{ return _mcbc_cashbacknumber; }
 			set{ _mcbc_cashbacknumber = value;}

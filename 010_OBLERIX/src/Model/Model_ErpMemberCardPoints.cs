@@ -33,8 +33,8 @@ namespace OBLERIX.Model
 			set{ _mcps_opencardsource = value;}
 		}
 		
-		private decimal _mcps_totalpoints;
-		public decimal Mcps_TotalPoints
+		private int _mcps_totalpoints;
+		public int Mcps_TotalPoints
 		{
 		    get{ return _mcps_totalpoints; }
 			set{ _mcps_totalpoints = value;}

@@ -326,7 +326,8 @@ namespace OBLERIX.Model
 			PrimitivePicture, EarlyRetouch, FineRetouch, DesignPiece, PrintFilm,
 			OriginalImage, InitialImage, RefinedImage, DesignImage, BakImage,
 			EarlyRetouchImages, FineRetouchImages,
-			sOriginalDirectory, sRoughCutDirectory, sRefinedDirectory, sDesignDirectory
+			sOriginalDirectory, sRoughCutDirectory, sRefinedDirectory, sDesignDirectory,
+			ORDR_DirectoryAddress, ORDV_DirectoryAddress, NemoN8UserDirectory
 		}
 
 		/// <summary>
@@ -342,7 +343,7 @@ namespace OBLERIX.Model
 		}
 
 		/// <summary>
-		/// 单个相片目录：类型?路径?备份状态?创建时间
+		/// 单个相片目录：路径?类型?备份状态
 		/// </summary>
 		public class PhotoDirectoryItem
 		{
@@ -356,31 +357,28 @@ namespace OBLERIX.Model
 			public PhotoDirectoryItem(string itemString)
 			{
 				string[] parts = itemString.Split('?');
-				DirType = (DirectoryType)System.Enum.Parse(typeof(DirectoryType), parts[0]);
-				DirectoryPath = parts.Length > 1 ? parts[1] : "";
-				if (parts.Length > 2)
-					BackupStatus = (DirectoryBackupStatus)System.Enum.Parse(typeof(DirectoryBackupStatus), parts[2]);
-				System.DateTime time;
-				if (parts.Length > 3 && System.DateTime.TryParse(parts[3], out time))
-					CreateDateTime = time;
+				DirectoryPath = parts[0];
+				if (parts.Length > 1)
+					DirType = (DirectoryType)System.Enum.Parse(typeof(DirectoryType), parts[1]);
+				DirectoryBackupStatus status;
+				if (parts.Length > 2 && System.Enum.TryParse(parts[2], out status))
+					BackupStatus = status;
 			}
-
-			public DirectoryType DirType { get; set; }
 
 			public string DirectoryPath { get; set; }
 
-			public DirectoryBackupStatus BackupStatus { get; set; }
+			public DirectoryType DirType { get; set; }
 
-			public System.DateTime CreateDateTime { get; set; }
+			public DirectoryBackupStatus BackupStatus { get; set; }
 
 			public override string ToString()
 			{
-				return DirType + "?" + DirectoryPath + "?" + BackupStatus + "?" + CreateDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+				return DirectoryPath + "?" + DirType + "?" + BackupStatus;
 			}
 		}
 
 		/// <summary>
-		/// 订单的全部相片目录，条目之间以 | 分隔
+		/// 订单的全部相片目录，每个条目后接 |
 		/// </summary>
 		public class PhotoDirectoryList
 		{
@@ -423,7 +421,7 @@ namespace OBLERIX.Model
 				PhotoDirectoryItem item = allDirectoryPathList.Find(i => i.DirType == dirType && string.Equals(i.DirectoryPath, directoryPath, System.StringComparison.OrdinalIgnoreCase));
 				if (item == null)
 				{
-					item = new PhotoDirectoryItem { DirType = dirType, DirectoryPath = directoryPath, CreateDateTime = System.DateTime.Now };
+					item = new PhotoDirectoryItem { DirType = dirType, DirectoryPath = directoryPath };
 					allDirectoryPathList.Add(item);
 				}
 				item.BackupStatus = status;
@@ -431,7 +429,10 @@ namespace OBLERIX.Model
 
 			public override string ToString()
 			{
-				return string.Join("|", allDirectoryPathList.ConvertAll(item => item.ToString()).ToArray());
+				string text = "";
+				foreach (PhotoDirectoryItem item in allDirectoryPathList)
+					text += item.ToString() + "|";
+				return text;
 			}
 		}
 

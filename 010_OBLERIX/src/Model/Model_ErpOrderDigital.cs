@@ -481,5 +481,13 @@ namespace OBLERIX.Model
 			set{ _ordv_vicenumber = value;}
 		}
 		
+		/// <summary>
+		/// 数码订单的选片目录类型
+		/// </summary>
+		public Model_ErpOrder.DirectoryType GetSelectPhotoDirectoryType()
+		{
+			return Model_ErpOrder.DirectoryType.ORDV_DirectoryAddress;
+		}
+
 	}
 }

@@ -47,8 +47,8 @@ namespace OBLERIX.Model
 			set{ _oplist_class = value;}
 		}
 		
-		private string _oplist_completedhadlessquantity;
-		public string OPlist_CompletedHadLessQuantity
+		private int _oplist_completedhadlessquantity;
+		public int OPlist_CompletedHadLessQuantity
 		{
 		    get{ return _oplist_completedhadlessquantity; }
 			set{ _oplist_completedhadlessquantity = value;}
@@ -152,8 +152,8 @@ namespace OBLERIX.Model
 			set{ _oplist_ordernumber = value;}
 		}
 		
-		private string _oplist_originalp;
-		public string OPlist_OriginalP
+		private int _oplist_originalp;
+		public int OPlist_OriginalP
 		{
 		    get{ return _oplist_originalp; }
 			set{ _oplist_originalp = value;}
@@ -166,8 +166,8 @@ namespace OBLERIX.Model
 			set{ _oplist_pickupname = value;}
 		}
 		
-		private string _oplist_pickupquantity;
-		public string OPlist_PickupQuantity
+		private int _oplist_pickupquantity;
+		public int OPlist_PickupQuantity
 		{
 		    get{ return _oplist_pickupquantity; }
 			set{ _oplist_pickupquantity = value;}

@@ -117,8 +117,8 @@ namespace OBLERIX.Model
 			set{ _pay_pluspicknumber = value;}
 		}
 		
-		private decimal _pay_receivableproject;
-		public decimal Pay_ReceivableProject
+		private string _pay_receivableproject;
+		public string Pay_ReceivableProject
 		{
 		    get{ return _pay_receivableproject; }
 			set{ _pay_receivableproject = value;}

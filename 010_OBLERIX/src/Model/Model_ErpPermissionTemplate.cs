@@ -61,5 +61,39 @@ namespace OBLERIX.Model
 			set{ _pte_updatename = value;}
 		}
 		
+		/// <summary>
+		/// 添加一个操作权限值（Pte_PermissionValue 以 | 分隔）
+		/// </summary>
+		public void AddValue(OBLERIX.CustomAttributes.OperatingAuthority value)
+		{
+			AddValue(value.ToString());
+		}
+
+		/// <summary>
+		/// 添加一个权限值（名称和键名）
+		/// </summary>
+		public void AddValue(PermissionValue value)
+		{
+			AddValue(value.ToString());
+		}
+
+		private void AddValue(string value)
+		{
+			if (string.IsNullOrEmpty(Pte_PermissionValue))
+				Pte_PermissionValue = value;
+			else
+				Pte_PermissionValue = Pte_PermissionValue + "|" + value;
+		}
+
+		/// <summary>
+		/// 全部权限值
+		/// </summary>
+		public string[] GetPermissionValues()
+		{
+			if (string.IsNullOrEmpty(Pte_PermissionValue))
+				return new string[] { };
+			return Pte_PermissionValue.Split(new char[] { '|' }, System.StringSplitOptions.RemoveEmptyEntries);
+		}
+
 	}
 }

@@ -68,15 +68,15 @@ namespace OBLERIX.Model
 			set{ _smsr_sendpeople = value;}
 		}
 		
-		private decimal _smsr_sendsumcount;
-		public decimal Smsr_SendSumCount
+		private int _smsr_sendsumcount;
+		public int Smsr_SendSumCount
 		{
 		    get{ return _smsr_sendsumcount; }
 			set{ _smsr_sendsumcount = value;}
 		}
 		
-		private decimal _smsr_sendsumcount2;
-		public decimal Smsr_SendSumCount2
+		private int _smsr_sendsumcount2;
+		public int Smsr_SendSumCount2
 		{
 		    get{ return _smsr_sendsumcount2; }
 			set{ _smsr_sendsumcount2 = value;}

@@ -1,7 +1,7 @@
 namespace OBLERIX.Model
 {
 	[System.Serializable]
-	public class Model_ErpSystemLogs
+	public class Model_ErpSystemLogs : JoinTableSqlModel
 	{
         public Model_ErpSystemLogs(){}
 		

@@ -159,8 +159,8 @@ namespace OBLERIX.Model
 			set{ _ws_vicenumber = value;}
 		}
 		
-		private System.DateTime _ws_weddingdate;
-		public System.DateTime Ws_WeddingDate
+		private System.DateTime? _ws_weddingdate;
+		public System.DateTime? Ws_WeddingDate
 		{
 		    get{ return _ws_weddingdate; }
 			set{ _ws_weddingdate = value;}

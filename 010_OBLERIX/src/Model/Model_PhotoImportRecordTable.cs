@@ -12,8 +12,8 @@ namespace OBLERIX.Model
 			set{ _id = value;}
 		}
 		
-		private System.DateTime _createdtime;
-		public System.DateTime CreatedTime
+		private long _createdtime;
+		public long CreatedTime
 		{
 		    get{ return _createdtime; }
 			set{ _createdtime = value;}
@@ -26,22 +26,22 @@ namespace OBLERIX.Model
 			set{ _designpiece = value;}
 		}
 		
-		private System.DateTime _designpiecebackuptime;
-		public System.DateTime DesignPieceBackupTime
+		private long _designpiecebackuptime;
+		public long DesignPieceBackupTime
 		{
 		    get{ return _designpiecebackuptime; }
 			set{ _designpiecebackuptime = value;}
 		}
 		
-		private System.DateTime _designpiecedeletetime;
-		public System.DateTime DesignPieceDeleteTime
+		private long _designpiecedeletetime;
+		public long DesignPieceDeleteTime
 		{
 		    get{ return _designpiecedeletetime; }
 			set{ _designpiecedeletetime = value;}
 		}
 		
-		private System.DateTime _designpieceimporttime;
-		public System.DateTime DesignPieceImportTime
+		private long _designpieceimporttime;
+		public long DesignPieceImportTime
 		{
 		    get{ return _designpieceimporttime; }
 			set{ _designpieceimporttime = value;}
@@ -54,22 +54,22 @@ namespace OBLERIX.Model
 			set{ _earlyretouch = value;}
 		}
 		
-		private System.DateTime _earlyretouchbackuptime;
-		public System.DateTime EarlyRetouchBackupTime
+		private long _earlyretouchbackuptime;
+		public long EarlyRetouchBackupTime
 		{
 		    get{ return _earlyretouchbackuptime; }
 			set{ _earlyretouchbackuptime = value;}
 		}
 		
-		private System.DateTime _earlyretouchdeletetime;
-		public System.DateTime EarlyRetouchDeleteTime
+		private long _earlyretouchdeletetime;
+		public long EarlyRetouchDeleteTime
 		{
 		    get{ return _earlyretouchdeletetime; }
 			set{ _earlyretouchdeletetime = value;}
 		}
 		
-		private System.DateTime _earlyretouchimporttime;
-		public System.DateTime EarlyRetouchImportTime
+		private long _earlyretouchimporttime;
+		public long EarlyRetouchImportTime
 		{
 		    get{ return _earlyretouchimporttime; }
 			set{ _earlyretouchimporttime = value;}
@@ -82,22 +82,22 @@ namespace OBLERIX.Model
 			set{ _fineretouch = value;}
 		}
 		
-		private System.DateTime _fineretouchbackuptime;
-		public System.DateTime FineRetouchBackupTime
+		private long _fineretouchbackuptime;
+		public long FineRetouchBackupTime
 		{
 		    get{ return _fineretouchbackuptime; }
 			set{ _fineretouchbackuptime = value;}
 		}
 		
-		private System.DateTime _fineretouchdeletetime;
-		public System.DateTime FineRetouchDeleteTime
+		private long _fineretouchdeletetime;
+		public long FineRetouchDeleteTime
 		{
 		    get{ return _fineretouchdeletetime; }
 			set{ _fineretouchdeletetime = value;}
 		}
 		
-		private System.DateTime _fineretouchimporttime;
-		public System.DateTime FineRetouchImportTime
+		private long _fineretouchimporttime;
+		public long FineRetouchImportTime
 		{
 		    get{ return _fineretouchimporttime; }
 			set{ _fineretouchimporttime = value;}
@@ -124,22 +124,22 @@ namespace OBLERIX.Model
 			set{ _primitivepicture = value;}
 		}
 		
-		private System.DateTime _primitivepicturebackuptime;
-		public System.DateTime PrimitivePictureBackupTime
+		private long _primitivepicturebackuptime;
+		public long PrimitivePictureBackupTime
 		{
 		    get{ return _primitivepicturebackuptime; }
 			set{ _primitivepicturebackuptime = value;}
 		}
 		
-		private System.DateTime _primitivepicturedeletetime;
-		public System.DateTime PrimitivePictureDeleteTime
+		private long _primitivepicturedeletetime;
+		public long PrimitivePictureDeleteTime
 		{
 		    get{ return _primitivepicturedeletetime; }
 			set{ _primitivepicturedeletetime = value;}
 		}
 		
-		private System.DateTime _primitivepictureimporttime;
-		public System.DateTime PrimitivePictureImportTime
+		private long _primitivepictureimporttime;
+		public long PrimitivePictureImportTime
 		{
 		    get{ return _primitivepictureimporttime; }
 			set{ _primitivepictureimporttime = value;}

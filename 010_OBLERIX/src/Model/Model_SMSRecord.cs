@@ -61,8 +61,8 @@ namespace OBLERIX.Model
 			set{ _sr_sendevent = value;}
 		}
 		
-		private decimal _sr_sendsumcount;
-		public decimal SR_SendSumCount
+		private int _sr_sendsumcount;
+		public int SR_SendSumCount
 		{
 		    get{ return _sr_sendsumcount; }
 			set{ _sr_sendsumcount = value;}

@@ -371,6 +371,16 @@ namespace OBLERIX.Model
         /// 通话中心
         /// </summary>
         private RightsValue myCallCenter = new RightsValue();
+
+        /// <summary>
+        /// 集团信息
+        /// </summary>
+        private RightsValue groupInfo = new RightsValue();
+
+        /// <summary>
+        /// 短信发送
+        /// </summary>
+        private RightsValue smsSendCompetence = new RightsValue();
         /// <summary>
         /// 沟通助手
         /// </summary>
@@ -1262,5 +1272,41 @@ namespace OBLERIX.Model
             set { otherPermissionsSet = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 集团信息
+        /// </summary>
+        [ControlProperty("集团信息", PropertyCategory.Function, 0)]
+        public RightsValue GroupInfo
+        {
+            get { return groupInfo; }
+            set { groupInfo = value; }
+        }
+
+        /// <summary>
+        /// 短信发送
+        /// </summary>
+        [ControlProperty("短信发送", PropertyCategory.Function, 0)]
+        public RightsValue SmsSendCompetence
+        {
+            get { return smsSendCompetence; }
+            set { smsSendCompetence = value; }
+        }
+
+        /// <summary>
+        /// 获取属性值
+        /// </summary>
+        public object GetPropertyValue(string propertyName)
+        {
+            return this.GetType().GetProperty(propertyName).GetValue(this, null);
+        }
+
+        /// <summary>
+        /// 给属性赋值
+        /// </summary>
+        public void SetPropertyValue(System.Reflection.PropertyInfo property, object value)
+        {
+            property.SetValue(this, System.Convert.ChangeType(value, property.PropertyType), null);
+        }
     }
 }

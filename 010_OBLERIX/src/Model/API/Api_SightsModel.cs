@@ -54,12 +54,20 @@ namespace OBLERIX.Model.API
 			set{ _source = value;}
 		}
 		
-		private string _wearcount;
-		public string WearCount
+		private int _wearcount;
+		public int WearCount
 		{
 		    get{ return _wearcount; }
 			set{ _wearcount = value;}
 		}
 		
+		private string _sightsprice;
+		public string SightsPrice
+		{
+		    get{ return _sightsprice; }		
+			set{ _sightsprice = value;}
+		} 		
+		
+
 	}
 }

@@ -23,6 +23,7 @@ namespace OBLERIX.Software.MainBusiness.EnumPermissions
         /// 集团分店
         /// </summary>
         集团分店 = 797900,
+        集团版 = 797979
     }
 
     /// <summary>
@@ -49,7 +50,12 @@ namespace OBLERIX.Software.MainBusiness.EnumPermissions
         /// <summary>
         /// 旗舰版
         /// </summary>
-        旗舰版 = 731010
+        旗舰版 = 731010,
+        ZY = 100001,
+        STUDIO_MANAGEMENT = 100002,
+        WEDDING_ORDER = 100003,
+        SALESMAN_MANAGEMENT = 100004,
+        ORDER_MANAGEMENT = 100005
     }
     #endregion
     #endregion

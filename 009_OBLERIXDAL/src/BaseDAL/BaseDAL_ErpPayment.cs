@@ -1,0 +1,89 @@
+using System.Data;
+
+using OBLERIX.Model;
+
+namespace OBLERIX.DAL.BaseDAL
+{
+    public class BaseDAL_ErpPayment : BaseDataOperate
+    {
+        private string _tableName = "tb_ErpPayment";
+        private string _tableFieldNameString = "";
+
+        public BaseDAL_ErpPayment()
+        {
+            TableFieldNameString = "";
+        }
+
+        public override string TableName { get { return _tableName; } set { _tableName = value; } }
+
+        public override object ObjModel { get { return CurrentModel; } }
+
+        public Model_ErpPayment CurrentModel { get { return new Model_ErpPayment(); } }
+
+        public override string TableFieldNameString { get { return _tableFieldNameString; } set { _tableFieldNameString = value; } }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public bool Add(Model_ErpPayment model)
+        {
+            string overlookFieldList = "ID";
+
+            return base.Add(model, overlookFieldList);
+        }
+
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        /// <param name="overlookFieldList">忽略字段列表</param>
+        public bool Add(Model_ErpPayment model, string overlookFieldList = "ID")
+        {
+            return base.Add(model, overlookFieldList);
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public bool Delete(Model_ErpPayment model)
+        {
+            return base.Delete(model.ID);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(Model_ErpPayment model)
+        {
+            string filterFieldName = "ID";
+            string operators = "=";
+            string overlookFieldList = "ID";
+
+            return base.Update(model, filterFieldName, operators, overlookFieldList);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(Model_ErpPayment model, string filterFieldName = "ID", string operators = "=", string overlookFieldList = "ID")
+        {
+            return base.Update(model, filterFieldName, operators, overlookFieldList);
+        }
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public Model_ErpPayment GetModel(int ID)
+        {
+            DataRow row = this.GetDataRow(ID);
+            return DataRowToModel(row);
+        }
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public Model_ErpPayment DataRowToModel(DataRow row)
+        {
+            return base.DataRowToModelObject(row) as Model_ErpPayment;
+        }
+    }
+}
