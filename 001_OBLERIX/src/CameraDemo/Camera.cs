@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using OBLERIX.OtherExpansion.SkinControl;
 using OBLERIX.CommunicationInterface;
 using OBLERIX;
+using OBLERIX.ComponentLibrary;
 namespace CameraDemo
 {
     /// <summary>

@@ -19,6 +19,13 @@ namespace OBLERIX.Model
 			set{ _company_address = value;}
 		}
 		
+		private string _company_allowingstatisticsourperformance;
+		public string Company_AllowingStatisticsOURPerformance
+		{
+		    get{ return _company_allowingstatisticsourperformance; }
+			set{ _company_allowingstatisticsourperformance = value;}
+		}
+		
 		private string _company_childsinglelog;
 		public string Company_ChildSingleLOG
 		{
@@ -54,6 +61,20 @@ namespace OBLERIX.Model
 			set{ _company_dressdescription = value;}
 		}
 		
+		private bool _company_isheadstore;
+		public bool Company_IsHeadStore
+		{
+		    get{ return _company_isheadstore; }
+			set{ _company_isheadstore = value;}
+		}
+		
+		private string _company_jmgdomain;
+		public string Company_JMGDomain
+		{
+		    get{ return _company_jmgdomain; }
+			set{ _company_jmgdomain = value;}
+		}
+		
 		private string _company_manager;
 		public string Company_Manager
 		{
@@ -68,6 +89,20 @@ namespace OBLERIX.Model
 			set{ _company_name = value;}
 		}
 		
+		private string _company_orderprefix;
+		public string Company_OrderPrefix
+		{
+		    get{ return _company_orderprefix; }
+			set{ _company_orderprefix = value;}
+		}
+		
+		private int _company_port;
+		public int Company_Port
+		{
+		    get{ return _company_port; }
+			set{ _company_port = value;}
+		}
+		
 		private string _company_productionnotes;
 		public string Company_ProductionNotes
 		{
@@ -80,6 +115,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _company_reservationexplanation; }
 			set{ _company_reservationexplanation = value;}
+		}
+		
+		private string _company_serveraddress;
+		public string Company_ServerAddress
+		{
+		    get{ return _company_serveraddress; }
+			set{ _company_serveraddress = value;}
 		}
 		
 		private string _company_singleexplanation;

@@ -103,6 +103,13 @@ namespace OBLERIX.Model
 			set{ _gp_lossreason = value;}
 		}
 		
+		private string _gp_losstype;
+		public string GP_LossType
+		{
+		    get{ return _gp_losstype; }
+			set{ _gp_losstype = value;}
+		}
+		
 		private string _gp_ordernumber;
 		public string GP_OrderNumber
 		{

@@ -82,6 +82,13 @@ namespace OBLERIX.Model
 			set{ _dsrd_number = value;}
 		}
 		
+		private decimal _dsrd_rentprice;
+		public decimal Dsrd_RentPrice
+		{
+		    get{ return _dsrd_rentprice; }
+			set{ _dsrd_rentprice = value;}
+		}
+		
 		private decimal _dsrd_saleprice;
 		public decimal Dsrd_SalePrice
 		{

@@ -12,6 +12,20 @@ namespace OBLERIX.Model
 			set{ _id = value;}
 		}
 		
+		private string _hcr_businesstype;
+		public string Hcr_BusinessType
+		{
+		    get{ return _hcr_businesstype; }
+			set{ _hcr_businesstype = value;}
+		}
+		
+		private string _hcr_callcases;
+		public string Hcr_CallCases
+		{
+		    get{ return _hcr_callcases; }
+			set{ _hcr_callcases = value;}
+		}
+		
 		private string _hcr_callduration;
 		public string Hcr_CallDuration
 		{

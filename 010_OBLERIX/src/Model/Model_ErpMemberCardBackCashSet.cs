@@ -19,6 +19,13 @@ namespace OBLERIX.Model
 			set{ _mcb_cashbackamount = value;}
 		}
 		
+		private string _mcb_cashbackgroup;
+		public string Mcb_CashBackGroup
+		{
+		    get{ return _mcb_cashbackgroup; }
+			set{ _mcb_cashbackgroup = value;}
+		}
+		
 		private System.DateTime _mcb_createdatetime;
 		public System.DateTime Mcb_CreateDatetime
 		{

@@ -54,6 +54,13 @@ namespace OBLERIX.Model
 			set{ _ordv_clothingstatus = value;}
 		}
 		
+		private System.DateTime _ordv_clothingtime;
+		public System.DateTime Ordv_ClothingTime
+		{
+		    get{ return _ordv_clothingtime; }
+			set{ _ordv_clothingtime = value;}
+		}
+		
 		private string _ordv_clouddesignuniquelyidentify;
 		public string Ordv_CloudDesignUniquelyIdentify
 		{
@@ -292,6 +299,13 @@ namespace OBLERIX.Model
 			set{ _ordv_number = value;}
 		}
 		
+		private string _ordv_photopassword;
+		public string Ordv_PhotoPassword
+		{
+		    get{ return _ordv_photopassword; }
+			set{ _ordv_photopassword = value;}
+		}
+		
 		private string _ordv_realaddpickquantity;
 		public string Ordv_RealAddPickQuantity
 		{
@@ -446,6 +460,20 @@ namespace OBLERIX.Model
 			set{ _ordv_reservationsendphotostatus = value;}
 		}
 		
+		private System.DateTime _ordv_reservationsendphototime;
+		public System.DateTime Ordv_ReservationSendPhotoTime
+		{
+		    get{ return _ordv_reservationsendphototime; }
+			set{ _ordv_reservationsendphototime = value;}
+		}
+		
+		private string _ordv_selectedphototype;
+		public string Ordv_SelectedPhotoType
+		{
+		    get{ return _ordv_selectedphototype; }
+			set{ _ordv_selectedphototype = value;}
+		}
+		
 		private string _ordv_selectiondesign;
 		public string Ordv_SelectionDesign
 		{
@@ -458,6 +486,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _ordv_selectionfilm; }
 			set{ _ordv_selectionfilm = value;}
+		}
+		
+		private string _ordv_selectphotocollection;
+		public string Ordv_SelectPhotoCollection
+		{
+		    get{ return _ordv_selectphotocollection; }
+			set{ _ordv_selectphotocollection = value;}
 		}
 		
 		private System.DateTime _ordv_updatedatetime;
@@ -482,11 +517,22 @@ namespace OBLERIX.Model
 		}
 		
 		/// <summary>
-		/// 数码订单的选片目录类型
+		/// 选片所用的目录类型（由 Ordv_SelectedPhotoType 得到）
 		/// </summary>
 		public Model_ErpOrder.DirectoryType GetSelectPhotoDirectoryType()
 		{
-			return Model_ErpOrder.DirectoryType.ORDV_DirectoryAddress;
+			return GetSelectPhotoDirectoryType(Ordv_SelectedPhotoType);
+		}
+
+		/// <summary>
+		/// 选片所用的目录类型：Ordv_SelectedPhotoType 存目录类型的名称，空或无法识别时为订单目录（ORDR_DirectoryAddress）
+		/// </summary>
+		public static Model_ErpOrder.DirectoryType GetSelectPhotoDirectoryType(string selectedPhotoType)
+		{
+			Model_ErpOrder.DirectoryType dirType;
+			if (!string.IsNullOrEmpty(selectedPhotoType) && System.Enum.TryParse(selectedPhotoType.Trim(), out dirType))
+				return dirType;
+			return Model_ErpOrder.DirectoryType.ORDR_DirectoryAddress;
 		}
 
 	}

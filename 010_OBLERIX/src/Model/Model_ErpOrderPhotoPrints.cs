@@ -19,6 +19,13 @@ namespace OBLERIX.Model
 			set{ _opps_completedstatus = value;}
 		}
 		
+		private System.DateTime _opps_completedtime;
+		public System.DateTime Opps_CompletedTime
+		{
+		    get{ return _opps_completedtime; }
+			set{ _opps_completedtime = value;}
+		}
+		
 		private string _opps_ordernumber;
 		public string Opps_OrderNumber
 		{
@@ -59,6 +66,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _opps_reworkstatus; }
 			set{ _opps_reworkstatus = value;}
+		}
+		
+		private System.DateTime _opps_reworktime;
+		public System.DateTime Opps_ReworkTime
+		{
+		    get{ return _opps_reworktime; }
+			set{ _opps_reworktime = value;}
 		}
 		
 		private string _opps_reworname;

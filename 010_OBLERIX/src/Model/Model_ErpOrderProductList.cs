@@ -117,6 +117,27 @@ namespace OBLERIX.Model
 			set{ _oplist_isexpedited = value;}
 		}
 		
+		private bool _oplist_issendountremind;
+		public bool OPlist_IsSendOuntRemind
+		{
+		    get{ return _oplist_issendountremind; }
+			set{ _oplist_issendountremind = value;}
+		}
+		
+		private string _oplist_mark;
+		public string OPlist_Mark
+		{
+		    get{ return _oplist_mark; }
+			set{ _oplist_mark = value;}
+		}
+		
+		private string _oplist_materialname;
+		public string OPlist_MaterialName
+		{
+		    get{ return _oplist_materialname; }
+			set{ _oplist_materialname = value;}
+		}
+		
 		private string _oplist_oldproductid;
 		public string OPlist_OldProductID
 		{
@@ -271,6 +292,13 @@ namespace OBLERIX.Model
 			set{ _oplist_reworkstatus = value;}
 		}
 		
+		private System.DateTime _oplist_reworktime;
+		public System.DateTime OPlist_ReworkTime
+		{
+		    get{ return _oplist_reworktime; }
+			set{ _oplist_reworktime = value;}
+		}
+		
 		private string _oplist_reworname;
 		public string OPlist_ReworName
 		{
@@ -313,6 +341,13 @@ namespace OBLERIX.Model
 			set{ _oplist_sendstatus = value;}
 		}
 		
+		private System.DateTime _oplist_sendtime;
+		public System.DateTime OPlist_SendTime
+		{
+		    get{ return _oplist_sendtime; }
+			set{ _oplist_sendtime = value;}
+		}
+		
 		private string _oplist_sendvendor;
 		public string OPlist_SendVendor
 		{
@@ -339,6 +374,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _oplist_unit; }
 			set{ _oplist_unit = value;}
+		}
+		
+		private decimal _oplist_unitprice;
+		public decimal OPlist_UnitPrice
+		{
+		    get{ return _oplist_unitprice; }
+			set{ _oplist_unitprice = value;}
 		}
 		
 		private System.DateTime _oplist_updatedatetime;

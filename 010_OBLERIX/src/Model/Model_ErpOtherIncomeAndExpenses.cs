@@ -12,6 +12,13 @@ namespace OBLERIX.Model
 			set{ _id = value;}
 		}
 		
+		private string _oiae_ceoauditpeople;
+		public string Oiae_CEOAuditPeople
+		{
+		    get{ return _oiae_ceoauditpeople; }
+			set{ _oiae_ceoauditpeople = value;}
+		}
+		
 		private string _oiae_ceoauditstate;
 		public string Oiae_CEOAuditState
 		{
@@ -33,6 +40,13 @@ namespace OBLERIX.Model
 			set{ _oiae_dividedshop = value;}
 		}
 		
+		private string _oiae_financialauditpeople;
+		public string Oiae_FinancialAuditPeople
+		{
+		    get{ return _oiae_financialauditpeople; }
+			set{ _oiae_financialauditpeople = value;}
+		}
+		
 		private string _oiae_financialauditstate;
 		public string Oiae_FinancialAuditState
 		{
@@ -52,6 +66,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _oiae_invoice; }
 			set{ _oiae_invoice = value;}
+		}
+		
+		private string _oiae_managerauditpeople;
+		public string Oiae_ManagerAuditPeople
+		{
+		    get{ return _oiae_managerauditpeople; }
+			set{ _oiae_managerauditpeople = value;}
 		}
 		
 		private string _oiae_managerauditstate;

@@ -19,6 +19,20 @@ namespace OBLERIX.Model
 			set{ _pgm_givetype = value;}
 		}
 		
+		private int _pgm_intobottomquantity;
+		public int Pgm_IntoBottomQuantity
+		{
+		    get{ return _pgm_intobottomquantity; }
+			set{ _pgm_intobottomquantity = value;}
+		}
+		
+		private int _pgm_intoregisterquantity;
+		public int Pgm_IntoRegisterQuantity
+		{
+		    get{ return _pgm_intoregisterquantity; }
+			set{ _pgm_intoregisterquantity = value;}
+		}
+		
 		private string _pgm_packagescode;
 		public string Pgm_PackagesCode
 		{
@@ -38,6 +52,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _pgm_packagesnumber; }
 			set{ _pgm_packagesnumber = value;}
+		}
+		
+		private string _pgm_productgroupname;
+		public string Pgm_ProductGroupName
+		{
+		    get{ return _pgm_productgroupname; }
+			set{ _pgm_productgroupname = value;}
 		}
 		
 		private string _pgm_productname;

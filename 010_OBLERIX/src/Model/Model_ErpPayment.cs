@@ -68,6 +68,13 @@ namespace OBLERIX.Model
 			set{ _pay_financialaudit = value;}
 		}
 		
+		private string _pay_financialauditdpeople;
+		public string Pay_FinancialAuditdPeople
+		{
+		    get{ return _pay_financialauditdpeople; }
+			set{ _pay_financialauditdpeople = value;}
+		}
+		
 		private string _pay_mcnumber;
 		public string Pay_McNumber
 		{

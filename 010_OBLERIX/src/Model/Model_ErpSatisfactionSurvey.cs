@@ -26,6 +26,13 @@ namespace OBLERIX.Model
 			set{ _sfs_createtime = value;}
 		}
 		
+		private string _sfs_employeeid;
+		public string Sfs_EmployeeID
+		{
+		    get{ return _sfs_employeeid; }
+			set{ _sfs_employeeid = value;}
+		}
+		
 		private string _sfs_ordernumber;
 		public string Sfs_OrderNumber
 		{
@@ -38,6 +45,27 @@ namespace OBLERIX.Model
 		{
 		    get{ return _sfs_ordernumberdeputy; }
 			set{ _sfs_ordernumberdeputy = value;}
+		}
+		
+		private string _sfs_otherid;
+		public string Sfs_OtherID
+		{
+		    get{ return _sfs_otherid; }
+			set{ _sfs_otherid = value;}
+		}
+		
+		private string _sfs_ratingsetid;
+		public string Sfs_RatingSetID
+		{
+		    get{ return _sfs_ratingsetid; }
+			set{ _sfs_ratingsetid = value;}
+		}
+		
+		private string _sfs_remark;
+		public string Sfs_Remark
+		{
+		    get{ return _sfs_remark; }
+			set{ _sfs_remark = value;}
 		}
 		
 		private string _sfs_returningmatterssetid;

@@ -54,5 +54,12 @@ namespace OBLERIX.Model
 			set{ _smsa_sendtypes = value;}
 		}
 		
+		private int _smsa_sumsendcount;
+		public int Smsa_SumSendCount
+		{
+		    get{ return _smsa_sumsendcount; }
+			set{ _smsa_sumsendcount = value;}
+		}
+		
 	}
 }

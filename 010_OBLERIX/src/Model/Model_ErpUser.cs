@@ -26,6 +26,13 @@ namespace OBLERIX.Model
 			set{ _user_belongroles = value;}
 		}
 		
+		private string _user_birthdaylunar;
+		public string User_BirthdayLunar
+		{
+		    get{ return _user_birthdaylunar; }
+			set{ _user_birthdaylunar = value;}
+		}
+		
 		private string _user_competence;
 		public string User_Competence
 		{
@@ -45,6 +52,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _user_createname; }
 			set{ _user_createname = value;}
+		}
+		
+		private string _user_dateofbirth;
+		public string User_DateOfBirth
+		{
+		    get{ return _user_dateofbirth; }
+			set{ _user_dateofbirth = value;}
 		}
 		
 		private string _user_department;
@@ -82,11 +96,46 @@ namespace OBLERIX.Model
 			set{ _user_headimgepath = value;}
 		}
 		
+		private string _user_hometownaddress;
+		public string User_HometownAddress
+		{
+		    get{ return _user_hometownaddress; }
+			set{ _user_hometownaddress = value;}
+		}
+		
+		private string _user_identitycardid;
+		public string User_IdentityCardID
+		{
+		    get{ return _user_identitycardid; }
+			set{ _user_identitycardid = value;}
+		}
+		
+		private string _user_idnegative;
+		public string User_IDNegative
+		{
+		    get{ return _user_idnegative; }
+			set{ _user_idnegative = value;}
+		}
+		
 		private bool _user_isdisable;
 		public bool User_IsDisable
 		{
 		    get{ return _user_isdisable; }
 			set{ _user_isdisable = value;}
+		}
+		
+		private bool _user_ismarried;
+		public bool User_IsMarried
+		{
+		    get{ return _user_ismarried; }
+			set{ _user_ismarried = value;}
+		}
+		
+		private string _user_jobnumber;
+		public string User_JobNumber
+		{
+		    get{ return _user_jobnumber; }
+			set{ _user_jobnumber = value;}
 		}
 		
 		private System.DateTime _user_logintime;
@@ -101,6 +150,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _user_name; }
 			set{ _user_name = value;}
+		}
+		
+		private string _user_nowaddress;
+		public string User_NowAddress
+		{
+		    get{ return _user_nowaddress; }
+			set{ _user_nowaddress = value;}
 		}
 		
 		private System.DateTime _user_onlinetime;
@@ -129,6 +185,20 @@ namespace OBLERIX.Model
 		{
 		    get{ return _user_positions; }
 			set{ _user_positions = value;}
+		}
+		
+		private string _user_positiveid;
+		public string User_PositiveID
+		{
+		    get{ return _user_positiveid; }
+			set{ _user_positiveid = value;}
+		}
+		
+		private string _user_remark;
+		public string User_Remark
+		{
+		    get{ return _user_remark; }
+			set{ _user_remark = value;}
 		}
 		
 		private string _user_sex;

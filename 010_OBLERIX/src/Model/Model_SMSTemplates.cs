@@ -26,6 +26,13 @@ namespace OBLERIX.Model
 			set{ _st_dividedshop = value;}
 		}
 		
+		private bool _st_isenabled;
+		public bool ST_IsEnabled
+		{
+		    get{ return _st_isenabled; }
+			set{ _st_isenabled = value;}
+		}
+		
 		private string _st_receiveobjects;
 		public string ST_ReceiveObjects
 		{
@@ -66,6 +73,13 @@ namespace OBLERIX.Model
 		{
 		    get{ return _st_title; }
 			set{ _st_title = value;}
+		}
+		
+		private string _st_type;
+		public string ST_Type
+		{
+		    get{ return _st_type; }
+			set{ _st_type = value;}
 		}
 		
 	}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using OBLERIX.ComponentLibrary.ControlTool;
 namespace OBLERIX.Software.UI.FinancialManagement.OrdersReceivables
 {
     public class FrmLatePayment : OBLERIX.ComponentLibrary.BaseContentsFormMain

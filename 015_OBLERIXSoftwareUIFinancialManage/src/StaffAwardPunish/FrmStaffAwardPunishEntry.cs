@@ -1,4 +1,3 @@
-using OBLERIX.Business.Entity;
 using OBLERIX.ComponentLibrary;
 using System;
 using System.Windows.Forms;

@@ -12,8 +12,8 @@ namespace OBLERIX.Model.API
 			set{ _id = value;}
 		}
 		
-		private System.DateTime _cus_birthday;
-		public System.DateTime Cus_Birthday
+		private string _cus_birthday;
+		public string Cus_Birthday
 		{
 		    get{ return _cus_birthday; }
 			set{ _cus_birthday = value;}

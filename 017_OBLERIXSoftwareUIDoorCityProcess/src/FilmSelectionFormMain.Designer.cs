@@ -1,0 +1,308 @@
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+namespace OBLERIX.Software.UI.DoorCityProcess
+{
+    partial class FilmSelectionFormMain
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.btnStartFilmSelection = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.chkDressVersion = new OBLERIX.ComponentLibrary.CheckBoxEx();
+            this.chkGroupInfo = new OBLERIX.ComponentLibrary.CheckBoxEx();
+            this.chkKidsVersion = new OBLERIX.ComponentLibrary.CheckBoxEx();
+            this.chkPortraitVersion = new OBLERIX.ComponentLibrary.CheckBoxEx();
+            this.cmbQueryText = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.dgvData = new OBLERIX.ComponentLibrary.DataGridViewEc();
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.panelEx1 = new OBLERIX.ComponentLibrary.PanelEx();
+            this.panelEx2 = new OBLERIX.ComponentLibrary.PanelEx();
+            this.ucPagerEx1 = new OBLERIX.UCPager.ucPagerEx();
+            this.btnQuery = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnHasRepairNoSelection = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnConditionQuery = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnCacheNative = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnCacheManage = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnChangeFilmSelection = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnViewCropped = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnClose = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.lblCmbQueryTextCaption = new OBLERIX.ComponentLibrary.LabelEx();
+            this.plExMainContainer.SuspendLayout();
+            this.plFormMainContent.SuspendLayout();
+            this.flowLayoutPanel1.SuspendLayout();
+            this.panelEx1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // plExMainContainer
+            // 
+            this.plExMainContainer.Controls.Add(this.panelEx1);
+            this.plExMainContainer.AutoScroll = true;
+            this.plExMainContainer.Size = new System.Drawing.Size(1100, 640);
+            // 
+            // plFormMainContent
+            // 
+            this.plFormMainContent.Size = new System.Drawing.Size(1100, 640);
+            // 
+            // btnStartFilmSelection
+            // 
+            this.btnStartFilmSelection.Name = "btnStartFilmSelection";
+            this.btnStartFilmSelection.Size = new System.Drawing.Size(72, 28);
+            this.btnStartFilmSelection.TabIndex = 0;
+            this.btnStartFilmSelection.Text = "开始选片";
+            this.btnStartFilmSelection.Click += new System.EventHandler(this.btnStartFilmSelection_Click);
+            // 
+            // chkDressVersion
+            // 
+            this.chkDressVersion.Name = "chkDressVersion";
+            this.chkDressVersion.Size = new System.Drawing.Size(110, 24);
+            this.chkDressVersion.TabIndex = 1;
+            this.chkDressVersion.Text = "婚纱";
+            this.chkDressVersion.Click += new System.EventHandler(this.chkDressVersion_Click);
+            // 
+            // chkGroupInfo
+            // 
+            this.chkGroupInfo.Name = "chkGroupInfo";
+            this.chkGroupInfo.Size = new System.Drawing.Size(110, 24);
+            this.chkGroupInfo.TabIndex = 2;
+            this.chkGroupInfo.Text = "分组信息";
+            this.chkGroupInfo.Click += new System.EventHandler(this.chkGroupInfo_Click);
+            // 
+            // chkKidsVersion
+            // 
+            this.chkKidsVersion.Name = "chkKidsVersion";
+            this.chkKidsVersion.Size = new System.Drawing.Size(110, 24);
+            this.chkKidsVersion.TabIndex = 3;
+            this.chkKidsVersion.Text = "儿童";
+            this.chkKidsVersion.Click += new System.EventHandler(this.chkKidsVersion_Click);
+            // 
+            // chkPortraitVersion
+            // 
+            this.chkPortraitVersion.Name = "chkPortraitVersion";
+            this.chkPortraitVersion.Size = new System.Drawing.Size(110, 24);
+            this.chkPortraitVersion.TabIndex = 4;
+            this.chkPortraitVersion.Text = "写真";
+            this.chkPortraitVersion.Click += new System.EventHandler(this.chkPortraitVersion_Click);
+            // 
+            // cmbQueryText
+            // 
+            this.cmbQueryText.Name = "cmbQueryText";
+            this.cmbQueryText.Size = new System.Drawing.Size(150, 24);
+            this.cmbQueryText.TabIndex = 5;
+            this.cmbQueryText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmbQueryText_KeyDown);
+            // 
+            // dgvData
+            // 
+            this.dgvData.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvData.Location = new System.Drawing.Point(10, 61);
+            this.dgvData.Name = "dgvData";
+            this.dgvData.Size = new System.Drawing.Size(1060, 519);
+            this.dgvData.TabIndex = 6;
+            this.dgvData.AllowUserToAddRows = false;
+            this.dgvData.AllowUserToDeleteRows = false;
+            this.dgvData.BackgroundColor = System.Drawing.Color.White;
+            this.dgvData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvData.RowTemplate.Height = 23;
+            this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // flowLayoutPanel1
+            // 
+            this.flowLayoutPanel1.Controls.Add(this.btnStartFilmSelection);
+            this.flowLayoutPanel1.Controls.Add(this.chkDressVersion);
+            this.flowLayoutPanel1.Controls.Add(this.chkGroupInfo);
+            this.flowLayoutPanel1.Controls.Add(this.chkKidsVersion);
+            this.flowLayoutPanel1.Controls.Add(this.chkPortraitVersion);
+            this.flowLayoutPanel1.Controls.Add(this.lblCmbQueryTextCaption);
+            this.flowLayoutPanel1.Controls.Add(this.cmbQueryText);
+            this.flowLayoutPanel1.Controls.Add(this.btnQuery);
+            this.flowLayoutPanel1.Controls.Add(this.btnHasRepairNoSelection);
+            this.flowLayoutPanel1.Controls.Add(this.btnConditionQuery);
+            this.flowLayoutPanel1.Controls.Add(this.btnCacheNative);
+            this.flowLayoutPanel1.Controls.Add(this.btnCacheManage);
+            this.flowLayoutPanel1.Controls.Add(this.btnChangeFilmSelection);
+            this.flowLayoutPanel1.Controls.Add(this.btnViewCropped);
+            this.flowLayoutPanel1.Controls.Add(this.btnClose);
+            this.flowLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.flowLayoutPanel1.Location = new System.Drawing.Point(5, 12);
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(1070, 34);
+            this.flowLayoutPanel1.TabIndex = 7;
+            // 
+            // panelEx1
+            // 
+            this.panelEx1.Controls.Add(this.dgvData);
+            this.panelEx1.Controls.Add(this.flowLayoutPanel1);
+            this.panelEx1.Controls.Add(this.panelEx2);
+            this.panelEx1.Controls.Add(this.ucPagerEx1);
+            this.panelEx1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panelEx1.Location = new System.Drawing.Point(10, 10);
+            this.panelEx1.Name = "panelEx1";
+            this.panelEx1.Size = new System.Drawing.Size(1080, 620);
+            this.panelEx1.TabIndex = 8;
+            // 
+            // panelEx2
+            // 
+            this.panelEx2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.panelEx2.Location = new System.Drawing.Point(0, 50);
+            this.panelEx2.Name = "panelEx2";
+            this.panelEx2.Size = new System.Drawing.Size(1080, 6);
+            this.panelEx2.TabIndex = 9;
+            // 
+            // ucPagerEx1
+            // 
+            this.ucPagerEx1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.ucPagerEx1.Location = new System.Drawing.Point(0, 586);
+            this.ucPagerEx1.Name = "ucPagerEx1";
+            this.ucPagerEx1.Size = new System.Drawing.Size(1080, 30);
+            this.ucPagerEx1.TabIndex = 10;
+            this.ucPagerEx1.PageCurrent = 1;
+            this.ucPagerEx1.PageSize = 20;
+            // 
+            // btnQuery
+            // 
+            this.btnQuery.Name = "btnQuery";
+            this.btnQuery.Size = new System.Drawing.Size(60, 28);
+            this.btnQuery.TabIndex = 11;
+            this.btnQuery.Text = "查询";
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
+            // 
+            // btnHasRepairNoSelection
+            // 
+            this.btnHasRepairNoSelection.Name = "btnHasRepairNoSelection";
+            this.btnHasRepairNoSelection.Size = new System.Drawing.Size(72, 28);
+            this.btnHasRepairNoSelection.TabIndex = 12;
+            this.btnHasRepairNoSelection.Text = "已修未选";
+            this.btnHasRepairNoSelection.Click += new System.EventHandler(this.btnHasRepairNoSelection_Click);
+            // 
+            // btnConditionQuery
+            // 
+            this.btnConditionQuery.Name = "btnConditionQuery";
+            this.btnConditionQuery.Size = new System.Drawing.Size(72, 28);
+            this.btnConditionQuery.TabIndex = 13;
+            this.btnConditionQuery.Text = "条件查询";
+            this.btnConditionQuery.Click += new System.EventHandler(this.btnConditionQuery_Click);
+            // 
+            // btnCacheNative
+            // 
+            this.btnCacheNative.Name = "btnCacheNative";
+            this.btnCacheNative.Size = new System.Drawing.Size(86, 28);
+            this.btnCacheNative.TabIndex = 14;
+            this.btnCacheNative.Text = "缓存到本机";
+            this.btnCacheNative.Click += new System.EventHandler(this.btnCacheNative_Click);
+            // 
+            // btnCacheManage
+            // 
+            this.btnCacheManage.Name = "btnCacheManage";
+            this.btnCacheManage.Size = new System.Drawing.Size(72, 28);
+            this.btnCacheManage.TabIndex = 15;
+            this.btnCacheManage.Text = "缓存管理";
+            this.btnCacheManage.Click += new System.EventHandler(this.btnCacheManage_Click);
+            // 
+            // btnChangeFilmSelection
+            // 
+            this.btnChangeFilmSelection.Name = "btnChangeFilmSelection";
+            this.btnChangeFilmSelection.Size = new System.Drawing.Size(72, 28);
+            this.btnChangeFilmSelection.TabIndex = 16;
+            this.btnChangeFilmSelection.Text = "更改选片";
+            this.btnChangeFilmSelection.Click += new System.EventHandler(this.btnChangeFilmSelection_Click);
+            // 
+            // btnViewCropped
+            // 
+            this.btnViewCropped.Name = "btnViewCropped";
+            this.btnViewCropped.Size = new System.Drawing.Size(72, 28);
+            this.btnViewCropped.TabIndex = 17;
+            this.btnViewCropped.Text = "查看裁剪";
+            this.btnViewCropped.Click += new System.EventHandler(this.btnViewCropped_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(60, 28);
+            this.btnClose.TabIndex = 18;
+            this.btnClose.Text = "关闭";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // lblCmbQueryTextCaption
+            // 
+            this.lblCmbQueryTextCaption.AutoSize = true;
+            this.lblCmbQueryTextCaption.Margin = new System.Windows.Forms.Padding(3, 8, 0, 3);
+            this.lblCmbQueryTextCaption.Name = "lblCmbQueryTextCaption";
+            this.lblCmbQueryTextCaption.Text = "查询：";
+            // 
+            // FilmSelectionFormMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1100, 672);
+            this.CustomBorderStyles.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(63)))), ((int)(((byte)(109)))), ((int)(((byte)(139)))));
+            this.Name = "FilmSelectionFormMain";
+            this.Text = "选片";
+            this.Shown += new System.EventHandler(this.FilmSelectionFormMain_Shown);
+            this.Resize += new System.EventHandler(this.FilmSelectionFormMain_Resize);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();
+            this.panelEx1.ResumeLayout(false);
+            this.panelEx1.PerformLayout();
+            this.flowLayoutPanel1.ResumeLayout(false);
+            this.flowLayoutPanel1.PerformLayout();
+            this.plExMainContainer.ResumeLayout(false);
+            this.plExMainContainer.PerformLayout();
+            this.plFormMainContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        protected OBLERIX.ComponentLibrary.ButtonEx btnStartFilmSelection;
+        protected OBLERIX.ComponentLibrary.CheckBoxEx chkDressVersion;
+        protected OBLERIX.ComponentLibrary.CheckBoxEx chkGroupInfo;
+        protected OBLERIX.ComponentLibrary.CheckBoxEx chkKidsVersion;
+        protected OBLERIX.ComponentLibrary.CheckBoxEx chkPortraitVersion;
+        protected OBLERIX.ComponentLibrary.TextBoxEx cmbQueryText;
+        protected OBLERIX.ComponentLibrary.DataGridViewEc dgvData;
+        protected System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        protected OBLERIX.ComponentLibrary.PanelEx panelEx1;
+        protected OBLERIX.ComponentLibrary.PanelEx panelEx2;
+        protected OBLERIX.UCPager.ucPagerEx ucPagerEx1;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnQuery;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnHasRepairNoSelection;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnConditionQuery;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnCacheNative;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnCacheManage;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnChangeFilmSelection;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnViewCropped;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnClose;
+        private OBLERIX.ComponentLibrary.LabelEx lblCmbQueryTextCaption;
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
+{
+    /// <summary>
+    /// 会员卡扣款界面：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class MemberCardDeductAmountSuperSmallForm : BaseContentsFormMain
+    {
+        public MemberCardDeductAmountSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void MemberCardDeductAmountSuperSmallForm_Shown(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void txtCardNumber_EventTextBoxEx_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnRecharge_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}
