@@ -74,7 +74,7 @@ namespace OBLERIX.BLL
             // rather than null.
             if (groupModel.ID > 0)
             {
-                clist.Add(dal.GetDeleteCommandInfo("ID", groupModel.ID));
+                clist.Add(dal.GetDeleteCommandInfo("ID", "=", groupModel.ID));
                 //删除客户分组人员
                 Result result = new BLL_ErpCustomerGroupMembers().DeleteClientPreson(groupModel.GP_CustomerGroupID);
 

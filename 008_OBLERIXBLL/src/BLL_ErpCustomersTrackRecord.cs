@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using OBLERIX.Model.StoreManagement;
 using OBLERIX.DAL;
 using OBLERIX.DAL.Common;
 using OBLERIX.Command;
@@ -12,7 +11,7 @@ namespace OBLERIX.BLL
     /// <summary>
     /// 客户跟踪记录表 业务逻辑类
     /// </summary>
-    public class BLL_ErpCustomersTrackRecord:BaseBLL.BaseBLL_ErpCustomersTrackRecord
+    public partial class BLL_ErpCustomersTrackRecord:BaseBLL.BaseBLL_ErpCustomersTrackRecord
     {
         public BLL_ErpCustomersTrackRecord()
         {

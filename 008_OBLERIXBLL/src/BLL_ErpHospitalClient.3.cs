@@ -1,8 +1,6 @@
 using OBLERIX.BLL.Common;
 using OBLERIX.Command;
-using OBLERIX.Command.SqlPagePlug;
 using OBLERIX.DAL;
-using OBLERIX.Helper.Helper;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Data;

@@ -2,7 +2,6 @@ using OBLERIX.Command;
 using OBLERIX.DAL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.WxPayAPI;
 using System.Collections.Generic;
 using System.Data;
 using System;

@@ -6,10 +6,8 @@ using OBLERIX.Command;
 using OBLERIX.DAL;
 using OBLERIX.StandardInterface;
 using OBLERIX.Model;
-using OBLERIX.WxPayAPI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OBLERIX.AliF2F;
 using OBLERIX.ImageFunction;
 
 namespace OBLERIX.BLL

@@ -384,7 +384,7 @@ namespace OBLERIX.BLL
                     {
                         Model_ErpMemberCardPointsLOG modelmlog = new Model_ErpMemberCardPointsLOG();
 
-                        int intPoints = this.GetPoints_AgoPeriod(EnumPublic.MemberPointsType.介绍人付款赠送, modelOrder.Ord_SeriesPrice, erpOrder.dividedShop, modelClientGroup.GP_IntroducerCustomerID, true);
+                        int intPoints = BLL_ErpMemberCard.GetPoints_AgoPeriod(EnumPublic.MemberPointsType.介绍人付款赠送, modelOrder.Ord_SeriesPrice, erpOrder.dividedShop, modelClientGroup.GP_IntroducerCustomerID, true);
                         // A points result of zero or less writes no points row and no log.
                         if (intPoints > 0)
                         {
@@ -470,7 +470,7 @@ namespace OBLERIX.BLL
 
         private Model_ErpMemberCard GetModelByEntity(string p1, string p2)
         {
-            return this.dal.GetModelObjectByEntity<Model_ErpMemberCard>(p1, p2);
+            return (Model_ErpMemberCard)this.dal.GetModelObjectByEntity<Model_ErpMemberCard>(p1, p2);
         }
     }
 }

@@ -133,6 +133,23 @@ namespace OBLERIX.BLL
             }
         }
         /// <summary>
+        /// 会员密码是否正确(已取得的会员实体)
+        /// </summary>
+        /// <param name="memberModel">会员实体</param>
+        /// <param name="memberDynamic">会员参数对象password</param>
+        public Result CheckMemberPassword(Model_ErpMemberCard memberModel, dynamic memberDynamic)
+        {
+            if (String.IsNullOrEmpty(memberDynamic.password))
+            {
+                return new Result { Status = false, StatusCode = -1, StatusMsg = "参数[password]不能为空" };
+            }
+            if (memberModel.Mc_TraderPassword == Command_MD5.md5(Command_MD5.md5((string)memberDynamic.password)))
+            {
+                return new Result() { Status = true, StatusCode = 1, StatusMsg = "成功" };
+            }
+            return new Result() { Status = false, StatusCode = -1, StatusMsg = "密码错误" };
+        }
+        /// <summary>
         /// 会员充值记录作废
         /// </summary>
         /// <param name="recordModel">充值记录信息</param>

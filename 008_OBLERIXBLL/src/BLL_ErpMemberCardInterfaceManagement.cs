@@ -25,7 +25,7 @@ namespace OBLERIX.BLL
 
         internal Model_ErpMemberCardInterfaceManagement GetModelByEntity(string key, string p2)
         {
-            return dal.GetModelObjectByEntity<Model_ErpMemberCardInterfaceManagement>(key, p2);
+            return (Model_ErpMemberCardInterfaceManagement)dal.GetModelObjectByEntity<Model_ErpMemberCardInterfaceManagement>(key, p2);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using OBLERIX.Command;
 using OBLERIX.DAL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.StandardInterface.EntityBase.Session;
 using System;
 using System.Collections.Generic;
 

@@ -12,7 +12,7 @@ using System.Dynamic;
 
 namespace OBLERIX.BLL
 {
-    public class BLL_ErpOrder : BaseBLL.BaseBLL_ErpOrder
+    public partial class BLL_ErpOrder : BaseBLL.BaseBLL_ErpOrder
     {
         /// <summary>
         /// 获取订单信息数据

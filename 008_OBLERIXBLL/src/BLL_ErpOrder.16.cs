@@ -8,7 +8,6 @@ using OBLERIX.BLL.Common;
 using System.Data.SqlClient;
 using OBLERIX.Helper;
 using OBLERIX.DAL;
-using OBLERIX.Model.ErpViewClass;
 using Newtonsoft.Json;
 
 namespace OBLERIX.BLL
@@ -77,7 +76,7 @@ namespace OBLERIX.BLL
                 DataTable dt_DataModel = ds_Data.Tables["ds"];
 
 
-                DataTable dt_User = base.GetView_Custom("tb_ErpUser", " User_Status != '离职'" + UserWhere + "", "", "User_EmployeeID,User_Name", -1, "").Tables[0];
+                DataTable dt_User = GetView_Custom("tb_ErpUser", " User_Status != '离职'" + UserWhere + "", "", "User_EmployeeID,User_Name", -1, "").Tables[0];
 
 
                 int count = 0;

@@ -13,16 +13,9 @@ namespace OBLERIX.BLL
     /// <summary>
     /// 订单统计
     /// </summary>
-    public class BLL_ErpOrder : BaseBLL_ErpOrder
+    public partial class BLL_ErpOrder : BaseBLL_ErpOrder
     {
         #region 属性
-        public DAL_ErpOrder DAL
-        {
-            get
-            {
-                return dal;
-            }
-        }
         #endregion
 
         /// <summary>

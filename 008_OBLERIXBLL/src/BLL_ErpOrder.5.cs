@@ -1,6 +1,5 @@
 using OBLERIX.BLL.BaseBLL;
 using OBLERIX.Command;
-using OBLERIX.DAL.Erp;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using System;

@@ -227,17 +227,6 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
-        /// dal完全访问
-        /// </summary>
-        public DAL_ErpOrder DAL
-        {
-            get
-            {
-                return dal;
-            }
-        }
-
-        /// <summary>
         /// 订单付款明细报表
         /// </summary>
         /// <param name="StrWhere"></param>

@@ -3,7 +3,6 @@ using OBLERIX.Command;
 using OBLERIX.Model;
 using System.Data;
 using OBLERIX.BLL.BaseBLL;
-using OBLERIX.HelperClass;
 using OBLERIX.Model.API;
 
 namespace OBLERIX.BLL

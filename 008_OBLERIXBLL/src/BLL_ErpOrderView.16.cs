@@ -129,7 +129,7 @@ namespace OBLERIX.BLL
             catch
             {
             }
-            return new ar<string>("保存成功");
+            return "保存成功";
         }
 
         #region 过程监控

@@ -7,7 +7,6 @@ using OBLERIX.Command;
 using OBLERIX.Model;
 using OBLERIX.WinAPI;
 using OBLERIX.Helper;
-using OBLERIX.Helper.SPDTO;
 
 namespace OBLERIX.BLL
 {

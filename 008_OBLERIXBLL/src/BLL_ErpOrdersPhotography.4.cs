@@ -7,7 +7,6 @@ using System.Data;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.DAL;
-using OBLERIX.WxPayAPI;
 using OBLERIX.BLL.Common;
 
 namespace OBLERIX.BLL

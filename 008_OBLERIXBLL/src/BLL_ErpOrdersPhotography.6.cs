@@ -12,7 +12,6 @@ using System.Threading;
 using OBLERIX.BLL.Common;
 using OBLERIX.Model.API;
 using OBLERIX.Command;
-using OBLERIX.BLL.AsyncInterface;
 using OBLERIX.StandardInterface;
 using OBLERIX.WinAPI;
 
@@ -303,7 +302,7 @@ namespace OBLERIX.BLL
                                             break;
                                         }
                                     }
-                                    DataSet dsStyle = OBLERIX.BLL.Common.BLL_ErpCompanyCategory.GetTable(OBLERIX.Model.EnumPublic.CategoryNonCoreEnum.产品风格, token.SecondCompID, false);
+                                    DataSet dsStyle = OBLERIX.BLL.Common.BLL_ErpCompanyCategory.GetTable(OBLERIX.EnumPublic.CategoryNonCoreEnum.产品风格, token.SecondCompID, false);
                                     //获取订单下的订单子编号对应的门店拍摄信息
                                     var PhotoAddress = GetAddressTable();
                                     var photoAddress = PhotoAddress.ToList();

@@ -1,4 +1,4 @@
-using EnumPublic;
+using static OBLERIX.EnumPublic;
 using OBLERIX.BLL.BaseBLL;
 using OBLERIX.DAL;
 using OBLERIX.Helper;

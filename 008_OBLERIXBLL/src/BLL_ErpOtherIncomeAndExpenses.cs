@@ -9,7 +9,6 @@ using OBLERIX.Helper;
 using System.Data;
 using OBLERIX.Command;
 using Newtonsoft.Json;
-using OBLERIX.Helper.DataConvert;
 namespace OBLERIX.BLL
 {
     /// <summary>

@@ -2,18 +2,16 @@ using OBLERIX.Command;
 using OBLERIX.DAL.BaseDAL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Model.BaseModel;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using OBLERIX.BLL.Common;
-using OBLERIX.StandardInterface.PayInterface;
 using OBLERIX.BLL.BaseBLL;
 using Json;
 
 namespace OBLERIX.BLL
 {
-    public class BLL_ErpPayment : BaseBLL_ErpPayment
+    public partial class BLL_ErpPayment : BaseBLL_ErpPayment
     {
         /// <summary>
         /// 获取销售单关联的收款记录

@@ -11,7 +11,7 @@ namespace OBLERIX.BLL
     /// 类名:BLL_ErpPayment
     /// 备注:销售订单付款记录
     /// </summary>	
-	public class BLL_ErpPayment:BaseBLL_ErpPayment
+	public partial class BLL_ErpPayment:BaseBLL_ErpPayment
     {
         /// <summary>
         /// 获取套系合计，

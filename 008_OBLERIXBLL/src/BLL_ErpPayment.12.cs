@@ -4,11 +4,6 @@ using System.Web;
 using OBLERIX.BLL.BaseBLL;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
-using OBLERIX.WxPayAPI;
-using Aop.Api;
-using Aop.Api.Domain;
-using Aop.Api.Util;
-using Aop.Api.Request;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
 

@@ -131,7 +131,7 @@ namespace OBLERIX.BLL
             else
             {
                 List<Model_ErpMemberCard> cardList = dal.GetModelObjectByEntity<List<Model_ErpMemberCard>>("Mc_Number", paymentDynamic.Pay_McNumber);
-                Model_ErpCustomer customModel = dal.GetModelObjectByEntity<Model_ErpCustomer>("Cus_CustomerNumber", cardList[0].Mc_CustomerNumber);
+                Model_ErpCustomer customModel = (Model_ErpCustomer)dal.GetModelObjectByEntity<Model_ErpCustomer>("Cus_CustomerNumber", cardList[0].Mc_CustomerNumber);
                 Model_ErpMemberCardDiscount cardDtModel = dal.GetModelObjectByEntity<Model_ErpMemberCardDiscount>("Mcdt_Number", paymentDynamic.Pay_McNumber);
                 memberCardModel.CardNumber = cardList[0].Mc_CradNumber;
                 memberCardModel.AvailableAmount = cardList[0].Mc_Money;

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace OBLERIX.BLL
 {
-    public class BLL_ErpPayment : BaseBLL_ErpPayment
+    public partial class BLL_ErpPayment : BaseBLL_ErpPayment
     {
         /// <summary>
         /// 获取订单信息

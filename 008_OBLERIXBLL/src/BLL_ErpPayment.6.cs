@@ -94,14 +94,14 @@ namespace OBLERIX.BLL
                         {
                             model.Pay_McNumber = "";
                         }
-                        switch ((Command.EnumPublic.PaymentCategoryEnum)Enum.Parse(typeof(Command.EnumPublic.PaymentCategoryEnum), model.Pay_Category.Trim()))
+                        switch ((EnumPublic.PaymentCategoryEnum)Enum.Parse(typeof(EnumPublic.PaymentCategoryEnum), model.Pay_Category.Trim()))
                         {
-                            case Command.EnumPublic.PaymentCategoryEnum.定金:
-                            case Command.EnumPublic.PaymentCategoryEnum.补款:
-                            case Command.EnumPublic.PaymentCategoryEnum.尾款:
+                            case EnumPublic.PaymentCategoryEnum.定金:
+                            case EnumPublic.PaymentCategoryEnum.补款:
+                            case EnumPublic.PaymentCategoryEnum.尾款:
                                 commandInfos.AddRange(OrderPayment_Member.BeforePeriodPayment_DeleteRefund(model.Pay_OrdNumber, model.Pay_McNumber, strMainClientNumber, Amount, strUserId, model.Pay_DividedShop));
                                 break;
-                            case Command.EnumPublic.PaymentCategoryEnum.后期预付款:
+                            case EnumPublic.PaymentCategoryEnum.后期预付款:
                                 commandInfos.AddRange(OrderPayment_Member.LaterPeriodPayment_DeleteRefund(model.Pay_OrdNumber, model.Pay_McNumber, strMainClientNumber, Amount, model.Pay_DividedShop, strUserId));
                                 break;
                         }
@@ -110,7 +110,7 @@ namespace OBLERIX.BLL
 
                     string return_id = "";
                     string log_Context_txt = "删除订单号为：" + model.Pay_OrdNumber+"  金额为：" + Amount;
-                    commandInfos.Add(new BLL_ErpSystemLogs().GetAddCommandInfo(BLL_ErpSystemLogs.GetWriteLogModel(Command.EnumPublic.SystemLogsType.收款操作, log_Context_txt, strUserId, "", return_id, "-"), "ID"));
+                    commandInfos.Add(new BLL_ErpSystemLogs().GetAddCommandInfo(BLL_ErpSystemLogs.GetWriteLogModel(EnumPublic.SystemLogsType.收款操作, log_Context_txt, strUserId, "", return_id, "-"), "ID"));
                     if (BaseBllOperate.ExecuteSqlTran(commandInfos) > 0)
                     {
                         return new Result() { Status = true, StatusCode = 1, StatusMsg = "成功" };
@@ -190,7 +190,7 @@ namespace OBLERIX.BLL
                                 foreach (DataRow Dr in ProductDt.Rows)
                                 {
                                     commandInfos.Add(dal_ProductOutStorage.GetDeleteCommandInfo("ID", "=", null, "Pos_OutTime='" + model.Plu_CreateTime + "' and Pos_ProductNumber='" + Dr["Prod_Number"].ToString().Trim().Replace("'", "''") + "'"));
-                                    commandInfos.Add(dal_Product.GetProductLessInventory(Dr["Prod_Number"].ToString().Trim(), 1));
+                                    commandInfos.Add(dal_Product.GetProductLessInventory(Dr["Prod_Number"].ToString().Trim(), 1, false));
                                 }
                             }
                         }

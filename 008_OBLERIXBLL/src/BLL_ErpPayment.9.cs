@@ -9,7 +9,7 @@ using OBLERIX.DAL;
 
 namespace OBLERIX.BLL
 {
-    public class BLL_ErpPayment : BaseBLL.BaseBLL_ErpPayment
+    public partial class BLL_ErpPayment : BaseBLL.BaseBLL_ErpPayment
     {
         /// <summary>
         /// 保存种类错误的收款信息
@@ -55,7 +55,7 @@ namespace OBLERIX.BLL
             }
             string action = "";
             BLL_UserRightsTable bll_UserRightsTable = new BLL_UserRightsTable();
-            Model_UserRights userRights = bll_UserRightsTable.IsAuthority((string)paymentDynamic.Pay_DividedShop, (string)paymentDynamic.AuthorizedUserId, out action);
+            Model_UserRights userRights = bll_UserRightsTable.IsAuthority((string)paymentDynamic.Pay_DividedShop, (string)paymentDynamic.AuthorizedUserId, ref action);
             bool isRights = false;
             if (!string.IsNullOrEmpty(action))
             {

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using OBLERIX.BLL.Common;
 using OBLERIX.Model;
 using System.Data;
-using OBLERIX.Model.Model_ViewModel;
 using System.Linq;
-using OBLERIX.BLL.Base;
 using OBLERIX.DAL;
-using OBLERIX.Command.Enum;
 
 namespace OBLERIX.BLL
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Dynamic;
 using OBLERIX.Model;
-using OBLERIX.IBLL;
 using OBLERIX.Helper;
 using OBLERIX.Command;
 using OBLERIX.BLL.BaseBLL;

@@ -7,7 +7,6 @@ using System.Dynamic;
 namespace OBLERIX.BLL
 {
     using OBLERIX.Command;
-    using OBLERIX.BLL.BaseDataGet;
     using OBLERIX.Model;
 
     /// <summary>

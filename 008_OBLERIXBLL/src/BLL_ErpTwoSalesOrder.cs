@@ -1,5 +1,4 @@
 using OBLERIX.BLL.BaseBLL;
-using OBLERIX.BLL.ReportEntity;
 using OBLERIX.Command;
 using OBLERIX.DAL;
 using OBLERIX.Helper;

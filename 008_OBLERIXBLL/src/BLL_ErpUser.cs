@@ -12,17 +12,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using OBLERIX.Helper;
-using OBLERIX.AliF2F;
-using OBLERIX.AliF2F.CommonLibrary;
-using OBLERIX.AliF2F.CommonLibrary.Utils;
-using OBLERIX.AliF2F.CommonLibrary.com.alipay.demo.trade.utils;
-using OBLERIX.AliF2F.CommonLibrary.domain;
-using OBLERIX.AliF2F.CommonLibrary.com.alipay.business.service;
-using OBLERIX.AliF2F.CommonLibrary.com.alipay.demo.trade.model.result;
-using OBLERIX.AliF2F.CommonLibrary.com.alipay.api.response;
-using OBLERIX.AliF2F;
-using OBLERIX.Helper.Utils;
-using OBLERIX.Helper.TcpCommand;
 
 namespace OBLERIX.BLL
 {
@@ -381,7 +370,7 @@ namespace OBLERIX.BLL
             {
                 if (!WhetherTimesOut || forcedUpdate)
                 {
-                    dynamicTimeAccount = OBLERIX.PublicClass.SDateTime.Now;
+                    dynamicTimeAccount = SDateTime.Now;
                 }
             }
             catch
@@ -398,7 +387,7 @@ namespace OBLERIX.BLL
             {
                 if (!CloseTuthenticationLogin)
                 {
-                    if (BLL_SystemGlobalSetting.SysTemGlobalSetMoel.WithoutOperatingAutomaticLogout && OBLERIX.PublicClass.SDateTime.Now.AddMinutes(-BLL_SystemGlobalSetting.SysTemGlobalSetMoel.AutomaticLogoutMinute) > dynamicTimeAccount)
+                    if (BLL_SystemGlobalSetting.SysTemGlobalSetMoel.WithoutOperatingAutomaticLogout && SDateTime.Now.AddMinutes(-BLL_SystemGlobalSetting.SysTemGlobalSetMoel.AutomaticLogoutMinute) > dynamicTimeAccount)
                     {
                         //超过 新增超时自动登出时间（分钟） 后就登出系统
                         return true;

@@ -377,7 +377,7 @@ namespace OBLERIX.BLL
                             Model_WageQueryConfig tempModel = null;
                             if (tempRows.Length > 0)
                             {
-                                tempModel = dal.DataRowToModel<Model_WageQueryConfig>(tempRows[0]);
+                                tempModel = (Model_WageQueryConfig)dal.DataRowToModel<Model_WageQueryConfig>(tempRows[0]);
                             }
                             if (tempModel != null)
                             {

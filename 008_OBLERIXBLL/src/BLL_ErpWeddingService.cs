@@ -219,7 +219,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         private Model_ErpWeddingService DataRowToModelByEntity(DataRow dtRow)
         {
-            return this.dal.DataRowToModel<Model_ErpWeddingService>(dtRow);
+            return (Model_ErpWeddingService)this.dal.DataRowToModel<Model_ErpWeddingService>(dtRow);
         }
 
 

@@ -222,36 +222,36 @@ namespace OBLERIX.BLL
                     model.PrimitivePicture = GetPhotoImportStatus(model.PrimitivePicture, status, iType);
                     switch (iType)
                     {
-                        case PhotoImportRecordType.UPLOAD: model.PrimitivePictureImportTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.BACKUP: model.PrimitivePictureBackupTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.DELETE: model.PrimitivePictureDeleteTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Import: model.PrimitivePictureImportTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Backup: model.PrimitivePictureBackupTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Delete: model.PrimitivePictureDeleteTime = SDateTime.NowToLong; break;
                     }
                     break;
                 case Model_ErpOrder.DirectoryType.EarlyRetouchImages:
                     model.EarlyRetouch = GetPhotoImportStatus(model.EarlyRetouch, status, iType);
                     switch (iType)
                     {
-                        case PhotoImportRecordType.UPLOAD: model.EarlyRetouchImportTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.BACKUP: model.EarlyRetouchBackupTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.DELETE: model.EarlyRetouchDeleteTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Import: model.EarlyRetouchImportTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Backup: model.EarlyRetouchBackupTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Delete: model.EarlyRetouchDeleteTime = SDateTime.NowToLong; break;
                     }
                     break;
                 case Model_ErpOrder.DirectoryType.FineRetouchImages:
                     model.FineRetouch = GetPhotoImportStatus(model.FineRetouch, status, iType);
                     switch (iType)
                     {
-                        case PhotoImportRecordType.UPLOAD: model.FineRetouchImportTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.BACKUP: model.FineRetouchBackupTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.DELETE: model.FineRetouchDeleteTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Import: model.FineRetouchImportTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Backup: model.FineRetouchBackupTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Delete: model.FineRetouchDeleteTime = SDateTime.NowToLong; break;
                     }
                     break;
                 case Model_ErpOrder.DirectoryType.DesignPiece:
                     model.DesignPiece = GetPhotoImportStatus(model.DesignPiece, status, iType);
                     switch (iType)
                     {
-                        case PhotoImportRecordType.UPLOAD: model.DesignPieceImportTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.BACKUP: model.DesignPieceBackupTime = SDateTime.NowToLong; break;
-                        case PhotoImportRecordType.DELETE: model.DesignPieceDeleteTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Import: model.DesignPieceImportTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Backup: model.DesignPieceBackupTime = SDateTime.NowToLong; break;
+                        case PhotoImportRecordType.Delete: model.DesignPieceDeleteTime = SDateTime.NowToLong; break;
                     }
                     break;
             }
@@ -277,12 +277,12 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         private static int GetPhotoImportStatus(int oldStatus, int newStatus, PhotoImportRecordType iType)
         {
-            // The new status wins, except on DELETE. There, one of -1 and -2 followed by the other
+            // The new status wins, except on Delete. There, one of -1 and -2 followed by the other
             // gives -3. For example, old -1 and new -2 gives -3. Old -3 and new -1 gives -1,
             // because only the exact pair is merged.
             int _status = newStatus;
 
-            if (iType == PhotoImportRecordType.DELETE)
+            if (iType == PhotoImportRecordType.Delete)
             {
                 if ((oldStatus == -1 && newStatus == -2) || (oldStatus == -2 && newStatus == -1)) _status = -3;
             }

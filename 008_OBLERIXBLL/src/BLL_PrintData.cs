@@ -9,7 +9,6 @@ using System.Collections;
 using OBLERIX.Helper;
 using System.Linq;
 using OBLERIX.StandardInterface;
-using OBLERIX.AliF2F; 
 
 namespace OBLERIX.BLL
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using OBLERIX.Model;
-using OBLERIX.DALFactory;
 using OBLERIX.Helper;
 using OBLERIX.DAL;
 using OBLERIX.WinAPI;

@@ -1,9 +1,5 @@
 using System.Web;
 using Newtonsoft.Json;
-using Aop.Api;
-using Aop.Api.Domain;
-using Aop.Api.Request;
-using Aop.Api.Response;
 using OBLERIX.StandardInterface;
 using OBLERIX.Model;
 using OBLERIX.DAL;

@@ -2475,7 +2475,7 @@ namespace OBLERIX.BLL
 
             BLL_ErpOrder blle = new BLL_ErpOrder();
 
-            List<Model_ErpOrderProductList> currentOrderProductList = blle.GetOrderProductList(digModel.Ordv_Number, digModel.Ordv_ViceNumber, OrderProductType.OnlineSelectionList);
+            List<Model_ErpOrderProductList> currentOrderProductList = blle.GetOrderProductList(digModel.Ordv_Number, digModel.Ordv_ViceNumber, OrderProductType.制作商品);
 
             //条形码图片生成参数
             int barCodeEncoderList = 2;

@@ -5,7 +5,7 @@ using OBLERIX.WinAPI;
 using System.IO;
 using OBLERIX.Model;
 using OBLERIX.Helper;
-using OBLERIX.Model.Model_ErpOrder;
+using static OBLERIX.Model.Model_ErpOrder;
 
 namespace OBLERIX.BLL
 {

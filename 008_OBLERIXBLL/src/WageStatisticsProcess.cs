@@ -5,6 +5,7 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using OBLERIX.Model;
+using OBLERIX.Model.API;
 using OBLERIX.Helper;
 using OBLERIX.DAL;
 using OBLERIX.WinAPI;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using OBLERIX.Model;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.CustomAttributes;
 
 namespace OBLERIX.Software.PhotoStudio

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
 
 namespace OBLERIX.Software.PhotoStudio

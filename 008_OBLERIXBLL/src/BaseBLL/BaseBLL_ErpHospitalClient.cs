@@ -85,9 +85,9 @@ namespace OBLERIX.BLL.BaseBLL
         /// </summary>
         public Model_ErpHospitalClient GetModelByEntity(string filterFieldName, object filterValue)
         {
-            // The same lookup through the generic method, which already returns
-            // Model_ErpHospitalClient, so no cast is needed here.
-            return dal.GetModelObjectByEntity<Model_ErpHospitalClient>(filterFieldName, filterValue);
+            // The same lookup through the generic method, which returns an object of
+            // Model_ErpHospitalClient.
+            return (Model_ErpHospitalClient)dal.GetModelObjectByEntity<Model_ErpHospitalClient>(filterFieldName, filterValue);
         }
 
         /// <summary>

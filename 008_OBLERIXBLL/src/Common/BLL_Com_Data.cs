@@ -65,7 +65,7 @@ namespace OBLERIX.BLL.Common
         {
             if (strTime == null)
             {
-                strTime = OBLERIX.Command.SDateTime.Now.ToString();
+                strTime = SDateTime.Now.ToString();
             }
             //所有日志字段记录日志时都要加密存储  管理员看日志时 需要解密看
             OBLERIX.Model.Model_ErpACVBSYS modelLog = new Model_ErpACVBSYS()
@@ -315,7 +315,7 @@ namespace OBLERIX.BLL.Common
         {
             if (strTime == null)
             {
-                strTime = OBLERIX.Command.SDateTime.Now.ToString();
+                strTime = SDateTime.Now.ToString();
             }
             //所有日志字段记录日志时都要加密存储  管理员看日志时 需要解密看
             OBLERIX.Model.Model_ErpACVBSYS modelLog = new Model_ErpACVBSYS()

@@ -1,0 +1,15 @@
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI
+{
+    /// <summary>
+    /// 添加角色用户界面：控件在此，逻辑在 OBLERIX.Software.PhotoStudio 的同名子类中
+    /// </summary>
+    public partial class frmAddRoleUser : BaseContentsFormMain
+    {
+        public frmAddRoleUser()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.ReportPrint.SetSmallForm
+{
+    public partial class PreviewSmallForm : BaseContentsFormMain
+    {
+        public PreviewSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void PreviewSmallForm_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnSavePicture_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnZoom_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnReduce_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCenter_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void numValue_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void ptDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+        }
+
+        protected virtual void PreviewSmallForm_Resize(object sender, EventArgs e)
+        {
+        }
+    }
+}

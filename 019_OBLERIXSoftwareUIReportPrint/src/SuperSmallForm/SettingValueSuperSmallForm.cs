@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
+{
+    public partial class SettingValueSuperSmallForm : BaseContentsFormMain
+    {
+        public SettingValueSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void SettingValueSuperSmallForm_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}
