@@ -370,7 +370,7 @@ namespace OBLERIX.BLL
                 ctModel.Cus_CreateDateTime = strTime;
                 ctModel.Cus_CreateName = strUserID;
             }
-            ctModel.Cus_Birthday = ClientModel.Cus_Birthday;
+            ctModel.Cus_Birthday = string.IsNullOrEmpty(ClientModel.Cus_Birthday) ? CustomPublicMethod.GetNullDateTime() : Convert.ToDateTime(ClientModel.Cus_Birthday);
             ctModel.Cus_BirthdayLunar = ClientModel.Cus_BirthdayLunar;
             ctModel.Cus_Name = ClientModel.Cus_Name;
             ctModel.Cus_NamePinyin = ClientModel.Cus_NamePinyin;
@@ -417,7 +417,7 @@ namespace OBLERIX.BLL
             Model_ErpCustomer ctModel = SetPersonData(ctbll, ClientModel, strTime, strUserID, dividedShop);
             ctModel.Cus_Type = "";
             ctModel.Cus_Address = ClientModel.CusAddress;
-            ctModel.Cus_DayForMarriage = "";
+            ctModel.Cus_DayForMarriage = CustomPublicMethod.GetNullDateTime();
             ctModel.Cus_DayForMarriageLunar = "";
             switch (orderType)
             {
@@ -425,7 +425,7 @@ namespace OBLERIX.BLL
                 case EnumPublic.OrderType.摄影婚礼策划订单:
                 case EnumPublic.OrderType.后期制作修图订单:
                     {
-                        ctModel.Cus_DayForMarriage = Marriage;
+                        ctModel.Cus_DayForMarriage = string.IsNullOrEmpty(Marriage) ? CustomPublicMethod.GetNullDateTime() : Convert.ToDateTime(Marriage);
                         ctModel.Cus_DayForMarriageLunar = MarriageLunar;
                     } break;
             }

@@ -294,7 +294,7 @@ namespace OBLERIX.BLL
                                     backCashSetModel.Mcb_SpendingTime = erpOrder.strTime;
                                     backCashSetModel.Mcb_UpdateDateTime = erpOrder.strTime;
                                     backCashSetModel.Mcb_UpdateName = erpOrder.strUserID;
-                                    DataTable dtBackCashViewData = orderBll.GetView_Custom("tb_ErpMemberCardBackCashSet", "Mcb_Number = '" + SqlEscape(erpOrder.modelViceCard.Mvc_Number) + "' and Mcb_CashBackGroup = '" + SqlEscape(erpOrder.modelViceCard.Mvc_CashBackGroup) + "'", "", "Mcb_CashBackAmount,Mcb_IsSpending").Tables[0];
+                                    DataTable dtBackCashViewData = orderBll.GetView_Custom("tb_ErpMemberCardBackCashSet", "Mcb_Number = '" + SqlEscape(erpOrder.modelViceCard.Mvc_Number) + "' and Mcb_CashBackGroup = '" + SqlEscape(erpOrder.modelViceCard.Mvc_CashBackGroup.ToString()) + "'", "", "Mcb_CashBackAmount,Mcb_IsSpending").Tables[0];
                                     DataRow[] drBackCashSet = dtBackCashViewData.Select("Mcb_IsSpending = '0'");
                                     decimal cashBackMoney = 0;
                                     // The current rule is still stored with Mcb_IsSpending '0', so
@@ -328,7 +328,7 @@ namespace OBLERIX.BLL
                                         cashBackMoney = backCashSetModel.Mcb_Proportion / 100 * memberCardBackCashModel.Mcbc_PackagesMoney;
                                     }
                                     //清空内存中的返现分组价格和当前返现比例
-                                    List<Model_ErpMemberCardViceCard> lstviceCard = GetModelList("Mvc_Number = '" + SqlEscape(erpOrder.modelViceCard.Mvc_Number) + "' and Mvc_ViceCardType = '返现副卡' and Mvc_CashBackGroup = '" + SqlEscape(erpOrder.modelViceCard.Mvc_CashBackGroup) + "' and Mvc_Status = '1'");
+                                    List<Model_ErpMemberCardViceCard> lstviceCard = GetModelList("Mvc_Number = '" + SqlEscape(erpOrder.modelViceCard.Mvc_Number) + "' and Mvc_ViceCardType = '返现副卡' and Mvc_CashBackGroup = '" + SqlEscape(erpOrder.modelViceCard.Mvc_CashBackGroup.ToString()) + "' and Mvc_Status = '1'");
                                     // The query counts cards still at status '1', and this card
                                     // counts too. A count of one means it is the last open card in
                                     // its group, so the parent's package settings are cleared

@@ -580,5 +580,29 @@ namespace OBLERIX.BLL
                 };
             }
         }
+
+        /// <summary>
+        /// 数码子订单表查询(查询列、条件不带where、排序)
+        /// </summary>
+        public DataSet GetListDigital(string ShowColumnName, string StrWhere, string filedOrder)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderDigital", StrWhere, filedOrder, ShowColumnName);
+        }
+
+        /// <summary>
+        /// 数码子订单表联合订单表查询(查询列、条件不带where、排序)
+        /// </summary>
+        public DataSet GetListOrderAndDigital(string ShowColumnName, string StrWhere, string filedOrder)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number", StrWhere, filedOrder, ShowColumnName);
+        }
+
+        /// <summary>
+        /// 数码子订单联合景点拍摄表(每个景点一行)查询(条件不带where、排序、查询列,空为全部列)
+        /// </summary>
+        public DataSet GetView_DigitslAndTheScenery(string StrWhere, string filedOrder, string ShowColumnName)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderDigital Left Join tb_ErpOrdersPhotography on Ordpg_ViceNumber = Ordv_ViceNumber", StrWhere, filedOrder, string.IsNullOrEmpty(ShowColumnName) ? "*" : ShowColumnName);
+        }
 	}
 }

@@ -875,5 +875,21 @@ namespace OBLERIX.BLL
             // stays null.
             return value == null ? null : value.Replace("'", "''");
         }
+
+        /// <summary>
+        /// 订单商品表查询(查询列、条件不带where)
+        /// </summary>
+        public DataSet GetListProductList(string ShowColumnName, string StrWhere)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderProductList", StrWhere, "", ShowColumnName);
+        }
+
+        /// <summary>
+        /// 订单商品表联合订单表查询(查询列、条件不带where、排序)
+        /// </summary>
+        public DataSet GetListProductListAndOrder(string ShowColumnName, string StrWhere, string filedOrder)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderProductList Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber", StrWhere, filedOrder, ShowColumnName);
+        }
     }
 }

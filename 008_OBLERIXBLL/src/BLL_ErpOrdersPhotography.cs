@@ -544,5 +544,21 @@ namespace OBLERIX.BLL
             };
         }
 
+
+        /// <summary>
+        /// 订单景点拍摄表查询(查询列、条件不带where)
+        /// </summary>
+        public DataSet GetListPhotography(string ShowColumnName, string StrWhere)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrdersPhotography", StrWhere, "", ShowColumnName);
+        }
+
+        /// <summary>
+        /// 订单景点拍摄表联合订单表查询(查询列、条件不带where、排序)
+        /// </summary>
+        public DataSet GetListPhotographyAndOrder(string ShowColumnName, string StrWhere, string filedOrder)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrdersPhotography Left Join tb_ErpOrder on Ord_Number = Ordpg_Number", StrWhere, filedOrder, ShowColumnName);
+        }
     }
 }

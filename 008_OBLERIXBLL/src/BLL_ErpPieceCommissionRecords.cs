@@ -20,5 +20,13 @@ namespace OBLERIX.BLL
             return dal.Vw_ErpPieceCommissionRecords(StrWhere);
         }
 
+        /// <summary>
+        /// 计件提成记录(条件不带where、不以and开头)
+        /// </summary>
+        public DataSet View_ErpPieceCommissionRecords(string StrWhere)
+        {
+            return new DAL_ErpPieceCommissionRecords().Vw_ErpPieceCommissionRecords(" and " + StrWhere);
+        }
+
     }
 }

@@ -15,5 +15,13 @@ namespace OBLERIX.BLL
         /// </summary>
         public BLL_ErpReportModel()
 		{}
+
+        /// <summary>
+        /// 修改报表版本(htdata、htwhere 的键不带 Rmd_ 前缀),ReturnFlag 为是否修改成功
+        /// </summary>
+        public System.Collections.Hashtable EditToReportModel(System.Collections.Hashtable htData)
+        {
+            return Common.BLL_HashtableEdit.Edit(TableName, htData, "Rmd");
+        }
 	}
 }

@@ -102,6 +102,14 @@ namespace OBLERIX.BLL
             return this.dal.UpdateToErpSystemConfigure(htData);
         }
 
+        /// <summary>
+        /// 修改系统设置(htdata:Value 等,htwhere:Code 等,键不带 Sconfig_ 前缀),ReturnFlag 为是否修改成功
+        /// </summary>
+        public Hashtable EditToErpSystemConfigure(Hashtable htData)
+        {
+            return Common.BLL_HashtableEdit.Edit(TableName, htData, "Sconfig");
+        }
+
         internal Model_ErpSystemConfigure GetModelByEntity(string p1, string p2)
         {
             return (Model_ErpSystemConfigure)dal.GetModelObjectByEntity<Model_ErpSystemConfigure>(p1, p2);

@@ -25,6 +25,14 @@ namespace OBLERIX.BLL
             return dal.Vw_TwoSalesOrder(StrWhere);
         }
 
+        /// <summary>
+        /// 高级查询:StrSqlData 为以 and 开头的条件(可为空)
+        /// </summary>
+        public DataSet GetHigtSelect(string StrSqlData)
+        {
+            return new DAL_ErpTwoSalesOrder().Vw_TwoSalesOrder("1=1" + StrSqlData);
+        }
+
         public bool DeleteTwo(string Tsorder_Number)
         {
             DAL_ErpTwoSalesOrder dal = new DAL_ErpTwoSalesOrder();

@@ -44,6 +44,11 @@ namespace OBLERIX.BLL
         public DataSet Vw_OrdersWagePaymentRecords(string StrWhere) { return dal.Vw_OrdersWagePaymentRecords(StrWhere); }
 
         /// <summary>
+        /// 得到工资记录、获取相关订单记录(条件不带where、不以and开头)
+        /// </summary>
+        public DataSet View_OrdersWagePaymentRecords(string StrWhere) { return dal.Vw_OrdersWagePaymentRecords(StrWhere); }
+
+        /// <summary>
         ///  得到工资记录、获取下单信息
         /// </summary>
         public DataSet View_OrdersWage(string StrWhere) { return dal.View_OrdersWage(StrWhere); }

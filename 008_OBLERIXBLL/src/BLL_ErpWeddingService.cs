@@ -586,5 +586,21 @@ namespace OBLERIX.BLL
                 }
             }
         }
+
+        /// <summary>
+        /// 婚庆服务内容(商品名称)列表,不重复
+        /// </summary>
+        public DataSet GetListWeddingService()
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpWeddingService", "", "Ws_ProdName", "Ws_ProdName", -1, "Ws_ProdName");
+        }
+
+        /// <summary>
+        /// 婚庆服务表联合订单表查询(查询列、条件不带where、排序)
+        /// </summary>
+        public DataSet GetListWeddingServiceAndOrder(string ShowColumnName, string StrWhere, string filedOrder)
+        {
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpWeddingService Left Join tb_ErpOrder on Ord_Number = Ws_Number", StrWhere, filedOrder, ShowColumnName);
+        }
     }
 }

@@ -194,16 +194,16 @@ namespace OBLERIX.BLL
             switch (dirType)
             {
                 case Model_ErpOrder.DirectoryType.YuanPian:
-                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.YuanPian);
+                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.原片备份目录);
                     break;
                 case Model_ErpOrder.DirectoryType.ChuPian:
-                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.ChuPian);
+                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.初修片备份目录);
                     break;
                 case Model_ErpOrder.DirectoryType.JingPian:
-                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.JingPian);
+                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.精修片备份目录);
                     break;
                 case Model_ErpOrder.DirectoryType.SheJi:
-                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.SheJi);
+                    backupDirObj = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.设计片备份目录);
                     break;
                 default:
                     break;
@@ -689,23 +689,23 @@ namespace OBLERIX.BLL
             switch (dirType)
             {
                 case Model_ErpOrder.DirectoryType.YuanPian:
-                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.YuanPian);
-                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.YuanPian);
+                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.原片保存目录);
+                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.原片备份目录);
                     rootSourcePhotoParentDirName = BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.YuanPian);
                     break;
                 case Model_ErpOrder.DirectoryType.ChuPian:
-                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.ChuPian);
-                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.ChuPian);
+                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.初修片保存目录);
+                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.初修片备份目录);
                     rootSourcePhotoParentDirName = BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.ChuPian);
                     break;
                 case Model_ErpOrder.DirectoryType.JingPian:
-                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.JingPian);
-                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.JingPian);
+                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.精修片保存目录);
+                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.精修片备份目录);
                     rootSourcePhotoParentDirName = BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.JingPian);
                     break;
                 case Model_ErpOrder.DirectoryType.SheJi:
-                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.SheJi);
-                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.SheJi);
+                    photoDirs = ConfigModel.GetPhotoDirectoryList(Model_ServerConfig.PhotoDirectoryCategory.设计片保存目录);
+                    photoBackupDirs = ConfigModel.GetPhotoBackupDirectoryList(Model_ServerConfig.PhotoBackupDirectoryCategory.设计片备份目录);
                     rootSourcePhotoParentDirName = BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.SheJi);
                     break;
                 default:

@@ -46,16 +46,16 @@ namespace OBLERIX.BLL
                             Model_ServerConfig.PhotoDirectoryCategory photoDirCategory = (Model_ServerConfig.PhotoDirectoryCategory)Enum.Parse(typeof(Model_ServerConfig.PhotoDirectoryCategory), categoryStr);
                             switch (photoDirCategory)
                             {
-                                case Model_ServerConfig.PhotoDirectoryCategory.原图目录:
+                                case Model_ServerConfig.PhotoDirectoryCategory.原片保存目录:
                                     SetPhotoDirectoryPathList(this.PrimitivePictureList, tempPhotoDirectoryList);
                                     break;
-                                case Model_ServerConfig.PhotoDirectoryCategory.初步修片目录:
+                                case Model_ServerConfig.PhotoDirectoryCategory.初修片保存目录:
                                     SetPhotoDirectoryPathList(this.EarlyRetouchList, tempPhotoDirectoryList);
                                     break;
-                                case Model_ServerConfig.PhotoDirectoryCategory.精细修片目录:
+                                case Model_ServerConfig.PhotoDirectoryCategory.精修片保存目录:
                                     SetPhotoDirectoryPathList(this.FineRetouchList, tempPhotoDirectoryList);
                                     break;
-                                case Model_ServerConfig.PhotoDirectoryCategory.设计片段目录:
+                                case Model_ServerConfig.PhotoDirectoryCategory.设计片保存目录:
                                     SetPhotoDirectoryPathList(this.DesignPieceList, tempPhotoDirectoryList);
                                     break;
                             }

@@ -109,5 +109,16 @@ namespace OBLERIX.BLL.BaseBLL
             return modelList;
         }
 		#endregion  成员方法
+
+        /// <summary>
+        /// 按条件更新相片打印信息
+        /// </summary>
+        /// <param name="StrSetSql">更新的字段与值(set 后面的部分)</param>
+        /// <param name="StrWhere">条件,不带where</param>
+        /// <returns>有记录被更新为true</returns>
+        public bool UpdatePhotoPrints(string StrSetSql, string StrWhere)
+        {
+            return OBLERIX.Helper.SQLHelper.ExecuteSql("update " + TableName + " set " + StrSetSql + " where " + StrWhere) > 0;
+        }
 	}
 }

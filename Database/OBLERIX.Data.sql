@@ -1,0 +1,114 @@
+-- ============================================================
+-- OBLERIX starting rows (run after Database/OBLERIX.sql)
+--
+-- Administrator login:  account  admin
+--                       password 123456
+-- (tb_ErpUser.User_Password holds MD5("123456") as 32 upper-case hex digits,
+--  the form Command_MD5.md5 gives and frmLogin.VerifyUser compares.)
+-- The administrator belongs to the role "administrators" (BLL_ErpUser.CheckAdministrator),
+-- which opens every permission.
+-- Shop / company ID: SSN001 (SuccessfulLogin.GetCompanyInfoID).
+-- ============================================================
+
+-- Company (shop) information
+INSERT INTO tb_ErpCompanyInfo (Company_DividedShop, Company_Name, Company_Address, Company_Telephone, Company_IsHeadStore, Company_OrderPrefix, Company_CreateDatetime, Company_CreateName)
+VALUES ('SSN001', N'本店', '', '', '1', 'SSN', '2020-01-01', 'System')
+GO
+
+-- Roles
+INSERT INTO tb_ErpRolePermission (Rp_RoleMark, Rp_RoleName, Rp_PermissionValue, Rp_Description, Rp_CreateDatetime, Rp_CreateName, Rp_DividedShop)
+VALUES ('administrators', N'超级管理员', '', N'拥有全部权限', '2020-01-01', 'System', 'SSN001')
+GO
+
+-- Department
+INSERT INTO tb_ErpDepartment (Dt_Name, Dt_ClassParentID, Dt_DividedShop) VALUES (N'管理部', 0, 'SSN001')
+GO
+
+-- The administrator account
+INSERT INTO tb_ErpUser (User_Account, User_Name, User_Password, User_EmployeeID, User_Department, User_Positions, User_BelongRoles, User_Competence, User_Sex, User_Status, User_IsDisable, User_DividedShop, User_CreateDatetime, User_CreateName)
+VALUES ('admin', N'管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '20141125111443713', N'管理部', N'管理员', 'administrators,', '', N'男', N'在职', 0, 'SSN001', '2020-01-01', 'System')
+GO
+
+-- The administrator's rights entry (BLL_ErpUser.GetSpecifiedUserRightsTable)
+INSERT INTO tb_UserRightsTable (Urt_SID, Urt_UID, Urt_BelongRoles, Urt_IsLogIn, Urt_Competence)
+VALUES ('SSN001', '20141125111443713', 'administrators,', 1, '')
+GO
+
+-- System categories: the root codes the program looks up (BLL_ErpSystemCategory.GetSysTemCategoryCode and the screens)
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品类别', 'AAAAAAA', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户区域', 'AAAAAAC', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户来源', 'AAAAAAF', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'证件照', 'AAAAABZ', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'事项类别', 'AAASXLB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'请假类别', 'AAAQJLB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'工作汇报', 'AAAGZHBPJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'礼服类别', 'BEAJBGADDCBAHFFA', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'摆放区域', 'BEAJBGADBHCCHEFEI', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'二销类别', 'BEBACDAJDFDDEACGJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'支付方式', 'BEBACCAFCCEAGAIHH', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品类别', 'BEBADABBEEEGAEGFG', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'提成点方案', 'BEBBAFACDCCFBJFI', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'计件提成工作内容', 'BEBBBABBEBAIHGDCB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'景点类型', 'BEBBBCADFEBEJBGD', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'一级景点', 'BEBBBCADDEBFJDFFC', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'二级景点', 'BEBBBCADEGBGAFFJC', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'三级景点', 'BEBBBCADAFBHBCHCI', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'代金券', 'BEBCABAJBDFBBJGID', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'选片二销', 'BEBCABBAAHFCJBJGJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'缩小照片尺寸', 'BFABAFBHCFAGDBEFA', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户等级', 'BFADBIBEFCFCIDCDG', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'服务项目分类', 'BFAFADBEEJBAADDFE', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'订单类别', 'BFAGAHBFDGCABAJIH', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+-- A few entries under the roots that forms list at once
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'现金', 'ZFFSXJ', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBACCAFCCEAGAIHH'
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'刷卡', 'ZFFSSK', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBACCAFCCEAGAIHH'
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'门店进店', 'KHLYMD', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'AAAAAAF'
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'普通客户', 'KHDJPT', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BFADBIBEFCFCIDCDG'
+GO
+
+-- Attraction-level commission weights (BLL_ErpWagesSet reads one row for each level)
+INSERT INTO tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion, Cp_ProportionType, Cp_ProportionName, Cp_CreateTime, Cp_Enabled) VALUES ('BEBBBCADDEBFJDFFC', 0, N'景点', N'一级景点', '2020-01-01', 0)
+GO
+INSERT INTO tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion, Cp_ProportionType, Cp_ProportionName, Cp_CreateTime, Cp_Enabled) VALUES ('BEBBBCADEGBGAFFJC', 0, N'景点', N'二级景点', '2020-01-01', 0)
+GO
+INSERT INTO tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion, Cp_ProportionType, Cp_ProportionName, Cp_CreateTime, Cp_Enabled) VALUES ('BEBBBCADAFBHBCHCI', 0, N'景点', N'三级景点', '2020-01-01', 0)
+GO
+
+-- System settings that screens read as plain values (the XML settings rows are created by the program on first use)
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('AlsoClothesDay', N'还衣天数', '3', 1, 'System', 1, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('PhotographerEarlyPinsPercentage', N'摄影师前期提成比例', '0', 1, 'System', 2, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('PhotographerTwoPinsPercentage', N'摄影师二销提成比例', '0', 1, 'System', 3, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('MakeupEarlyPinsPercentage', N'化妆师前期提成比例', '0', 1, 'System', 4, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('MakeupTwoPinsPercentage', N'化妆师二销提成比例', '0', 1, 'System', 5, '', '2020-01-01', 'System')
+GO

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using OBLERIX.DAL;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using Xunit;
+
+namespace OBLERIX.Tests.Database
+{
+    [Collection("Database")]
+    public class DataAccessTests
+    {
+        public DataAccessTests()
+        {
+            TestDatabase.CreateFresh();
+        }
+
+        [Fact]
+        public void DepartmentRoundTripThroughBaseDataOperate()
+        {
+            var dal = new DAL_ErpDepartment();
+            Assert.True(dal.Add(new Model_ErpDepartment { Dt_Name = "摄影部", Dt_ClassParentID = 0}));
+            var read = (Model_ErpDepartment)dal.GetModelObject("Dt_Name", "摄影部");
+            int id = read.ID;
+            Assert.Equal(id + 1, dal.GetMaxID());
+
+            read.Dt_Name = "化妆部";
+            Assert.True(dal.Update(read));
+            Assert.Equal("化妆部", ((Model_ErpDepartment)dal.GetModelObject(id)).Dt_Name);
+
+            DataSet page = dal.GetListByPage("", 1, 1, "ID desc");
+            Assert.Single(page.Tables[0].Rows);
+            Assert.Equal(id, System.Convert.ToInt32(page.Tables[0].Rows[0]["ID"]));
+
+            Assert.True(dal.Delete(id));
+            Assert.False(dal.Exists(id));
+        }
+
+        [Fact]
+        public void TransactionRollsBackWhenOneCommandFails()
+        {
+            var commands = new List<CommandInfo>
+            {
+                new CommandInfo("insert into tb_ErpDepartment (Dt_Name, Dt_ClassParentID) values (@name, 0)",
+                    new[] { new SqlParameter("@name", "回滚部") }),
+                new CommandInfo("insert into tb_NoSuchTable (X) values (1)", new SqlParameter[0])
+            };
+            Assert.ThrowsAny<System.Exception>(() => SQLHelper.ExecuteSqlTran(commands));
+            Assert.Equal(0, System.Convert.ToInt32(SQLHelper.GetSingle("select count(*) from tb_ErpDepartment where Dt_Name = '回滚部'")));
+        }
+    }
+}
