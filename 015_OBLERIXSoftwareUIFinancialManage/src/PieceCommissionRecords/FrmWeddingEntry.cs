@@ -186,7 +186,6 @@ namespace OBLERIX.Software.UI.FinancialManagement.PieceCommissionRecords
 			this.labelEx3 = new OBLERIX.ComponentLibrary.LabelEx();
 			this.txtTextQuery = new OBLERIX.ComponentLibrary.TextBoxBasicEx();
 			this.lstTextQuery = new OBLERIX.ComponentLibrary.ListBoxEx();
-			((System.ComponentModel.ISupportInitialize)(this.panelEx1)).BeginInit();
 			this.panelEx1.SuspendLayout();
 			this.plExMainContainer.SuspendLayout();
 			this.plFormMainContent.SuspendLayout();
@@ -212,17 +211,13 @@ namespace OBLERIX.Software.UI.FinancialManagement.PieceCommissionRecords
 			// 
 			// btnAppFormMaximize
 			// 
-			((System.ComponentModel.ISupportInitialize)(this.btnAppFormMaximize)).BeginInit();
 			this.btnAppFormMaximize.BackImg = ((System.Drawing.Bitmap)(resources.GetObject("btnAppFormMaximize.BackImg")));
 			this.btnAppFormMaximize.Location = new System.Drawing.Point(541, 0);
-			((System.ComponentModel.ISupportInitialize)(this.btnAppFormMaximize)).EndInit();
 			// 
 			// btnAppFormExit
 			// 
-			((System.ComponentModel.ISupportInitialize)(this.btnAppFormExit)).BeginInit();
 			this.btnAppFormExit.BackImg = ((System.Drawing.Bitmap)(resources.GetObject("btnAppFormExit.BackImg")));
 			this.btnAppFormExit.Location = new System.Drawing.Point(609, 0);
-			((System.ComponentModel.ISupportInitialize)(this.btnAppFormExit)).EndInit();
 			// 
 			// plRightUp
 			// 
@@ -611,7 +606,6 @@ namespace OBLERIX.Software.UI.FinancialManagement.PieceCommissionRecords
 			this.Name = "FrmWeddingEntry";
 			this.Text = "婚纱录入计件工作";
 			this.TitleBgImage = ((System.Drawing.Bitmap)(resources.GetObject("$this.TitleBgImage")));
-			((System.ComponentModel.ISupportInitialize)(this.panelEx1)).EndInit();
 			this.panelEx1.ResumeLayout(false);
 			this.panelEx1.PerformLayout();
 			this.plExMainContainer.ResumeLayout(false);

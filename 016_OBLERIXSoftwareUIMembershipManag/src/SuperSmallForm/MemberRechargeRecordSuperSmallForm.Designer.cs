@@ -1,0 +1,150 @@
+namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
+{
+    partial class MemberRechargeRecordSuperSmallForm
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dgvData = new OBLERIX.ComponentLibrary.DataGridViewEx();
+            this.btnPrint = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.dgvData_Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgvData_Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvData)).BeginInit();
+            this.plExMainContainer.SuspendLayout();
+            this.plFormMainContent.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // plExMainContainer
+            // 
+            this.plExMainContainer.Controls.Add(this.btnPrint);
+            this.plExMainContainer.Controls.Add(this.dgvData);
+            this.plExMainContainer.AutoScroll = true;
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Location = new System.Drawing.Point(8, 8);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(120, 28);
+            this.btnPrint.TabIndex = 0;
+            this.btnPrint.Text = "打印";
+            // 
+            // dgvData
+            // 
+            this.dgvData.Location = new System.Drawing.Point(8, 46);
+            this.dgvData.Name = "dgvData";
+            this.dgvData.Size = new System.Drawing.Size(784, 220);
+            this.dgvData.TabIndex = 1;
+            this.dgvData.AllowUserToAddRows = false;
+            this.dgvData.AllowUserToDeleteRows = false;
+            this.dgvData.BackgroundColor = System.Drawing.Color.White;
+            this.dgvData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvData.RowTemplate.Height = 23;
+            this.dgvData.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvData_Column1,
+            this.dgvData_Column2,
+            this.dgvData_Column3,
+            this.dgvData_Column4,
+            this.dgvData_Column5,
+            this.dgvData_Column6,
+            this.dgvData_Column7});
+            // 
+            // dgvData_Column1
+            // 
+            this.dgvData_Column1.HeaderText = "充值名称";
+            this.dgvData_Column1.Name = "Column1";
+            // 
+            // dgvData_Column2
+            // 
+            this.dgvData_Column2.HeaderText = "充值金额";
+            this.dgvData_Column2.Name = "Column2";
+            // 
+            // dgvData_Column3
+            // 
+            this.dgvData_Column3.HeaderText = "赠送金额";
+            this.dgvData_Column3.Name = "Column3";
+            // 
+            // dgvData_Column4
+            // 
+            this.dgvData_Column4.HeaderText = "赠送折扣";
+            this.dgvData_Column4.Name = "Column4";
+            // 
+            // dgvData_Column5
+            // 
+            this.dgvData_Column5.HeaderText = "付款方式";
+            this.dgvData_Column5.Name = "Column5";
+            // 
+            // dgvData_Column6
+            // 
+            this.dgvData_Column6.HeaderText = "充值时间";
+            this.dgvData_Column6.Name = "Column6";
+            // 
+            // dgvData_Column7
+            // 
+            this.dgvData_Column7.HeaderText = "经手人";
+            this.dgvData_Column7.Name = "Column7";
+            this.Shown += new System.EventHandler(this.MemberRechargeRecordSuperSmallForm_Shown);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.plExMainContainer.Size = new System.Drawing.Size(800, 282);
+            // 
+            // plFormMainContent
+            // 
+            this.plFormMainContent.Size = new System.Drawing.Size(800, 282);
+            // 
+            // MemberRechargeRecordSuperSmallForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 344);
+            this.CustomBorderStyles.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(63)))), ((int)(((byte)(109)))), ((int)(((byte)(139)))));
+            this.Name = "MemberRechargeRecordSuperSmallForm";
+            this.Text = "会员充值记录";
+            ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();
+            this.plExMainContainer.ResumeLayout(false);
+            this.plExMainContainer.PerformLayout();
+            this.plFormMainContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        protected OBLERIX.ComponentLibrary.DataGridViewEx dgvData;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnPrint;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column1;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column2;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column3;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column4;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column5;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column6;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dgvData_Column7;
+    }
+}

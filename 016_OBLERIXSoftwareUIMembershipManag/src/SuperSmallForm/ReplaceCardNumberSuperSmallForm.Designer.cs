@@ -1,0 +1,176 @@
+namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
+{
+    partial class ReplaceCardNumberSuperSmallForm
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.txtHolders = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.txtAvailablePoints = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.txtCradNo = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.txtNewCradNo = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.btnSave = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnCancel = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.lblCaption1 = new OBLERIX.ComponentLibrary.LabelEx();
+            this.lblCaption2 = new OBLERIX.ComponentLibrary.LabelEx();
+            this.lblCaption3 = new OBLERIX.ComponentLibrary.LabelEx();
+            this.lblCaption4 = new OBLERIX.ComponentLibrary.LabelEx();
+            this.plExMainContainer.SuspendLayout();
+            this.plFormMainContent.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // plExMainContainer
+            // 
+            this.plExMainContainer.Controls.Add(this.txtHolders);
+            this.plExMainContainer.Controls.Add(this.txtAvailablePoints);
+            this.plExMainContainer.Controls.Add(this.txtCradNo);
+            this.plExMainContainer.Controls.Add(this.txtNewCradNo);
+            this.plExMainContainer.Controls.Add(this.lblCaption1);
+            this.plExMainContainer.Controls.Add(this.lblCaption2);
+            this.plExMainContainer.Controls.Add(this.lblCaption3);
+            this.plExMainContainer.Controls.Add(this.lblCaption4);
+            this.plExMainContainer.Controls.Add(this.btnSave);
+            this.plExMainContainer.Controls.Add(this.btnCancel);
+            this.plExMainContainer.AutoScroll = true;
+            // 
+            // lblCaption1
+            // 
+            this.lblCaption1.Location = new System.Drawing.Point(8, 14);
+            this.lblCaption1.Name = "lblCaption1";
+            this.lblCaption1.Size = new System.Drawing.Size(86, 18);
+            this.lblCaption1.TabIndex = 0;
+            this.lblCaption1.Text = "持卡人";
+            this.lblCaption1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtHolders
+            // 
+            this.txtHolders.Location = new System.Drawing.Point(98, 8);
+            this.txtHolders.Name = "txtHolders";
+            this.txtHolders.Size = new System.Drawing.Size(160, 28);
+            this.txtHolders.TabIndex = 1;
+            // 
+            // lblCaption2
+            // 
+            this.lblCaption2.Location = new System.Drawing.Point(268, 14);
+            this.lblCaption2.Name = "lblCaption2";
+            this.lblCaption2.Size = new System.Drawing.Size(86, 18);
+            this.lblCaption2.TabIndex = 2;
+            this.lblCaption2.Text = "可用积分";
+            this.lblCaption2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtAvailablePoints
+            // 
+            this.txtAvailablePoints.Location = new System.Drawing.Point(358, 8);
+            this.txtAvailablePoints.Name = "txtAvailablePoints";
+            this.txtAvailablePoints.Size = new System.Drawing.Size(160, 28);
+            this.txtAvailablePoints.TabIndex = 3;
+            // 
+            // lblCaption3
+            // 
+            this.lblCaption3.Location = new System.Drawing.Point(528, 14);
+            this.lblCaption3.Name = "lblCaption3";
+            this.lblCaption3.Size = new System.Drawing.Size(86, 18);
+            this.lblCaption3.TabIndex = 4;
+            this.lblCaption3.Text = "卡号";
+            this.lblCaption3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtCradNo
+            // 
+            this.txtCradNo.Location = new System.Drawing.Point(618, 8);
+            this.txtCradNo.Name = "txtCradNo";
+            this.txtCradNo.Size = new System.Drawing.Size(160, 28);
+            this.txtCradNo.TabIndex = 5;
+            // 
+            // lblCaption4
+            // 
+            this.lblCaption4.Location = new System.Drawing.Point(8, 48);
+            this.lblCaption4.Name = "lblCaption4";
+            this.lblCaption4.Size = new System.Drawing.Size(86, 18);
+            this.lblCaption4.TabIndex = 6;
+            this.lblCaption4.Text = "新卡号";
+            this.lblCaption4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtNewCradNo
+            // 
+            this.txtNewCradNo.Location = new System.Drawing.Point(98, 42);
+            this.txtNewCradNo.Name = "txtNewCradNo";
+            this.txtNewCradNo.Size = new System.Drawing.Size(160, 28);
+            this.txtNewCradNo.TabIndex = 7;
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(8, 80);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(120, 28);
+            this.btnSave.TabIndex = 8;
+            this.btnSave.Text = "保存";
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(138, 80);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(120, 28);
+            this.btnCancel.TabIndex = 9;
+            this.btnCancel.Text = "取消";
+            this.Load += new System.EventHandler(this.ReplaceCardNumberSuperSmallForm_Load);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.plExMainContainer.Size = new System.Drawing.Size(800, 126);
+            // 
+            // plFormMainContent
+            // 
+            this.plFormMainContent.Size = new System.Drawing.Size(800, 126);
+            // 
+            // ReplaceCardNumberSuperSmallForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 188);
+            this.CustomBorderStyles.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(63)))), ((int)(((byte)(109)))), ((int)(((byte)(139)))));
+            this.Name = "ReplaceCardNumberSuperSmallForm";
+            this.Text = "更换卡号";
+            this.plExMainContainer.ResumeLayout(false);
+            this.plExMainContainer.PerformLayout();
+            this.plFormMainContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        protected OBLERIX.ComponentLibrary.TextBoxEx txtHolders;
+        protected OBLERIX.ComponentLibrary.TextBoxEx txtAvailablePoints;
+        protected OBLERIX.ComponentLibrary.TextBoxEx txtCradNo;
+        protected OBLERIX.ComponentLibrary.TextBoxEx txtNewCradNo;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnSave;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnCancel;
+        private OBLERIX.ComponentLibrary.LabelEx lblCaption1;
+        private OBLERIX.ComponentLibrary.LabelEx lblCaption2;
+        private OBLERIX.ComponentLibrary.LabelEx lblCaption3;
+        private OBLERIX.ComponentLibrary.LabelEx lblCaption4;
+    }
+}

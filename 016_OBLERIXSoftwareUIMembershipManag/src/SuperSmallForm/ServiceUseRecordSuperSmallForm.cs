@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
+{
+    /// <summary>
+    /// 服务使用记录界面：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class ServiceUseRecordSuperSmallForm : BaseContentsFormMain
+    {
+        public ServiceUseRecordSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void ServiceUseRecordSuperSmallForm_Shown(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
+{
+    /// <summary>
+    /// 副卡操作记录界面：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class ViceCardRecordSuperSmallForm : BaseContentsFormMain
+    {
+        public ViceCardRecordSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void ViceCardRecordSuperSmallForm_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
