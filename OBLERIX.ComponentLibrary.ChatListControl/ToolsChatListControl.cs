@@ -43,7 +43,7 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
             {
                 if (toolsGroupItems == null)
                 {
-                    toolsGroupItems = new BLL_SystemToolsMenu().GetSystemToolsList();
+                    toolsGroupItems = new BLL_SystemToolsMenu(false).GetSystemToolsList();
                 }
                 return toolsGroupItems;
             }
@@ -55,7 +55,7 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
             {
                 if (importDllList == null)
                 {
-                    importDllList = new BLL_SystemToolsMenu().GetImportDllList();
+                    importDllList = new BLL_SystemToolsMenu(false).GetImportDllList();
                 }
                 return importDllList;
             }

@@ -920,6 +920,15 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
+        /// 加载当前登录帐号的权限（所属角色、特殊权限）
+        /// </summary>
+        public static void LoadCurrentUserPermission(string user_BelongRoles, string user_Competence)
+        {
+            CLoginURTModel = new Model_UserRightsTable() { Urt_UID = UsersModel.User_EmployeeID, Urt_BelongRoles = user_BelongRoles, Urt_Competence = user_Competence };
+            CurrentUserRights = GetUserPermission(user_BelongRoles, user_Competence);
+        }
+
+        /// <summary>
         /// 获取用户权限系统
         /// </summary>
         public static Model_UserRights GetUserPermission(string user_BelongRoles, string user_Competence)

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Command.Field;
 
 namespace OBLERIX.Software.PhotoStudio 
 {

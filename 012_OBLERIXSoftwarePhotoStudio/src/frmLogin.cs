@@ -14,6 +14,7 @@ using OBLERIX.Model;
 using OBLERIX.DAL;
 using OBLERIX.Command;
 using OBLERIX.Network;
+using EnumerateLibrary = OBLERIX.Network.EnumerateLibrary;
 using OBLERIX.WinAPI;
 using OBLERIX.Network.TCPNetworkClient;
 using OBLERIX.Software.MainBusiness.CommonLogical;

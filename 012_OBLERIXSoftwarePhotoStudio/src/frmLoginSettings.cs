@@ -7,6 +7,7 @@ using OBLERIX.ComponentLibrary;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Network;
+using EnumerateLibrary = OBLERIX.Network.EnumerateLibrary;
 using OBLERIX.Software.UI;
 
 namespace OBLERIX.Software.PhotoStudio
