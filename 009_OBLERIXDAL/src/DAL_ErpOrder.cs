@@ -510,7 +510,7 @@ namespace OBLERIX.DAL
                 _AutoSourceSQL = " ,[Ordv_DesignValidation]='" + _DesignValidation + "' ";
             }
             List<CommandInfo> _cmdList = GetOrderProductCommdinfoList(viceNumber, _OrderProductList, CurrentCompanyInfoID);
-            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + selectionFilmString + @"',[Ordv_ReservationLookDesignDividedShop ]='" + CurrentCompanyInfoID + @"'" + _AutoSourceSQL + _AutoSaveSQL + " where Ordv_ViceNumber= '" + viceNumber + @"'  ";
+            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + selectionFilmString + @"',[Ordv_ReservationLookDesignDividedShop]='" + CurrentCompanyInfoID + @"'" + _AutoSourceSQL + _AutoSaveSQL + " where Ordv_ViceNumber= '" + viceNumber + @"'  ";
             _cmdList.Add(new CommandInfo(SQLString, null));
             int result = OBLERIX.Helper.SQLHelper.ExecuteSqlTran(_cmdList);
             if (result > 0) { flag = true; }
