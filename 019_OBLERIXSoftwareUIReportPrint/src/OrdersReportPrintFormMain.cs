@@ -5,6 +5,9 @@ using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.UI.ReportPrint
 {
+    /// <summary>
+    /// 订单报表打印格式设置界面（左侧字段树，右侧模板面板，字段拖放排版）：控件与可重写的事件处理方法，业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
     public partial class OrdersReportPrintFormMain : BaseContentsFormMain
     {
         public OrdersReportPrintFormMain()

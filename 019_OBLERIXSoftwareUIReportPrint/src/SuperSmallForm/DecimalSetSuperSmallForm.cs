@@ -1,10 +1,12 @@
 using System;
-using System.Windows.Forms;
 
 using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
 {
+    /// <summary>
+    /// 金额格式设置界面：控件与可重写的事件处理方法，业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
     public partial class DecimalSetSuperSmallForm : BaseContentsFormMain
     {
         public DecimalSetSuperSmallForm()

@@ -33,25 +33,65 @@ namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.lblValue = new OBLERIX.ComponentLibrary.LabelEx();
+            this.txtValue = new OBLERIX.ComponentLibrary.TextBoxEx();
+            this.btnOK = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnCancel = new OBLERIX.ComponentLibrary.ButtonEx();
             this.plExMainContainer.SuspendLayout();
             this.plFormMainContent.SuspendLayout();
             this.SuspendLayout();
             // 
             // plExMainContainer
             // 
-            this.plExMainContainer.Size = new System.Drawing.Size(600, 400);
+            this.plExMainContainer.Controls.Add(this.lblValue);
+            this.plExMainContainer.Controls.Add(this.txtValue);
+            this.plExMainContainer.Controls.Add(this.btnOK);
+            this.plExMainContainer.Controls.Add(this.btnCancel);
+            this.plExMainContainer.Size = new System.Drawing.Size(363, 160);
             // 
             // plFormMainContent
             // 
-            this.plFormMainContent.Size = new System.Drawing.Size(600, 400);
+            this.plFormMainContent.Size = new System.Drawing.Size(363, 160);
+            // 
+            // lblValue
+            // 
+            this.lblValue.Location = new System.Drawing.Point(40, 20);
+            this.lblValue.AutoSize = true;
+            this.lblValue.Text = "值：";
+            this.lblValue.Name = "lblValue";
+            // 
+            // txtValue
+            // 
+            this.txtValue.Location = new System.Drawing.Point(72, 16);
+            this.txtValue.Size = new System.Drawing.Size(218, 22);
+            this.txtValue.Multiline = true;
+            this.txtValue.Name = "txtValue";
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(73, 112);
+            this.btnOK.Size = new System.Drawing.Size(85, 28);
+            this.btnOK.Text = "确 定";
+            this.btnOK.IsShowText = true;
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(197, 112);
+            this.btnCancel.Size = new System.Drawing.Size(85, 28);
+            this.btnCancel.Text = "取 消";
+            this.btnCancel.IsShowText = true;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // SettingValueSuperSmallForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 440);
+            this.ClientSize = new System.Drawing.Size(363, 200);
             this.Name = "SettingValueSuperSmallForm";
-            this.Text = "SettingValueSuperSmallForm";
+            this.Text = "设置值";
             this.Load += new System.EventHandler(this.SettingValueSuperSmallForm_Load);
             this.plExMainContainer.ResumeLayout(false);
             this.plFormMainContent.ResumeLayout(false);
@@ -61,5 +101,9 @@ namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
 
         #endregion
 
+        protected OBLERIX.ComponentLibrary.LabelEx lblValue;
+        protected OBLERIX.ComponentLibrary.TextBoxEx txtValue;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnOK;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnCancel;
     }
 }

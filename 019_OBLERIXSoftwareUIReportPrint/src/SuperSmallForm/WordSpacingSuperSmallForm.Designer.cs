@@ -33,25 +33,66 @@ namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.lblText = new OBLERIX.ComponentLibrary.LabelEx();
+            this.cmbText = new OBLERIX.ComponentLibrary.ComboBoxEx();
+            this.btnOK = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnCancel = new OBLERIX.ComponentLibrary.ButtonEx();
             this.plExMainContainer.SuspendLayout();
             this.plFormMainContent.SuspendLayout();
             this.SuspendLayout();
             // 
             // plExMainContainer
             // 
-            this.plExMainContainer.Size = new System.Drawing.Size(600, 400);
+            this.plExMainContainer.Controls.Add(this.lblText);
+            this.plExMainContainer.Controls.Add(this.cmbText);
+            this.plExMainContainer.Controls.Add(this.btnOK);
+            this.plExMainContainer.Controls.Add(this.btnCancel);
+            this.plExMainContainer.Size = new System.Drawing.Size(363, 160);
             // 
             // plFormMainContent
             // 
-            this.plFormMainContent.Size = new System.Drawing.Size(600, 400);
+            this.plFormMainContent.Size = new System.Drawing.Size(363, 160);
+            // 
+            // lblText
+            // 
+            this.lblText.Location = new System.Drawing.Point(40, 40);
+            this.lblText.AutoSize = true;
+            this.lblText.Text = "间距：";
+            this.lblText.Name = "lblText";
+            // 
+            // cmbText
+            // 
+            this.cmbText.Location = new System.Drawing.Point(90, 36);
+            this.cmbText.Size = new System.Drawing.Size(200, 20);
+            this.cmbText.FormattingEnabled = true;
+            this.cmbText.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "8", "10", "12", "15", "20" });
+            this.cmbText.Name = "cmbText";
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(73, 104);
+            this.btnOK.Size = new System.Drawing.Size(85, 28);
+            this.btnOK.Text = "确 定";
+            this.btnOK.IsShowText = true;
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(197, 104);
+            this.btnCancel.Size = new System.Drawing.Size(85, 28);
+            this.btnCancel.Text = "取 消";
+            this.btnCancel.IsShowText = true;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // WordSpacingSuperSmallForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 440);
+            this.ClientSize = new System.Drawing.Size(363, 200);
             this.Name = "WordSpacingSuperSmallForm";
-            this.Text = "WordSpacingSuperSmallForm";
+            this.Text = "字符间距设置";
             this.Load += new System.EventHandler(this.WordSpacingSuperSmallForm_Load);
             this.plExMainContainer.ResumeLayout(false);
             this.plFormMainContent.ResumeLayout(false);
@@ -61,5 +102,9 @@ namespace OBLERIX.Software.UI.ReportPrint.SuperSmallForm
 
         #endregion
 
+        protected OBLERIX.ComponentLibrary.LabelEx lblText;
+        protected OBLERIX.ComponentLibrary.ComboBoxEx cmbText;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnOK;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnCancel;
     }
 }
