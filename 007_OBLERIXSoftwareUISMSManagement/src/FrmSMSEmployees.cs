@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.SMSManagement
+{
+    /// <summary>
+    /// 员工短信：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class FrmSMSEmployees : BaseContentsFormMain
+    {
+        public FrmSMSEmployees()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void FrmSMSEmployees_Shown(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnSelect_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnAll_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnSmsSend_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnClose_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

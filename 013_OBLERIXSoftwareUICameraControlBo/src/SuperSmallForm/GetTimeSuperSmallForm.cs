@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.CameraControlBook.SuperSmallForm
+{
+    /// <summary>
+    /// 选择时间：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class GetTimeSuperSmallForm : BaseContentsFormMain
+    {
+        public GetTimeSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void GetTimeSuperSmallForm_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

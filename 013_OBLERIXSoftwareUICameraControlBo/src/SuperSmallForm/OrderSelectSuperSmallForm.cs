@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.CameraControlBook.SuperSmallForm
+{
+    /// <summary>
+    /// 选择订单：控件与可重写的事件处理方法（均为空），业务逻辑在 OBLERIX.Software.MainBusiness 的同名子类中
+    /// </summary>
+    public partial class OrderSelectSuperSmallForm : BaseContentsFormMain
+    {
+        public OrderSelectSuperSmallForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void OrderSelectSuperSmallForm_Shown(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnOK_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnCancel_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

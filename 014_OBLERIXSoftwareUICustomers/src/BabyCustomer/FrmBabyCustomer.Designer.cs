@@ -1,0 +1,230 @@
+using System.Windows.Forms;
+
+using OBLERIX.ComponentLibrary;
+
+namespace OBLERIX.Software.UI.Customers.BabyCustomer
+{
+    partial class FrmBabyCustomer
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.btnExport = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnUpdate = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.dgv = new OBLERIX.ComponentLibrary.DataGridViewEx();
+            this.lblCount = new OBLERIX.ComponentLibrary.LabelEx();
+            this.txtkeyword = new OBLERIX.ComponentLibrary.TextBoxBasicEx();
+            this.btnSlect = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnClose = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.dgv_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_Cus_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_sex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_Cus_Birthday = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_Cus_BirthdayLunar = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_Cus_Zodiac = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgv_Cus_CustomizeNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.flpTop = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpPair_txtkeyword = new System.Windows.Forms.FlowLayoutPanel();
+            this.lbltxtkeywordCaption = new OBLERIX.ComponentLibrary.LabelEx();
+            this.plExMainContainer.SuspendLayout();
+            this.plFormMainContent.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // plExMainContainer
+            // 
+            this.plExMainContainer.Controls.Add(this.dgv);
+            this.plExMainContainer.Controls.Add(this.flpTop);
+            // 
+            // flpTop
+            // 
+            this.flpTop.Controls.Add(this.lblCount);
+            this.flpTop.Controls.Add(this.flpPair_txtkeyword);
+            this.flpPair_txtkeyword.AutoSize = true;
+            this.flpPair_txtkeyword.WrapContents = false;
+            this.flpPair_txtkeyword.Name = "flpPair_txtkeyword";
+            this.flpPair_txtkeyword.Margin = new System.Windows.Forms.Padding(0);
+            this.flpPair_txtkeyword.Controls.Add(this.lbltxtkeywordCaption);
+            this.flpPair_txtkeyword.Controls.Add(this.txtkeyword);
+            this.flpTop.Controls.Add(this.btnExport);
+            this.flpTop.Controls.Add(this.btnUpdate);
+            this.flpTop.Controls.Add(this.btnSlect);
+            this.flpTop.Controls.Add(this.btnClose);
+            this.flpTop.AutoSize = true;
+            this.flpTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpTop.Name = "flpTop";
+            this.flpTop.Padding = new System.Windows.Forms.Padding(4);
+            this.plExMainContainer.Size = new System.Drawing.Size(1000, 600);
+            // 
+            // plFormMainContent
+            // 
+            this.plFormMainContent.Size = new System.Drawing.Size(1000, 600);
+            // 
+            // lbltxtkeywordCaption
+            // 
+            this.lbltxtkeywordCaption.AutoSize = true;
+            this.lbltxtkeywordCaption.Margin = new System.Windows.Forms.Padding(6, 9, 0, 0);
+            this.lbltxtkeywordCaption.Name = "lbltxtkeywordCaption";
+            this.lbltxtkeywordCaption.Text = "关键字";
+            // 
+            // btnExport
+            // 
+            this.btnExport.Size = new System.Drawing.Size(90, 28);
+            this.btnExport.Text = "导出";
+            this.btnExport.Name = "btnExport";
+            this.btnExport.TabIndex = 0;
+            // 
+            // btnUpdate
+            // 
+            this.btnUpdate.Size = new System.Drawing.Size(90, 28);
+            this.btnUpdate.Text = "修改";
+            this.btnUpdate.Name = "btnUpdate";
+            this.btnUpdate.TabIndex = 1;
+            // 
+            // dgv
+            // 
+            this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgv_ID,
+            this.dgv_Cus_Name,
+            this.dgv_sex,
+            this.dgv_Cus_Birthday,
+            this.dgv_Cus_BirthdayLunar,
+            this.dgv_Cus_Zodiac,
+            this.dgv_Cus_CustomizeNumber});
+            this.dgv.AllowUserToAddRows = false;
+            this.dgv.AllowUserToDeleteRows = false;
+            this.dgv.AllowUserToResizeRows = false;
+            this.dgv.ReadOnly = true;
+            this.dgv.RowHeadersVisible = false;
+            this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgv.Name = "dgv";
+            this.dgv.TabIndex = 2;
+            // 
+            // lblCount
+            // 
+            this.lblCount.AutoSize = true;
+            this.lblCount.Margin = new System.Windows.Forms.Padding(6, 9, 0, 0);
+            this.lblCount.Text = "0";
+            this.lblCount.Name = "lblCount";
+            this.lblCount.TabIndex = 3;
+            // 
+            // txtkeyword
+            // 
+            this.txtkeyword.Size = new System.Drawing.Size(150, 24);
+            this.txtkeyword.Name = "txtkeyword";
+            this.txtkeyword.TabIndex = 4;
+            // 
+            // btnSlect
+            // 
+            this.btnSlect.Size = new System.Drawing.Size(90, 28);
+            this.btnSlect.Text = "查询";
+            this.btnSlect.Name = "btnSlect";
+            this.btnSlect.TabIndex = 5;
+            // 
+            // btnClose
+            // 
+            this.btnClose.Size = new System.Drawing.Size(90, 28);
+            this.btnClose.Text = "关闭";
+            this.btnClose.Name = "btnClose";
+            this.btnClose.TabIndex = 6;
+            // 
+            // dgv_ID
+            // 
+            this.dgv_ID.HeaderText = "ID";
+            this.dgv_ID.Name = "ID";
+            this.dgv_ID.Visible = false;
+            // 
+            // dgv_Cus_Name
+            // 
+            this.dgv_Cus_Name.HeaderText = "姓名";
+            this.dgv_Cus_Name.Name = "Cus_Name";
+            // 
+            // dgv_sex
+            // 
+            this.dgv_sex.HeaderText = "性别";
+            this.dgv_sex.Name = "sex";
+            // 
+            // dgv_Cus_Birthday
+            // 
+            this.dgv_Cus_Birthday.HeaderText = "生日";
+            this.dgv_Cus_Birthday.Name = "Cus_Birthday";
+            // 
+            // dgv_Cus_BirthdayLunar
+            // 
+            this.dgv_Cus_BirthdayLunar.HeaderText = "生日历法";
+            this.dgv_Cus_BirthdayLunar.Name = "Cus_BirthdayLunar";
+            // 
+            // dgv_Cus_Zodiac
+            // 
+            this.dgv_Cus_Zodiac.HeaderText = "生肖";
+            this.dgv_Cus_Zodiac.Name = "Cus_Zodiac";
+            // 
+            // dgv_Cus_CustomizeNumber
+            // 
+            this.dgv_Cus_CustomizeNumber.HeaderText = "自定义编号";
+            this.dgv_Cus_CustomizeNumber.Name = "Cus_CustomizeNumber";
+            // 
+            // FrmBabyCustomer
+            // 
+            this.ClientSize = new System.Drawing.Size(1000, 632);
+            this.Name = "FrmBabyCustomer";
+            this.Text = "儿童客户";
+            this.Shown += new System.EventHandler(this.FrmBabyCustomer_Shown);
+            this.btnSlect.Click += new System.EventHandler(this.btnSlect_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            this.dgv.DoubleClick += new System.EventHandler(this.dgv_DoubleClick);
+            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            this.plExMainContainer.ResumeLayout(false);
+            this.plExMainContainer.PerformLayout();
+            this.plFormMainContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        protected OBLERIX.ComponentLibrary.ButtonEx btnExport;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnUpdate;
+        protected OBLERIX.ComponentLibrary.DataGridViewEx dgv;
+        protected OBLERIX.ComponentLibrary.LabelEx lblCount;
+        protected OBLERIX.ComponentLibrary.TextBoxBasicEx txtkeyword;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnSlect;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnClose;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Cus_Name;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_sex;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Cus_Birthday;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Cus_BirthdayLunar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Cus_Zodiac;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Cus_CustomizeNumber;
+        private System.Windows.Forms.FlowLayoutPanel flpTop;
+        private System.Windows.Forms.FlowLayoutPanel flpPair_txtkeyword;
+        private OBLERIX.ComponentLibrary.LabelEx lbltxtkeywordCaption;
+    }
+}
