@@ -1,6 +1,6 @@
 namespace OBLERIX.BLL
 {
-	public class BLL_ErpDressSaleRentalDetail : BaseBLL.BaseBLL_ErpDressSaleRentalDetail
+	public partial class BLL_ErpDressSaleRentalDetail : BaseBLL.BaseBLL_ErpDressSaleRentalDetail
 	{
         /// <summary>
         /// 获取所有根据条件的出租销售明细

@@ -1,6 +1,6 @@
 namespace OBLERIX.BLL
 {
-	public class BLL_ErpDressSendWashOrder : BaseBLL.BaseBLL_ErpDressSendWashOrder
+	public partial class BLL_ErpDressSendWashOrder : BaseBLL.BaseBLL_ErpDressSendWashOrder
 	{
         /// <summary>
         /// 获取新单号

@@ -9,7 +9,7 @@ namespace OBLERIX.BLL
     /// <summary>
     /// ERP相片打印信息数据访问类
     /// </summary>
-    public class BLL_ErpOrderPhotoPrints : BaseBLL_ErpOrderPhotoPrints
+    public partial class BLL_ErpOrderPhotoPrints : BaseBLL_ErpOrderPhotoPrints
     {
         /// <summary>
         /// Adds no members; all print-detail behaviour is inherited from

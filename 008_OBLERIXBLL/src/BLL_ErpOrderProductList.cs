@@ -16,7 +16,7 @@ namespace OBLERIX.BLL
     /// <summary>
     /// 开单商品订单
     /// </summary>
-    public class BLL_ErpOrderProductList : BaseBLL.BaseBLL_ErpOrderProductList
+    public partial class BLL_ErpOrderProductList : BaseBLL.BaseBLL_ErpOrderProductList
     {
         public BLL_ErpOrderProductList()
         {

@@ -18,7 +18,7 @@ namespace OBLERIX.BLL
     /// <summary>
     /// 关于用户表的bll类文件
     /// </summary>
-    public class BLL_ErpUser : BLL.BaseBLL.BaseBLL_ErpUser
+    public partial class BLL_ErpUser : BLL.BaseBLL.BaseBLL_ErpUser
     {
         public BLL_ErpUser()
         { }

@@ -5,7 +5,7 @@ using OBLERIX.BLL.BaseBLL;
 
 namespace OBLERIX.BLL
 {
-    public class BLL_ErpWageCommissionSet : BaseBLL_ErpWageCommissionSet
+    public partial class BLL_ErpWageCommissionSet : BaseBLL_ErpWageCommissionSet
     {
         public BLL_ErpWageCommissionSet()
         { }

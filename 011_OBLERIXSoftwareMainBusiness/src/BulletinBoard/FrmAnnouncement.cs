@@ -4,7 +4,7 @@ using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.IO;
-using OBLERIX.ComponentLibrary.ControlLibrary;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.BulletinBoard
 {
@@ -119,7 +119,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
             openFileDialog1.Filter = "全部|*.*|Excel文件(*.xls)|*.xls|Excel文件(*.xlsx)|*.xlsx|Word文件(*.doc)|*.doc|文本文件(*.txt)|*.txt|图片文件(*.jpg)|*.jpg|图片文件(*.gif)|*.gif|图片文件(*.bmp)|*.bmp|图片文件(*.png)|*.png";
             openFileDialog1.FileName = "";
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 PhotoFilePath = openFileDialog1.FileName;
                 this.txtImail_Attachment.Text = PhotoFilePath;

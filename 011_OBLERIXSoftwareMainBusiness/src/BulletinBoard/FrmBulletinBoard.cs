@@ -5,7 +5,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using OBLERIX.ComponentLibrary.ControlLibrary;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.CustomAttributes;
 
 

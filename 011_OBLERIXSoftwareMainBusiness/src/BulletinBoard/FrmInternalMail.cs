@@ -3,7 +3,7 @@ using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Data;
-using OBLERIX.ComponentLibrary.ControlLibrary;
+using OBLERIX.ComponentLibrary;
 
 
 namespace OBLERIX.Software.MainBusiness.BulletinBoard

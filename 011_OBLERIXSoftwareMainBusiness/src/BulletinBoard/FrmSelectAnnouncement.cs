@@ -5,7 +5,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Data;
 using System.Diagnostics;
 using System.ComponentModel;
-using OBLERIX.ComponentLibrary.ControlLibrary;
+using OBLERIX.ComponentLibrary;
 
 
 namespace OBLERIX.Software.MainBusiness.BulletinBoard

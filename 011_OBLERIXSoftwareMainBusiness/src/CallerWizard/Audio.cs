@@ -12,6 +12,10 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
         private const int WM_APP = 0x8000;
         private const int WM_GRAPHNOTIFY = WM_APP + 1;
         private const int EC_COMPLETE = 0x01;
+        public const int MEDIASTATUS_NONE = 0;
+        public const int MEDIASTATUS_STOPPED = 1;
+        public const int MEDIASTATUS_PAUSED = 2;
+        public const int MEDIASTATUS_PLAYING = 3;
 
         private int mediaStatus;                        //0 nothing, 1 stop, 2 pause, 3 run
         private double mediaDuration;

@@ -5,10 +5,10 @@ using System.IO;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 
-using Mpg123Player;
 using OBLERIX.Helper;
 
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CallerWizard
 {

@@ -1,22 +1,19 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using OBLERIX.BLL;
-using OBLERIX.BLL.ExportExcel;
 using OBLERIX.Model;
 using OBLERIX.WinAPI;
 using OBLERIX.DiscBurner;
-using OBLERIX.ComponentLibrary.ToolBarCommon;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Network.TCPNetworkClient;
 using OBLERIX.Command;
-using OBLERIX.Software.MainBusiness.CommonRunDelegate;
 using OBLERIX.Software.UI.ReportPrint;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Network.EnumerateLibrary;
-using OBLERIX.ComponentLibrary.MainTitleControl;
-using OBLERIX.Network.NetWorkModel;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using OBLERIX.ImageFunction;
@@ -27,7 +24,6 @@ using OBLERIX.Software.UI.Customers;
 using OBLERIX.Software.UI.StudioDataSet;
 using OBLERIX.Software.UI.CameraControlBook;
 using OBLERIX.Software.MainBusiness.CameraControlBook;
-using OBLERIX.Model.MyReportFormModel;
 
 
 namespace OBLERIX.Software.MainBusiness.CommonLogical
@@ -89,7 +85,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
                 }
                 catch
                 {
-                    headImge = OBLERIX.Software.UI.Properties.Resources.Tx19;
+                    headImge = OBLERIX.Software.MainBusiness.Properties.Resources.Tx19;
                 }
                 return SuccessfulLogin.headImge;
             }
@@ -272,7 +268,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             {
                 // The server reply is split on '|' and the second field is the folder; a reply
                 // without '|' throws IndexOutOfRangeException.
-                primitivePicture = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.原图.ToString()).Split('|')[1];
+                primitivePicture = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.原片保存目录.ToString()).Split('|')[1];
                 primitivePicture = GetFullServerPath(SelectPhotoHandling.ImportExportType.PrimitivePicture, primitivePicture);
 
             }
@@ -306,7 +302,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             string earlyRetouch = null; //粗修      
             if (tcpClient != null)
             {
-                earlyRetouch = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.粗修.ToString()).Split('|')[1];
+                earlyRetouch = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.初修片保存目录.ToString()).Split('|')[1];
                 earlyRetouch = GetFullServerPath(SelectPhotoHandling.ImportExportType.EarlyRetouch, earlyRetouch);
             }
             return earlyRetouch;
@@ -321,7 +317,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             string fineRetouch = null; //精修
             if (tcpClient != null)
             {
-                fineRetouch = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.精修.ToString()).Split('|')[1];
+                fineRetouch = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.精修片保存目录.ToString()).Split('|')[1];
                 fineRetouch = GetFullServerPath(SelectPhotoHandling.ImportExportType.FineRetouch, fineRetouch);
             }
             return fineRetouch;
@@ -336,7 +332,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             string designPiece = null;//设计
             if (tcpClient != null)
             {
-                designPiece = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.设计.ToString()).Split('|')[1];
+                designPiece = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_Photo_Directory, Model_ServerConfig.PhotoDirectoryCategory.设计片保存目录.ToString()).Split('|')[1];
                 designPiece = GetFullServerPath(SelectPhotoHandling.ImportExportType.DesignPiece, designPiece);
             }
             return designPiece;

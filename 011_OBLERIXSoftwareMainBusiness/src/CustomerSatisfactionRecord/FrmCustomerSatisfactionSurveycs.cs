@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.ComponentLibrary;
 using System.Data;
 

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using OBLERIX.BLL.BaseBLL;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Common;
 using OBLERIX.Software.MainBusiness.Customers;
 using OBLERIX.Software.MainBusiness.InitialSet;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.Customers.CustomersQuery;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers
 {

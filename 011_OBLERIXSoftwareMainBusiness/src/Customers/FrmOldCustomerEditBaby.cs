@@ -7,6 +7,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.InitialSet;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using EnumPublic;
+using static OBLERIX.EnumPublic;
 using System.Data.SqlClient;
 using OBLERIX.Helper;
 using System.Data;
@@ -12,10 +12,8 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.CameraControlBook;
 using OBLERIX.Software.MainBusiness.Dresses;
-using OBLERIX.Software.MainBusiness.CameraControlBook.CameraFunction;
 using OBLERIX.WinAPI;
 using OBLERIX.Software.UI.Customers;
-using OBLERIX.Helper.ClientPrint;
 using OBLERIX.Software.MainBusiness.InitialSet;
 
 namespace OBLERIX.Software.MainBusiness.Customers

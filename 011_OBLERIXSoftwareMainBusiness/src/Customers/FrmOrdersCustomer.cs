@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Helper;
-using OBLERIX.Helper.Common;
 using OBLERIX.Command;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ComponentLibrary.Common;
-using OBLERIX.Config;
 
 namespace OBLERIX.Software.MainBusiness.Customers
 {

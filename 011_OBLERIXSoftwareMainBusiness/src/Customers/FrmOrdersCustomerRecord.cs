@@ -8,8 +8,6 @@ using OBLERIX.ComponentLibrary;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.InitialSet;
 using OBLERIX.WinAPI;
-using OBLERIX.Software.MainBusiness.Report;
-using OBLERIX.Software.MainBusiness.SMS;
 using OBLERIX.Network;
 using OBLERIX.ImageFunction;
 using OBLERIX.Model;

@@ -6,7 +6,7 @@ using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
 using OBLERIX.UCPager;
-using OBLERIX.ComponentLibrary.DataGridViewEc;
+using static OBLERIX.ComponentLibrary.DataGridViewEc;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.CustomAttributes;
 using OBLERIX.Software.MainBusiness.EnumPermissions;

@@ -9,6 +9,7 @@ using OBLERIX.Command;
 using OBLERIX.Model;
 using OBLERIX.Software.UI;
 using OBLERIX.Software.UI.DoorCityProcess;
+using OBLERIX.ComponentLibrary;
 
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess

@@ -12,6 +12,7 @@ using OBLERIX.BLL;
 //Form call
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {

@@ -7,6 +7,7 @@ using OBLERIX.CustomAttributes;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.ReportPrint;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {

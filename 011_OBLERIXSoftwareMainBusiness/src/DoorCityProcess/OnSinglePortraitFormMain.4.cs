@@ -11,6 +11,7 @@ using OBLERIX.BLL;
 using OBLERIX.Model;
 using System.Data.SqlClient;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {

@@ -12,6 +12,7 @@ using OBLERIX.Software.UI;
 using OBLERIX.Software.UI.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {

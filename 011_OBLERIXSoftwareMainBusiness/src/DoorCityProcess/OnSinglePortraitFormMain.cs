@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Xml.XPath;
 using OBLERIX.BLL;
-using MainBusiness.SoftwarePublic;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {
@@ -383,7 +383,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 // The payment SQL from the dialog is appended after the order and
                                 // log statements, so it runs inside the same transaction.
                                 ht["Update"] = ht["Update"] + arr[3].Trim();//付款记录
-                                ht["OpenSingle"] = new MainBusiness.SoftwarePublic.PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, true);
+                                ht["OpenSingle"] = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, true);
 
                                 // Paying exactly the package price or more counts as full payment.
                                 // Any smaller amount is recorded as a partial payment.

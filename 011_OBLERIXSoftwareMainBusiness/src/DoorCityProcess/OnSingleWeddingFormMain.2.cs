@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EnumPublic;
+using static OBLERIX.EnumPublic;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Command;
 using OBLERIX.Helper;

@@ -4,6 +4,7 @@ using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 using OBLERIX.Software.UI;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 {

@@ -14,6 +14,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm;
 using OBLERIX.ImageFunction;
 using OBLERIX.PhotoSelectSystem;
+using OBLERIX.ComponentLibrary;
 
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess

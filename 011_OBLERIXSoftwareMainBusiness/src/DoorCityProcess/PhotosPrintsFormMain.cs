@@ -8,7 +8,6 @@ using System.Data;
 using OBLERIX;
 using OBLERIX.Helper;
 using OBLERIX.BLL;
-using OBLERIX.Helper.json;
 using OBLERIX.Command;
 using OBLERIX.Model;
 using OBLERIX.WinAPI;
@@ -17,7 +16,6 @@ using OBLERIX.ImageFunction;
 using OBLERIX.CustomAttributes;
 using OBLERIX.Network;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ControlUserDefined;
 
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm;

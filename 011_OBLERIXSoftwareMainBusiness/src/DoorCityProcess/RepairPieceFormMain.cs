@@ -10,9 +10,8 @@ using OBLERIX.UCPager;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.CommonLogical.FunctionalHelper;
 using OBLERIX.Software.UI.DoorCityProcess;
-using EnumPublic = OBLERIX.Software.MainBusiness.CommonLogical.EnumPublic;
+using EnumPublic = OBLERIX.EnumPublic;
 using EnumPermissions = OBLERIX.Software.MainBusiness.EnumPermissions;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess
@@ -252,7 +251,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         List<string> spList = SPinstance.GetSpecifyTypePhotoList(Model_ErpOrder.DirectoryType.Original, SelectPhotoHandling.PhotoType.全部, StrSightsName,false);
                         if (spList.Count == 0)
                         {
-                            OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
+                            OBLERIX.ComponentLibrary.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
                             return;
                         }
                         if (this.fbd.ShowDialog() == DialogResult.OK)
@@ -273,17 +272,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 return;
                             }
 
-                            OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导出完毕", "提示消息!", MessageBoxButtons.OK);
+                            OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导出完毕", "提示消息!", MessageBoxButtons.OK);
                         }
                     }
                     catch
                     {
-                        OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导片出错", "提示消息!", MessageBoxButtons.OK);
+                        OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导片出错", "提示消息!", MessageBoxButtons.OK);
                     }
                 }
                 else
                 {
-                    OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
+                    OBLERIX.ComponentLibrary.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
@@ -304,7 +303,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // empty catch and the import goes ahead.
                         if (this.dgvData.CurrentRow.Cells["拍摄状态"].Value.ToString().Trim() != "OK")
                         {
-                            OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("拍照流程未完成", "提示消息!", MessageBoxButtons.OK);
+                            OBLERIX.ComponentLibrary.MessageBoxCustom.Show("拍照流程未完成", "提示消息!", MessageBoxButtons.OK);
                             return;
                         }
                     }
@@ -390,7 +389,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // saved.
                             if (BLL_ErpOrder.ExecuteSqlTran(list) > 0)
                             {
-                                OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导入成功;", "提示消息!", MessageBoxButtons.OK);
+                                OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导入成功;", "提示消息!", MessageBoxButtons.OK);
                                 this.dgvData.CurrentRow.Cells["初修状态"].Value = strFlag == "1" ? "初修中" : "OK";
                                 // The grid is updated in place with the values just saved, so the
                                 // row reflects the import without a reload. The date is shown as
@@ -400,7 +399,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             }
                             else
                             {
-                                OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导入失败;", "提示消息!", MessageBoxButtons.OK);
+                                OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导入失败;", "提示消息!", MessageBoxButtons.OK);
                             }
                         }
                         catch
@@ -443,7 +442,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     List<string> spList = SPinstance.GetSpecifyTypePhotoList(Model_ErpOrder.DirectoryType.Modify, SelectPhotoHandling.PhotoType.已上传, StrSightsName,false);
                     if (spList.Count == 0)
                     {
-                        OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
+                        OBLERIX.ComponentLibrary.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
                     //查看客照窗体
@@ -460,7 +459,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 else
                 {
-                    OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
+                    OBLERIX.ComponentLibrary.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
@@ -518,7 +517,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         List<string> spList = SPinstance.GetSpecifyTypePhotoList(Model_ErpOrder.DirectoryType.Modify, SelectPhotoHandling.PhotoType.全部, StrSightsName,false);
                         if (spList.Count == 0)
                         {
-                            OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
+                            OBLERIX.ComponentLibrary.MessageBoxCustom.Show("此单未导片", "提示消息!", MessageBoxButtons.OK);
                             return;
                         }
                         if (this.fbd.ShowDialog() == DialogResult.OK)
@@ -536,17 +535,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 return;
                             }
 
-                            OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导出完毕", "提示消息!", MessageBoxButtons.OK);
+                            OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导出完毕", "提示消息!", MessageBoxButtons.OK);
                         }
                     }
                     catch
                     {
-                        OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("导片出错", "提示消息!", MessageBoxButtons.OK);
+                        OBLERIX.ComponentLibrary.MessageBoxCustom.Show("导片出错", "提示消息!", MessageBoxButtons.OK);
                     }
                 }
                 else
                 {
-                    OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
+                    OBLERIX.ComponentLibrary.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
@@ -572,7 +571,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 else
                 {
-                    OBLERIX.Software.MainBusiness.CommonLogical.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
+                    OBLERIX.ComponentLibrary.MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }

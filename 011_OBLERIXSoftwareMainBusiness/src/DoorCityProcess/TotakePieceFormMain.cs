@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 
-using DevComponents.DotNetBar;
 using System.Collections.Generic;
-using OBLERIX.Software.UI.CustomUserControl;
 using OBLERIX.UCPager;
 using OBLERIX.Software.UI.StudioDataSet;
 using OBLERIX.Software.UI;

@@ -1,5 +1,4 @@
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
-using OBLERIX.Software.MainBusiness.FinancialManagement.OtherExpense;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.Software.MainBusiness.FinancialManagement.OtherIncome;
 using OBLERIX.Software.MainBusiness.ReportPrint;
 using OBLERIX.BLL;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecords;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.FinancialManagement
 {

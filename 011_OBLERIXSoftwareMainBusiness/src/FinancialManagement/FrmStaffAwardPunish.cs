@@ -4,7 +4,8 @@ using System.Windows.Forms;
 using OBLERIX.BLL.BaseBLL;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Software.MainBusiness.FinancialManagement.StaffAwardPunish;
 
 

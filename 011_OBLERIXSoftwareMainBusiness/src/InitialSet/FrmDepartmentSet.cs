@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using OBLERIX.Model;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 
 
 namespace OBLERIX.Software.MainBusiness.InitialSet

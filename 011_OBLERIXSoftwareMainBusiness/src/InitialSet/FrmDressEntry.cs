@@ -7,7 +7,7 @@ using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Model;
 using OBLERIX.BLL;
 using OBLERIX.Command;
-using OBLERIX.Command.WinAPI;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.InitialSet
 {
     /// <summary>

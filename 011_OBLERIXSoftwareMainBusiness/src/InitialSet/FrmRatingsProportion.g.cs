@@ -5,6 +5,7 @@ using OBLERIX.Command;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Network;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.InitialSet
 {
 	public class FrmRatingsProportion : OBLERIX.Software.UI.InitialSet.FrmRatingsProportion

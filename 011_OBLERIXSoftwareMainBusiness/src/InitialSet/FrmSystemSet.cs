@@ -6,6 +6,7 @@ using OBLERIX.Model;
 using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.CustomAttributes;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.InitialSet
 {

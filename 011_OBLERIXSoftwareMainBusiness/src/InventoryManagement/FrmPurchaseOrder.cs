@@ -7,6 +7,7 @@ using OBLERIX.Helper;
 using OBLERIX.Command;
 using OBLERIX.BLL;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.InventoryManagement
 {

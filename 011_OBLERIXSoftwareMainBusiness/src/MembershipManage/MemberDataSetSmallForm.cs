@@ -5,7 +5,6 @@ using OBLERIX.Software.UI.SMSManagement;
 using OBLERIX.BLL;
 using OBLERIX.Software.MainBusiness;
 using OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm;
-using OBLERIX.Software.MainBusiness.MessageBox;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage
 {

@@ -15,7 +15,7 @@ using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm;
-using OBLERIX.Software.MainBusiness.MessageBox;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage
 {
@@ -272,7 +272,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
 
                         Model_ErpMemberCardServiceContentUseLog Log = new Model_ErpMemberCardServiceContentUseLog();
                         Log.Mcsl_Number = StrNumber;
-                        Log.Mcse_MemberServiceNumber = ht["ServiceNumber"].ToString().Trim();
+                        Log.Mcsl_MemberServiceNumber = ht["ServiceNumber"].ToString().Trim();
                         Log.Mcsl_ServiceContent = ht["ServiceName"].ToString().Trim();
                         Log.Mcsl_ServiceUesNumber = Convert.ToInt32(ht["ServiceCount"]);
                         Log.Mcsl_UpdateDateTime = dt;

@@ -32,5 +32,18 @@ namespace OBLERIX.Software.MainBusiness.Properties {
                 resourceCulture = value;
             }
         }
+        
+        /// <summary>
+        ///   默认头像（Tx19）：美术资源没有随代码提供，这里是空白占位图。
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Tx19 {
+            get {
+                global::System.Drawing.Bitmap bmp = new global::System.Drawing.Bitmap(100, 100);
+                using (global::System.Drawing.Graphics g = global::System.Drawing.Graphics.FromImage(bmp)) {
+                    g.Clear(global::System.Drawing.Color.White);
+                }
+                return bmp;
+            }
+        }
     }
 }

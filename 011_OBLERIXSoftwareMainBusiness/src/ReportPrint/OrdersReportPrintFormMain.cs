@@ -355,7 +355,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             htPrint["Alist"] = Alist;
 
             ReportFixedFormat rfc = new ReportFixedFormat();
-            rfc.PrintFixedFormat(OBLERIX.Software.MainBusiness.EnumPublic.PrintTypeEnum.两联单, htPrint);
+            rfc.PrintFixedFormat(OBLERIX.EnumPublic.PrintTypeEnum.两联单, htPrint);
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ using OBLERIX.Helper;
 using OBLERIX.PhotoSelectSystem;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.UI;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {
@@ -61,7 +62,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             DataTable dtCompanyInfo = bllCompanyInfo.GetList(" Company_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'", "ID desc").Tables[0];
             if (dtCompanyInfo.Rows.Count <= 0)
             {
-                OBLERIX.Software.MainBusiness.MessageBoxCustom.Show("未设置影楼信息", "提示消息!" , MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show("未设置影楼信息", "提示消息!" , MessageBoxButtons.OK);
             }
             else
             {

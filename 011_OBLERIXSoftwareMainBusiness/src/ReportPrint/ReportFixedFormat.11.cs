@@ -11,6 +11,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Drawing.Text;
 using System.Collections;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
+using OBLERIX.ComponentLibrary;
 #endregion
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint

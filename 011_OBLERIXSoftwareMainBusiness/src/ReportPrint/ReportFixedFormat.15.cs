@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Data;
 using OBLERIX.Model;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {
@@ -14,7 +15,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
     /// Renders a dress sale order as a page image and collects the pages in imglist; nothing here
     /// sends them to a printer.
     /// </summary>
-    public class ReportFixedFormat
+    public partial class ReportFixedFormat
     {
         private List<System.Drawing.Image> imglist;
 

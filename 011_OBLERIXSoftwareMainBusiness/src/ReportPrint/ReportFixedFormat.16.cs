@@ -21,14 +21,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
     /// Draws purchase documents onto in-memory bitmaps, one image per page, and collects them in
     /// imglist. Nothing here sends them to a printer.
     /// </summary>
-    public class ReportFixedFormat
+    public partial class ReportFixedFormat
     {
         #region  定义变量
-        /// <summary>
-        /// Replaced with a new list on every print call, so it only ever holds the pages of the
-        /// most recent requisition or order.
-        /// </summary>
-        private List<Image> imglist;
         #endregion
 
         #region 采购申请单打印

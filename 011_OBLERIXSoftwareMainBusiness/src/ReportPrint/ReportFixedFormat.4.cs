@@ -11,10 +11,8 @@ using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.PhotoSelectSystem;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.WFImage;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.UI.FinancialManagement.UserControlPages;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {

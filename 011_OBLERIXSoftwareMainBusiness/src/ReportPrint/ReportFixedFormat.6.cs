@@ -9,17 +9,14 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Network;
-using OBLERIX.Network.sky;
 
 using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 
-using OBLERIX.Model.Operate;
 using OBLERIX.Software.UI;
 using OBLERIX.Command;
-using OBLERIX.PhotoSelectSystem.Code;
-using OBLERIX.Control;
 using OBLERIX.Software.UI.StatisticalInquiry;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {

@@ -9,6 +9,7 @@ using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {

@@ -9,16 +9,12 @@ using System.Drawing.Drawing2D;
 using System.IO;
 
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.CommonBasic;
 using OBLERIX.BLL;
 using System.Drawing.Imaging;
-using OBLERIX.ComponentLibrary.Winform.Toolkit;
-using OBLERIX.Model.EntityClass;
+using OBLERIX.ComponentLibrary;
 
 
 
-using MyList = System.Collections.Generic.List<OBLERIX.Model.Tables.TB_SMS_SavePhotoInfo>;
-using OBLERIX.Model.EntityClass.WebsitePhotographSet;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint
 {

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using OBLERIX.Software.UI.SMSManagement;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Data;
-using OBLERIX.Software.MainBusiness.ControlLibrary;
 using OBLERIX.BLL;
 using System.Drawing;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement
 {

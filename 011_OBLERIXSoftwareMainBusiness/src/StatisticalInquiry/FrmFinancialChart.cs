@@ -1,3 +1,4 @@
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
 {
     using OBLERIX.Software.UI.StatisticalInquiry;

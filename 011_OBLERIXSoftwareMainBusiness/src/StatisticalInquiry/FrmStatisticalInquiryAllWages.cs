@@ -5,13 +5,10 @@ using System.Text;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Command;
-using OBLERIX.Command.IO;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.CustomAttributes;
 using OBLERIX.Helper;   
-using OBLERIX.Helper.HPCSharpBarcode.Symbology;
 using OBLERIX.Model;
-using OBLERIX.Command.WinAPI;
 
 namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using OBLERIX.Software.UI;
 using OBLERIX.Command;
-using OBLERIX.Model.All;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.BLL;
 using OBLERIX.Helper;

@@ -10,6 +10,7 @@ using System.IO;
 using OBLERIX.Software.UI.StudioDataSet;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using System.Threading;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.StudioDataSet
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using OBLERIX.BLL;
 using OBLERIX.DAL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
@@ -48,6 +49,24 @@ namespace OBLERIX.Tests.Database
             };
             Assert.ThrowsAny<System.Exception>(() => SQLHelper.ExecuteSqlTran(commands));
             Assert.Equal(0, System.Convert.ToInt32(SQLHelper.GetSingle("select count(*) from tb_ErpDepartment where Dt_Name = '回滚部'")));
+        }
+    
+        [Fact]
+        public void MemberCardPaymentsListThroughTheViewWithCategoryAndUserNames()
+        {
+            Assert.True(new DAL_ErpMemberCardPayment().Add(new Model_ErpMemberCardPayment
+            {
+                Mcpt_PaymentNumber = "MP001",
+                Mcpt_PaymentMethod = "ZFFSXJ",
+                Mcpt_PaymentAmount = 500m,
+                Mcpt_CreateName = "20141125111443713",
+                Mcpt_CreateDatetime = System.DateTime.Now
+            }));
+
+            DataRow row = new BLL_AllViewSet().Vw_ErpMemberCardPayment(" and 收款编号='MP001'").Tables[0].Rows[0];
+            Assert.Equal("现金", row["支付方式名称"]);
+            Assert.Equal("管理员", row["创建人名称"]);
+            Assert.Equal(500m, row["收款金额"]);
         }
     }
 }

@@ -38,6 +38,8 @@ namespace SqlServerStandIn
         /// <summary>"table.column" -> SQL Server type.</summary>
         public readonly Dictionary<string, string> QualifiedTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public readonly Dictionary<string, Routine> Routines = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Table -> its columns in order, without its IDENTITY column (INSERT INTO t VALUES (...) fills these).</summary>
+        public readonly Dictionary<string, List<string>> InsertColumns = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 
         internal const string RoutineTable = "__sqlsrv_routines";
 
@@ -113,19 +115,26 @@ namespace SqlServerStandIn
             var untyped = new List<string>();
             try
             {
-                using (var cmd = new SqliteCommand("SELECT name, type FROM pragma_table_info(@o)", db))
+                using (var cmd = new SqliteCommand("SELECT name, type, pk FROM pragma_table_info(@o)", db))
                 {
                     cmd.Parameters.Add(new SqliteParameter("@o", o));
+                    var insertColumns = new List<string>();
+                    bool identity = false;
                     using (var r = cmd.ExecuteReader())
                         while (r.Read())
                         {
                             string col = r.GetString(0);
+                            // an IDENTITY column was made INTEGER PRIMARY KEY (see Ddl.CreateTable)
+                            if (!r.IsDBNull(1) && r.GetString(1) == "INTEGER" && Convert.ToInt64(r.GetValue(2)) == 1) identity = true;
+                            else insertColumns.Add(col);
                             string type = SqlTypeOfDeclared(r.IsDBNull(1) ? "" : r.GetString(1));
                             if (type == null) untyped.Add(col);
                             if (type == null) continue;
                             if (!ColumnTypes.ContainsKey(col)) ColumnTypes[col] = type;
                             QualifiedTypes[o + "." + col] = type;
                         }
+                    if (identity) InsertColumns[o] = insertColumns;
+                    else InsertColumns.Remove(o);
                 }
             }
             catch (SqliteException)

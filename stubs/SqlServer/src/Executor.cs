@@ -251,11 +251,29 @@ namespace SqlServerStandIn
             if (name.Equals("sp_rename", StringComparison.OrdinalIgnoreCase))
             {
                 string from = Convert.ToString(Value(args[0])), to = Convert.ToString(Value(args[1]));
-                RunSqlite("ALTER TABLE \"" + from.Replace("\"", "\"\"") + "\" RENAME TO \"" + to.Replace("\"", "\"\"") + "\"", null);
+                var view = new List<ResultSet>();
+                RunSqlite("SELECT sql FROM sqlite_master WHERE type = 'view' AND name = @__from COLLATE NOCASE", null,
+                    new Dictionary<string, object> { { "__from", from } }, null, view);
+                if (view.Count > 0 && view[0].Rows.Count > 0)
+                    RenameView(from, to, Convert.ToString(view[0].Rows[0][0]));
+                else
+                    RunSqlite("ALTER TABLE \"" + from.Replace("\"", "\"\"") + "\" RENAME TO \"" + to.Replace("\"", "\"\"") + "\"", null);
                 Catalog.Invalidate(Conn);
                 return;
             }
             Procedures.Run(this, name);
+        }
+
+        /// <summary>sp_rename of a view: SQLite renames no view, so it is made again under the new name with the same body.</summary>
+        private void RenameView(string from, string to, string createSql)
+        {
+            var L = TSqlTokenizer.Tokenize(createSql);
+            int name = TSqlRewriter.NextSig(L, L.FindIndex(t => t.Is("VIEW")));
+            L[name] = new Tok(TK.QIdent, to);
+            RunSqlite("DROP VIEW \"" + from.Replace("\"", "\"\"") + "\"", null);
+            RunSqlite(TSqlTokenizer.Render(L), null);
+            RunSqlite("UPDATE " + Catalog.ViewColumnTable + " SET view = @__to WHERE view = @__from", null,
+                new Dictionary<string, object> { { "__from", from }, { "__to", to } });
         }
 
         /// <summary>The database a BACKUP / RESTORE DATABASE x names, and the path after DISK =.</summary>

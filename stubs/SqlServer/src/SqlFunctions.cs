@@ -79,7 +79,7 @@ namespace SqlServerStandIn
             {
                 case "year": d = d.AddYears(n); break;
                 case "mm": d = d.AddMonths(n); break;
-                case "day": case "dd": d = d.AddDays(n); break;
+                case "day": case "dd": case "d": d = d.AddDays(n); break;
                 default: throw new NotSupportedException("SqlServerStandIn: DATEADD part " + args[0] + " is not supported.");
             }
             return SqlTypes.FormatDate(d);

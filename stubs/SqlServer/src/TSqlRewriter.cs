@@ -178,6 +178,7 @@ namespace SqlServerStandIn
             var L = new List<Tok>(tokens);
             StripSchema(L);
             ExpandTableFunctions(L, 0);
+            EqualsAliases(L);
             Functions(L);
             ForXmlPath(L);
             Top(L);
@@ -259,6 +260,47 @@ namespace SqlServerStandIn
                 L.RemoveRange(i, rp - i + 1);
                 L.InsertRange(i, expanded);
                 i += expanded.Count - 1;
+            }
+        }
+
+        private static readonly string[] SelectListEnd = { "FROM", "INTO", "WHERE", "GROUP", "HAVING", "ORDER", "UNION", "EXCEPT", "INTERSECT", "FOR" };
+
+        /// <summary>SELECT name = expression, ... (T-SQL's other way to name an output column) becomes expression AS name.</summary>
+        private static void EqualsAliases(List<Tok> L)
+        {
+            for (int sel = 0; sel < L.Count; sel++)
+            {
+                if (!L[sel].Is("SELECT")) continue;
+                int start = NextSig(L, sel);
+                if (start < L.Count && (L[start].Is("DISTINCT") || L[start].Is("ALL"))) start = NextSig(L, start);
+                if (start < L.Count && L[start].Is("TOP"))
+                {
+                    int c = NextSig(L, start);
+                    start = c < L.Count && L[c].K == TK.LP ? Match(L, c) + 1 : c + 1;
+                }
+                int depth = 0;
+                for (int j = start; j <= L.Count; j++)
+                {
+                    bool end = j == L.Count;
+                    if (!end)
+                    {
+                        if (L[j].K == TK.LP) { depth++; continue; }
+                        if (L[j].K == TK.RP && --depth >= 0) continue;
+                        if (depth > 0) continue;
+                        end = depth < 0 || L[j].K == TK.Semi || SelectListEnd.Any(w => L[j].Is(w));
+                        if (!end && L[j].K != TK.Comma) continue;
+                    }
+                    int name = SigFrom(L, start), eq = NextSig(L, name);
+                    if (eq < j && (L[name].IsName || L[name].K == TK.Str) && L[eq].K == TK.Op && L[eq].T == "=")
+                    {
+                        Tok alias = L[name].K == TK.Str ? new Tok(TK.QIdent, L[name].T) : L[name];
+                        L.InsertRange(j, new[] { new Tok(TK.Ws, " "), new Tok(TK.Ident, "AS"), new Tok(TK.Ws, " "), alias, new Tok(TK.Ws, " ") });
+                        L.RemoveRange(name, eq - name + 1);
+                        j += 5 - (eq - name + 1);
+                    }
+                    if (end) break;
+                    start = j + 1;
+                }
             }
         }
 
@@ -749,7 +791,10 @@ namespace SqlServerStandIn
             return null;
         }
 
-        /// <summary>INSERT INTO t (a, b) VALUES ('2024-1-5', 'True', ...): literals going into datetime / bit columns take the kept form.</summary>
+        /// <summary>
+        /// INSERT INTO t (a, b) VALUES ('2024-1-5', 'True', ...): literals going into datetime / bit columns take the kept form;
+        /// INSERT INTO t VALUES / SELECT without a column list names t's columns but its IDENTITY one.
+        /// </summary>
         private void InsertDates(List<Tok> L)
         {
             if (catalog == null) return;
@@ -759,6 +804,21 @@ namespace SqlServerStandIn
             int t = into < L.Count && L[into].Is("INTO") ? NextSig(L, into) : into;
             if (t >= L.Count || !L[t].IsName) return;
             int lp = NextSig(L, t);
+            List<string> identityLess;
+            if (lp < L.Count && (L[lp].Is("VALUES") || L[lp].Is("SELECT")) && catalog.InsertColumns.TryGetValue(L[t].T, out identityLess))
+            {
+                // INSERT INTO t VALUES (...) without a column list: SQL Server fills the columns but the IDENTITY one
+                var list = new List<Tok> { new Tok(TK.Ws, " "), new Tok(TK.LP, "(") };
+                foreach (string c in identityLess)
+                {
+                    if (list.Count > 2) list.Add(new Tok(TK.Comma, ","));
+                    list.Add(new Tok(TK.QIdent, c));
+                }
+                list.Add(new Tok(TK.RP, ")"));
+                list.Add(new Tok(TK.Ws, " "));
+                L.InsertRange(t + 1, list);
+                lp = NextSig(L, t);
+            }
             if (lp >= L.Count || L[lp].K != TK.LP) return;
             int rp = Match(L, lp);
             var columns = Args(L, lp, rp).Select(a => L[SigFrom(L, a[0])].T).ToList();
@@ -1031,6 +1091,35 @@ namespace SqlServerStandIn
                 string type = TypeOfExpr(L, a, exprEnd);
                 if (type != null) Hints[alias] = type;
             }
+            SourceHints(L, end);
+        }
+
+        /// <summary>
+        /// Output columns taken as they are from the tables and views after FROM / JOIN (SELECT *, or a bare name) have the
+        /// type of that object's column, whatever type another object gives a column of the same name.
+        /// </summary>
+        private void SourceHints(List<Tok> L, int from)
+        {
+            if (catalog == null || from >= L.Count || !L[from].Is("FROM")) return;
+            var sources = new List<string>();
+            int depth = 0;
+            for (int j = from; j < L.Count; j++)
+            {
+                if (L[j].K == TK.LP) { depth++; continue; }
+                if (L[j].K == TK.RP) { if (--depth < 0) break; continue; }
+                if (depth != 0) continue;
+                if (L[j].K == TK.Semi || L[j].Is("WHERE") || L[j].Is("GROUP") || L[j].Is("ORDER") || L[j].Is("UNION") || L[j].Is("LIMIT")) break;
+                if (!(L[j].Is("FROM") || L[j].Is("JOIN") || L[j].K == TK.Comma)) continue;
+                int n = NextSig(L, j);
+                if (n < L.Count && L[n].IsName) sources.Add(L[n].T);
+            }
+            foreach (string source in sources)
+                foreach (var kv in catalog.QualifiedTypes)
+                    if (kv.Key.Length > source.Length && kv.Key[source.Length] == '.' && kv.Key.StartsWith(source, StringComparison.OrdinalIgnoreCase))
+                    {
+                        string column = kv.Key.Substring(source.Length + 1);
+                        if (!Hints.ContainsKey(column)) Hints[column] = kv.Value;
+                    }
         }
 
         #endregion

@@ -14,7 +14,7 @@ using OBLERIX.Command;
 using OBLERIX.Network;
 using OBLERIX.PhotoSelectSystem;
 
-using EnumPublic;
+using static OBLERIX.EnumPublic;
 
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm

@@ -261,7 +261,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 {
                     if (this.dgvData.CurrentRow.Index >= 0)
                     {
-                        OBLERIX.Software.UI.CameraControlBook.SmallForm.FilmsSelectionReservationSmallForm frmFilmsSelectionReservationSmallForm = new FilmsSelectionReservationSmallForm();
+                        FilmsSelectionReservationSmallForm frmFilmsSelectionReservationSmallForm = new FilmsSelectionReservationSmallForm();
                         // Reads the hidden Ord_Number column of the current row to tell the dialog
                         // which order to book.
                         frmFilmsSelectionReservationSmallForm.OrdNumber = this.dgvData.CurrentRow.Cells["Ord_Number"].Value.ToString().Trim();

@@ -9,6 +9,7 @@ using OBLERIX.Model;
 using OBLERIX.BLL;
 using OBLERIX.Helper;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 {

@@ -10,9 +10,9 @@ using OBLERIX.Software.UI.CameraControlBook.SmallForm;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
-using OBLERIX.Software.MainBusiness.CommonControl;
 using OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm;
 using OBLERIX.Helper;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 {

@@ -4,16 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ComponentLibrary.DataGridViewEc;
+using static OBLERIX.ComponentLibrary.DataGridViewEc;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.UCPager;
 using OBLERIX.Helper;
 using OBLERIX.Network;
-using OBLERIX.Network.PhotoData;
-using OBLERIX.Software.UI.CustomListDataSet;
-using OBLERIX.Model.EnumDefine;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 

@@ -11,6 +11,7 @@ using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Software.UI.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 {

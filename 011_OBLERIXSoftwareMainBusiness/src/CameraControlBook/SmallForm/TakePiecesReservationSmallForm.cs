@@ -9,6 +9,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 {

@@ -9,10 +9,10 @@ using OBLERIX.Model;
 using OBLERIX.Helper;
 using OBLERIX.WinAPI;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.ProcessExtension;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 using System.Data;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 {
     public class WeddingReservationSmallForm : OBLERIX.Software.UI.CameraControlBook.SmallForm.WeddingReservationSmallForm

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.UI.CameraControlBook.SuperSmallForm;
-using EnumPublic=OBLERIX.Software.UI.CameraControlBook.CommonLogical.EnumPublic;
+using EnumPublic=OBLERIX.EnumPublic;
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 {
     /// <summary>

@@ -6,11 +6,10 @@ using OBLERIX.BLL;
 using OBLERIX.Software.UI.CameraControlBook;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.WinAPI;
-using OBLERIX.Software.MainBusiness.DataCollect;
 using OBLERIX.Software.UI;
 using OBLERIX;
 using OBLERIX.Command;
-using OBLERIX.Model.MyReportFormModel;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 {

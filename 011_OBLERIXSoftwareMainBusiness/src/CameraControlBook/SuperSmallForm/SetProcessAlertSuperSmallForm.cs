@@ -8,10 +8,10 @@ using OBLERIX.Software.UI.StudioDataSet;
 using System.Collections;
 using System.Data;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.UI.SMSManagement.LookFor;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Command;
 using OBLERIX;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 {

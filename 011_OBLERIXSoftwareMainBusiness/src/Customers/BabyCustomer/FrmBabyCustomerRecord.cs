@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {

@@ -4,7 +4,8 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using System.Data;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {

@@ -1,3 +1,4 @@
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {
     using System;

@@ -8,6 +8,7 @@ using OBLERIX.Software.UI.Customers.IntentionCustomer;
 using OBLERIX.Software.MainBusiness.Customers.OldCustomer;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.InitialSet;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {

@@ -1,12 +1,12 @@
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using OBLERIX.Command;
-using EnumPublic;
+using static OBLERIX.EnumPublic;
 using OBLERIX.Software.MainBusiness.InitialSet;
 
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer

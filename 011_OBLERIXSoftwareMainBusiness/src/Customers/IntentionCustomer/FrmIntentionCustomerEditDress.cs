@@ -5,7 +5,6 @@ using OBLERIX.ComponentLibrary;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Model.CustomPrint;
 
 namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {

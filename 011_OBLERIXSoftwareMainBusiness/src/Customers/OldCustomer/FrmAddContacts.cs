@@ -6,7 +6,7 @@ using OBLERIX.Model;
 using System.Data.SqlClient;
 using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.InitialSet;
-using OBLERIX.ComponentLibrary.SMS;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Software.UI.SMSManagement;
 
 namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 {
@@ -509,7 +510,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
             BLL_ErpCustomer bllMembership = new BLL_ErpCustomer();
-            OBLERIX.Software.MainBusiness.Customers.OldCustomer.FrmCustomerQuery familyForm = new OBLERIX.Software.MainBusiness.Customers.OldCustomer.FrmCustomerQuery();
+            OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery familyForm = new OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery();
             familyForm.ManCus_Name = txtCus_Name.Text;
             familyForm.ManCus_Telephone = txtCus_Telephone.Text;
             familyForm.ShowDialog();

@@ -8,6 +8,7 @@ using OBLERIX.BLL.BaseBLL;
 
 using System.Data;
 using OBLERIX.Helper;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 {
@@ -1039,7 +1040,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             BLL_ErpCustomer bll = new BLL_ErpCustomer();
 
-            OBLERIX.Software.MainBusiness.Customers.OldCustomer.FrmCustomerQuery frm = new OBLERIX.Software.MainBusiness.Customers.OldCustomer.FrmCustomerQuery();
+            OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery frm = new OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery();
             frm.ManCus_Name = this.txtCus_Name.Text;
             frm.ManCus_Telephone = this.txtCus_Telephone.Text;
             // The query form only displays matches. Nothing it returns is copied back into this

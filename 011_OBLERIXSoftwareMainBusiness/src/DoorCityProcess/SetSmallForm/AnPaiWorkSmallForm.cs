@@ -11,6 +11,7 @@ using OBLERIX.BLL;
 using OBLERIX.BLL.BaseBLL;
 using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 {

@@ -7,9 +7,9 @@ using System.Data;
 using System.IO;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm;
-using OBLERIX.Software.Common;
 using System.Drawing;
 using OBLERIX.ImageFunction;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 {

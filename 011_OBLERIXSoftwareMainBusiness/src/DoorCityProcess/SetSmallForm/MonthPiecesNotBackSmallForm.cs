@@ -5,10 +5,9 @@ using OBLERIX.BLL;
 using System.Data;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Command;
-using OBLERIX.ComponentLibrary.DataGridViewEx;
+using static OBLERIX.ComponentLibrary.DataGridViewEx;
 using OBLERIX.Helper;
 using System.ComponentModel;
-using OBLERIX.Command.Format;
 using OBLERIX.Model;
 using OBLERIX.UCPager;
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm

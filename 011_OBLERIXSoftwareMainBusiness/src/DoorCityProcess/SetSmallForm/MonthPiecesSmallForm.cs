@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ComponentLibrary.DataGridViewEx;
+using static OBLERIX.ComponentLibrary.DataGridViewEx;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm

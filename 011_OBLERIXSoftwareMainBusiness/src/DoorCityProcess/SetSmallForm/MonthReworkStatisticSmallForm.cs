@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 {

@@ -6,7 +6,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.UCPager;
-using OBLERIX.ComponentLibrary.DataGridViewEx;
+using static OBLERIX.ComponentLibrary.DataGridViewEx;
 using System.Data.Common;
 using System.ComponentModel;
 using OBLERIX.Software.MainBusiness;

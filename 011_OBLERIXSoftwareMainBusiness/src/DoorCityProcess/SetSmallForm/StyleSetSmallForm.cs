@@ -9,6 +9,7 @@ using OBLERIX.DiscBurner;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.PhotoSelectSystem;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 {

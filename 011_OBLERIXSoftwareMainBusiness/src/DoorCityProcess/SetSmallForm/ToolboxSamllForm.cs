@@ -5,6 +5,7 @@ using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.BLL;
 using System.Collections;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.BLL;
-using OBLERIX.Manage;
 using OBLERIX.Command;
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
 using OBLERIX.BLL;
-using OBLERIX.Manage;
 using OBLERIX.Command;
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -7,7 +7,6 @@ using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.WinAPI;
 using System.Diagnostics;
-using OBLERIX.Manage;
 using OBLERIX.Model;
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using System.Collections.Generic;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

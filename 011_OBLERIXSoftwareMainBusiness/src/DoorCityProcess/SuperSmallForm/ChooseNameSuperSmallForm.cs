@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

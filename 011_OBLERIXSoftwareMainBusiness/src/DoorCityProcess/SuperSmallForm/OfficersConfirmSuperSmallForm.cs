@@ -1,4 +1,3 @@
-using VELMENO.MailManage.UI.BaseUI;
 using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.ComponentLibrary;

@@ -1,10 +1,10 @@
-using VELMENO.MailManage.UI.BaseUI;
 using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Helper;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using System.Data;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Resources;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Windows;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 {

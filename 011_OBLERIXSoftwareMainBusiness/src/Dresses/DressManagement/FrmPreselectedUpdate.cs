@@ -7,8 +7,9 @@ using OBLERIX.BLL.BaseBLL;
 using OBLERIX.Command;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.Software.UI.Dresses.DressManagement;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 {

@@ -8,6 +8,7 @@ using OBLERIX.BLL;
 using OBLERIX.Command;
 using System.Drawing.Imaging;
 using OBLERIX.Helper;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 {

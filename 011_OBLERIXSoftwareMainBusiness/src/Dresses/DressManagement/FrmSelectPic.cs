@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Helper;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 {

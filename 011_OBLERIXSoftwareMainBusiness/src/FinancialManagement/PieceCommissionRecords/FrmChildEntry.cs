@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecords
 {
     public partial class FrmChildEntry : UI.FinancialManagement.PieceCommissionRecords.FrmChildEntry

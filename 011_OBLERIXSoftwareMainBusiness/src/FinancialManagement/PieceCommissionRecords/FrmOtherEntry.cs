@@ -8,6 +8,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.DoorCityProcess;
 using OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecords;
 using OBLERIX.Software.MainBusiness.InitialSet;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecords
 {

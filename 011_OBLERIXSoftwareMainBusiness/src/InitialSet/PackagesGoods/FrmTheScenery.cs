@@ -1,3 +1,4 @@
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
 {
     using OBLERIX.BLL;
@@ -39,7 +40,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             }
             catch (Exception exception)
             {
-                OBLERIX.CustomAttributes.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -49,7 +50,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             {
                 if (base.dgv.SelectedRows.Count == 0)
                 {
-                    OBLERIX.CustomAttributes.MessageBoxCustom.Show("请选择景点名称", "提示消息!", MessageBoxButtons.OK);
+                    OBLERIX.ComponentLibrary.MessageBoxCustom.Show("请选择景点名称", "提示消息!", MessageBoxButtons.OK);
                 }
                 else
                 {
@@ -63,7 +64,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             }
             catch (Exception exception)
             {
-                OBLERIX.CustomAttributes.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -89,7 +90,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             }
             catch (Exception exception)
             {
-                OBLERIX.CustomAttributes.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -108,7 +109,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             }
             catch (Exception exception)
             {
-                OBLERIX.CustomAttributes.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -130,7 +131,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
             }
             catch (Exception exception)
             {
-                OBLERIX.CustomAttributes.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
+                OBLERIX.ComponentLibrary.MessageBoxCustom.Show(exception.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
     }

@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
 {

@@ -4,6 +4,7 @@ using OBLERIX.Model;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
 {

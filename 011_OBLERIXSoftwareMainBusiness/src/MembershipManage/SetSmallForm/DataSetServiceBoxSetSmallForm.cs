@@ -11,7 +11,7 @@ using OBLERIX.BLL.BaseBLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm;
 using OBLERIX.Software.UI.MembershipManage.SetSmallForm;
 

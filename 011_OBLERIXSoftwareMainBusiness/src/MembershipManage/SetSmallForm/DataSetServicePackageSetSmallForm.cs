@@ -7,6 +7,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.InitialSet;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Helper;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 {

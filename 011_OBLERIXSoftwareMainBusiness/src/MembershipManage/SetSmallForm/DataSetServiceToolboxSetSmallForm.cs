@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using System.Data;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 {

@@ -9,6 +9,7 @@ using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 {

@@ -7,7 +7,7 @@ using OBLERIX.BLL;
 using OBLERIX.Model;
 using OBLERIX.Helper;
 using OBLERIX.Command;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.ImageFunction;
 
 

@@ -5,7 +5,8 @@ using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

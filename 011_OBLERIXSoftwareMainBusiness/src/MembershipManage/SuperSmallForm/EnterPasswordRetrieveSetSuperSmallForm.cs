@@ -3,7 +3,8 @@ using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

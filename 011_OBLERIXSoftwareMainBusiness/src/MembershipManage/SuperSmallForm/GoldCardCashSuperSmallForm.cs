@@ -6,6 +6,7 @@ using OBLERIX.BLL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

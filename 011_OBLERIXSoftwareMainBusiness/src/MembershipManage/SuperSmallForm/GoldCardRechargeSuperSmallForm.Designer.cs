@@ -18,6 +18,7 @@ using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.ReportPrint;
 using OBLERIX.Software.MainBusiness.InitialSet;
 using OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
@@ -88,7 +89,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             }
             if (CommandList.Count > 0)
             {
-                if (BaseBLL.BaseBllOperate.ExecuteSqlTran(CommandList) <= 0)
+                if (BaseBllOperate.ExecuteSqlTran(CommandList) <= 0)
                 {
                     MessageBoxCustom.Show("数据错误！", "提示消息!", MessageBoxButtons.OK, null);
                 }
@@ -373,7 +374,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     }
 
 
-                    if (BaseBLL.BaseBllOperate.ExecuteSqlTran(InsertCommandList) > 0)
+                    if (BaseBllOperate.ExecuteSqlTran(InsertCommandList) > 0)
                     {
                         IsSaveed = true;
                         if (MessageBoxCustom.Show("充值成功！\r\n是否打印收款单据？", "温馨提示", MessageBoxButtons.YesNo, null) != DialogResult.No)

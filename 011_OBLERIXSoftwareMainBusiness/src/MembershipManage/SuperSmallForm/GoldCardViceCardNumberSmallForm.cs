@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SalesClassBLL;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

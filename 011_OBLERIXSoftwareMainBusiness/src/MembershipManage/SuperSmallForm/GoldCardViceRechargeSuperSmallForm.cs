@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical.SalesClassBLL;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

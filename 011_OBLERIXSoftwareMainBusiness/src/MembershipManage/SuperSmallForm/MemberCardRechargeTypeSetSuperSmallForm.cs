@@ -4,12 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 
 using OBLERIX.Helper;
-using OBLERIX.ComponentLibrary.ControlsFun;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
 using OBLERIX.BLL;
 
 using OBLERIX.Software.UI.MembershipManage.SuperSmallForm;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using OBLERIX.Helper;
-using OBLERIX.ComponentLibrary.ControlsFun;
 using OBLERIX.Model;
 using OBLERIX.BLL;
 

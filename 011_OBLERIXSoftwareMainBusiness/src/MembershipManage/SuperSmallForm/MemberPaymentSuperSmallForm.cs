@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using OBLERIX.Helper;
-using OBLERIX.ComponentLibrary.ControlsFun;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
 using OBLERIX.BLL;
 

@@ -9,6 +9,7 @@ using System.Data;
 using OBLERIX.Software.UI.MembershipManage.SuperSmallForm;
 using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
@@ -381,7 +382,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 }
                 // Cards, cashback record and stages are committed together, so either all are
                 // saved or none.
-                if (BLL_BaseBllOperate.ExecuteSqlTran(cmdlist) > 0)
+                if (BaseBllOperate.ExecuteSqlTran(cmdlist) > 0)
                 {
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                     IsSaveed = true;

@@ -8,6 +8,7 @@ using OBLERIX.Helper;
 using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
     public class OpenGoldCardViceCardSuperSmallForm : OBLERIX.Software.UI.MembershipManage.SuperSmallForm.OpenGoldCardViceCardSuperSmallForm

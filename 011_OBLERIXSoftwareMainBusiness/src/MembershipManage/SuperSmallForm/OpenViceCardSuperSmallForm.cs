@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using OBLERIX.Command;
 using OBLERIX.Helper;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
     public class OpenViceCardSuperSmallForm : OBLERIX.Software.UI.MembershipManage.SuperSmallForm.OpenViceCardSuperSmallForm

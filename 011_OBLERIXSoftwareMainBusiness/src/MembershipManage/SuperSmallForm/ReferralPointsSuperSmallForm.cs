@@ -10,6 +10,7 @@ using OBLERIX.Model;
 using OBLERIX.BLL;
 using OBLERIX.Software.UI;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
@@ -193,7 +194,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             if (CmdList.Count > 0)
             {
                 // All four changes (sub-card, order, log, points) commit or fail together.
-                if (BllOperate.ExecuteSqlTran(CmdList) > 0)
+                if (BaseBllOperate.ExecuteSqlTran(CmdList) > 0)
                 {
                     this.IsSaveed = true;
                     MessageBoxCustom.Show("赠送成功", "提示消息!", MessageBoxButtons.OK);

@@ -7,6 +7,7 @@ using OBLERIX.Model;
 using OBLERIX.BLL;
 using OBLERIX.Software.UI;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

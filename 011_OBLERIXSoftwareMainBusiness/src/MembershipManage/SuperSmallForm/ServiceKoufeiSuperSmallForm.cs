@@ -9,9 +9,8 @@ using OBLERIX.BLL;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.Dresses.Controller;
-using OBLERIX.Software.MainBusiness.Dresses.SSH2005;
 using OBLERIX.Software.UI.CameraControlBook.SuperSmallForm;
+using OBLERIX.ComponentLibrary;
 #endregion
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
@@ -231,7 +230,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         //消费记录
                         Model_ErpMemberCardServiceContentUseLog tl = new Model_ErpMemberCardServiceContentUseLog();
                         tl.Mcsl_Number = StrNumber;
-                        tl.Mcse_MemberServiceNumber = dgvData.Rows[i].Cells["Column1"].Value.ToString().Trim();
+                        tl.Mcsl_MemberServiceNumber = dgvData.Rows[i].Cells["Column1"].Value.ToString().Trim();
                         tl.Mcsl_ServiceContent = dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim();
                         tl.Mcsl_ServiceUesNumber = Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                         tl.Mcsl_UpdateDateTime = dateTimeNow;

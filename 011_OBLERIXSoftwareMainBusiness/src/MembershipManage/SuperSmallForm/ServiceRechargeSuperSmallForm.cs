@@ -11,8 +11,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm;
 using OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.Dresses.Controller;
-using OBLERIX.Software.MainBusiness.Dresses.SSH2005;
+using OBLERIX.ComponentLibrary;
 #endregion
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {

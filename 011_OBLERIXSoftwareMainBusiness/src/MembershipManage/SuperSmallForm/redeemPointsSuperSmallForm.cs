@@ -8,6 +8,7 @@ using OBLERIX.Software.UI.MembershipManage.SuperSmallForm;
 using OBLERIX.Command;
 using OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm;
 using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 {
     /// <summary>

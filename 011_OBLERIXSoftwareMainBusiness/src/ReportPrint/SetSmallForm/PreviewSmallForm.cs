@@ -7,6 +7,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Software.UI.ReportPrint.SetSmallForm;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
 {

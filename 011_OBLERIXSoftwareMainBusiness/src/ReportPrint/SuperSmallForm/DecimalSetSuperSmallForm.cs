@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using OBLERIX.BLL;
-using OBLERIX.ComponentLibrary.ComplexDataTable;
 using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.DiscBurner;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Model.BaseModelOperate;
 using OBLERIX.Network;
 using OBLERIX.PhotoSelectSystem;
 using OBLERIX.ComponentLibrary;

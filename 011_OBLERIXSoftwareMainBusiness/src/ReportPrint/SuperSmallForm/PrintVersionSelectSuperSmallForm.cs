@@ -2,12 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using OBLERIX.BLL;
-using OBLERIX.ComponentLibrary.ComplexDataTable;
+using OBLERIX.ComponentLibrary;
 using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.DiscBurner;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Model.BaseModelOperate;
 using OBLERIX.Network;
 using OBLERIX.PhotoSelectSystem;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.SMSSettings
 {

@@ -8,6 +8,7 @@ using System.Web;
 using OBLERIX.BLL;
 using OBLERIX.Command;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
 {

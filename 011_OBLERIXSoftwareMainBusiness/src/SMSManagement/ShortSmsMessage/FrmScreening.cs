@@ -5,6 +5,7 @@ using OBLERIX.Command;
 using OBLERIX.BLL;
 using OBLERIX.Model;
 using System.Collections;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
 {

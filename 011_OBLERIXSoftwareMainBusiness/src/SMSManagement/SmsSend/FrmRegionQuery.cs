@@ -8,6 +8,7 @@ using System.Drawing.Imaging;
 using System.Web;
 using OBLERIX.BLL;
 using OBLERIX.Command;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
 {

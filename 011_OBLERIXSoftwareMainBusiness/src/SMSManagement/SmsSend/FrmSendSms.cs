@@ -9,8 +9,9 @@ using System.Web;
 using System.Text.RegularExpressions;
 using OBLERIX.BLL;
 using OBLERIX.Command;
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.Model;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
 {

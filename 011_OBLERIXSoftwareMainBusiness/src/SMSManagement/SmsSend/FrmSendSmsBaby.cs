@@ -1,4 +1,4 @@
-using OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
+using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -6,6 +6,7 @@ using OBLERIX.Model;
 using System.Text.RegularExpressions;
 using OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage;
 using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
 {

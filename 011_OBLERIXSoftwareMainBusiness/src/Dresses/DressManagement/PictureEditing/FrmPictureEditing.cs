@@ -1,3 +1,4 @@
+using OBLERIX.ComponentLibrary;
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.PictureEditing
 {
     using OBLERIX.BLL;

@@ -3,6 +3,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
+using OBLERIX.ComponentLibrary;
 
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
 {

@@ -1,0 +1,85 @@
+using System;
+using System.Windows.Forms;
+
+namespace OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables
+{
+    /// <summary>
+    /// 婚纱订单后期收款：显示订单应收、已收、欠款，列出此订单的后期收款记录，登记或删除后期收款。
+    /// 有登记或删除时，关闭后返回 DialogResult.OK 让调用者刷新。
+    /// </summary>
+    public class FrmLatePayment : OBLERIX.Software.UI.FinancialManagement.OrdersReceivables.FrmLatePayment
+    {
+        /// <summary>订单号</summary>
+        public string Ord_Number = "";
+        /// <summary>应收</summary>
+        public decimal Cope;
+        /// <summary>已收</summary>
+        public decimal Paid;
+        /// <summary>欠款</summary>
+        public decimal Arrears;
+
+        private bool changed;
+
+        public FrmLatePayment()
+        {
+        }
+
+        protected override void FrmLatePayment_Shown(object sender, EventArgs e)
+        {
+            OrderPaymentHelper.LoadOrder(Ord_Number, Cope, Paid, Arrears, txtOrd_Number, txtCope, txtPaid, txtArrears, txtOrd_CustomerName1,
+                txtPay_ThePayee, txtPay_CreateDatetime, txtPay_Category, OrderPaymentHelper.LateCategory, cmbPay_PaymentMethod);
+            OrderPaymentHelper.BindPayments(dgv2, Ord_Number, OrderPaymentHelper.LateCategory);
+        }
+
+        protected override void txtPay_AmountOf_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            OrderPaymentHelper.AmountKeyPress(txtPay_AmountOf, e);
+        }
+
+        protected override void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!OrderPaymentHelper.SavePayment(Ord_Number, txtPay_AmountOf, cmbPay_PaymentMethod, OrderPaymentHelper.LateCategory, txtPay_Remark, txtPay_CreateDatetime, txtPay_ThePayee,
+                txtPay_OpenSingle.Text.Trim(), txtPay_ReceivableProject.Text.Trim(), cmbPay_TwoPinsCategory.Text.Trim()))
+            {
+                return;
+            }
+            decimal amount = Convert.ToDecimal(txtPay_AmountOf.Text.Trim());
+            Paid += amount;
+            Arrears -= amount;
+            txtPaid.Text = Paid.ToString("0.00");
+            txtArrears.Text = Arrears.ToString("0.00");
+            txtPay_AmountOf.Text = "";
+            txtPay_Remark.Text = "";
+            changed = true;
+            OrderPaymentHelper.BindPayments(dgv2, Ord_Number, OrderPaymentHelper.LateCategory);
+        }
+
+        protected override void btndeleteSK_Click(object sender, EventArgs e)
+        {
+            if (dgv2.CurrentRow == null)
+            {
+                OrderPaymentHelper.DeletePayment(dgv2);
+                return;
+            }
+            decimal amount = Convert.ToDecimal(dgv2.CurrentRow.Cells["Pay_AmountOf"].Value);
+            if (OrderPaymentHelper.DeletePayment(dgv2))
+            {
+                Paid -= amount;
+                Arrears += amount;
+                txtPaid.Text = Paid.ToString("0.00");
+                txtArrears.Text = Arrears.ToString("0.00");
+                changed = true;
+                OrderPaymentHelper.BindPayments(dgv2, Ord_Number, OrderPaymentHelper.LateCategory);
+            }
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (changed && !e.Cancel)
+            {
+                this.DialogResult = DialogResult.OK;
+            }
+        }
+    }
+}
