@@ -730,7 +730,7 @@ CREATE TABLE [dbo].[tb_ErpMemberCard] (
 	[Mc_SecondQueryName] nvarchar(max) NULL,
 	[Mc_Status] nvarchar(max) NULL,
 	[Mc_TotalMoney] decimal(18,2) NULL,
-	[Mc_TotalTouchAccount] int NULL,
+	[Mc_TotalTouchAccount] decimal(18,2) NULL,
 	[Mc_TouchAccount] decimal(18,2) NULL,
 	[Mc_TraderPassword] nvarchar(max) NULL,
 	[Mc_UpdateDateTime] datetime NULL,

@@ -3685,6 +3685,9 @@ namespace OBLERIX.BLL
             /// </summary>
             [System.ComponentModel.Description("N8选版目录")]
             NemoN8UserDirectory = 6,
+            导入 = 7,
+            修饰导片 = 8,
+            SelectedFilm = 9,
         }
 
      
@@ -3714,6 +3717,15 @@ namespace OBLERIX.BLL
             /// 附加信息类相片名：Camera RAW_相片名
             /// </summary>
             RawData = 4,
+            全部 = 5,
+            底片全部 = 6,
+            照片 = 7,
+            已上传 = 8,
+            Selected = 9,
+            精选片 = 10,
+            精修片 = 11,
+            RefinementPhoto = 12,
+            ALL = 13,
         }
 
 

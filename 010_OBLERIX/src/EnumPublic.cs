@@ -263,7 +263,8 @@ namespace OBLERIX
             PhotoOrdersPrefix = 64,
             DressSaleOrdersPrefix = 65,
             WeddingServicesPrefix = 66,
-            DefaultPrefix = 67
+            DefaultPrefix = 67,
+            ShopWeddingOrder = 68
         }
 
         /// <summary>
@@ -1143,7 +1144,9 @@ namespace OBLERIX
             年财务报表打印 = 72,
             预约单 = 73,
             个性化订单 = 74,
-            支出 = 75
+            支出 = 75,
+            两联单 = 76,
+            H画册工作总览 = 77
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace OBLERIX.Command
     /// <summary>
     /// 输入校验与显示格式转换
     /// </summary>
-    public class Command_Validate
+    public static class Command_Validate
     {
         #region 校验
 
@@ -107,7 +107,7 @@ namespace OBLERIX.Command
         /// <summary>
         /// 是否农历标志(bit/数字/文字)转为布尔值
         /// </summary>
-        public static bool DateLunar(object value)
+        public static bool DateLunar(this object value)
         {
             return ToFlag(value);
         }
@@ -115,7 +115,7 @@ namespace OBLERIX.Command
         /// <summary>
         /// 是否农历标志转为"农历"或"公历"
         /// </summary>
-        public static string DateStrLunar(object value)
+        public static string DateStrLunar(this object value)
         {
             return ToFlag(value) ? "农历" : "公历";
         }

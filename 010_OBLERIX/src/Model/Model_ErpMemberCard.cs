@@ -103,8 +103,8 @@ namespace OBLERIX.Model
 			set{ _mc_totalmoney = value;}
 		}
 		
-		private int _mc_totaltouchaccount;
-		public int Mc_TotalTouchAccount
+		private decimal _mc_totaltouchaccount;
+		public decimal Mc_TotalTouchAccount
 		{
 		    get{ return _mc_totaltouchaccount; }
 			set{ _mc_totaltouchaccount = value;}

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Helper;
+using OBLERIX.Software.MainBusiness.DoorCityProcess;
 
 namespace OBLERIX.Software.MainBusiness.InitialSet
 {

@@ -37,6 +37,8 @@ namespace SqlServerStandIn
         public readonly Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>"table.column" -> SQL Server type.</summary>
         public readonly Dictionary<string, string> QualifiedTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Table or view -> its typed columns (column -> SQL Server type).</summary>
+        public readonly Dictionary<string, Dictionary<string, string>> ObjectTypes = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
         public readonly Dictionary<string, Routine> Routines = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Table -> its columns in order, without its IDENTITY column (INSERT INTO t VALUES (...) fills these).</summary>
         public readonly Dictionary<string, List<string>> InsertColumns = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
@@ -131,7 +133,7 @@ namespace SqlServerStandIn
                             if (type == null) untyped.Add(col);
                             if (type == null) continue;
                             if (!ColumnTypes.ContainsKey(col)) ColumnTypes[col] = type;
-                            QualifiedTypes[o + "." + col] = type;
+                            SetType(o, col, type);
                         }
                     if (identity) InsertColumns[o] = insertColumns;
                     else InsertColumns.Remove(o);
@@ -151,9 +153,17 @@ namespace SqlServerStandIn
                         string col = r.GetString(0), type = r.GetString(1);
                         if (!untyped.Contains(col, StringComparer.OrdinalIgnoreCase)) continue;
                         if (!ColumnTypes.ContainsKey(col)) ColumnTypes[col] = type;
-                        QualifiedTypes[o + "." + col] = type;
+                        SetType(o, col, type);
                     }
             }
+        }
+
+        private void SetType(string o, string col, string type)
+        {
+            QualifiedTypes[o + "." + col] = type;
+            Dictionary<string, string> columns;
+            if (!ObjectTypes.TryGetValue(o, out columns)) ObjectTypes[o] = columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            columns[col] = type;
         }
 
         private void ReadRoutines(SqliteConnection db)

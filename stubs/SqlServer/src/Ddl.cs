@@ -67,7 +67,7 @@ namespace SqlServerStandIn
             var head = L.GetRange(0, asAt);
             int lp = head.FindIndex(t => t.K == TK.LP);
             created = head.Take(lp < 0 ? head.Count : lp).Last(t => t.Sig).T;
-            var rewriter = new TSqlRewriter(e.Conn.Catalog, null);
+            var rewriter = new TSqlRewriter(e.Conn.Catalog, null) { SourceTypes = false };
             string body = rewriter.RewriteDml(L.GetRange(asAt + 1, L.Count - asAt - 1));
             // the types the select list's expressions have in SQL Server, for the view's computed columns
             using (var cmd = new SqliteCommand("DELETE FROM " + Catalog.ViewColumnTable + " WHERE view = @v", e.Conn.Inner))

@@ -23,6 +23,9 @@ namespace SqlServerStandIn
         /// <summary>The batch's DECLAREd variables, name -> type (read through sqlsrv_var).</summary>
         public IDictionary<string, string> Variables;
 
+        /// <summary>Whether bare columns and * take their types from the FROM objects (a view's body keeps SQLite's own, see Ddl.CreateView).</summary>
+        public bool SourceTypes = true;
+
         public TSqlRewriter(Catalog catalog, IDictionary<string, SqlServerStandInParameter> parameters, IDictionary<string, string> variables = null)
         {
             this.catalog = catalog;
@@ -1039,6 +1042,8 @@ namespace SqlServerStandIn
                 { end = j; break; }
             }
             var items = new List<int[]>();
+            var bare = new List<string>();
+            bool star = false;
             int start = s;
             depth = 0;
             for (int j = s; j < end; j++)
@@ -1082,8 +1087,8 @@ namespace SqlServerStandIn
                 {
                     int last = item[1];
                     while (last > a && !L[last - 1].Sig) last--;
-                    if (L[a].K == TK.Op && L[a].T == "*") continue;
-                    if (AtomEnd(L, a, last) == last && L[a].IsName && !(NextSig(L, a) < last && L[NextSig(L, a)].K == TK.LP)) continue;
+                    if (L[last - 1].K == TK.Op && L[last - 1].T == "*" && (L[a].K == TK.Op || L[a].IsName)) { star = true; continue; }
+                    if (AtomEnd(L, a, last) == last && L[a].IsName && !(NextSig(L, a) < last && L[NextSig(L, a)].K == TK.LP)) { bare.Add(L[last - 1].T); continue; }
                     // SQL Server gives an expression without alias no column name
                     alias = TSqlTokenizer.Render(L, a, last);
                     Unnamed.Add(alias);
@@ -1091,15 +1096,17 @@ namespace SqlServerStandIn
                 string type = TypeOfExpr(L, a, exprEnd);
                 if (type != null) Hints[alias] = type;
             }
-            SourceHints(L, end);
+            SourceHints(L, end, star ? null : bare);
         }
 
         /// <summary>
         /// Output columns taken as they are from the tables and views after FROM / JOIN (SELECT *, or a bare name) have the
         /// type of that object's column, whatever type another object gives a column of the same name.
         /// </summary>
-        private void SourceHints(List<Tok> L, int from)
+        /// <param name="names">The bare column names of the select list, or null for all columns (SELECT * / t.*).</param>
+        private void SourceHints(List<Tok> L, int from, List<string> names)
         {
+            if (!SourceTypes || (names != null && names.Count == 0)) return;
             if (catalog == null || from >= L.Count || !L[from].Is("FROM")) return;
             var sources = new List<string>();
             int depth = 0;
@@ -1114,12 +1121,21 @@ namespace SqlServerStandIn
                 if (n < L.Count && L[n].IsName) sources.Add(L[n].T);
             }
             foreach (string source in sources)
-                foreach (var kv in catalog.QualifiedTypes)
-                    if (kv.Key.Length > source.Length && kv.Key[source.Length] == '.' && kv.Key.StartsWith(source, StringComparison.OrdinalIgnoreCase))
+            {
+                Dictionary<string, string> columns;
+                if (!catalog.ObjectTypes.TryGetValue(source, out columns)) continue;
+                if (names == null)
+                {
+                    foreach (var kv in columns)
+                        if (!Hints.ContainsKey(kv.Key)) Hints[kv.Key] = kv.Value;
+                }
+                else
+                    foreach (string name in names)
                     {
-                        string column = kv.Key.Substring(source.Length + 1);
-                        if (!Hints.ContainsKey(column)) Hints[column] = kv.Value;
+                        string type;
+                        if (!Hints.ContainsKey(name) && columns.TryGetValue(name, out type)) Hints[name] = type;
                     }
+            }
         }
 
         #endregion

@@ -127,11 +127,19 @@ namespace OBLERIX.ComponentLibrary
         }
 
         /// <summary>
+        /// 显示主表（同 DataSourceMain）
+        /// </summary>
+        public new void DataSource(DataTable tbl, string hideFields)
+        {
+            DataSourceMain(tbl, hideFields);
+        }
+
+        /// <summary>
         /// 显示主表：每行一条主记录，可展开的行第一列显示展开图标
         /// </summary>
         public void DataSourceMain(DataTable tbl, string hideFields)
         {
-            this.DataSource = null;
+            base.DataSource = null;
             this.Rows.Clear();
             this.Columns.Clear();
             if (tbl == null)

@@ -13,6 +13,11 @@ namespace OBLERIX.ComponentLibrary
     public delegate void LoadBackgroundDoWork(object obj, BackgroundWorker backgroundWorker);
 
     /// <summary>
+    /// 显示百分比进度的后台任务（ExecutionDoWorkMethod）
+    /// </summary>
+    public delegate void ExecutionBackgroundDoWork(object obj, BackgroundWorker backgroundWorker);
+
+    /// <summary>
     /// 加载中窗体：在后台线程运行任务，同时显示进度文字，任务结束后自动关闭
     /// </summary>
     public class FrmLoadHandling : Form
@@ -104,9 +109,9 @@ namespace OBLERIX.ComponentLibrary
         /// <summary>
         /// 与 LoadDoWorkMethod 相同，但显示百分比进度条；任务在 delayMilliseconds 毫秒内结束时不显示窗体
         /// </summary>
-        public static void ExecutionDoWorkMethod(LoadBackgroundDoWork doWork, object argument = null, int delayMilliseconds = 0)
+        public static void ExecutionDoWorkMethod(ExecutionBackgroundDoWork doWork, object argument = null, int delayMilliseconds = 0)
         {
-            Run(doWork, argument, delayMilliseconds, true);
+            Run(new LoadBackgroundDoWork(doWork), argument, delayMilliseconds, true);
         }
 
         private static void Run(LoadBackgroundDoWork doWork, object argument, int delayMilliseconds, bool showPercent)

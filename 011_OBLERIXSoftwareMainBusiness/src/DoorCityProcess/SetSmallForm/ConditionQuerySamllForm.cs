@@ -202,7 +202,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        this.cmbTaoXiCategory.Items.Add(new OBLERIX.ComponentLibrary.ListItem(dt.Rows[i]["Sc_ClassName"].ToString().Trim(), dt.Rows[i]["Sc_ClassCode"].ToString().Trim()));
+                        this.cmbTaoXiCategory.Items.Add(new OBLERIX.Software.MainBusiness.DoorCityProcess.ListItem(dt.Rows[i]["Sc_ClassName"].ToString().Trim(), dt.Rows[i]["Sc_ClassCode"].ToString().Trim()));
                     }
                 }
             }

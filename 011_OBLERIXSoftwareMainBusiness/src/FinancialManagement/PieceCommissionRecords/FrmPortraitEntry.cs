@@ -56,7 +56,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        protected override void FrmPortraitEntry_Load(object sender, EventArgs e)
+        protected override void FrmPortraitEntry_Shown(object sender, EventArgs e)
         {
             try
             {
