@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build OBLERIX.slnx -c Release -nologo -v q
 export MONO_IOMAP=all
 xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  Tests/OBLERIX.Tests/bin/Release/net48/OBLERIX.Tests.dll -noshadow "$@"
+  Tests/OBLERIX.Tests/bin/Release/net48/OBLERIX.Tests.dll -noshadow -parallel none "$@"

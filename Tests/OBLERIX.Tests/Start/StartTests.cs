@@ -95,8 +95,14 @@ namespace OBLERIX.Tests.Start
                 Assert.All(tools, b => Assert.Contains((Model_SystemToolsMenu.Item)b.Tag, configured));
 
                 Button bulletin = tools.First(b => ((Model_SystemToolsMenu.Item)b.Tag).ClassFullName.StartsWith("OBLERIX.Software.MainBusiness.BulletinBoard.FrmBulletinBoard"));
+                Model_SystemToolsMenu.ToolsGroup group = OBLERIX.ComponentLibrary.ChatListControl.ToolsChatListControl.ToolsGroupItems
+                    .First(g => g.Items.Contains((Model_SystemToolsMenu.Item)bulletin.Tag));
+                if (!bulletin.Parent.Visible)
+                {
+                    ((Button)All(main).First(c => c.Name == group.KeyName)).PerformClick();
+                }
                 bulletin.PerformClick();
-                Form opened = Application.OpenForms.OfType<OBLERIX.Software.MainBusiness.BulletinBoard.FrmBulletinBoard>().Single();
+                Form opened = Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == "OBLERIX.Software.MainBusiness.BulletinBoard.FrmBulletinBoard");
                 opened.Close();
             }
         }
