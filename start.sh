@@ -1,18 +1,23 @@
 #!/usr/bin/env bash
-# Starts OBLERIX: builds it, creates the database in the SQL Server stand-in on first start, starts the studio
-# server stand-in, then the program (under a virtual display when there is no desktop).
+# Starts OBLERIX: builds it, creates the database in the SQL Server stand-in on first start, starts the stand-ins
+# of the studio server, the SMS gateway and the payment services, then the program (under a virtual display when
+# there is no desktop).
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 012_OBLERIXSoftwarePhotoStudio/OBLERIX.Software.PhotoStudio.csproj -c Release -nologo -v q
 bin=012_OBLERIXSoftwarePhotoStudio/bin/Release/net48
 export MONO_IOMAP=all
-if [ ! -f "${OBLERIX_SQL_DATA:-$bin/Data}/OBLERIX.sqlite3" ]; then
+export OBLERIX_SQL_DATA="${OBLERIX_SQL_DATA:-$PWD/$bin/Data}"
+if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
 fi
-dotnet build stubs/StudioServer/StudioServerStandIn.csproj -c Release -nologo -v q
-mono stubs/StudioServer/bin/Release/net48/StudioServerStandIn.exe &
-server=$!
-trap 'kill $server 2>/dev/null || true' EXIT
+pids=""
+for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn; do
+  dotnet build "stubs/$stub.csproj" -c Release -nologo -v q
+  mono "stubs/$(dirname $stub)/bin/Release/net48/$(basename $stub).exe" &
+  pids="$pids $!"
+done
+trap 'kill $pids 2>/dev/null || true' EXIT
 if [ -n "${DISPLAY:-}" ]; then
   mono "$bin/OBLERIX.Software.PhotoStudio.exe"
 else
