@@ -112,3 +112,41 @@ INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sc
 GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('MakeupTwoPinsPercentage', N'化妆师二销提成比例', '0', 1, 'System', 5, '', '2020-01-01', 'System')
 GO
+
+-- Membership: the last member number given out (empty before the first card) and the text of the card-opened SMS
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('OpenMemberNumberLog', N'会员编号记录', '', 1, 'System', 6, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES (N'短信_开卡成功', N'开卡成功短信', '', 1, 'SMS', 7, N'尊敬的会员，您的会员卡已开通，欢迎光临！', '2020-01-01', 'System')
+GO
+
+-- Report templates that the order report print screen edits (its save updates the row of the chosen template)
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderReport_Children', '', '', '', N'订单报表', N'儿童版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderReport_Wedding', '', '', '', N'订单报表', N'婚纱版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderSendWork_Children', '', '', '', N'订单派工', N'儿童版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderSendWork_Wedding', '', '', '', N'订单派工', N'婚纱版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderDetails_Children', '', '', '', N'订单明细', N'儿童版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderDetails_Wedding', '', '', '', N'订单明细', N'婚纱版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('FinancePayment_Children', '', '', '', N'收款凭据', N'儿童版')
+GO
+INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('FinancePayment_Wedding', '', '', '', N'收款凭据', N'婚纱版')
+GO
+
+-- Package categories (the order screens' package tree starts from this root)
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+
+-- Order saving: the goods cost ratio; bookings: the daily booking reminder threshold (first part of "n|...")
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('GoodsCostDiscount', N'商品成本比例', '1', 1, 'System', 8, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('DayRemind', N'每日预约提醒', '10', 1, 'System', 9, '', '2020-01-01', 'System')
+GO
+
+-- The administrator's lowest order discount (1 = no discount below the package price)
+UPDATE tb_ErpUser SET User_OrderDiscount = 1 WHERE User_Account = 'admin'
+GO

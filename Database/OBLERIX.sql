@@ -1271,7 +1271,6 @@ CREATE TABLE [dbo].[tb_ErpOrder] (
 	[Ord_CustomerTelephone12] nvarchar(max) NULL,
 	[Ord_CustomerTelephone13] nvarchar(max) NULL,
 	[Ord_CustomerTelephone14] nvarchar(max) NULL,
-	[Ord_ViceOrderCount] nvarchar(max) NULL,
 	[Ord_Number2] nvarchar(max) NULL,
 	[Ord_ViceNumber] nvarchar(max) NULL,
 	[Ord_CustomerSex] nvarchar(max) NULL,
@@ -1862,12 +1861,6 @@ CREATE TABLE [dbo].[tb_ErpPayment] (
 	[Pay_TwoPinsCategory] nvarchar(max) NULL,
 	[Pay_Type] int NULL,
 	[Pay_ViceNumber] nvarchar(max) NULL,
-	[Pay_TwoPinsCategoryName] nvarchar(max) NULL,
-	[Pay_PaymentMethodName] nvarchar(max) NULL,
-	[Pay_UserName] nvarchar(max) NULL,
-	[Pay_ThePayeeName] nvarchar(max) NULL,
-	[Pay_FinancialAuditdPeopleName] nvarchar(max) NULL,
-	[Pay_OpenSingleName] nvarchar(max) NULL,
 	[Pay_CreateDatetimes] nvarchar(max) NULL,
 	[Pay_Password] nvarchar(max) NULL
 )
@@ -1929,7 +1922,13 @@ CREATE TABLE [dbo].[tb_ErpPlusPickItems] (
 GO
 
 CREATE TABLE [dbo].[tb_ErpPrinterSet] (
-	[ID] int IDENTITY(1,1) PRIMARY KEY
+	[ID] int IDENTITY(1,1) PRIMARY KEY,
+	[ps_SingleSort] int NULL,
+	[ps_SingleName] nvarchar(max) NULL,
+	[ps_PrinterName] nvarchar(max) NULL,
+	[ps_PrinterPath] nvarchar(max) NULL,
+	[ps_PrintAppliesType] nvarchar(max) NULL,
+	[ps_DividedShop] nvarchar(max) NULL
 )
 GO
 
@@ -2705,7 +2704,8 @@ CREATE TABLE [dbo].[tb_SMSTemplates] (
 	[KeyWord] nvarchar(max) NULL,
 	[SelectType] nvarchar(max) NULL,
 	[createtime] datetime NULL,
-	[SeleKey] nvarchar(max) NULL
+	[SeleKey] nvarchar(max) NULL,
+	[Text] nvarchar(max) NULL
 )
 GO
 
@@ -3083,7 +3083,7 @@ SELECT o.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -3626,7 +3626,7 @@ SELECT d.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -4184,7 +4184,6 @@ SELECT c.ID AS [ID],
 	g.[GP_UpdateName],
 	g.[GP_IntroducerCustomerIDName],
 	m.[GM_CustomerGroupID],
-	m.[GM_CustomerID],
 	m.[GM_DividedShop],
 	m.[GM_IsOrder],
 	m.[GM_IsOrderNumber],
@@ -4205,7 +4204,7 @@ SELECT c.ID AS [ID],
 	mc.Cus_MicroSignal AS [M_Cus_MicroSignal],
 	(SELECT MAX(k.Mc_CradNumber) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CradNumber],
 	(SELECT MAX(k.Mc_CardType) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CardType],
-	(SELECT COUNT(1) FROM tb_ErpCustomerGroupMembers m3 INNER JOIN tb_ErpCustomer c3 ON c3.Cus_CustomerNumber = m3.GM_CustomerID WHERE m3.GM_CustomerGroupID = g.GP_CustomerGroupID AND c3.Cus_Type <> N'儿童') AS [Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = g.GP_OrderNumber) AS [Ord_ViceOrderCount],
 	dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
 	dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
 	dbo.Fun_GetGregorianCalendar(c.Cus_DayForMarriage, c.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
@@ -4213,12 +4212,6 @@ SELECT c.ID AS [ID],
 	dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar)) AS [Age_Day],
 	dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar)) AS [Age_Year],
 	CAST(dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar)) AS nvarchar(10)) + N'岁' AS [Age_String],
-	NULL AS [注意事项],
-	NULL AS [Order_Number],
-	NULL AS [加挑金额],
-	NULL AS [收款金额],
-	NULL AS [欠款],
-	NULL AS [套系金额],
 	NULL AS [订单拍摄名称],
 	NULL AS [已过预约拍照未拍照],
 	NULL AS [已过预约看样未看样],
@@ -4227,8 +4220,7 @@ SELECT c.ID AS [ID],
 	NULL AS [预约收款],
 	NULL AS [预约补款],
 	NULL AS [全款],
-	NULL AS [订单编号],
-	NULL AS [员工编号]
+	NULL AS [v160604]
 FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomerGroup g ON g.GP_CustomerGroupID = m.GM_CustomerGroupID LEFT JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID LEFT JOIN tb_ErpCustomerGroupMembers mm ON mm.ID = (SELECT MIN(m2.ID) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = g.GP_CustomerGroupID) LEFT JOIN tb_ErpCustomer mc ON mc.Cus_CustomerNumber = mm.GM_CustomerID
 GO
 
@@ -4238,6 +4230,131 @@ GO
 
 CREATE VIEW [dbo].[Vw_AggregationCustomer] AS
 SELECT * FROM tempTB_AggregationCustomer
+GO
+
+CREATE VIEW [dbo].[View_CustomerGroupMembersAndErpCustomer] AS
+SELECT m.ID AS [ID],
+	m.[GM_CustomerGroupID],
+	m.[GM_CustomerID],
+	m.[GM_DividedShop],
+	m.[GM_IsOrder],
+	m.[GM_IsOrderNumber],
+	m.[GM_Master],
+	m.[GM_ProtagonistCustomer],
+	m.[GM_RelatedPersonID],
+	m.[GM_Relation],
+	c.[Cus_Address],
+	c.[Cus_BabyWeight],
+	c.[Cus_Birthday],
+	c.[Cus_BirthdayLunar],
+	c.[Cus_BornHospital],
+	c.[Cus_CreateDateTime],
+	c.[Cus_CreateName],
+	c.[Cus_CustomerNumber],
+	c.[Cus_CustomerSource],
+	c.[Cus_CustomizeNumber],
+	c.[Cus_DayForMarriage],
+	c.[Cus_DayForMarriageLunar],
+	c.[Cus_DegreeOfIntent],
+	c.[Cus_DividedShop],
+	c.[Cus_FixedPhone],
+	c.[Cus_Grade],
+	c.[Cus_IDNumber],
+	c.[Cus_LossReason],
+	c.[Cus_MicroSignal],
+	c.[Cus_Name],
+	c.[Cus_NamePinyin],
+	c.[Cus_OpenID],
+	c.[Cus_QQ],
+	c.[Cus_Region],
+	c.[Cus_Relations],
+	c.[Cus_Remark],
+	c.[Cus_ServiceType],
+	c.[Cus_Sex],
+	c.[Cus_Status],
+	c.[Cus_Telephone],
+	c.[Cus_TrackName],
+	c.[Cus_Type],
+	c.[Cus_UpdateDateTime],
+	c.[Cus_UpdateName],
+	c.[Cus_WorkUnit],
+	c.[Cus_Zodiac],
+	c.[Cus_CustomerNumber2],
+	c.[Cus_Name2],
+	c.[Cus_Grade2],
+	c.[Cus_Birthday2],
+	c.[Cus_BirthdayLunar2],
+	c.[Cus_DayForMarriage2],
+	c.[Cus_DayForMarriageLunar2],
+	c.[Cus_QQ2],
+	c.[Cus_MicroSignal2],
+	c.[Cus_Telephone2],
+	c.[Cus_FixedPhone2],
+	c.[Cus_Region2],
+	c.[Cus_Address2],
+	c.[Cus_WorkUnit2],
+	c.[Cus_CustomizeNumber2],
+	c.[Cus_CustomerNumber3],
+	c.[Cus_Name3],
+	c.[Cus_Grade3],
+	c.[Cus_Birthday3],
+	c.[Cus_BirthdayLunar3],
+	c.[Cus_DayForMarriage3],
+	c.[Cus_DayForMarriageLunar3],
+	c.[Cus_QQ3],
+	c.[Cus_MicroSignal3],
+	c.[Cus_Telephone3],
+	c.[Cus_FixedPhone3],
+	c.[Cus_Region3],
+	c.[Cus_Address3],
+	c.[Cus_WorkUnit3],
+	c.[Cus_CustomizeNumber3],
+	c.[Cus_CustomerNumber4],
+	c.[Cus_Name4],
+	c.[Cus_Grade4],
+	c.[Cus_Birthday4],
+	c.[Cus_BirthdayLunar4],
+	c.[Cus_DayForMarriage4],
+	c.[Cus_DayForMarriageLunar4],
+	c.[Cus_QQ4],
+	c.[Cus_MicroSignal4],
+	c.[Cus_Telephone4],
+	c.[Cus_FixedPhone4],
+	c.[Cus_Region4],
+	c.[Cus_Address4],
+	c.[Cus_WorkUnit4],
+	c.[Cus_CustomizeNumber4],
+	c.[Cus_Birthday1],
+	c.[Cus_DayForMarriage1],
+	c.[Cus_BirthdayLunar1],
+	c.[Cus_DayForMarriageLunar1],
+	c.[Cus_PName],
+	c.[Cus_BirthdayText],
+	c.[Cus_DayForMarriageText]
+FROM tb_ErpCustomerGroupMembers m LEFT JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID
+GO
+
+CREATE VIEW [dbo].[View_HospitalCustomer] AS
+SELECT h.ID AS [ID],
+	h.[Hct_Oddnumber],
+	h.[Hct_CustomerName],
+	h.[Hct_CustomerName_PY],
+	h.[Hct_BabyName],
+	h.[Hct_BabyName_PY],
+	h.[Hct_BabySex],
+	h.[Hct_BabyBirthday],
+	h.[Hct_AreLunar],
+	h.[Hct_BirthdayType],
+	h.[Hct_CustomerOrders],
+	h.[Hct_DividedShop],
+	dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar) AS [GregorianCalendar_Birthday],
+	dbo.Fun_GetGregorianCalendarNowYearBirthday(h.Hct_BabyBirthday, h.Hct_AreLunar) AS [GregorianCalendar_NowYearBirthday],
+	dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar)) AS [Age_Day],
+	dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(h.Hct_BabyBirthday, h.Hct_AreLunar)) AS [Age_Year],
+	CAST(dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(h.Hct_BabyBirthday, h.Hct_AreLunar)) AS nvarchar(10)) + N'岁' AS [Age_String],
+	CASE WHEN h.Hct_BirthdayType = 1 THEN DATEDIFF(day, DATEADD(day, -280, CAST(dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar) AS datetime)), GETDATE()) ELSE NULL END AS [DaysOfPregnancy],
+	CASE WHEN h.Hct_BirthdayType = 1 THEN DATEDIFF(day, DATEADD(day, -280, CAST(dbo.Fun_GetGregorianCalendar(h.Hct_BabyBirthday, h.Hct_AreLunar) AS datetime)), GETDATE()) / 7 ELSE NULL END AS [WeeksOfPregnancy]
+FROM tb_ErpHospitalClient h
 GO
 
 CREATE VIEW [dbo].[View_CustomerGroupAndCustomerGroupMembersAndErpCustomer] AS
@@ -4375,7 +4492,7 @@ SELECT c.ID AS [ID],
 	mc.Cus_MicroSignal AS [M_Cus_MicroSignal],
 	(SELECT MAX(k.Mc_CradNumber) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CradNumber],
 	(SELECT MAX(k.Mc_CardType) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CardType],
-	(SELECT COUNT(1) FROM tb_ErpCustomerGroupMembers m3 INNER JOIN tb_ErpCustomer c3 ON c3.Cus_CustomerNumber = m3.GM_CustomerID WHERE m3.GM_CustomerGroupID = g.GP_CustomerGroupID AND c3.Cus_Type <> N'儿童') AS [Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = g.GP_OrderNumber) AS [Ord_ViceOrderCount],
 	dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
 	dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
 	dbo.Fun_GetGregorianCalendar(c.Cus_DayForMarriage, c.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
@@ -4578,8 +4695,7 @@ SELECT o.ID AS [ID],
 	COALESCE(o.Ord_SeriesPrice, 0) + COALESCE((SELECT SUM(x.Plu_Amount) FROM tb_ErpPlusPickItems x WHERE x.Plu_OrdNumber = o.Ord_Number), 0) - COALESCE((SELECT SUM(x.Pay_AmountOf) FROM tb_ErpPayment x WHERE x.Pay_OrdNumber = o.Ord_Number), 0) AS [ArrearAmount],
 	COALESCE(o.Ord_SeriesPrice, 0) + COALESCE((SELECT SUM(x.Plu_Amount) FROM tb_ErpPlusPickItems x WHERE x.Plu_OrdNumber = o.Ord_Number), 0) - COALESCE((SELECT SUM(x.Pay_AmountOf) FROM tb_ErpPayment x WHERE x.Pay_OrdNumber = o.Ord_Number), 0) AS [Debt],
 	COALESCE(o.Ord_SeriesPrice, 0) + COALESCE((SELECT SUM(x.Plu_Amount) FROM tb_ErpPlusPickItems x WHERE x.Plu_OrdNumber = o.Ord_Number), 0) - COALESCE((SELECT SUM(x.Pay_AmountOf) FROM tb_ErpPayment x WHERE x.Pay_OrdNumber = o.Ord_Number), 0) AS [arrear],
-	o.Ord_Remark AS [注意事项],
-	NULL AS [Cus_Sex_cs]
+	o.Ord_Remark AS [注意事项]
 FROM tb_ErpOrder o
 GO
 
@@ -4682,7 +4798,7 @@ SELECT o.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -4808,7 +4924,7 @@ SELECT o.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -4933,7 +5049,7 @@ SELECT o.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -4960,10 +5076,7 @@ FROM tb_ErpOrder o
 GO
 
 CREATE VIEW [dbo].[Vw_Customer_PaymentOrders] AS
-SELECT b.*,
-	NULL AS [M_Cus_CustomerNumber],
-	NULL AS [Cus_Name_py],
-	NULL AS [PickupStatusCount]
+SELECT b.*
 FROM NewView_Order b
 GO
 
@@ -4984,53 +5097,195 @@ FROM NewView_Order b
 GO
 
 CREATE VIEW [dbo].[View_OrdersWage] AS
-SELECT b.*,
-	NULL AS [PickupStatusCount]
+SELECT b.*
 FROM NewView_Order b
 GO
 
 CREATE VIEW [dbo].[View_OrdersWagePaymentDigital] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
-FROM NewView_Order b
+	(SELECT MAX(k.Sc_ClassName) FROM tb_ErpSystemCategory k WHERE k.Sc_ClassCode = b.Ordpg_SightsLevel) AS [Sc_ClassName],
+	x.[Pay_AmountOf],
+	x.[Pay_Category],
+	x.[Pay_CreateDatetime],
+	x.[Pay_CreateName],
+	x.[Pay_CustomNumber],
+	x.[Pay_DiscountAmount],
+	x.[Pay_DividedShop],
+	x.[Pay_FinancialAudit],
+	x.[Pay_FinancialAuditdPeople],
+	x.[Pay_McNumber],
+	x.[Pay_OpenSingle],
+	x.[Pay_OrdersLocation],
+	x.[Pay_OrdNumber],
+	x.[Pay_PaymentDiscount],
+	x.[Pay_PaymentMethod],
+	x.[Pay_PlusPickNumber],
+	x.[Pay_ReceivableProject],
+	x.[Pay_Remark],
+	x.[pay_SerialNumber],
+	x.[Pay_ShootingName],
+	x.[Pay_ThePayee],
+	x.[Pay_TwoPinsCategory],
+	x.[Pay_Type],
+	x.[Pay_ViceNumber],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_OpenSingleName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_GetClassCodeToName(x.Pay_PaymentMethod, x.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_GetClassCodeToName(x.Pay_TwoPinsCategory, x.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName]
+FROM NewView_Order b INNER JOIN tb_ErpPayment x ON x.Pay_OrdNumber = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[View_OrdersWagePaymentRecords_Child] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
-FROM NewView_Order b
+	x.[Pay_AmountOf],
+	x.[Pay_Category],
+	x.[Pay_CreateDatetime],
+	x.[Pay_CreateName],
+	x.[Pay_CustomNumber],
+	x.[Pay_DiscountAmount],
+	x.[Pay_DividedShop],
+	x.[Pay_FinancialAudit],
+	x.[Pay_FinancialAuditdPeople],
+	x.[Pay_McNumber],
+	x.[Pay_OpenSingle],
+	x.[Pay_OrdersLocation],
+	x.[Pay_OrdNumber],
+	x.[Pay_PaymentDiscount],
+	x.[Pay_PaymentMethod],
+	x.[Pay_PlusPickNumber],
+	x.[Pay_ReceivableProject],
+	x.[Pay_Remark],
+	x.[pay_SerialNumber],
+	x.[Pay_ShootingName],
+	x.[Pay_ThePayee],
+	x.[Pay_TwoPinsCategory],
+	x.[Pay_Type],
+	x.[Pay_ViceNumber],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_OpenSingleName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_GetClassCodeToName(x.Pay_PaymentMethod, x.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_GetClassCodeToName(x.Pay_TwoPinsCategory, x.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName]
+FROM NewView_Order b INNER JOIN tb_ErpPayment x ON x.Pay_OrdNumber = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[View_OrdersWagePaymentRecords_Wedding] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
-FROM NewView_Order b
+	x.[Pay_AmountOf],
+	x.[Pay_Category],
+	x.[Pay_CreateDatetime],
+	x.[Pay_CreateName],
+	x.[Pay_CustomNumber],
+	x.[Pay_DiscountAmount],
+	x.[Pay_DividedShop],
+	x.[Pay_FinancialAudit],
+	x.[Pay_FinancialAuditdPeople],
+	x.[Pay_McNumber],
+	x.[Pay_OpenSingle],
+	x.[Pay_OrdersLocation],
+	x.[Pay_OrdNumber],
+	x.[Pay_PaymentDiscount],
+	x.[Pay_PaymentMethod],
+	x.[Pay_PlusPickNumber],
+	x.[Pay_ReceivableProject],
+	x.[Pay_Remark],
+	x.[pay_SerialNumber],
+	x.[Pay_ShootingName],
+	x.[Pay_ThePayee],
+	x.[Pay_TwoPinsCategory],
+	x.[Pay_Type],
+	x.[Pay_ViceNumber],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_OpenSingleName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_GetClassCodeToName(x.Pay_PaymentMethod, x.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_GetClassCodeToName(x.Pay_TwoPinsCategory, x.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName]
+FROM NewView_Order b INNER JOIN tb_ErpPayment x ON x.Pay_OrdNumber = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[View_WageOne] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
+	(SELECT MAX(k.Sc_ClassName) FROM tb_ErpSystemCategory k WHERE k.Sc_ClassCode = b.Ordpg_SightsLevel) AS [Sc_ClassName]
 FROM NewView_Order b
 GO
 
 CREATE VIEW [dbo].[View_WageTwo] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
-FROM NewView_Order b
+	x.[Pay_AmountOf],
+	x.[Pay_Category],
+	x.[Pay_CreateDatetime],
+	x.[Pay_CreateName],
+	x.[Pay_CustomNumber],
+	x.[Pay_DiscountAmount],
+	x.[Pay_DividedShop],
+	x.[Pay_FinancialAudit],
+	x.[Pay_FinancialAuditdPeople],
+	x.[Pay_McNumber],
+	x.[Pay_OpenSingle],
+	x.[Pay_OrdersLocation],
+	x.[Pay_OrdNumber],
+	x.[Pay_PaymentDiscount],
+	x.[Pay_PaymentMethod],
+	x.[Pay_PlusPickNumber],
+	x.[Pay_ReceivableProject],
+	x.[Pay_Remark],
+	x.[pay_SerialNumber],
+	x.[Pay_ShootingName],
+	x.[Pay_ThePayee],
+	x.[Pay_TwoPinsCategory],
+	x.[Pay_Type],
+	x.[Pay_ViceNumber],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_OpenSingleName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_GetClassCodeToName(x.Pay_PaymentMethod, x.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_GetClassCodeToName(x.Pay_TwoPinsCategory, x.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName]
+FROM NewView_Order b INNER JOIN tb_ErpPayment x ON x.Pay_OrdNumber = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[View_WageThree] AS
 SELECT b.*,
-	NULL AS [PickupStatusCount]
-FROM NewView_Order b
+	(SELECT MAX(k.Sc_ClassName) FROM tb_ErpSystemCategory k WHERE k.Sc_ClassCode = b.Ordpg_SightsLevel) AS [Sc_ClassName],
+	x.[Pay_AmountOf],
+	x.[Pay_Category],
+	x.[Pay_CreateDatetime],
+	x.[Pay_CreateName],
+	x.[Pay_CustomNumber],
+	x.[Pay_DiscountAmount],
+	x.[Pay_DividedShop],
+	x.[Pay_FinancialAudit],
+	x.[Pay_FinancialAuditdPeople],
+	x.[Pay_McNumber],
+	x.[Pay_OpenSingle],
+	x.[Pay_OrdersLocation],
+	x.[Pay_OrdNumber],
+	x.[Pay_PaymentDiscount],
+	x.[Pay_PaymentMethod],
+	x.[Pay_PlusPickNumber],
+	x.[Pay_ReceivableProject],
+	x.[Pay_Remark],
+	x.[pay_SerialNumber],
+	x.[Pay_ShootingName],
+	x.[Pay_ThePayee],
+	x.[Pay_TwoPinsCategory],
+	x.[Pay_Type],
+	x.[Pay_ViceNumber],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_OpenSingleName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(x.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_GetClassCodeToName(x.Pay_PaymentMethod, x.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_GetClassCodeToName(x.Pay_TwoPinsCategory, x.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName]
+FROM NewView_Order b INNER JOIN tb_ErpPayment x ON x.Pay_OrdNumber = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[Vw_PersonalCustomerList] AS
 SELECT b.*,
-	NULL AS [Cus_Telephone],
-	NULL AS [Cus_OpenID],
-	NULL AS [Cus_Name],
-	NULL AS [GP_CustomerGroupID],
 	NULL AS [PickupStatus],
 	NULL AS [PickupTime],
 	NULL AS [dayCount]
@@ -5041,11 +5296,7 @@ CREATE VIEW [dbo].[Vw_OrderPickupSelect] AS
 SELECT b.*,
 	NULL AS [PickupStatus],
 	NULL AS [PickupTime],
-	NULL AS [dayCount],
-	NULL AS [Cus_Telephone],
-	NULL AS [Cus_OpenID],
-	NULL AS [Cus_Name],
-	NULL AS [GP_CustomerGroupID]
+	NULL AS [dayCount]
 FROM NewView_Order b
 GO
 
@@ -5085,12 +5336,12 @@ SELECT t.ID AS [ID],
 	t.[Pay_TwoPinsCategory],
 	t.[Pay_Type],
 	t.[Pay_ViceNumber],
-	t.[Pay_TwoPinsCategoryName],
-	t.[Pay_PaymentMethodName],
-	t.[Pay_UserName],
-	t.[Pay_ThePayeeName],
-	t.[Pay_FinancialAuditdPeopleName],
-	t.[Pay_OpenSingleName],
+	dbo.fn_GetClassCodeToName(t.Pay_TwoPinsCategory, t.Pay_TwoPinsCategory) AS [Pay_TwoPinsCategoryName],
+	dbo.fn_GetClassCodeToName(t.Pay_PaymentMethod, t.Pay_PaymentMethod) AS [Pay_PaymentMethodName],
+	dbo.fn_CheckUserIDGetUserName(t.Pay_OpenSingle) AS [Pay_UserName],
+	dbo.fn_CheckUserIDGetUserName(t.Pay_ThePayee) AS [Pay_ThePayeeName],
+	dbo.fn_CheckUserIDGetUserName(t.Pay_FinancialAuditdPeople) AS [Pay_FinancialAuditdPeopleName],
+	dbo.fn_CheckUserIDGetUserName(t.Pay_OpenSingle) AS [Pay_OpenSingleName],
 	t.[Pay_CreateDatetimes],
 	t.[Pay_Password],
 	o.[Ord_AfterAuthorize],
@@ -5190,7 +5441,7 @@ SELECT t.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -5249,7 +5500,8 @@ FROM NewView_Order_Vice b
 GO
 
 CREATE VIEW [dbo].[Vw_OrdersWagePhotography] AS
-SELECT b.*
+SELECT b.*,
+	(SELECT MAX(k.Sc_ClassName) FROM tb_ErpSystemCategory k WHERE k.Sc_ClassCode = b.Ordpg_SightsLevel) AS [Sc_ClassName]
 FROM NewView_Order_Vice b
 GO
 
@@ -5339,7 +5591,13 @@ SELECT MIN(p.ID) AS [ID],
 	MAX(p.Ordpg_Sights) AS [拍摄名称],
 	MAX(p.Ordpg_Sights) AS [订单拍摄名称],
 	MAX(p.OrdPg_PhotographyTime) AS [Ordpg_PhotographyTimeMax],
-	MIN(p.OrdPg_PhotographyTime) AS [Ordpg_PhotographyTimeMin]
+	MIN(p.OrdPg_PhotographyTime) AS [Ordpg_PhotographyTimeMin],
+	MAX(p.Ordpg_Photographer) AS [摄影师],
+	MAX(p.Ordpg_PhotographyAssistant) AS [摄影师助理],
+	MAX(p.Ordpg_MakeupArtist) AS [化妆师],
+	MAX(p.Ordpg_MakeupAssistant) AS [化妆师助理],
+	MAX(p.Ordpg_BootDivision) AS [引导师],
+	MAX(p.Ordpg_BootDivisionAssistant) AS [引导师助理]
 FROM tb_ErpOrdersPhotography p
 GROUP BY p.Ordpg_ViceNumber
 GO
@@ -5783,6 +6041,10 @@ GO
 
 CREATE VIEW [dbo].[View_WagesSet] AS
 SELECT t.ID AS [ID],
+	u.[User_EmployeeID],
+	u.[User_Name],
+	(SELECT MAX(c.Sc_ClassName) FROM tb_ErpSystemCategory c WHERE c.Sc_ClassCode = t.Ws_EarlyCommissionScheme) AS [Sc_ClassName1],
+	(SELECT MAX(c.Sc_ClassName) FROM tb_ErpSystemCategory c WHERE c.Sc_ClassCode = t.Ws_PhotographyMakeupCommissionScheme) AS [Sc_ClassName2],
 	t.[Ws_BasicWage],
 	t.[Ws_EarlyCommissionScheme],
 	t.[Ws_PhotographyMakeupCommissionScheme],
@@ -5791,7 +6053,7 @@ SELECT t.ID AS [ID],
 	NULL AS [name1],
 	NULL AS [name2],
 	NULL AS [PickupStatusCount]
-FROM tb_ErpWagesSet t
+FROM tb_ErpUser u LEFT JOIN tb_ErpWagesSet t ON t.Ws_StaffCode = u.User_EmployeeID
 GO
 
 CREATE VIEW [dbo].[BView_DressManaged] AS
@@ -5946,7 +6208,7 @@ SELECT t.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -6093,7 +6355,7 @@ SELECT t.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -9607,7 +9869,7 @@ SELECT pp.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -9696,31 +9958,19 @@ FROM tb_ErpOrderPhotoPrints pp INNER JOIN tb_ErpOrder o ON o.Ord_Number = pp.Opp
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrintsMonthPrint_Children] AS
-SELECT b.*,
-	NULL AS [VID],
-	NULL AS [相片名称],
-	NULL AS [数量],
-	NULL AS [面积m2]
+SELECT b.*
 FROM NewView_DoorCityPhotosPrintsMonthPrint_Almighty b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrintsMonthPrint_Portrait] AS
-SELECT b.*,
-	NULL AS [VID],
-	NULL AS [相片名称],
-	NULL AS [数量],
-	NULL AS [面积m2]
+SELECT b.*
 FROM NewView_DoorCityPhotosPrintsMonthPrint_Almighty b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrintsMonthPrint_Wedding] AS
-SELECT b.*,
-	NULL AS [VID],
-	NULL AS [相片名称],
-	NULL AS [数量],
-	NULL AS [面积m2]
+SELECT b.*
 FROM NewView_DoorCityPhotosPrintsMonthPrint_Almighty b
 WHERE b.Ord_Type = '0'
 GO
@@ -10070,7 +10320,7 @@ SELECT l.ID AS [ID],
 	o.[Ord_CustomerTelephone12],
 	o.[Ord_CustomerTelephone13],
 	o.[Ord_CustomerTelephone14],
-	o.[Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	o.[Ord_Number2],
 	o.[Ord_ViceNumber],
 	o.[Ord_CustomerSex],
@@ -10159,41 +10409,31 @@ FROM tb_ErpOrderProductList l INNER JOIN tb_ErpOrder o ON o.Ord_Number = l.OPlis
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPiecesNotBack_Children] AS
-SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPiecesNotBack_Portrait] AS
-SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPiecesNotBack_Wedding] AS
-SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPieces_Almighty] AS
 SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量],
 	NULL AS [设计师]
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPieces_Children] AS
 SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量],
 	NULL AS [设计师]
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '1'
@@ -10201,8 +10441,6 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPieces_Portrait] AS
 SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量],
 	NULL AS [设计师]
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '2'
@@ -10210,36 +10448,30 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthPieces_Wedding] AS
 SELECT b.*,
-	NULL AS [制作费用],
-	NULL AS [数量],
 	NULL AS [设计师]
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthReworkStatistic_Almighty] AS
-SELECT b.*,
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthReworkStatistic_Children] AS
-SELECT b.*,
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthReworkStatistic_Portrait] AS
-SELECT b.*,
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePieceMonthReworkStatistic_Wedding] AS
-SELECT b.*,
-	NULL AS [数量]
+SELECT b.*
 FROM NewView_DoorCityTotakePieceMonthPiecesNotBack_Almighty b
 WHERE b.Ord_Type = '0'
 GO

@@ -19,7 +19,7 @@ namespace OBLERIX.BLL
         /// Base address for every relative endpoint below; changing it redirects all signed and
         /// unsigned URLs built from it.
         /// </summary>
-        public static string MicroInterfaceUrl = "http://wx.oblerix.example";        
+        public static string MicroInterfaceUrl = System.Configuration.ConfigurationManager.AppSettings["MicroInterfaceUrl"] ?? "http://wx.oblerix.example";        
 
         public BLL_MicroInterface()
         {
@@ -270,7 +270,7 @@ namespace OBLERIX.BLL
         public static string GetAuthorizationAndBindUrl(string appid,string yuname)
         {
             // appid is appended unescaped, while yuname is encoded.
-            return "http://wx.oblerix.example/Authorize.aspx?appid=" + appid + "&yuname=" + yuname.Encode();
+            return MicroInterfaceUrl + "/Authorize.aspx?appid=" + appid + "&yuname=" + yuname.Encode();
         }
     }
 }

@@ -54,6 +54,8 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
         private string MiuseUpLoadName = "";
         // 保存登录之后的Cookie
         private CookieContainer myCookieContainer = new CookieContainer();
+        // 微单相册服务器地址(appSettings MicroAlbumServerUrl)
+        private static readonly string MicroAlbumServerUrl = System.Configuration.ConfigurationManager.AppSettings["MicroAlbumServerUrl"] ?? "http://microalbum.example";
 
         /// <summary>
         /// 加载图片列表
@@ -303,7 +305,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                             CheckYxbLogin();
                             string ResponseHtml = null;
                             string FormUrl = null;
-                            FormUrl = "http://microalbum.example/index.php?m=Photo&a=upload_file";
+                            FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=upload_file";
                             Hashtable hastable = new Hashtable();
                             string file = PhotoFilePath;
                             hastable["file1"] = file;
@@ -331,7 +333,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 string reslt = null;
                 string url = null;
                 reslt = string.Format("username={0}&password={1}", username, password);
-                url = "http://microalbum.example/index.php?m=Photo&a=login";
+                url = MicroAlbumServerUrl + "/index.php?m=Photo&a=login";
                 string HTMLCONTECT = HttpPost(url, reslt);
                 // Only replies "2" and "3" are reported. Any other reply is taken as a successful
                 // login.
@@ -369,7 +371,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 string FormUrl = null;
                 string UpLoadName = null;
                 BackgroundWorker ThisBackgroundWorker = null;
-                FormUrl = "http://microalbum.example/index.php?m=Photo&a=upload_file";
+                FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=upload_file";
                 Hashtable hastable = new Hashtable();
 
                 FrmLoadHandling.ExecutionDoWorkMethod((object obj, BackgroundWorker backgroundWorker) =>
@@ -404,7 +406,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 }, null, 500);
                 //创建
                 string[] pp = UpLoadName.Split('|');
-                FormUrl = "http://microalbum.example/index.php?m=Photo&a=add";
+                FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=add";
                 string Title = this.txtAlbumTitle.Text.Trim();//标题
                 string Customer_Name = this.txtCustomerName.Text.Trim();//客户姓名
                 string Location = this.txtShootingAttractions.Text.Trim();//拍摄景点
@@ -456,7 +458,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 {
                     try
                     {
-                        FormUrl = "http://microalbum.example/index.php?m=Photo&a=upload";
+                        FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=upload";
                         string pid2 = pid;
                         string postData = "pid=" + pid2;
                         // Photo ids are numbered from 1 in the order the photos were uploaded,
@@ -472,7 +474,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                         }
                         HTMLCONTECT = HttpPost(FormUrl, postData);
                         Random random = new Random();
-                        FormUrl = "http://microalbum.example/index.php?m=Photo&a=getQrcode";
+                        FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=getQrcode";
                         pid2 = pid;
                         data = string.Format("pid={0}", pid2);
                         // The file goes into a folder named by F_Number. The random suffix from

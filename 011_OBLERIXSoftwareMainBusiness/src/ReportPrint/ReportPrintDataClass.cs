@@ -285,7 +285,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             {
                 for (int i = 0; i < dt_OrderProducts.Rows.Count; i++)
                 {
-                    if (i > 0)
+                    if (i == 0)
                         htData["Ord_TakenStages"] = dt_OrderProducts.Rows[i]["OPlist_ProdName"].ToString().Trim()+"   数量："+dt_OrderProducts.Rows[i]["OPlist_ProdQuantity"].ToString().Trim();
                     else
                         htData["Ord_TakenStages"] = htData["Ord_TakenStages"] + "\r\n" + dt_OrderProducts.Rows[i]["OPlist_ProdName"].ToString().Trim() + "   数量：" + dt_OrderProducts.Rows[i]["OPlist_ProdQuantity"].ToString().Trim();

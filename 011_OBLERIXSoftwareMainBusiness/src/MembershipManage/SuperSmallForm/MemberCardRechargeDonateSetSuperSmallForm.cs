@@ -67,7 +67,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 return;
             }
             SQLHelper.ExecuteSql("insert into tb_ErpMemberCardRechargeDonateSet (Mcrds_DividedShop, Mcrds_Number, Mcrds_RechargeTypeNumber, Mcrds_DonateName, Mcrds_NeedAmount,"
-                + " Mcrds_NeedAmountEnd, Mcrds_DonateAmount, Mcrds_Status, Mcrds_CreateDatetime, Mcrds_CreateName) values (@Shop, @Number, @Type, @Name, @Need, @NeedEnd, @Donate, 1, @Now, @User)",
+                + " Mcrds_NeedAmountEnd, Mcrds_DonateAmount, Mcrds_DonateDiscount, Mcrds_Status, Mcrds_CreateDatetime, Mcrds_CreateName) values (@Shop, @Number, @Type, @Name, @Need, @NeedEnd, @Donate, 0, 1, @Now, @User)",
                 new SqlParameter("@Shop", SuccessfulLogin.GetCompanyInfoID()), new SqlParameter("@Number", "MCRDS" + DateTime.Now.ToString("yyyyMMddHHmmssfff")),
                 new SqlParameter("@Type", strActivityNumber), new SqlParameter("@Name", txtDonateName.Text.Trim()), new SqlParameter("@Need", numNeedAmount.Value),
                 new SqlParameter("@NeedEnd", numNeedAmountEnd.Value), new SqlParameter("@Donate", numDonateAmount.Value), new SqlParameter("@Now", DateTime.Now),

@@ -1,0 +1,270 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// The order workflow (婚纱开单: OnSingleWeddingFormMain and its save) and the bookings (摄控本: a reservation through
+    /// the booking screens), driven through the screens behind the studio server's check.
+    /// </summary>
+    [Collection("WinForms")]
+    public class BookingsAndOrdersTests
+    {
+        private const string PackageID = "TX0001";
+        private const string PackageName = "浪漫婚纱套系";
+        private const string CategoryName = "婚纱套系";
+        private const string SightName = "海景外景";
+
+        public BookingsAndOrdersTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted the software.
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        private static void Sql(string sql, params SqlParameter[] parameters)
+        {
+            SQLHelper.ExecuteSql(sql, parameters);
+        }
+
+        private static DataTable Read(string sql, params SqlParameter[] parameters)
+        {
+            return SQLHelper.Query(sql, parameters).Tables[0];
+        }
+
+        /// <summary>
+        /// Runs act while a timer answers every modal dialog it opens; returns what the dialogs showed.
+        /// </summary>
+        private static List<string> AnsweringDialogs(Action act, Action<Form> answer)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                // (FrmLoadHandling is the busy window of a long load; it closes by itself.)
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !answered.Contains(f) && !(f is FrmLoadHandling));
+                if (dialog == null) return;
+                answered.Add(dialog);
+                shown.Add(dialog is FrmMessageBox ? string.Join("\n", All(dialog).Select(c => c.Text)) : dialog.GetType().Name);
+                answer(dialog);
+            };
+            timer.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        private static void Raise(Control control, string method, EventArgs args)
+        {
+            // The user's own input on the control (a key press, a double click), raised as the control raises it.
+            control.GetType().GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { args.GetType() }, null)
+                .Invoke(control, new object[] { args });
+        }
+
+        private static void AnswerYesOrOk(Form dialog)
+        {
+            Button yes = All(dialog).OfType<Button>().FirstOrDefault(b => b.Name == "btnYes")
+                         ?? All(dialog).OfType<Button>().First(b => b.Name == "btnOK");
+            yes.PerformClick();
+        }
+
+        /// <summary>
+        /// A system setting (tb_ErpSystemConfigure) the screens read, where the fresh database has none.
+        /// </summary>
+        private static void Setting(string code, string name, string value)
+        {
+            Sql("insert into tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type) select @c, @n, @v, 1, 'System' where not exists (select 1 from tb_ErpSystemConfigure where Sconfig_Code = @c)",
+                new SqlParameter("@c", code), new SqlParameter("@n", name), new SqlParameter("@v", value));
+        }
+
+        /// <summary>
+        /// The studio's settings a wedding order rests on: a package category, a package with one sight, the sight,
+        /// the clerk's order discount and the goods cost ratio.
+        /// </summary>
+        private static void StudioSettings()
+        {
+            Sql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'AAAAAAB', 0, 0, 1, 0 where not exists (select 1 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB')",
+                new SqlParameter("@n", "套系类别"));
+            Sql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'TXLBHS', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB'",
+                new SqlParameter("@n", CategoryName));
+            Sql("insert into tb_ErpTheScenery (Tsc_Name, Tsc_Rating, Tcs_Category, Tsc_IsDisable) values (@n, 'BEBBBCADDEBFJDFFC', 1, '0')",
+                new SqlParameter("@n", SightName));
+            Sql("insert into tb_ErpPackages (Pak_PackagesID, Pak_Name, Pak_PackagesClass, Pak_UnitPrice, Pak_IntoTheArchive, Pak_IntoTheBook, Pak_IsDisable) values (@id, @n, 'TXLBHS', 3999, '30', '20', 0)",
+                new SqlParameter("@id", PackageID), new SqlParameter("@n", PackageName));
+            Sql("insert into tb_ErpPackagesGiftMerchandise (Pgm_PackagesCode, Pgm_GiveType, Pgm_ProductNumber, Pgm_ProductName, Pgm_Quantity) select @id, 2, CAST(ID as nvarchar(20)), Tsc_Name, 1 from tb_ErpTheScenery where Tsc_Name = @n",
+                new SqlParameter("@id", PackageID), new SqlParameter("@n", SightName));
+            Sql("update tb_ErpUser set User_OrderDiscount = 0.8 where User_Account = 'admin'");
+            Setting("GoodsCostDiscount", "商品成本折扣", "1");
+        }
+
+        /// <summary>
+        /// Fills the wedding order screen as the clerk does and saves it (declining the deposit); returns the dialogs shown.
+        /// </summary>
+        private static List<string> OpenWeddingOrder(Form form, string name, string telephone)
+        {
+            form.Show();
+            Application.DoEvents();
+
+            ComboBoxTreeViewEx category = Find<ComboBoxTreeViewEx>(form, "cmbTaoXiCategory");
+            TreeNode node = category.TreeView.Nodes.Cast<TreeNode>().First(n => n.Text == CategoryName);
+            // The clerk clicks the category node in the drop-down tree.
+            typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(category, new object[] { node, TreeViewAction.ByMouse });
+            ComboBox series = Find<ComboBox>(form, "cmbSeriesName");
+            series.SelectedIndex = series.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == PackageName);
+            ComboBox source = Find<ComboBox>(form, "cmbCustomerSource");
+            source.SelectedIndex = source.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "门店进店");
+
+            // What the receptionist picker writes back: the name, and "employee number|type" as the tag.
+            Control person = Find<Control>(form, "txtOrdersPerson");
+            person.Text = SuccessfulLogin.LoginUserModel.User_Name;
+            person.Tag = SuccessfulLogin.LoginUserModel.User_EmployeeID + "|门市";
+
+            Find<Control>(form, "txtCus_Name1").Text = name;
+            Find<MaskedTextBox>(form, "txtCus_Telephone1").Text = telephone;
+            Find<DateTimePicker>(form, "txtCus_DayForMarriage").Value = new DateTime(2027, 5, 20);
+
+            return AnsweringDialogs(() => Find<Button>(form, "btnOrdersSave").PerformClick(), dialog =>
+            {
+                if (dialog is FrmMessageBox)
+                {
+                    AnswerYesOrOk(dialog);
+                }
+                else
+                {
+                    // The deposit dialog: no deposit now.
+                    Find<Button>(dialog, "btnCancel").PerformClick();
+                }
+            });
+        }
+
+        [Fact]
+        public void AWeddingOrderOpenedOnTheOrderScreenIsSavedWithItsCustomerAndSight()
+        {
+            StudioSettings();
+            using (var form = new OBLERIX.Software.MainBusiness.DoorCityProcess.OnSingleWeddingFormMain())
+            {
+                List<string> shown = OpenWeddingOrder(form, "张伟", "13800138000");
+
+                Assert.Contains(shown, s => s.Contains("确定要保存订单吗"));
+                Assert.Contains("OpenSinglePaymentSuperSmallForm", shown);
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                string number = Find<Control>(form, "txtOrderNumber").Text.Trim();
+                Assert.NotEqual("", number);
+
+                DataTable order = Read("select Ord_SeriesName, Ord_SeriesPrice, Ord_PhotographyCategory, Ord_CustomerSource, Ord_MainContact from tb_ErpOrder where Ord_Number = @n",
+                    new SqlParameter("@n", number));
+                Assert.Single(order.Rows);
+                Assert.Equal(PackageName, order.Rows[0]["Ord_SeriesName"].ToString());
+                Assert.Equal(3999m, Convert.ToDecimal(order.Rows[0]["Ord_SeriesPrice"]));
+                Assert.Equal(CategoryName, order.Rows[0]["Ord_PhotographyCategory"].ToString());
+                Assert.Equal("门店进店", order.Rows[0]["Ord_CustomerSource"].ToString());
+
+                DataTable customer = Read("select Cus_Name, Cus_Telephone from tb_ErpCustomer where Cus_CustomerNumber = @c",
+                    new SqlParameter("@c", order.Rows[0]["Ord_MainContact"].ToString()));
+                Assert.Single(customer.Rows);
+                Assert.Equal("张伟", customer.Rows[0]["Cus_Name"].ToString());
+                Assert.Equal("13800138000", customer.Rows[0]["Cus_Telephone"].ToString());
+
+                DataTable sights = Read("select OrdPg_Sights from tb_ErpOrdersPhotography where Ordpg_ViceNumber = @v",
+                    new SqlParameter("@v", number + "_001"));
+                Assert.Equal(new[] { SightName }, sights.Rows.Cast<DataRow>().Select(r => r["OrdPg_Sights"].ToString()).ToArray());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void APhotographyReservationMadeInTheCameraControlBookIsStoredOnTheOrdersSight()
+        {
+            StudioSettings();
+            Setting("DayRemind", "每日预约提醒人数", "10");
+            string number;
+            using (var order = new OBLERIX.Software.MainBusiness.DoorCityProcess.OnSingleWeddingFormMain())
+            {
+                Assert.Contains(OpenWeddingOrder(order, "李娜", "13900139000"), s => s.Contains("保存成功"));
+                number = Find<Control>(order, "txtOrderNumber").Text.Trim();
+                order.Close();
+            }
+
+            DateTime day = DateTime.Today.AddDays(7);
+            using (var book = new OBLERIX.Software.MainBusiness.CameraControlBook.MainFrameFormMain())
+            {
+                book.Show();
+                Application.DoEvents();
+                Find<RadioButton>(book, "rdoTakeGuests").PerformClick();
+
+                List<string> shown = AnsweringDialogs(() => Find<Button>(book, "btnGuestsReservation").PerformClick(), dialog =>
+                {
+                    if (dialog is FrmMessageBox)
+                    {
+                        AnswerYesOrOk(dialog);
+                        return;
+                    }
+                    // The reservation screen: find the customer, pick the order, set the shooting day of its sight, save.
+                    Find<Control>(dialog, "txtTextQuery").Text = "李娜";
+                    ListBox found = Find<ListBox>(dialog, "lstTextQuery");
+                    found.SelectedIndex = 0;
+                    Raise(found, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                    DataGridView sights = Find<DataGridView>(dialog, "dgvDate");
+                    sights.CurrentCell = sights.Rows[0].Cells["拍摄日期"];
+                    Raise(sights, "OnCellDoubleClick", new DataGridViewCellEventArgs(sights.Columns["拍摄日期"].Index, 0));
+                    Find<DateTimePicker>(dialog, "dtpcdgv").Value = day;
+                    dialog.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        Find<Button>(dialog, "btnSave").PerformClick();
+                        dialog.Close();
+                    }));
+                });
+
+                Assert.Contains(shown, s => s.Contains("您确定要保存此操作吗"));
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                book.Close();
+            }
+
+            DataTable booked = Read("select OrdPg_Sights, Ordpg_ReservationPhotographyTime from tb_ErpOrdersPhotography where Ordpg_Number = @n",
+                new SqlParameter("@n", number));
+            Assert.Single(booked.Rows);
+            Assert.Equal(SightName, booked.Rows[0]["OrdPg_Sights"].ToString());
+            Assert.Equal(day, Convert.ToDateTime(booked.Rows[0]["Ordpg_ReservationPhotographyTime"]).Date);
+        }
+    }
+}

@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Jobs behind the studio server's check: membership cards, initial settings and report printing.
+    /// </summary>
+    [Collection("WinForms")]
+    public class MembershipSettingsReportTests
+    {
+        public MembershipSettingsReportTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted the software.
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        /// <summary>
+        /// Answers each modal MessageBoxCustom that appears: the button whose text <paramref name="choose"/> gives for
+        /// the message (the first button when it gives none), recording what the message said.
+        /// </summary>
+        private static Timer Answer(List<string> shown, Func<string, string> choose = null)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
+                if (box == null) return;
+                string text = string.Join("\n", All(box).Select(c => c.Text));
+                shown.Add(text);
+                List<Button> buttons = All(box).OfType<Button>().ToList();
+                string answer = choose == null ? null : choose(text);
+                (buttons.FirstOrDefault(b => answer != null && b.Text == answer) ?? buttons.First()).PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void AddingADepartmentStoresItAndShowsItInTheTree()
+        {
+            List<string> shown = new List<string>();
+            using (var form = new OBLERIX.Software.MainBusiness.InitialSet.FrmDepartmentSet())
+            using (Timer timer = Answer(shown))
+            {
+                form.Show();
+                Find<Control>(form, "txtDt_Name").Text = "后期制作部";
+                Find<Button>(form, "btnSave").PerformClick();
+
+                Assert.Contains(shown, s => s.Contains("增加成功！"));
+                DataTable rows = new BLL_ErpDepartment().GetList("Dt_Name='后期制作部'", "ID desc").Tables[0];
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(0, Convert.ToInt32(rows.Rows[0]["Dt_ClassParentID"]));
+                TreeView tree = Find<TreeView>(form, "trvdep");
+                Assert.Contains(tree.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "后期制作部" && (string)n.Tag == rows.Rows[0]["ID"].ToString());
+            }
+        }
+
+        [Fact]
+        public void OpeningAGoldCardAndRechargingItPutsTheAmountOnTheCard()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown, text => text.Contains("确定要充值吗") ? "是" : text.Contains("是否打印收款单据") ? "否" : null))
+            {
+                // 开卡
+                var open = new OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.AddGoldCardMemberSmallForm();
+                open.Show();
+                Find<Control>(open, "txtCradNO").Text = "VIP0001";
+                Find<Control>(open, "txtCradName").Text = "林小雨";
+                Find<Control>(open, "txtTelephone").Text = "13800138000";
+                Find<CheckBox>(open, "chkStoredValue").Checked = true;
+                Find<Button>(open, "btnSave").PerformClick();
+
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                Assert.True(open.IsDisposed);
+                DataTable cards = new BLL_ErpMemberCard().GetList("Mc_CradNumber='VIP0001' and Mc_Status='1'", "ID desc").Tables[0];
+                Assert.Equal(1, cards.Rows.Count);
+                string number = cards.Rows[0]["Mc_Number"].ToString().Trim();
+                Assert.Equal("M0000000001", number);
+                Assert.Equal("林小雨", new BLL_ErpCustomer().GetModel("Cus_CustomerNumber", cards.Rows[0]["Mc_CustomerNumber"].ToString().Trim()).Cus_Name);
+
+                // 充值：a recharge plan as the recharge-type screen saves it
+                DateTime now = DateTime.Now;
+                Assert.True(new BLL_ErpMemberCardRechargeTypeSet().Add(new Model_ErpMemberCardRechargeTypeSet
+                {
+                    Mcrts_Number = "RT_" + now.ToString("yyyyMMddHHmmssfff"),
+                    Mcrts_RechargeName = "普通充值",
+                    Mcrts_DateStart = now.Date,
+                    Mcrts_DateEnd = now.Date.AddYears(1),
+                    Mcrts_Status = 1,
+                    Mcrts_StatusChange = "",
+                    Mcrts_ParentNumber = "0",
+                    Mcrts_Remark = "",
+                    Mcrts_CreateDatetime = now,
+                    Mcrts_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
+                }));
+
+                // and its gift: 50 given for a recharge of 500 to 999 (as the recharge-gift screen saves it)
+                Assert.True(new BLL_ErpMemberCardRechargeDonateSet().Add(new Model_ErpMemberCardRechargeDonateSet
+                {
+                    Mcrds_DividedShop = SuccessfulLogin.GetCompanyInfoID(),
+                    Mcrds_Number = "MCRDS" + now.ToString("yyyyMMddHHmmssfff"),
+                    Mcrds_RechargeTypeNumber = "RT_" + now.ToString("yyyyMMddHHmmssfff"),
+                    Mcrds_DonateName = "充500送50",
+                    Mcrds_NeedAmount = 500m,
+                    Mcrds_NeedAmountEnd = 999m,
+                    Mcrds_DonateAmount = 50m,
+                    Mcrds_Status = 1,
+                    Mcrds_CreateDatetime = now,
+                    Mcrds_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
+                }));
+
+                // What GoldManagementSmallForm's 充值 button opens for this card (the screen itself cannot load the card:
+                // NewView_MemberMain_GoldMember has no 套系金额 column yet).
+                using (var recharge = new OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.GoldCardRechargeSuperSmallForm
+                {
+                    StrNumber = number,
+                    CardNumber = "VIP0001",
+                    CardName = "林小雨",
+                    CardType = cards.Rows[0]["Mc_CardType"].ToString().Trim()
+                })
+                {
+                    recharge.Show();
+                    var category = Find<OBLERIX.ComponentLibrary.ComboBoxEx>(recharge, "cmbRechargeCategory");
+                    category.SelectedIndex = category.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("普通充值"));
+                    Find<OBLERIX.ComponentLibrary.ComboBoxTreeViewEx>(recharge, "cmbPaymentMethod").TextFindTag("现金");
+                    Find<Control>(recharge, "cmbRechargeAmount").Text = "500";
+                    Find<Button>(recharge, "btnRecharge").PerformClick();
+
+                    Assert.Contains(shown, s => s.Contains("充值成功"));
+                    Assert.True(recharge.IsDisposed);
+                    Model_ErpMemberCard card = new BLL_ErpMemberCard().GetModel("Mc_Number", number);
+                    Assert.Equal(550m, card.Mc_Money);
+                    Assert.Equal(550m, card.Mc_TotalMoney);
+                    DataTable records = new BLL_ErpMemberCardRechargeRecord().GetList("Mcrr_Number='" + number + "'", "ID desc").Tables[0];
+                    Assert.Equal(1, records.Rows.Count);
+                    Assert.Equal("ZFFSXJ", records.Rows[0]["Mcrr_PaymentMethod"].ToString().Trim());
+                    Assert.Equal(500m, Convert.ToDecimal(records.Rows[0]["Mcrr_RechargeAmount"]));
+                    Assert.Equal(50m, Convert.ToDecimal(records.Rows[0]["Mcrr_DonateAmount"]));
+                }
+            }
+        }
+
+        [Fact]
+        public void AnOrdersReportDataFillsTheSavedTemplateWithoutAPrinter()
+        {
+            string user = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+            Assert.True(new BLL_ErpOrder().Add(new Model_ErpOrder
+            {
+                Ord_Number = "WD20260001",
+                Ord_SinceOrderNumber = "",
+                Ord_SeriesName = "婚纱套系A",
+                Ord_SeriesPrice = 3999m,
+                Ord_Price = 3999m,
+                Ord_Type = "婚纱",
+                Ord_CreateName = user
+            }));
+            foreach (var product in new[] { Tuple.Create("相册", 1), Tuple.Create("摆台", 2) })
+            {
+                Assert.True(new BLL_ErpOrderProductList().Add(new Model_ErpOrderProductList
+                {
+                    OPlist_OrderNumber = "WD20260001",
+                    OPlist_ProdName = product.Item1,
+                    OPlist_ProdQuantity = product.Item2,
+                    OPlist_Type = "1"
+                }));
+            }
+
+            // The layout as OrdersReportPrintFormMain's 保存 writes it for the 订单报表 of the wedding edition (without
+            // its update time and user: tb_ErpReportModel has no Rmd_UpdateDateTime / Rmd_UpdateName columns yet).
+            string label = "{{Name:\"{0}\",Value:\"{0}\",Column:\"{1}\",Type:\"{2}\",LocationWidth:\"10\",LocationHigh:\"{3}\",Align:\"Left\",WordPitch:\"0\","
+                + "SizeWidth:\"300\",SizeHigh:\"40\",FontSize:\"9\",DateFormat:\"{4}\",MoneyFormat:\"{5}\",ToUpper:\"False\"}}";
+            string strJion = ":[" + string.Join(",",
+                string.Format(label, "lblOrd_Number", "Ord_Number", "NvarChar", 10, "", ""),
+                string.Format(label, "lblOrd_SeriesName", "Ord_SeriesName", "NvarChar", 60, "", ""),
+                string.Format(label, "lblOrd_SeriesPrice", "Ord_SeriesPrice", "Decimal", 110, "", "#.00"),
+                string.Format(label, "lblOrd_TakenStages", "Ord_TakenStages", "NvarChar", 160, "", ""),
+                string.Format(label, "lblOrd_NowDatetime", "Ord_NowDatetime", "DateTime", 210, "yyyy-MM-dd", "")) + "]";
+            System.Collections.Hashtable values = new System.Collections.Hashtable();
+            values["PhotoPath"] = "";
+            values["ModelJion"] = ":[{Name:\"panlModel\",IsPrint:\"False\",SizeWidth:\"800\",SizeHigh:\"600\"}]";
+            values["StrJion"] = strJion;
+            System.Collections.Hashtable where = new System.Collections.Hashtable();
+            where["EnglishName"] = "OrderReport_Wedding";
+            System.Collections.Hashtable update = new System.Collections.Hashtable();
+            update["htdata"] = values;
+            update["htwhere"] = where;
+            Assert.True((bool)new BLL_ErpReportModel().EditToReportModel(update)["ReturnFlag"]);
+
+            // The preview is closed as soon as it shows; nothing is sent to a printer.
+            bool previewed = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                PrintPreviewDialog preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
+                if (preview == null) return;
+                timer.Stop();
+                previewed = true;
+                preview.Close();
+            };
+            var report = new OBLERIX.Software.MainBusiness.ReportPrint.ReportPrintDataClass();
+            timer.Start();
+            string result = report.GetOrderReportData("WD20260001", "OrderReport_Wedding");
+            timer.Dispose();
+
+            Assert.Equal("", result);
+            Assert.True(previewed);
+            Panel page = (Panel)typeof(OBLERIX.Software.MainBusiness.ReportPrint.ReportPrintDataClass)
+                .GetField("Nowpanel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report);
+            Assert.Equal(new System.Drawing.Size(800, 600), page.Size);
+            Dictionary<string, string> printed = page.Controls.Cast<Control>().ToDictionary(c => c.Name, c => c.Text);
+            Assert.Equal("WD20260001", printed["lblOrd_Number"]);
+            Assert.Equal("婚纱套系A", printed["lblOrd_SeriesName"]);
+            Assert.Equal("3999.00", printed["lblOrd_SeriesPrice"]);
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), printed["lblOrd_NowDatetime"]);
+            Assert.Contains("相册   数量：1", printed["lblOrd_TakenStages"]);
+            Assert.Contains("摆台   数量：2", printed["lblOrd_TakenStages"]);
+        }
+    }
+}
