@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts OBLERIX: builds it, creates the database in the SQL Server stand-in on first start, starts the stand-ins
-# of the studio server, the SMS gateway and the payment services, then the program (under a virtual display when
+# of the studio server, the SMS gateway, the payment services and the micro-album pages, then the program (under a virtual display when
 # there is no desktop).
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -12,7 +12,7 @@ if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
 fi
 pids=""
-for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn; do
+for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn MicroAlbum/MicroAlbumStandIn; do
   dotnet build "stubs/$stub.csproj" -c Release -nologo -v q
   mono "stubs/$(dirname $stub)/bin/Release/net48/$(basename $stub).exe" &
   pids="$pids $!"

@@ -2111,7 +2111,9 @@ CREATE TABLE [dbo].[tb_ErpReportModel] (
 	[Rmd_ModelJion] nvarchar(max) NULL,
 	[Rmd_PhotoPath] nvarchar(max) NULL,
 	[Rmd_ChineseName] nvarchar(max) NULL,
-	[Rmd_VersionName] nvarchar(max) NULL
+	[Rmd_VersionName] nvarchar(max) NULL,
+	[Rmd_UpdateDateTime] datetime NULL,
+	[Rmd_UpdateName] nvarchar(max) NULL
 )
 GO
 
@@ -5718,11 +5720,11 @@ SELECT t.ID AS [ID],
 	t.[Oiae_Type],
 	t.[Oiae_UpdateDateTime],
 	t.[Oiae_UpdateName],
-	t.[Oiae_PersonHandlingName],
-	t.[Oiae_PaymentMethodName],
-	t.[Oiae_FinancialAuditPeopleName],
-	t.[Oiae_ManagerAuditPeopleName],
-	t.[Oiae_CEOAuditPeopleName],
+	dbo.fn_CheckUserIDGetUserName(t.Oiae_PersonHandling) AS [Oiae_PersonHandlingName],
+	dbo.fn_GetClassCodeToName(t.Oiae_PaymentMethod, t.Oiae_PaymentMethod) AS [Oiae_PaymentMethodName],
+	dbo.fn_CheckUserIDGetUserName(t.Oiae_FinancialAuditPeople) AS [Oiae_FinancialAuditPeopleName],
+	dbo.fn_CheckUserIDGetUserName(t.Oiae_ManagerAuditPeople) AS [Oiae_ManagerAuditPeopleName],
+	dbo.fn_CheckUserIDGetUserName(t.Oiae_CEOAuditPeople) AS [Oiae_CEOAuditPeopleName],
 	t.[Oiae_ThePayerName],
 	u.[User_Account],
 	u.[User_BelongRoles],
@@ -7327,6 +7329,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_MemberMain_GoldMember] AS
 SELECT t.ID AS [ID],
+	(SELECT MAX(p.Mcpt_PackagePrice) FROM tb_ErpMemberCardPayment p WHERE p.Mcpt_Number = t.Mc_Number) AS [套系金额],
 	t.[Mc_CardType],
 	t.[Mc_CradNumber],
 	t.[Mc_CreateDatetime],

@@ -196,8 +196,7 @@ namespace OBLERIX.Tests.Jobs
                 }));
             }
 
-            // The layout as OrdersReportPrintFormMain's 保存 writes it for the 订单报表 of the wedding edition (without
-            // its update time and user: tb_ErpReportModel has no Rmd_UpdateDateTime / Rmd_UpdateName columns yet).
+            // The layout as OrdersReportPrintFormMain's 保存 writes it for the 订单报表 of the wedding edition.
             string label = "{{Name:\"{0}\",Value:\"{0}\",Column:\"{1}\",Type:\"{2}\",LocationWidth:\"10\",LocationHigh:\"{3}\",Align:\"Left\",WordPitch:\"0\","
                 + "SizeWidth:\"300\",SizeHigh:\"40\",FontSize:\"9\",DateFormat:\"{4}\",MoneyFormat:\"{5}\",ToUpper:\"False\"}}";
             string strJion = ":[" + string.Join(",",
@@ -210,6 +209,8 @@ namespace OBLERIX.Tests.Jobs
             values["PhotoPath"] = "";
             values["ModelJion"] = ":[{Name:\"panlModel\",IsPrint:\"False\",SizeWidth:\"800\",SizeHigh:\"600\"}]";
             values["StrJion"] = strJion;
+            values["UpdateDateTime"] = System.DateTime.Now.ToString();
+            values["UpdateName"] = "20141125111443713";
             System.Collections.Hashtable where = new System.Collections.Hashtable();
             where["EnglishName"] = "OrderReport_Wedding";
             System.Collections.Hashtable update = new System.Collections.Hashtable();
