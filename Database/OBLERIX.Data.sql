@@ -150,3 +150,7 @@ GO
 -- The administrator's lowest order discount (1 = no discount below the package price)
 UPDATE tb_ErpUser SET User_OrderDiscount = 1 WHERE User_Account = 'admin'
 GO
+
+-- Photo import: the picture file types the import dialogs offer (extensions joined by "|")
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ImageType', N'相片文件类型', '.jpg|.jpeg|.png|.bmp', 1, 'System', 10, '', '2020-01-01', 'System')
+GO

@@ -1311,7 +1311,7 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_ClothingName] nvarchar(max) NULL,
 	[Ordv_ClothingNumber] nvarchar(max) NULL,
 	[Ordv_ClothingRemark] nvarchar(max) NULL,
-	[Ordv_ClothingStatus] nvarchar(max) NULL,
+	[Ordv_ClothingStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_ClothingTime] datetime NULL,
 	[Ordv_CloudDesignUniquelyIdentify] nvarchar(max) NULL,
 	[Ordv_CloudLookStatus] nvarchar(max) NULL,
@@ -1321,18 +1321,18 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_CreateName] nvarchar(max) NULL,
 	[Ordv_DesignerDispatcher] nvarchar(max) NULL,
 	[Ordv_DesignerName] nvarchar(max) NULL,
-	[Ordv_DesignerStatus] nvarchar(max) NULL,
+	[Ordv_DesignerStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_DesignerTime] datetime NULL,
 	[Ordv_DesignValidation] nvarchar(max) NULL,
 	[Ordv_DigitalNumber] int NULL,
 	[Ordv_EarlyRepairDispatcher] nvarchar(max) NULL,
 	[Ordv_EarlyRepairName] nvarchar(max) NULL,
-	[Ordv_EarlyRepairStatus] nvarchar(max) NULL,
+	[Ordv_EarlyRepairStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_EarlyRepairTime] datetime NULL,
 	[Ordv_FilmSelectionDispatcher] nvarchar(max) NULL,
 	[Ordv_FilmSelectionDispatchTime] datetime NULL,
 	[Ordv_FilmSelectionName] nvarchar(max) NULL,
-	[Ordv_FilmSelectionStatus] nvarchar(max) NULL,
+	[Ordv_FilmSelectionStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_FilmSelectionTime] datetime NULL,
 	[Ordv_IntoBottomAddPickQuantity] int NULL,
 	[Ordv_IntoBottomQuantity] int NULL,
@@ -1344,14 +1344,14 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_LookDesignDispatcher] nvarchar(max) NULL,
 	[Ordv_LookDesignDispatchTime] datetime NULL,
 	[Ordv_LookDesignName] nvarchar(max) NULL,
-	[Ordv_LookDesignStatus] nvarchar(max) NULL,
+	[Ordv_LookDesignStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_LookDesignTime] datetime NULL,
 	[Ordv_Number] nvarchar(max) NULL,
 	[Ordv_PhotoPassword] nvarchar(max) NULL,
 	[Ordv_RealAddPickQuantity] nvarchar(max) NULL,
 	[Ordv_RefinementDispatcher] nvarchar(max) NULL,
 	[Ordv_RefinementName] nvarchar(max) NULL,
-	[Ordv_RefinementStatus] nvarchar(max) NULL,
+	[Ordv_RefinementStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_RefinementTime] datetime NULL,
 	[Ordv_ReservationClothingDividedShop] nvarchar(max) NULL,
 	[Ordv_ReservationClothingName] nvarchar(max) NULL,
@@ -1369,7 +1369,7 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_ReservationRefinementName] nvarchar(max) NULL,
 	[Ordv_ReservationRefinementTime] datetime NULL,
 	[Ordv_ReservationSendPhotoName] nvarchar(max) NULL,
-	[Ordv_ReservationSendPhotoStatus] nvarchar(max) NULL,
+	[Ordv_ReservationSendPhotoStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_ReservationSendPhotoTime] datetime NULL,
 	[Ordv_SelectedPhotoType] nvarchar(max) NULL,
 	[Ordv_SelectionDesign] nvarchar(max) NULL,
@@ -1482,18 +1482,18 @@ GO
 
 CREATE TABLE [dbo].[tb_ErpOrderPhotoPrints] (
 	[ID] int IDENTITY(1,1) PRIMARY KEY,
-	[Opps_CompletedStatus] nvarchar(max) NULL,
+	[Opps_CompletedStatus] nvarchar(max) NULL DEFAULT '0',
 	[Opps_CompletedTime] datetime NULL,
 	[Opps_OrderNumber] nvarchar(max) NULL,
 	[Opps_PhotoArea] nvarchar(max) NULL,
 	[Opps_PhotoName] nvarchar(max) NULL,
 	[Opps_PhotoQuantity] int NULL,
 	[Opps_ReworkRemark] nvarchar(max) NULL,
-	[Opps_ReworkStatus] nvarchar(max) NULL,
+	[Opps_ReworkStatus] nvarchar(max) NULL DEFAULT '0',
 	[Opps_ReworkTime] datetime NULL,
 	[Opps_ReworName] nvarchar(max) NULL,
 	[Opps_SendName] nvarchar(max) NULL,
-	[Opps_SendStatus] nvarchar(max) NULL,
+	[Opps_SendStatus] nvarchar(max) NULL DEFAULT '0',
 	[Opps_SendTime] datetime NULL,
 	[Opps_SendVendor] nvarchar(max) NULL,
 	[Opps_UpdateDateTime] datetime NULL,
@@ -1541,7 +1541,7 @@ CREATE TABLE [dbo].[tb_ErpOrderProductList] (
 	[OPlist_CompletedHadLessQuantity] int NULL,
 	[OPlist_CompletedName] nvarchar(max) NULL,
 	[OPlist_CompletedQuantity] int NULL,
-	[OPlist_CompletedStatus] nvarchar(max) NULL,
+	[OPlist_CompletedStatus] nvarchar(max) NULL DEFAULT '0',
 	[OPlist_CostPrice] decimal(18,2) NULL,
 	[OPlist_CreateDatetime] datetime NULL,
 	[OPlist_CreateName] nvarchar(max) NULL,
@@ -1560,7 +1560,7 @@ CREATE TABLE [dbo].[tb_ErpOrderProductList] (
 	[OPlist_PickupName] nvarchar(max) NULL,
 	[OPlist_PickupQuantity] int NULL,
 	[OPlist_PickupRemark] nvarchar(max) NULL,
-	[OPlist_PickupStatus] nvarchar(max) NULL,
+	[OPlist_PickupStatus] nvarchar(max) NULL DEFAULT '0',
 	[OPlist_PickupTime] datetime NULL,
 	[OPlist_ProdName] nvarchar(max) NULL,
 	[OPlist_ProdNumber] nvarchar(max) NULL,
@@ -1572,14 +1572,14 @@ CREATE TABLE [dbo].[tb_ErpOrderProductList] (
 	[OPlist_ReservationTakeTime] datetime NULL,
 	[OPlist_ReworkRemark] nvarchar(max) NULL,
 	[OPlist_ReworkRemark2] nvarchar(max) NULL,
-	[OPlist_ReworkStatus] nvarchar(max) NULL,
+	[OPlist_ReworkStatus] nvarchar(max) NULL DEFAULT '0',
 	[OPlist_ReworkTime] datetime NULL,
 	[OPlist_ReworName] nvarchar(max) NULL,
 	[OPlist_ReworQuantity] int NULL,
 	[OPlist_SelectFilmProductLog] nvarchar(max) NULL,
 	[OPlist_SendName] nvarchar(max) NULL,
 	[OPlist_SendNumber] nvarchar(max) NULL,
-	[OPlist_SendStatus] nvarchar(max) NULL,
+	[OPlist_SendStatus] nvarchar(max) NULL DEFAULT '0',
 	[OPlist_SendTime] datetime NULL,
 	[OPlist_SendVendor] nvarchar(max) NULL,
 	[OPlist_Type] nvarchar(max) NULL,
@@ -1711,7 +1711,7 @@ CREATE TABLE [dbo].[tb_ErpOrdersPhotography] (
 	[Ordpg_OpenOrderSource] nvarchar(max) NULL,
 	[Ordpg_Photographer] nvarchar(max) NULL,
 	[Ordpg_PhotographyAssistant] nvarchar(max) NULL,
-	[Ordpg_PhotographyStatus] nvarchar(max) NULL,
+	[Ordpg_PhotographyStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordpg_PhotographyTime] datetime NULL,
 	[Ordpg_Remark] nvarchar(max) NULL,
 	[Ordpg_ReservationBootDivision] nvarchar(max) NULL,
@@ -2983,10 +2983,12 @@ GO
 
 -- ============================================================
 -- Views (plain forms: the columns the program reads; NewView_Order / NewView_Order_Vice are
--- the order and sub-order rows that the NewView_* screen views filter by order type)
+-- the order and sub-order rows that the NewView_* screen views filter by order type; the order
+-- workflow's and camera control book's views read the *Base forms and give 订单类型 the names
+-- their screen filters on)
 -- ============================================================
 
-CREATE VIEW [dbo].[NewView_Order] AS
+CREATE VIEW [dbo].[NewView_OrderBase] AS
 SELECT o.ID AS [ID],
 	o.[Ord_AfterAuthorize],
 	o.[Ord_AfterDiscount],
@@ -3405,7 +3407,6 @@ SELECT o.ID AS [ID],
 	o.Ord_Number AS [订单号],
 	o.Ord_Number AS [订单编号],
 	o.Ord_Number AS [sOrd_Number],
-	dbo.fn_CheckOrderType(o.Ord_Type) AS [订单类型],
 	dbo.fn_CheckOrderType(o.Ord_Type) AS [订单类别],
 	o.Ord_SeriesName AS [套系名称],
 	o.Ord_SeriesPrice AS [套系价格],
@@ -3529,7 +3530,13 @@ SELECT o.ID AS [ID],
 FROM tb_ErpOrder o LEFT JOIN tb_ErpOrderDigital d ON d.ID = (SELECT MIN(d2.ID) FROM tb_ErpOrderDigital d2 WHERE d2.Ordv_Number = o.Ord_Number) LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomerGroupMembers m2 INNER JOIN tb_ErpCustomer c2 ON c2.Cus_CustomerNumber = m2.GM_CustomerID WHERE m2.GM_CustomerGroupID = o.Ord_CustomerListID)
 GO
 
-CREATE VIEW [dbo].[NewView_Order_Vice] AS
+CREATE VIEW [dbo].[NewView_Order] AS
+SELECT b.*,
+	dbo.fn_CheckOrderType(b.Ord_Type) AS [订单类型]
+FROM NewView_OrderBase b
+GO
+
+CREATE VIEW [dbo].[NewView_Order_ViceBase] AS
 SELECT d.ID AS [ID],
 	o.[Ord_AfterAuthorize],
 	o.[Ord_AfterDiscount],
@@ -3948,7 +3955,6 @@ SELECT d.ID AS [ID],
 	o.Ord_Number AS [订单号],
 	o.Ord_Number AS [订单编号],
 	o.Ord_Number AS [sOrd_Number],
-	dbo.fn_CheckOrderType(o.Ord_Type) AS [订单类型],
 	dbo.fn_CheckOrderType(o.Ord_Type) AS [订单类别],
 	o.Ord_SeriesName AS [套系名称],
 	o.Ord_SeriesPrice AS [套系价格],
@@ -4070,6 +4076,12 @@ SELECT d.ID AS [ID],
 	d.Ordv_ViceNumber AS [副订单号],
 	d.Ordv_ViceNumber AS [副订单]
 FROM tb_ErpOrderDigital d INNER JOIN tb_ErpOrder o ON o.Ord_Number = d.Ordv_Number LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomerGroupMembers m2 INNER JOIN tb_ErpCustomer c2 ON c2.Cus_CustomerNumber = m2.GM_CustomerID WHERE m2.GM_CustomerGroupID = o.Ord_CustomerListID)
+GO
+
+CREATE VIEW [dbo].[NewView_Order_Vice] AS
+SELECT b.*,
+	dbo.fn_CheckOrderType(b.Ord_Type) AS [订单类型]
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[tempTB_AggregationCustomer] AS
@@ -8249,6 +8261,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8266,11 +8279,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8288,11 +8302,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8310,12 +8325,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8333,7 +8349,7 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
@@ -8344,6 +8360,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8361,12 +8378,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8384,12 +8402,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8407,12 +8426,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8430,12 +8450,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8453,11 +8474,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8475,11 +8497,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8497,12 +8520,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8520,7 +8544,7 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
@@ -8531,6 +8555,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8548,12 +8573,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8571,12 +8597,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8594,12 +8621,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLookDesign_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8617,12 +8645,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8640,11 +8669,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8662,11 +8692,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8684,12 +8715,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8707,7 +8739,7 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
@@ -8723,6 +8755,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8740,12 +8773,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8763,12 +8797,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8786,12 +8821,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPhotographed_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8809,12 +8845,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8832,11 +8869,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8854,11 +8892,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8876,12 +8915,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8899,7 +8939,7 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
@@ -8910,6 +8950,7 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8927,12 +8968,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8950,12 +8992,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8973,12 +9016,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainPickup_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -8996,12 +9040,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9019,11 +9064,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9041,11 +9087,12 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9063,12 +9110,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9086,12 +9134,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9109,12 +9158,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9132,12 +9182,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9155,12 +9206,13 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainSelectDress_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影预约单' WHEN '1' THEN N'儿童摄影预约单' WHEN '2' THEN N'写真订单' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [电话],
 	NULL AS [服务人员2],
@@ -9178,7 +9230,7 @@ SELECT b.*,
 	NULL AS [录入时间],
 	NULL AS [摄影助理],
 	NULL AS [生日]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
@@ -9235,139 +9287,152 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱' WHEN '1' THEN N'儿童' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [看设计要求],
 	NULL AS [DesignerEndDateTime],
 	NULL AS [DesignerStartDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	NULL AS [设计],
 	NULL AS [精修],
 	NULL AS [初修完成期限],
 	NULL AS [精修完成期限],
 	NULL AS [设计完成期限],
 	NULL AS [初修]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	NULL AS [设计],
 	NULL AS [精修],
 	NULL AS [初修完成期限],
 	NULL AS [精修完成期限],
 	NULL AS [设计完成期限],
 	NULL AS [初修]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	NULL AS [设计],
 	NULL AS [精修],
 	NULL AS [初修完成期限],
 	NULL AS [精修完成期限],
 	NULL AS [设计完成期限],
 	NULL AS [初修]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	NULL AS [设计],
 	NULL AS [精修],
 	NULL AS [初修完成期限],
 	NULL AS [精修完成期限],
 	NULL AS [设计完成期限],
 	NULL AS [初修]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9378,11 +9443,12 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9393,11 +9459,12 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9408,12 +9475,13 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9424,12 +9492,13 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9440,12 +9509,13 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9456,12 +9526,13 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9472,12 +9543,13 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrange_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'E' WHEN '2' THEN N'X' END AS [订单类型],
 	NULL AS [LookDesignStartDateTime],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [TakePiecesEndDateTime],
@@ -9488,7 +9560,7 @@ SELECT b.*,
 	NULL AS [TakePiecesStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
@@ -9499,259 +9571,283 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelection_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
 	NULL AS [加挑金额],
 	NULL AS [加挑张数]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [刻盘状态],
 	NULL AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Almighty] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Almighty_Vice] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Children] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Children_Vice] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Portrait] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Portrait_Vice] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Wedding] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotographed_Wedding_Vice] AS
 SELECT b.*,
-	NULL AS [景点],
-	NULL AS [选衣状态],
+	CASE b.Ord_Type WHEN '0' THEN N'W' WHEN '1' THEN N'EE' WHEN '2' THEN N'T' END AS [订单类型],
+	b.Ordpg_Sights AS [景点],
+	dbo.fn_CheckOrderFilmSelectionStatus(b.Ordv_ClothingStatus) AS [选衣状态],
 	NULL AS [PhotographerStartDateTime],
 	NULL AS [是否查看全部景点],
-	NULL AS [化妆助理],
-	NULL AS [拍摄助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_MakeupAssistant) AS [化妆助理],
+	dbo.fn_CheckUserIDGetUserName(b.Ordpg_PhotographyAssistant) AS [拍摄助理],
 	NULL AS [PhotographerEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
@@ -9980,184 +10076,204 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrints_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [宝长姓名],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrints_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [宝长姓名],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrints_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [宝长姓名],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityPhotosPrints_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [宝长姓名],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRefinedRepair_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱照' WHEN '1' THEN N'儿童照' WHEN '2' THEN N'写真照' END AS [订单类型],
 	NULL AS [RefinementStartDateTime],
 	NULL AS [RefinementEndDateTime],
 	NULL AS [加急日期],
 	NULL AS [加急]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityRepairPiece_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真摄影' END AS [订单类型],
 	NULL AS [EarlyRepairStartDateTime],
 	NULL AS [加急],
 	NULL AS [EarlyRepairEndDateTime]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
@@ -10481,36 +10597,40 @@ GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
 	NULL AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
 	NULL AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
 	NULL AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
 	NULL AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 

@@ -3685,9 +3685,6 @@ namespace OBLERIX.BLL
             /// </summary>
             [System.ComponentModel.Description("N8选版目录")]
             NemoN8UserDirectory = 6,
-            导入 = 7,
-            修饰导片 = 8,
-            SelectedFilm = 9,
         }
 
      

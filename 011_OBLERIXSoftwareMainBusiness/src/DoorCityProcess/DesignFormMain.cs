@@ -352,7 +352,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
 
                             /*对应文件夹路径*/
-                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(model.Ord_Type), SelectPhotoHandling.ImportExportType.导入, ord_number, photoname);
+                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(model.Ord_Type), SelectPhotoHandling.ImportExportType.DesignPiece, ord_number, photoname);
 
 
                             Model_ErpOrderDigital vmodel = dbll.GetModel(Convert.ToInt32(dgvData.CurrentRow.Cells["VID"].Value));

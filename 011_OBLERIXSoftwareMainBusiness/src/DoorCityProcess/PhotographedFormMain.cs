@@ -244,7 +244,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             }
 
                             Model_ErpOrder ord_model = obll.GetModel("Ord_Number", this.dgvData.CurrentRow.Cells["Ord_Number"].Value);
-                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.SelectedFilm, OrdNumber, SightsName);//获取导入路劲
+                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.PrimitivePicture, OrdNumber, SightsName);//获取导入路劲
                             Model_ErpOrderDigital ordv_model = dbll.GetModel(Convert.ToInt32(ID));
 
                             SelectPhotoHandling photoInfo = new SelectPhotoHandling(ord_model, ordv_model);

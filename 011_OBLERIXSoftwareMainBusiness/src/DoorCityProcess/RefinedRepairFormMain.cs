@@ -319,7 +319,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             Model_ErpOrder ord_model = obll.GetModel("Ord_Number", dgvData.CurrentRow.Cells["Ord_Number"].Value);
                             // The target folder comes from the order type, the order number and
                             // the shoot name. An empty shoot name is passed through unchanged.
-                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.导入, ordnumber, SightsName);
+                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.FineRetouch, ordnumber, SightsName);
                             Model_ErpOrderDigital vmodel = dbll.GetModel(Convert.ToInt32(dgvData.CurrentRow.Cells["VID"].Value));
                             SelectPhotoHandling SPH = new SelectPhotoHandling(ord_model, vmodel);
                             bool IsImp = false;

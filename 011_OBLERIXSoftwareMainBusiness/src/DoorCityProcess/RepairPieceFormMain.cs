@@ -332,7 +332,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // layout. This means Ord_Type must hold a number that converts with
                             // Convert.ToInt32. If it does not, the catch below reports it as an
                             // access-denied path error.
-                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.修饰导片, strOrdnumber, StrSightsName);
+                            DirectoryInfo strprht = SuccessfulLogin.GetImportPhotoPath((EnumPublic.OrderType)Convert.ToInt32(ord_model.Ord_Type), SelectPhotoHandling.ImportExportType.EarlyRetouch, strOrdnumber, StrSightsName);
                             Model_ErpOrderDigital vmodel = this.dbll.GetModel(Convert.ToInt32(this.dgvData.CurrentRow.Cells["VID"].Value));
 
                             SelectPhotoHandling spInstance = new SelectPhotoHandling(ord_model, vmodel);
