@@ -1314,8 +1314,8 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_ClothingStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_ClothingTime] datetime NULL,
 	[Ordv_CloudDesignUniquelyIdentify] nvarchar(max) NULL,
-	[Ordv_CloudLookStatus] nvarchar(max) NULL,
-	[Ordv_CloudSelectFilmStatus] nvarchar(max) NULL,
+	[Ordv_CloudLookStatus] nvarchar(max) NULL DEFAULT '0',
+	[Ordv_CloudSelectFilmStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_CloudUniquelyIdentify] nvarchar(max) NULL,
 	[Ordv_CreateDatetime] datetime NULL,
 	[Ordv_CreateName] nvarchar(max) NULL,
@@ -9574,8 +9574,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 GO
 
@@ -9584,8 +9584,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 GO
 
@@ -9594,8 +9594,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
@@ -9605,8 +9605,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
@@ -9616,8 +9616,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
@@ -9627,8 +9627,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
@@ -9638,8 +9638,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
@@ -9649,8 +9649,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO

@@ -137,6 +137,14 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
+        /// 保存选片：选片清单、选片状态、时间与选片人、加选张数，以及入册品的副订单
+        /// </summary>
+        public bool SaveSelectionFilm(string CurrentCompanyInfoID, string viceNumber, string selectionFilmString, string userID, Model_ErpOrderDigital orderDigitalModel, List<Model_ErpOrderProductList> _OrderProductList, string _DesignValidation = null)
+        {
+            return dal.SaveSelectionFilm(CurrentCompanyInfoID, viceNumber, selectionFilmString, userID, orderDigitalModel, _OrderProductList, _DesignValidation);
+        }
+
+        /// <summary>
         /// 根据订单号返回摄影阶段信息表
         /// </summary>
         /// <param name="orderNumber"></param>

@@ -94,41 +94,43 @@ namespace OBLERIX.ImageFunction
         }
 
         /// <summary>
-        /// 保存位图：按扩展名选格式(.jpg/.jpeg 按质量压缩)，目录不存在时创建
+        /// 保存位图：按扩展名选格式(.jpg/.jpeg 按质量压缩)，目录不存在时创建。
+        /// 经文件流写出，路径里的 \ 与 / 都当作目录分隔（与程序其余的文件操作一样）
         /// </summary>
         /// <param name="quality">JPEG 质量(0-100)</param>
         public static void SaveIamge(Bitmap bmp, long quality, string fileName)
         {
-            string dir = Path.GetDirectoryName(fileName);
+            string dir = fileName.Substring(0, Math.Max(0, fileName.LastIndexOfAny(new[] { '\\', '/' })));
             if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir))
             {
                 Directory.CreateDirectory(dir);
             }
             string ext = Path.GetExtension(fileName).ToLower();
+            using (FileStream fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             if (ext == ".jpg" || ext == ".jpeg" || ext == ".jpe")
             {
                 ImageCodecInfo jpeg = Array.Find(ImageCodecInfo.GetImageEncoders(), c => c.FormatID == ImageFormat.Jpeg.Guid);
                 using (EncoderParameters parameters = new EncoderParameters(1))
                 {
                     parameters.Param[0] = new EncoderParameter(Encoder.Quality, quality);
-                    bmp.Save(fileName, jpeg, parameters);
+                    bmp.Save(fs, jpeg, parameters);
                 }
             }
             else if (ext == ".bmp")
             {
-                bmp.Save(fileName, ImageFormat.Bmp);
+                bmp.Save(fs, ImageFormat.Bmp);
             }
             else if (ext == ".gif")
             {
-                bmp.Save(fileName, ImageFormat.Gif);
+                bmp.Save(fs, ImageFormat.Gif);
             }
             else if (ext == ".tif" || ext == ".tiff")
             {
-                bmp.Save(fileName, ImageFormat.Tiff);
+                bmp.Save(fs, ImageFormat.Tiff);
             }
             else
             {
-                bmp.Save(fileName, ImageFormat.Png);
+                bmp.Save(fs, ImageFormat.Png);
             }
         }
     }

@@ -12,8 +12,8 @@ using OBLERIX.Model;
 namespace OBLERIX.PhotoSelectSystem
 {
     /// <summary>
-    /// 选片：显示订单的原片缩略图，勾选相片，填写加选张数、金额与客人要求后，打印单张或打印小图（由打印事件交给报表）。
-    /// 订单没有导入原片时提示并自行释放。
+    /// 选片：显示订单的原片缩略图，勾选相片，填写加选张数、金额与客人要求后保存选片（已选相片再打开时已勾选），
+    /// 或打印单张、打印小图（由打印事件交给报表）。订单没有导入原片时提示并自行释放。
     /// </summary>
     public class MainPhotoSelect : PhotoBrowserForm
     {
@@ -36,6 +36,7 @@ namespace OBLERIX.PhotoSelectSystem
             Text = "选片 - " + orderModel.Ord_Number;
             lstvPhoto.CheckBoxes = true;
 
+            AddButton("保存", btnSave_Click);
             AddButton("打印小图", delegate { RaisePrint(EventPrintSmallmap); });
             AddButton("打印单张", delegate { RaisePrint(EventPrintSingle); });
             AddButton("客人要求", btnCustomerRequest_Click);
@@ -55,7 +56,75 @@ namespace OBLERIX.PhotoSelectSystem
                 return;
             }
             LoadPhotos(photos);
-            customerRequest = SelectInfo().CustomerRequest;
+            ProductSelectedPhotoInfo saved = SelectInfo();
+            foreach (ListViewItem item in lstvPhoto.Items)
+            {
+                item.Checked = saved.CheckingSelectPhotoListIsExist(item.Tag.ToString());
+            }
+            customerRequest = saved.CustomerRequest;
+            int count;
+            numPlusPickCount.Value = int.TryParse(digitalModel.Ordv_RealAddPickQuantity, out count) ? count : 0;
+        }
+
+        /// <summary>
+        /// 保存选片：勾选的相片记入订单的每件入册品（订单没有入册品时记在套系下），连同客人要求、加选张数、选片状态、选片人与时间，
+        /// 经 BLL_ErpOrder.SaveSelectionFilm 存入副订单；加选金额记为此副订单的选片二销（加挑）
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (lstvPhoto.CheckedItems.Count == 0)
+            {
+                MessageBoxCustom.Show("请勾选相片", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
+            BLL_ErpOrder orderBll = new BLL_ErpOrder();
+            List<Model_ErpOrderProductList> products = orderBll.GetOrderProductList(orderModel.Ord_Number, digitalModel.Ordv_ViceNumber, OBLERIX.DAL.OrderProductType.制作商品);
+            ProductSelectedPhotoInfo info = new ProductSelectedPhotoInfo();
+            info.CustomerRequest = customerRequest;
+            List<string[]> entries = products.ConvertAll(p => new[] { p.OPlist_ProdName, p.OPlist_UniquelyIdentity });
+            if (entries.Count == 0)
+            {
+                entries.Add(new[] { orderModel.Ord_SeriesName, digitalModel.Ordv_ViceNumber });
+            }
+            foreach (string[] entry in entries)
+            {
+                ProductSelectedInfo product = new ProductSelectedInfo(info);
+                product.ProductName = entry[0];
+                product.UniquelyIdentity = entry[1];
+                foreach (ListViewItem item in lstvPhoto.CheckedItems)
+                {
+                    product.AddPhoto(item.Tag.ToString());
+                }
+                info.AddProduct(product);
+            }
+            string userID = BLL_ErpUser.UsersModel.User_EmployeeID;
+            DateTime now = DateTime.Now;
+            digitalModel.Ordv_FilmSelectionStatus = "1";
+            digitalModel.Ordv_FilmSelectionTime = now;
+            digitalModel.Ordv_RealAddPickQuantity = numPlusPickCount.Value.ToString();
+            if (!orderBll.SaveSelectionFilm(BLL_ErpUser.UsersModel.User_DividedShop, digitalModel.Ordv_ViceNumber, info.ProductSelectedPhotoInfoString, userID, digitalModel, products))
+            {
+                MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
+            digitalModel.Ordv_SelectionFilm = info.ProductSelectedPhotoInfoString;
+            if (numPlusPickAmount.Value > 0)
+            {
+                Model_ErpPlusPickItems plusPick = new Model_ErpPlusPickItems();
+                plusPick.Plu_Number = BLL_ErpCustomer.GetLateStagePlusPickNumber();
+                plusPick.Plu_OrdNumber = orderModel.Ord_Number;
+                plusPick.Plu_OrdViceNumber = digitalModel.Ordv_ViceNumber;
+                plusPick.Plu_Amount = numPlusPickAmount.Value;
+                plusPick.Plu_Goods = "加选" + numPlusPickCount.Value + "张";
+                plusPick.Plu_SourceType = "1";
+                plusPick.Plu_TwoPinsCategory = BLL_ErpSystemCategory.GetSysTemCategoryCode(SysTemCategoryCodeType.选片二销);
+                plusPick.Plu_RecordedPerson = userID;
+                plusPick.Plu_DividedShop = BLL_ErpUser.UsersModel.User_DividedShop;
+                plusPick.Plu_CreateTime = now;
+                new BLL_ErpPlusPickItems().Add(plusPick);
+                numPlusPickAmount.Value = 0;
+            }
+            MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
         }
 
         private ProductSelectedPhotoInfo SelectInfo()
