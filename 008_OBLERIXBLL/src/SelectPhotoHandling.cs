@@ -2294,6 +2294,8 @@ namespace OBLERIX.BLL
         /// <param name="sightsName"></param>
         public static string GetParentDirectoryNameString(string photoFullFileName, string sightsName = "", bool isHandleOldData = false)
         {
+            // A file listing may join the folder and the file name with '/', the folders below are found by '\\'
+            photoFullFileName = photoFullFileName.Replace('/', '\\');
             string orderNumberString = "";
             string scS = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.DesignPiece) + "\\";
             string fineS = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.FineRetouch) + "\\";
