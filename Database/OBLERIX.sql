@@ -9382,24 +9382,24 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Almighty] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
-	NULL AS [设计],
-	NULL AS [精修],
-	NULL AS [初修完成期限],
-	NULL AS [精修完成期限],
-	NULL AS [设计完成期限],
-	NULL AS [初修]
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
+	b.Ordv_ReservationEarlyRepairTime AS [初修完成期限],
+	b.Ordv_ReservationRefinementTime AS [精修完成期限],
+	b.Ordv_ReservationDesignerTime AS [设计完成期限],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationEarlyRepairName), '') + ' ' + dbo.fn_CheckOrderEarlyRepairStatus(b.Ordv_EarlyRepairStatus) AS [初修]
 FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Children] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
-	NULL AS [设计],
-	NULL AS [精修],
-	NULL AS [初修完成期限],
-	NULL AS [精修完成期限],
-	NULL AS [设计完成期限],
-	NULL AS [初修]
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
+	b.Ordv_ReservationEarlyRepairTime AS [初修完成期限],
+	b.Ordv_ReservationRefinementTime AS [精修完成期限],
+	b.Ordv_ReservationDesignerTime AS [设计完成期限],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationEarlyRepairName), '') + ' ' + dbo.fn_CheckOrderEarlyRepairStatus(b.Ordv_EarlyRepairStatus) AS [初修]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
@@ -9407,12 +9407,12 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Portrait] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
-	NULL AS [设计],
-	NULL AS [精修],
-	NULL AS [初修完成期限],
-	NULL AS [精修完成期限],
-	NULL AS [设计完成期限],
-	NULL AS [初修]
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
+	b.Ordv_ReservationEarlyRepairTime AS [初修完成期限],
+	b.Ordv_ReservationRefinementTime AS [精修完成期限],
+	b.Ordv_ReservationDesignerTime AS [设计完成期限],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationEarlyRepairName), '') + ' ' + dbo.fn_CheckOrderEarlyRepairStatus(b.Ordv_EarlyRepairStatus) AS [初修]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
@@ -9420,12 +9420,12 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Wedding] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
-	NULL AS [设计],
-	NULL AS [精修],
-	NULL AS [初修完成期限],
-	NULL AS [精修完成期限],
-	NULL AS [设计完成期限],
-	NULL AS [初修]
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
+	b.Ordv_ReservationEarlyRepairTime AS [初修完成期限],
+	b.Ordv_ReservationRefinementTime AS [精修完成期限],
+	b.Ordv_ReservationDesignerTime AS [设计完成期限],
+	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationEarlyRepairName), '') + ' ' + dbo.fn_CheckOrderEarlyRepairStatus(b.Ordv_EarlyRepairStatus) AS [初修]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO

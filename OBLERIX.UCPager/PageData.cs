@@ -6,11 +6,12 @@ using OBLERIX.Helper;
 namespace OBLERIX.UCPager
 {
     /// <summary>
-    /// 分页查询：从 TableName（表或视图）按 QueryCondition 取第 PageIndex 页，每页 PageSize 条；TotalCount 为符合条件的总条数
+    /// 分页查询：从 TableName（表或视图）按 QueryCondition 取第 PageIndex 页，每页 PageSize 条；TotalCount 为符合条件的总条数。
+    /// 页中的行号列 rowId 只在取全部字段（“*”）时留在结果里
     /// </summary>
     public class PageData
     {
-        private const string RowNumberColumn = "PageData_RowNumber";
+        private const string RowNumberColumn = "rowId";
 
         private int pageIndex = 1;
         private int pageSize = 20;
@@ -81,7 +82,7 @@ namespace OBLERIX.UCPager
             DataSet ds = SQLHelper.Query(sql,
                 new SqlParameter("@StartIndex", (PageIndex - 1) * PageSize + 1),
                 new SqlParameter("@EndIndex", PageIndex * PageSize));
-            if (ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains(RowNumberColumn))
+            if (fields != "*" && ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains(RowNumberColumn))
             {
                 ds.Tables[0].Columns.Remove(RowNumberColumn);
             }

@@ -229,23 +229,28 @@ namespace OBLERIX.BLL
         /// </summary>
         public DataSet GetView_DoorCityDigitalArrangeAnPaiWork(string strAndWhere, string isVis)
         {
-            string names;
+            string[] names;
             switch (isVis)
             {
                 case "0":
-                    names = "dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS 女宾姓名";
+                    names = new[] { "男宾姓名", "女宾姓名" };
                     break;
                 case "1":
-                    names = "dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS 家长姓名, dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS 宝贝姓名";
+                    names = new[] { "家长姓名", "宝贝姓名" };
                     break;
                 case "2":
-                    names = "dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS 客户姓名";
+                    names = new[] { "客户姓名" };
                     break;
                 default:
-                    names = "dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS [男/家姓名], dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS [女/宝姓名]";
+                    names = new[] { "[男/家姓名]", "[女/宝姓名]" };
                     break;
             }
-            string inner = "select d.ID AS VID, o.Ord_DividedShop, o.Ord_Number AS 订单号, " + names + ","
+            string nameColumns = "dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS " + names[0] + (names.Length > 1 ? ", dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS " + names[1] : "");
+            // The columns in the order the arrangement screen lays out its cells: order, customers, then early repair, design
+            // and refinement staff with their deadlines; the staff numbers last.
+            string columns = "VID, 订单号, " + string.Join(", ", names) + ", 初修师, 初修期限, 设计师, 设计期限, 精修师, 精修期限,"
+                + " Ordv_ReservationEarlyRepairName, Ordv_ReservationRefinementName, Ordv_ReservationDesignerName";
+            string inner = "select d.ID AS VID, o.Ord_DividedShop, o.Ord_Number AS 订单号, " + nameColumns + ","
                 + " ue.User_Name AS 初修师, d.Ordv_ReservationEarlyRepairTime AS 初修期限, ur.User_Name AS 精修师, d.Ordv_ReservationRefinementTime AS 精修期限,"
                 + " ud.User_Name AS 设计师, d.Ordv_ReservationDesignerTime AS 设计期限,"
                 + " d.Ordv_ReservationEarlyRepairName, d.Ordv_ReservationRefinementName, d.Ordv_ReservationDesignerName"
@@ -253,7 +258,7 @@ namespace OBLERIX.BLL
                 + " left join tb_ErpUser ue on ue.User_EmployeeID = d.Ordv_ReservationEarlyRepairName"
                 + " left join tb_ErpUser ur on ur.User_EmployeeID = d.Ordv_ReservationRefinementName"
                 + " left join tb_ErpUser ud on ud.User_EmployeeID = d.Ordv_ReservationDesignerName";
-            return SQLHelper.Query("select * from (" + inner + ") t where 1=1 " + strAndWhere + " order by VID");
+            return SQLHelper.Query("select " + columns + " from (" + inner + ") t where 1=1 " + strAndWhere + " order by VID");
         }
 
         /// <summary>

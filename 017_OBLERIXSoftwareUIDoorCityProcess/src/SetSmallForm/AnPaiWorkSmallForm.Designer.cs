@@ -102,22 +102,6 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SetSmallForm
             this.dgvAnPaiWork.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvAnPaiWork.RowTemplate.Height = 23;
             this.dgvAnPaiWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvAnPaiWork.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dgvAnPaiWork_VID,
-            this.dgvAnPaiWork_col2,
-            this.dgvAnPaiWork_col3,
-            this.dgvAnPaiWork_col4,
-            this.dgvAnPaiWork_col5,
-            this.dgvAnPaiWork_col6,
-            this.dgvAnPaiWork_col7,
-            this.dgvAnPaiWork_col8,
-            this.dgvAnPaiWork_col9,
-            this.dgvAnPaiWork_col10,
-            this.dgvAnPaiWork_col11,
-            this.dgvAnPaiWork_col12,
-            this.dgvAnPaiWork_col13,
-            this.dgvAnPaiWork_col14,
-            this.dgvAnPaiWork_col15});
             this.dgvAnPaiWork.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAnPaiWork_CellDoubleClick);
             this.dgvAnPaiWork.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dgvAnPaiWork_Scroll);
             this.dgvAnPaiWork.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dgvAnPaiWork_ColumnWidthChanged);

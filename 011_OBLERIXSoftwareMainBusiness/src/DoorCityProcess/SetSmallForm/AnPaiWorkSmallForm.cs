@@ -346,7 +346,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                              //人员编号列不显示
                              if (tbl.Columns[i].ColumnName.Trim() != "Ordv_ReservationEarlyRepairName" && tbl.Columns[i].ColumnName.Trim() != "Ordv_ReservationDesignerName" && tbl.Columns[i].ColumnName.Trim() != "Ordv_ReservationRefinementName")
                              {
-                                 DataGridViewColumn col = new DataGridViewColumn();
+                                 DataGridViewColumn col = new DataGridViewTextBoxColumn();
                                  if (tbl.Columns[i].ColumnName.Trim() == "VID")
                                  {
                                      col.Visible = false;
