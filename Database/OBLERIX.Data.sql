@@ -26,7 +26,7 @@ GO
 
 -- The administrator account
 INSERT INTO tb_ErpUser (User_Account, User_Name, User_Password, User_EmployeeID, User_Department, User_Positions, User_BelongRoles, User_Competence, User_Sex, User_Status, User_IsDisable, User_DividedShop, User_CreateDatetime, User_CreateName)
-VALUES ('admin', N'管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '20141125111443713', N'管理部', N'管理员', 'administrators,', '', N'男', N'在职', 0, 'SSN001', '2020-01-01', 'System')
+VALUES ('admin', N'管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '20141125111443713', '1', N'管理员', 'administrators,', '', N'男', N'在职', 0, 'SSN001', '2020-01-01', 'System')
 GO
 
 -- The administrator's rights entry (BLL_ErpUser.GetSpecifiedUserRightsTable)
@@ -42,6 +42,9 @@ GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户来源', 'AAAAAAF', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'证件照', 'AAAAABZ', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+-- Package categories: the order screens' package tree starts from this root, which the package screens read as ID 5
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'事项类别', 'AAASXLB', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
@@ -82,6 +85,8 @@ GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'服务项目分类', 'BFAFADBEEJBAADDFE', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'订单类别', 'BFAGAHBFDGCABAJIH', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'亲友关系', 'BFABDBAJBJCEBDJCJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 -- A few entries under the roots that forms list at once
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'现金', 'ZFFSXJ', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBACCAFCCEAGAIHH'
@@ -135,10 +140,6 @@ GO
 INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('FinancePayment_Children', '', '', '', N'收款凭据', N'儿童版')
 GO
 INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('FinancePayment_Wedding', '', '', '', N'收款凭据', N'婚纱版')
-GO
-
--- Package categories (the order screens' package tree starts from this root)
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 
 -- Order saving: the goods cost ratio; bookings: the daily booking reminder threshold (first part of "n|...")

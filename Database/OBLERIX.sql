@@ -2952,15 +2952,15 @@ GO
 -- Member grade: the highest grade whose starting amount the card's money reaches
 CREATE FUNCTION dbo.fn_GetMembeRating(@mcNumber nvarchar(100), @money decimal(18,2)) RETURNS nvarchar(100) AS BEGIN RETURN ((SELECT MAX(Mcgs_GradeName) FROM tb_ErpMemberCardGradeSet g WHERE g.Mcgs_AmountStart = (SELECT MAX(Mcgs_AmountStart) FROM tb_ErpMemberCardGradeSet WHERE Mcgs_AmountStart <= @money))) END
 GO
--- Customer of an order's customer group: @index = 1 first member, 2 second (by entry order);
--- @field 1 name, 2 sex, 3 telephone, 4 region
-CREATE FUNCTION dbo.fn_GetCustomer(@groupID nvarchar(100), @index int, @field int) RETURNS nvarchar(500) AS BEGIN RETURN ((SELECT MAX(CASE @field WHEN 1 THEN c.Cus_Name WHEN 2 THEN dbo.fn_CheckSex(c.Cus_Sex) WHEN 3 THEN c.Cus_Telephone WHEN 4 THEN c.Cus_Region ELSE c.Cus_Name END) FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID WHERE m.GM_CustomerGroupID = @groupID AND (SELECT COUNT(1) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = @groupID AND m2.ID <= m.ID) = @index)) END
+-- Customer of an order: @groupID is the order's customer numbers separated by commas (Ord_CustomerListID, as the order
+-- screens save it); @index = 1 the first of them, 2 the second; @field 1 name, 2 sex, 3 telephone, 4 region
+CREATE FUNCTION dbo.fn_GetCustomer(@groupID nvarchar(4000), @index int, @field int) RETURNS nvarchar(500) AS BEGIN RETURN ((SELECT MAX(CASE @field WHEN 1 THEN c.Cus_Name WHEN 2 THEN dbo.fn_CheckSex(c.Cus_Sex) WHEN 3 THEN c.Cus_Telephone WHEN 4 THEN c.Cus_Region ELSE c.Cus_Name END) FROM tb_ErpCustomer c WHERE CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') > 0 AND LEN(LEFT(@groupID, CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') - 1)) - LEN(REPLACE(LEFT(@groupID, CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') - 1), ',', '')) = @index - 1)) END
 GO
 -- Children's orders: @child = 0 the parent, 1 the child (Cus_Type '儿童'), the @index-th of them
-CREATE FUNCTION dbo.fn_GetCustomerName(@groupID nvarchar(100), @index int, @field int, @child int) RETURNS nvarchar(500) AS BEGIN RETURN ((SELECT MAX(CASE @field WHEN 3 THEN c.Cus_Telephone ELSE c.Cus_Name END) FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID WHERE m.GM_CustomerGroupID = @groupID AND (CASE WHEN c.Cus_Type = N'儿童' THEN 1 ELSE 0 END) = @child AND (SELECT COUNT(1) FROM tb_ErpCustomerGroupMembers m2 INNER JOIN tb_ErpCustomer c2 ON c2.Cus_CustomerNumber = m2.GM_CustomerID WHERE m2.GM_CustomerGroupID = @groupID AND (CASE WHEN c2.Cus_Type = N'儿童' THEN 1 ELSE 0 END) = @child AND m2.ID <= m.ID) = @index)) END
+CREATE FUNCTION dbo.fn_GetCustomerName(@groupID nvarchar(4000), @index int, @field int, @child int) RETURNS nvarchar(500) AS BEGIN RETURN ((SELECT MAX(CASE @field WHEN 3 THEN c.Cus_Telephone ELSE c.Cus_Name END) FROM tb_ErpCustomer c WHERE CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') > 0 AND (CASE WHEN c.Cus_Type = N'儿童' THEN 1 ELSE 0 END) = @child AND (SELECT COUNT(1) FROM tb_ErpCustomer c2 WHERE CHARINDEX(',' + c2.Cus_CustomerNumber + ',', ',' + @groupID + ',') BETWEEN 1 AND CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') AND (CASE WHEN c2.Cus_Type = N'儿童' THEN 1 ELSE 0 END) = @child) = @index)) END
 GO
 -- Wedding day of an order's main contact
-CREATE FUNCTION dbo.fn_GetCustomerDayForMarriage(@groupID nvarchar(100), @index int) RETURNS datetime AS BEGIN RETURN ((SELECT MAX(c.Cus_DayForMarriage) FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID WHERE m.GM_CustomerGroupID = @groupID AND (SELECT COUNT(1) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = @groupID AND m2.ID <= m.ID) = @index)) END
+CREATE FUNCTION dbo.fn_GetCustomerDayForMarriage(@groupID nvarchar(4000), @index int) RETURNS datetime AS BEGIN RETURN ((SELECT MAX(c.Cus_DayForMarriage) FROM tb_ErpCustomer c WHERE CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') > 0 AND LEN(LEFT(@groupID, CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') - 1)) - LEN(REPLACE(LEFT(@groupID, CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + @groupID + ',') - 1), ',', '')) = @index - 1)) END
 GO
 -- What an order still owes: its package price plus added items, less what was paid on it
 CREATE FUNCTION dbo.fn_GetOrderArrears(@ordNumber nvarchar(100)) RETURNS decimal(18,2) AS BEGIN RETURN (COALESCE((SELECT MAX(Ord_SeriesPrice) FROM tb_ErpOrder WHERE Ord_Number = @ordNumber), 0) + COALESCE((SELECT SUM(Plu_Amount) FROM tb_ErpPlusPickItems WHERE Plu_OrdNumber = @ordNumber), 0) - COALESCE((SELECT SUM(Pay_AmountOf) FROM tb_ErpPayment WHERE Pay_OrdNumber = @ordNumber), 0)) END
@@ -3526,7 +3526,7 @@ SELECT o.ID AS [ID],
 	d.Ordv_ClothingName AS [礼服师ID],
 	d.Ordv_ViceNumber AS [副订单号],
 	d.Ordv_ViceNumber AS [副订单]
-FROM tb_ErpOrder o LEFT JOIN tb_ErpOrderDigital d ON d.ID = (SELECT MIN(d2.ID) FROM tb_ErpOrderDigital d2 WHERE d2.Ordv_Number = o.Ord_Number) LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomerGroupMembers m2 INNER JOIN tb_ErpCustomer c2 ON c2.Cus_CustomerNumber = m2.GM_CustomerID WHERE m2.GM_CustomerGroupID = o.Ord_CustomerListID)
+FROM tb_ErpOrder o LEFT JOIN tb_ErpOrderDigital d ON d.ID = (SELECT MIN(d2.ID) FROM tb_ErpOrderDigital d2 WHERE d2.Ordv_Number = o.Ord_Number) LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomer c2 WHERE c2.Cus_CustomerNumber = o.Ord_MainContact)
 GO
 
 CREATE VIEW [dbo].[NewView_Order_Vice] AS
@@ -4069,7 +4069,7 @@ SELECT d.ID AS [ID],
 	d.Ordv_ClothingName AS [礼服师ID],
 	d.Ordv_ViceNumber AS [副订单号],
 	d.Ordv_ViceNumber AS [副订单]
-FROM tb_ErpOrderDigital d INNER JOIN tb_ErpOrder o ON o.Ord_Number = d.Ordv_Number LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomerGroupMembers m2 INNER JOIN tb_ErpCustomer c2 ON c2.Cus_CustomerNumber = m2.GM_CustomerID WHERE m2.GM_CustomerGroupID = o.Ord_CustomerListID)
+FROM tb_ErpOrderDigital d INNER JOIN tb_ErpOrder o ON o.Ord_Number = d.Ordv_Number LEFT JOIN tb_ErpOrdersPhotography p ON p.ID = (SELECT MIN(p2.ID) FROM tb_ErpOrdersPhotography p2 WHERE p2.Ordpg_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpOrderDigitalStatus s ON s.ID = (SELECT MIN(s2.ID) FROM tb_ErpOrderDigitalStatus s2 WHERE s2.Ords_ViceNumber = d.Ordv_ViceNumber) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_CustomerGroupID = o.Ord_CustomerListID) LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomer c2 WHERE c2.Cus_CustomerNumber = o.Ord_MainContact)
 GO
 
 CREATE VIEW [dbo].[tempTB_AggregationCustomer] AS
@@ -4165,7 +4165,7 @@ SELECT c.ID AS [ID],
 	g.[GP_BelongsPersonID],
 	g.[GP_CreateDatetime],
 	g.[GP_CreateName],
-	g.[GP_CustomerGroupID],
+	ISNULL(g.GP_CustomerGroupID, o.Ord_CustomerListID) AS [GP_CustomerGroupID],
 	g.[GP_CustomerSource],
 	g.[GP_CustomerStatus],
 	g.[GP_CustomerType],
@@ -4176,7 +4176,7 @@ SELECT c.ID AS [ID],
 	g.[GP_ISIntentionCustomer],
 	g.[GP_LossReason],
 	g.[GP_LossType],
-	g.[GP_OrderNumber],
+	o.Ord_Number AS [GP_OrderNumber],
 	g.[GP_RecoverDateTime],
 	g.[GP_Remark],
 	g.[GP_ReminderTime],
@@ -4185,7 +4185,7 @@ SELECT c.ID AS [ID],
 	g.[GP_UpdateDatetime],
 	g.[GP_UpdateName],
 	g.[GP_IntroducerCustomerIDName],
-	m.[GM_CustomerGroupID],
+	ISNULL(m.GM_CustomerGroupID, o.Ord_CustomerListID) AS [GM_CustomerGroupID],
 	m.[GM_DividedShop],
 	m.[GM_IsOrder],
 	m.[GM_IsOrderNumber],
@@ -4206,7 +4206,7 @@ SELECT c.ID AS [ID],
 	mc.Cus_MicroSignal AS [M_Cus_MicroSignal],
 	(SELECT MAX(k.Mc_CradNumber) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CradNumber],
 	(SELECT MAX(k.Mc_CardType) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CardType],
-	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = g.GP_OrderNumber) AS [Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
 	dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
 	dbo.Fun_GetGregorianCalendar(c.Cus_DayForMarriage, c.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
@@ -4223,7 +4223,7 @@ SELECT c.ID AS [ID],
 	NULL AS [预约补款],
 	NULL AS [全款],
 	NULL AS [v160604]
-FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomerGroup g ON g.GP_CustomerGroupID = m.GM_CustomerGroupID LEFT JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID LEFT JOIN tb_ErpCustomerGroupMembers mm ON mm.ID = (SELECT MIN(m2.ID) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = g.GP_CustomerGroupID) LEFT JOIN tb_ErpCustomer mc ON mc.Cus_CustomerNumber = mm.GM_CustomerID
+FROM tb_ErpOrder o LEFT JOIN tb_ErpCustomer c ON c.ID = (SELECT MIN(c2.ID) FROM tb_ErpCustomer c2 WHERE c2.Cus_CustomerNumber = o.Ord_MainContact) LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_OrderNumber = o.Ord_Number) LEFT JOIN tb_ErpCustomerGroupMembers m ON m.ID = (SELECT MIN(m2.ID) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = g.GP_CustomerGroupID AND m2.GM_CustomerID = c.Cus_CustomerNumber) LEFT JOIN tb_ErpCustomer mc ON mc.ID = c.ID
 GO
 
 CREATE VIEW [dbo].[Vw_tempTB_AggregationCustomer] AS
@@ -4452,7 +4452,7 @@ SELECT c.ID AS [ID],
 	g.[GP_BelongsPersonID],
 	g.[GP_CreateDatetime],
 	g.[GP_CreateName],
-	g.[GP_CustomerGroupID],
+	ISNULL(g.GP_CustomerGroupID, o.Ord_CustomerListID) AS [GP_CustomerGroupID],
 	g.[GP_CustomerSource],
 	g.[GP_CustomerStatus],
 	g.[GP_CustomerType],
@@ -4463,7 +4463,7 @@ SELECT c.ID AS [ID],
 	g.[GP_ISIntentionCustomer],
 	g.[GP_LossReason],
 	g.[GP_LossType],
-	g.[GP_OrderNumber],
+	o.Ord_Number AS [GP_OrderNumber],
 	g.[GP_RecoverDateTime],
 	g.[GP_Remark],
 	g.[GP_ReminderTime],
@@ -4472,12 +4472,12 @@ SELECT c.ID AS [ID],
 	g.[GP_UpdateDatetime],
 	g.[GP_UpdateName],
 	g.[GP_IntroducerCustomerIDName],
-	m.[GM_CustomerGroupID],
-	m.[GM_CustomerID],
+	ISNULL(m.GM_CustomerGroupID, o.Ord_CustomerListID) AS [GM_CustomerGroupID],
+	c.Cus_CustomerNumber AS [GM_CustomerID],
 	m.[GM_DividedShop],
 	m.[GM_IsOrder],
 	m.[GM_IsOrderNumber],
-	m.[GM_Master],
+	ISNULL(m.GM_Master, CASE WHEN c.Cus_CustomerNumber = o.Ord_MainContact THEN 1 ELSE 0 END) AS [GM_Master],
 	m.[GM_ProtagonistCustomer],
 	m.[GM_RelatedPersonID],
 	m.[GM_Relation],
@@ -4494,7 +4494,7 @@ SELECT c.ID AS [ID],
 	mc.Cus_MicroSignal AS [M_Cus_MicroSignal],
 	(SELECT MAX(k.Mc_CradNumber) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CradNumber],
 	(SELECT MAX(k.Mc_CardType) FROM tb_ErpMemberCard k WHERE k.Mc_CustomerNumber = c.Cus_CustomerNumber) AS [Mc_CardType],
-	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = g.GP_OrderNumber) AS [Ord_ViceOrderCount],
+	(SELECT COUNT(1) FROM tb_ErpOrderDigital v9 WHERE v9.Ordv_Number = o.Ord_Number) AS [Ord_ViceOrderCount],
 	dbo.Fun_GetGregorianCalendar(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
 	dbo.Fun_GetGregorianCalendarNowYearBirthday(c.Cus_Birthday, c.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
 	dbo.Fun_GetGregorianCalendar(c.Cus_DayForMarriage, c.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
@@ -4513,7 +4513,7 @@ SELECT c.ID AS [ID],
 	NULL AS [付款方式],
 	NULL AS [类别],
 	NULL AS [CountSum]
-FROM tb_ErpCustomerGroupMembers m INNER JOIN tb_ErpCustomerGroup g ON g.GP_CustomerGroupID = m.GM_CustomerGroupID LEFT JOIN tb_ErpCustomer c ON c.Cus_CustomerNumber = m.GM_CustomerID LEFT JOIN tb_ErpCustomerGroupMembers mm ON mm.ID = (SELECT MIN(m2.ID) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = g.GP_CustomerGroupID) LEFT JOIN tb_ErpCustomer mc ON mc.Cus_CustomerNumber = mm.GM_CustomerID
+FROM tb_ErpOrder o INNER JOIN tb_ErpCustomer c ON CHARINDEX(',' + c.Cus_CustomerNumber + ',', ',' + o.Ord_CustomerListID + ',') > 0 LEFT JOIN tb_ErpCustomerGroup g ON g.ID = (SELECT MIN(g2.ID) FROM tb_ErpCustomerGroup g2 WHERE g2.GP_OrderNumber = o.Ord_Number) LEFT JOIN tb_ErpCustomerGroupMembers m ON m.ID = (SELECT MIN(m2.ID) FROM tb_ErpCustomerGroupMembers m2 WHERE m2.GM_CustomerGroupID = g.GP_CustomerGroupID AND m2.GM_CustomerID = c.Cus_CustomerNumber) LEFT JOIN tb_ErpCustomer mc ON mc.ID = (SELECT MIN(c3.ID) FROM tb_ErpCustomer c3 WHERE c3.Cus_CustomerNumber = o.Ord_MainContact)
 GO
 
 CREATE VIEW [dbo].[View_CameraControlBookMainLately_Birthday] AS

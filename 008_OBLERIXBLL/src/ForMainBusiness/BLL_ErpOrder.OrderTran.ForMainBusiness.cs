@@ -9,7 +9,7 @@ namespace OBLERIX.BLL
     /// <summary>
     /// 门市开单（写真、儿童、婚纱）与预约加客保存订单的事务。开单窗体把各自算好的 SQL（景点、商品、服务、亲友客人、接单人员、日志）
     /// 放在 ht["Update"]，其余字段放在哈希表中：主客人（R 或 A、B 前缀的 Cus 字段）、订单（Ord 前缀）、收款与会员卡积分。
-    /// 这里把它们放进同一事务：新增或更新主客人，新增或更新订单，执行 ht["Update"]，有收款时记一笔收款，有会员卡时加介绍积分并记录。
+    /// 这里把它们放进同一事务：新增或更新主客人，新增（连同默认子单；编号已被占用的新订单不保存，提交后推进编号计数）或更新订单，执行 ht["Update"]，有收款时记一笔收款，有会员卡时加介绍积分并记录。
     /// </summary>
     public partial class BLL_ErpOrder
     {
@@ -22,6 +22,8 @@ namespace OBLERIX.BLL
         /// <summary>儿童开单保存（主客人即宝宝，为 R 前缀）。返回受影响的行数，失败时不大于 0。</summary>
         public int SQLCDoorCity_OnSingleChildrenFormMain_Tran(Hashtable ht)
         {
+            // 宝宝的客户类型为“儿童”（儿童开单按 Cus_Type = '儿童' 查找宝宝）
+            ht["RCusType"] = "儿童";
             return OrderTran(ht, new string[] { "R" });
         }
 
@@ -84,7 +86,12 @@ namespace OBLERIX.BLL
             {
                 return 0;
             }
-            return SQLHelper.ExecuteSqlTran(commands);
+            int result = SQLHelper.ExecuteSqlTran(commands);
+            if (result > 0 && isNewOrder)
+            {
+                UpdateOrderNumberRecord(Text(ht, "NowOrderNumber"), Text(ht, "UserName"), SDateTime.Now);
+            }
+            return result;
         }
 
         private int OrderTran(Hashtable ht, string[] customerPrefixes)
@@ -153,6 +160,7 @@ namespace OBLERIX.BLL
 
             // 订单
             string ordNumber = Text(ht, "OrdNumber");
+            bool newOrder = false;
             if (ordNumber != "" && ht.ContainsKey("OrdType"))
             {
                 Dictionary<string, object> order = new Dictionary<string, object>();
@@ -179,6 +187,12 @@ namespace OBLERIX.BLL
                 object exists = SQLHelper.GetSingle("select count(1) from tb_ErpOrder where Ord_Number = @Ord_Number", new SqlParameter("@Ord_Number", ordNumber));
                 if (exists != null && Convert.ToInt32(exists) > 0)
                 {
+                    // 新开订单的编号已被占用：推进编号计数，不保存
+                    if (!Flag(ht["CCusBool"]))
+                    {
+                        UpdateOrderNumberRecord(ordNumber, userName, SDateTime.Now);
+                        return 0;
+                    }
                     order["Ord_UpdateName"] = userName;
                     order["Ord_UpdateDateTime"] = now;
                     commands.Add(Update("tb_ErpOrder", order, "Ord_Number", ordNumber));
@@ -189,6 +203,15 @@ namespace OBLERIX.BLL
                     order["Ord_CreateName"] = userName;
                     order["Ord_CreateDateTime"] = now;
                     commands.Add(Insert("tb_ErpOrder", order));
+                    // 新订单的默认子单（订单号_001）
+                    Dictionary<string, object> digital = new Dictionary<string, object>();
+                    digital["Ordv_Number"] = ordNumber;
+                    digital["Ordv_ViceNumber"] = ordNumber + "_001";
+                    digital["Ordv_DigitalNumber"] = 0;
+                    digital["Ordv_CreateDatetime"] = now;
+                    digital["Ordv_CreateName"] = userName;
+                    commands.Add(Insert("tb_ErpOrderDigital", digital));
+                    newOrder = true;
                 }
             }
 
@@ -257,7 +280,13 @@ namespace OBLERIX.BLL
             {
                 return 0;
             }
-            return SQLHelper.ExecuteSqlTran(commands);
+            int result = SQLHelper.ExecuteSqlTran(commands);
+            // 新订单提交后才推进订单编号计数
+            if (result > 0 && newOrder)
+            {
+                UpdateOrderNumberRecord(ordNumber, userName, SDateTime.Now);
+            }
+            return result;
         }
 
         private static CommandInfo Insert(string table, Dictionary<string, object> fields)

@@ -141,13 +141,13 @@ namespace OBLERIX.ComponentLibrary
             if (node != null)
             {
                 treeView.SelectedNode = node;
-                this.Text = node.Text;
                 this.Tag = node.Tag;
+                this.Text = node.Text;
             }
             else
             {
-                this.Text = text;
                 this.Tag = null;
+                this.Text = text;
             }
         }
 
@@ -233,8 +233,8 @@ namespace OBLERIX.ComponentLibrary
                 return;
             }
             treeView.SelectedNode = node;
-            this.Text = node.Text;
             this.Tag = node.Tag;
+            this.Text = node.Text;
             dropDown.Close();
             if (ComboBoxTreeViewEx_TextChanged != null)
             {

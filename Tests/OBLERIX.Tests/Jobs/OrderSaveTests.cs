@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// The save of 婚纱开单 (OnSingleWeddingFormMain) through the screen: each new order keeps its own number, its
+    /// sub-order and its customers, whose names the order lists show.
+    /// </summary>
+    [Collection("WinForms")]
+    public class OrderSaveTests
+    {
+        public OrderSaveTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted the software.
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+            // A package category under the package root, a package of it with one sight.
+            SQLHelper.ExecuteSql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'TXLBHS', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB'",
+                new SqlParameter("@n", "婚纱套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpTheScenery (Tsc_Name, Tsc_Rating, Tcs_Category, Tsc_IsDisable) values (@n, 'BEBBBCADDEBFJDFFC', 1, '0')", new SqlParameter("@n", "海景"));
+            SQLHelper.ExecuteSql("insert into tb_ErpPackages (Pak_PackagesID, Pak_Name, Pak_PackagesClass, Pak_UnitPrice, Pak_IntoTheArchive, Pak_IntoTheBook, Pak_IsDisable) values ('TX0001', @n, 'TXLBHS', 3999, '30', '20', 0)",
+                new SqlParameter("@n", "浪漫套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpPackagesGiftMerchandise (Pgm_PackagesCode, Pgm_GiveType, Pgm_ProductNumber, Pgm_ProductName, Pgm_Quantity) select 'TX0001', 2, CAST(ID as nvarchar(20)), Tsc_Name, 1 from tb_ErpTheScenery");
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        /// <summary>
+        /// Fills a new wedding order as the clerk does, saves it (yes to the question, no deposit) and gives its number.
+        /// </summary>
+        private static string SaveWeddingOrder(string man, string woman, string telephone)
+        {
+            using (var form = new OBLERIX.Software.MainBusiness.DoorCityProcess.OnSingleWeddingFormMain())
+            {
+                form.Show();
+                Application.DoEvents();
+                ComboBoxTreeViewEx category = Find<ComboBoxTreeViewEx>(form, "cmbTaoXiCategory");
+                typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(category, new object[] { category.TreeView.Nodes[0], TreeViewAction.ByMouse });
+                foreach (string name in new[] { "cmbSeriesName", "cmbCustomerSource" })
+                {
+                    ComboBox box = Find<ComboBox>(form, name);
+                    box.SelectedIndex = box.Items.Count - 1;
+                }
+                Control person = Find<Control>(form, "txtOrdersPerson");
+                person.Text = SuccessfulLogin.LoginUserModel.User_Name;
+                person.Tag = SuccessfulLogin.LoginUserModel.User_EmployeeID + "|门市";
+                Find<Control>(form, "txtCus_Name1").Text = man;
+                Find<MaskedTextBox>(form, "txtCus_Telephone1").Text = "1380000000" + telephone;
+                Find<Control>(form, "txtCus_Name2").Text = woman;
+                Find<MaskedTextBox>(form, "txtCus_Telephone2").Text = "1390000000" + telephone;
+                Find<DateTimePicker>(form, "txtCus_DayForMarriage").Value = new DateTime(2027, 5, 20);
+
+                HashSet<Form> answered = new HashSet<Form>();
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !answered.Contains(f) && !(f is FrmLoadHandling));
+                    if (dialog == null) return;
+                    answered.Add(dialog);
+                    string button = dialog is FrmMessageBox ? (All(dialog).Any(c => c.Name == "btnYes") ? "btnYes" : "btnOK") : "btnCancel";
+                    Find<Button>(dialog, button).PerformClick();
+                };
+                timer.Start();
+                Find<Button>(form, "btnOrdersSave").PerformClick();
+                timer.Dispose();
+                string number = Find<Control>(form, "txtOrderNumber").Text.Trim();
+                form.Close();
+                return number;
+            }
+        }
+
+        [Fact]
+        public void EachNewWeddingOrderKeepsItsNumberSubOrderAndCustomersShownInTheOrderLists()
+        {
+            string first = SaveWeddingOrder("张伟", "王芳", "1");
+            string second = SaveWeddingOrder("李强", "赵敏", "2");
+
+            Assert.NotEqual("", first);
+            Assert.NotEqual(first, second);
+            foreach (var order in new[] { new[] { first, "张伟", "王芳" }, new[] { second, "李强", "赵敏" } })
+            {
+                // The sub-order the workflow stages start from.
+                Assert.Equal(1, Convert.ToInt32(SQLHelper.GetSingle("select count(1) from tb_ErpOrderDigital where Ordv_Number = @n and Ordv_ViceNumber = @v",
+                    new SqlParameter("@n", order[0]), new SqlParameter("@v", order[0] + "_001"))));
+                // The order report's view and the stage lists' customer view name the order's customers.
+                DataRow report = SQLHelper.Query("select 男宾姓名, 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", order[0])).Tables[0].Rows[0];
+                Assert.Equal(order[1], report["男宾姓名"].ToString());
+                Assert.Equal(order[2], report["女宾姓名"].ToString());
+                Assert.Equal(order[1], SQLHelper.GetSingle("select Cus_Name from tempTB_AggregationCustomer where GP_OrderNumber = @n", new SqlParameter("@n", order[0])).ToString());
+            }
+        }
+    }
+}
