@@ -2410,7 +2410,7 @@ CREATE TABLE [dbo].[tb_ErpTheScenery] (
 	[Tsc_Type] nvarchar(max) NULL,
 	[Tsc_UpdateDatetime] datetime NULL,
 	[Tsc_UpdateName] nvarchar(max) NULL,
-	[Tsc_IsDisable] nvarchar(max) NULL,
+	[Tsc_IsDisable] nvarchar(max) NULL DEFAULT '0',
 	[Tsc_Introduction] nvarchar(max) NULL,
 	[Tsc_DetailsOf] nvarchar(max) NULL,
 	[Tsc_Thumbnail] nvarchar(max) NULL,

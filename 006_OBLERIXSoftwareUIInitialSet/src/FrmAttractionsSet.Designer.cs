@@ -333,6 +333,7 @@ namespace OBLERIX.Software.UI.InitialSet
             this.cmbTcs_Category.Size = new System.Drawing.Size(150, 24);
             this.cmbTcs_Category.Name = "cmbTcs_Category";
             this.cmbTcs_Category.TabIndex = 6;
+            this.cmbTcs_Category.Items.AddRange(new object[] { "内景", "外景" });
             // 
             // cmbTsc_Rating
             // 

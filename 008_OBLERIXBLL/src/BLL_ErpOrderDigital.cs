@@ -598,11 +598,11 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
-        /// 数码子订单联合景点拍摄表(每个景点一行)查询(条件不带where、排序、查询列,空为全部列及景点拍摄行的 ID 作 JID)
+        /// 数码子订单联合景点拍摄表(每个景点一行)查询(条件不带where、排序、查询列,空为全部列及景点拍摄行的 ID 作 JID、子单的 ID 作 VID)
         /// </summary>
         public DataSet GetView_DigitslAndTheScenery(string StrWhere, string filedOrder, string ShowColumnName)
         {
-            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderDigital Left Join tb_ErpOrdersPhotography on Ordpg_ViceNumber = Ordv_ViceNumber", StrWhere, filedOrder, string.IsNullOrEmpty(ShowColumnName) ? "*, tb_ErpOrdersPhotography.ID AS JID" : ShowColumnName);
+            return new BLL_ErpOrder().GetView_Custom("tb_ErpOrderDigital Left Join tb_ErpOrdersPhotography on Ordpg_ViceNumber = Ordv_ViceNumber", StrWhere, filedOrder, string.IsNullOrEmpty(ShowColumnName) ? "*, tb_ErpOrdersPhotography.ID AS JID, tb_ErpOrderDigital.ID AS VID" : ShowColumnName);
         }
 	}
 }

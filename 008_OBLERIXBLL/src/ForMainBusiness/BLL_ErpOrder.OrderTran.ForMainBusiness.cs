@@ -16,7 +16,7 @@ namespace OBLERIX.BLL
         /// <summary>写真开单保存（主客人为 R 前缀）。返回受影响的行数，失败时不大于 0。</summary>
         public int SQLCDoorCity_OnSinglePortraitFormMain_Tran(Hashtable ht)
         {
-            return OrderTran(ht, new string[] { "R" });
+            return OrderTran(ht, new string[] { "R" }, true);
         }
 
         /// <summary>儿童开单保存（主客人即宝宝，为 R 前缀）。返回受影响的行数，失败时不大于 0。</summary>
@@ -24,13 +24,14 @@ namespace OBLERIX.BLL
         {
             // 宝宝的客户类型为“儿童”（儿童开单按 Cus_Type = '儿童' 查找宝宝）
             ht["RCusType"] = "儿童";
-            return OrderTran(ht, new string[] { "R" });
+            // 儿童开单的每个拍摄次数各是一个子单，由开单窗体的 SQL 新增
+            return OrderTran(ht, new string[] { "R" }, false);
         }
 
         /// <summary>婚纱开单保存（先生为 A 前缀，女士为 B 前缀）。返回受影响的行数，失败时不大于 0。</summary>
         public int SQLCDoorCity_OnSingleWeddingFormMain_Tran(Hashtable ht)
         {
-            return OrderTran(ht, new string[] { "A", "B" });
+            return OrderTran(ht, new string[] { "A", "B" }, true);
         }
 
         /// <summary>
@@ -94,7 +95,7 @@ namespace OBLERIX.BLL
             return result;
         }
 
-        private int OrderTran(Hashtable ht, string[] customerPrefixes)
+        private int OrderTran(Hashtable ht, string[] customerPrefixes, bool addSubOrder)
         {
             List<CommandInfo> commands = new List<CommandInfo>();
             string userName = Text(ht, "UserName");
@@ -203,14 +204,17 @@ namespace OBLERIX.BLL
                     order["Ord_CreateName"] = userName;
                     order["Ord_CreateDateTime"] = now;
                     commands.Add(Insert("tb_ErpOrder", order));
-                    // 新订单的默认子单（订单号_001）
-                    Dictionary<string, object> digital = new Dictionary<string, object>();
-                    digital["Ordv_Number"] = ordNumber;
-                    digital["Ordv_ViceNumber"] = ordNumber + "_001";
-                    digital["Ordv_DigitalNumber"] = 0;
-                    digital["Ordv_CreateDatetime"] = now;
-                    digital["Ordv_CreateName"] = userName;
-                    commands.Add(Insert("tb_ErpOrderDigital", digital));
+                    if (addSubOrder)
+                    {
+                        // 新订单的默认子单（订单号_001）
+                        Dictionary<string, object> digital = new Dictionary<string, object>();
+                        digital["Ordv_Number"] = ordNumber;
+                        digital["Ordv_ViceNumber"] = ordNumber + "_001";
+                        digital["Ordv_DigitalNumber"] = 0;
+                        digital["Ordv_CreateDatetime"] = now;
+                        digital["Ordv_CreateName"] = userName;
+                        commands.Add(Insert("tb_ErpOrderDigital", digital));
+                    }
                     newOrder = true;
                 }
             }

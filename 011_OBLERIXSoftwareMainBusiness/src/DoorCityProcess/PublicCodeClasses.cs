@@ -126,11 +126,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         {
             OrdersPersonnelSelectionSuperSmallForm frm = new OrdersPersonnelSelectionSuperSmallForm();
             frm.txtPersonnel = txtPersonnel;
-            if (frm.ShowDialog() == DialogResult.OK)
-            {
-                txtPersonnel.Text = frm.txtPersonnel.Text;
-                txtPersonnel.Tag = frm.txtPersonnel.Tag;
-            }
+            // 确定时选择框换上新的文本框（Text、Tag 为所选人员），关闭后读取；取消时仍是传入的文本框
+            frm.ShowDialog();
+            txtPersonnel.Text = frm.txtPersonnel.Text;
+            txtPersonnel.Tag = frm.txtPersonnel.Tag;
         }
 
         /// <summary>
