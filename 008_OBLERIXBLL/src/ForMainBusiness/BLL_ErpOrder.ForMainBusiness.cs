@@ -116,9 +116,11 @@ namespace OBLERIX.BLL
         /// </summary>
         public DataSet GetView_DoorCityPhotosPrintsPrintManage(string strAndWhere)
         {
-            return SQLHelper.Query("select ID, Opps_OrderNumber, Opps_PhotoName AS 相片名称, Opps_PhotoQuantity AS 数量, Opps_PhotoArea AS 面积, Opps_SendStatus, Opps_SendVendor AS 发件厂商,"
-                + " Opps_SendName AS 发件人, Opps_SendTime AS 发件时间, Opps_ReworkStatus, Opps_ReworkRemark AS 返工备注, Opps_CompletedStatus, Opps_CompletedName AS 完成人,"
-                + " Opps_CompletedTime AS 完成时间 from tb_ErpOrderPhotoPrints where 1=1 " + strAndWhere + " order by ID");
+            return SQLHelper.Query("select ID, Opps_OrderNumber, Opps_PhotoName AS 相片名称, Opps_PhotoQuantity AS 数量, Opps_PhotoArea AS 面积, Opps_SendStatus,"
+                + " isnull(Opps_SendVendor, '') AS 是否发出, isnull(convert(varchar(10), Opps_SendTime, 120), '') AS 发出日期,"
+                + " case when Opps_ReworkStatus = '1' then '返工/[' + isnull(Opps_ReworkRemark, '') + ']' else '未返' end AS 返工, isnull(convert(varchar(10), Opps_ReworkTime, 120), '') AS 返工日期,"
+                + " case when Opps_CompletedStatus = '1' then 'OK' else '未完' end AS 是否完成, isnull(convert(varchar(10), Opps_CompletedTime, 120), '') AS 完成日期"
+                + " from tb_ErpOrderPhotoPrints where 1=1 " + strAndWhere + " order by ID");
         }
 
         /// <summary>

@@ -320,13 +320,13 @@ namespace OBLERIX.Model
 		/// </summary>
 		public enum DirectoryType
 		{
-			PrimitivePicture, EarlyRetouch, FineRetouch, DesignPiece, PrintFilm, BakImage,
+			PrimitivePicture, EarlyRetouch, FineRetouch, DesignPiece, BakImage,
 			ORDR_DirectoryAddress, ORDV_DirectoryAddress, NemoN8UserDirectory,
 			// The same four folders (originals, early retouched, refined, design) under the names the other parts give them
 			底片 = PrimitivePicture, 原始片 = PrimitivePicture, YuanPian = PrimitivePicture, Original = PrimitivePicture, OriginalFilm = PrimitivePicture, OriginalImage = PrimitivePicture, sOriginalDirectory = PrimitivePicture,
 			初修 = EarlyRetouch, 导出片 = EarlyRetouch, ChuPian = EarlyRetouch, Modify = EarlyRetouch, EarlyRepair = EarlyRetouch, InitialImage = EarlyRetouch, EarlyRetouchImages = EarlyRetouch, sRoughCutDirectory = EarlyRetouch,
 			精修 = FineRetouch, 导入片 = FineRetouch, 精修底片 = FineRetouch, JingPian = FineRetouch, RefinementPhoto = FineRetouch, RefinedImage = FineRetouch, FineRetouchImages = FineRetouch, sRefinedDirectory = FineRetouch,
-			设计片 = DesignPiece, 设计版 = DesignPiece, SheJi = DesignPiece, DesignName = DesignPiece, DesignImage = DesignPiece, sDesignDirectory = DesignPiece
+			设计片 = DesignPiece, 设计版 = DesignPiece, SheJi = DesignPiece, DesignName = DesignPiece, DesignImage = DesignPiece, sDesignDirectory = DesignPiece, PrintFilm = DesignPiece
 		}
 
 		/// <summary>
