@@ -64,6 +64,7 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
         /// <summary>
         /// 按当前允许的业务类型重建工具按钮和它们的点击。
         /// 分组的 keyName 是业务类型的数值（EnumPermissions.BusinessType）时，只有该类型在 businessTypes 中才显示这一组。
+        /// 只显示登录帐号有权限的工具（BLL_ErpUser.GetRights：分组键、工具键，管理员全部有）；没有工具的分组不显示。
         /// </summary>
         public void RefreshToolsClick(List<int> businessTypes)
         {
@@ -97,7 +98,7 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
 
                 foreach (Model_SystemToolsMenu.Item item in group.Items)
                 {
-                    if (item.Disable)
+                    if (item.Disable || !BLL_ErpUser.GetRights(group.KeyName, item.KeyName))
                     {
                         continue;
                     }
@@ -113,6 +114,10 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
                     btnItem.Click += ToolItem_Click;
                     plItems.Controls.Add(btnItem);
                 }
+                if (plItems.Controls.Count == 0)
+                {
+                    continue;
+                }
                 plTools.Controls.Add(btnGroup);
                 plTools.Controls.Add(plItems);
             }
@@ -126,6 +131,14 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
             {
                 return;
             }
+            OpenTool(item, this.FindForm());
+        }
+
+        /// <summary>
+        /// 打开工具（或系统菜单项、默认欢迎界面）的窗体：OpenMode 为 ShowDialog 时以 owner 为父窗体模态打开，否则 Show
+        /// </summary>
+        public static void OpenTool(Model_SystemToolsMenu.Item item, IWin32Window owner)
+        {
             try
             {
                 Form frm = CreateToolForm(item);
@@ -138,7 +151,7 @@ namespace OBLERIX.ComponentLibrary.ChatListControl
                 {
                     using (frm)
                     {
-                        frm.ShowDialog(this.FindForm());
+                        frm.ShowDialog(owner);
                     }
                 }
                 else

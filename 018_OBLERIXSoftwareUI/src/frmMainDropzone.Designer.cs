@@ -36,6 +36,7 @@ namespace OBLERIX.Software.UI
             this.picAvatar = new OBLERIX.ComponentLibrary.PictureBoxEx();
             this.lbExUserName = new OBLERIX.ComponentLibrary.LabelEx();
             this.toolsChatListControl1 = new OBLERIX.ComponentLibrary.ChatListControl.ToolsChatListControl();
+            this.msSystemMenu = new System.Windows.Forms.MenuStrip();
             this.plExMainContainer.SuspendLayout();
             this.plFormMainContent.SuspendLayout();
             this.plUser.SuspendLayout();
@@ -46,11 +47,20 @@ namespace OBLERIX.Software.UI
             // 
             this.plExMainContainer.Controls.Add(this.toolsChatListControl1);
             this.plExMainContainer.Controls.Add(this.plUser);
+            this.plExMainContainer.Controls.Add(this.msSystemMenu);
             this.plExMainContainer.Size = new System.Drawing.Size(270, 608);
             // 
             // plFormMainContent
             // 
             this.plFormMainContent.Size = new System.Drawing.Size(270, 608);
+            // 
+            // msSystemMenu：系统菜单（Config/SystemToolsMenu.config 的 SystemMenu，项在逻辑类中建立）
+            // 
+            this.msSystemMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.msSystemMenu.Location = new System.Drawing.Point(0, 0);
+            this.msSystemMenu.Name = "msSystemMenu";
+            this.msSystemMenu.Size = new System.Drawing.Size(270, 24);
+            this.msSystemMenu.TabIndex = 2;
             // 
             // plUser
             // 
@@ -107,5 +117,6 @@ namespace OBLERIX.Software.UI
         protected OBLERIX.ComponentLibrary.PictureBoxEx picAvatar;
         protected OBLERIX.ComponentLibrary.LabelEx lbExUserName;
         protected OBLERIX.ComponentLibrary.ChatListControl.ToolsChatListControl toolsChatListControl1;
+        protected System.Windows.Forms.MenuStrip msSystemMenu;
     }
 }

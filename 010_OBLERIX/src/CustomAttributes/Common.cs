@@ -1293,9 +1293,9 @@ namespace OBLERIX.CustomAttributes
         /// </summary>
         ReportFields = 2,
         /// <summary>
-        /// 权限类
+        /// 权限类：与功能类同值，Model_UserRights 的权限模块标注为 Function
         /// </summary>
-        Permission = 3,
+        Permission = Function,
         /// <summary>
         /// 系统接口类
         /// </summary>

@@ -26,7 +26,7 @@ namespace OBLERIX.Model
 			set{ _pte_createname = value;}
 		}
 		
-		private string _pte_permissionvalue;
+		private string _pte_permissionvalue = "";
 		public string Pte_PermissionValue
 		{
 		    get{ return _pte_permissionvalue; }

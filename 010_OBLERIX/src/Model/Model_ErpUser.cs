@@ -236,5 +236,54 @@ namespace OBLERIX.Model
 			set{ _user_updatename = value;}
 		}
 		
+		private string _user_ethnic;
+		public string User_Ethnic
+		{
+		    get{ return _user_ethnic; }
+			set{ _user_ethnic = value;}
+		}
+		
+		private string _user_hometown;
+		public string User_Hometown
+		{
+		    get{ return _user_hometown; }
+			set{ _user_hometown = value;}
+		}
+		
+		private string _user_firstfingerprintid;
+		public string User_FirstFingerprintID
+		{
+		    get{ return _user_firstfingerprintid; }
+			set{ _user_firstfingerprintid = value;}
+		}
+		
+		private string _user_secondaryfingerprintid;
+		public string User_SecondaryFingerprintID
+		{
+		    get{ return _user_secondaryfingerprintid; }
+			set{ _user_secondaryfingerprintid = value;}
+		}
+		
+		private string _user_icqaccount;
+		public string User_ICQAccount
+		{
+		    get{ return _user_icqaccount; }
+			set{ _user_icqaccount = value;}
+		}
+		
+		private string _user_email;
+		public string User_Email
+		{
+		    get{ return _user_email; }
+			set{ _user_email = value;}
+		}
+		
+		private string _user_microsignal;
+		public string User_MicroSignal
+		{
+		    get{ return _user_microsignal; }
+			set{ _user_microsignal = value;}
+		}
+		
 	}
 }
