@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.Command;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.CustomAttributes;
+using OBLERIX.DAL;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Staff, roles and rights behind the studio server's software check: the employees screen adds staff, the
+    /// rights manager (from the main panel's system menu) makes a role with rights and puts an employee in it, and
+    /// the main panel shows a user only the tools of their rights.
+    /// </summary>
+    [Collection("WinForms")]
+    public class StaffAndRightsTests
+    {
+        public StaffAndRightsTests()
+        {
+            TestDatabase.CreateFresh();
+            LogIn("admin");
+        }
+
+        /// <summary>What frmLogin.ConnectServer does once the studio server has accepted the software.</summary>
+        private static void LogIn(string account)
+        {
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel(account);
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        private static void Click(Control parent, string name)
+        {
+            Find<Button>(parent, name).PerformClick();
+        }
+
+        /// <summary>Answers every message box with its first button, recording its text; hands dialogs of type T to drive.</summary>
+        private static Timer Answering<T>(List<string> shown, Action<T> drive) where T : Form
+        {
+            var driven = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
+                if (box != null)
+                {
+                    shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
+                    All(box).OfType<Button>().First().PerformClick();
+                    return;
+                }
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !driven.Contains(f));
+                if (dialog == null) return;
+                driven.Add(dialog);
+                dialog.BeginInvoke((Action)(() => drive(dialog)));
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static string AddEmployee(string account, string sex)
+        {
+            var user = new Model_ErpUser
+            {
+                User_Account = account, User_Name = account, User_Password = Command_MD5.md5("123"), User_EmployeeID = "YG" + account,
+                User_BelongRoles = "", User_Competence = "", User_Sex = sex, User_Status = "在职", User_DividedShop = "SSN001"
+            };
+            Assert.True(new BLL_ErpUser().Add(user));
+            return user.User_EmployeeID;
+        }
+
+        private static List<string> ToolsShown(Form panel)
+        {
+            return All(panel).OfType<Button>().Where(b => b.Tag is Model_SystemToolsMenu.Item).Select(b => ((Model_SystemToolsMenu.Item)b.Tag).KeyName).ToList();
+        }
+
+        [Fact]
+        public void TheEmployeesScreenRefusesAnEmptyAccountAndStoresAnEmployeeWithMd5PasswordAndDepartmentId()
+        {
+            var shown = new List<string>();
+            using (var screen = new OBLERIX.Software.MainBusiness.InitialSet.FrmEmployeesSet())
+            using (Timer timer = Answering<Form>(shown, f => { }))
+            {
+                screen.Show();
+                Find<Control>(screen, "txtUser_Password").Text = "123";
+                Find<Control>(screen, "txtUser_Name").Text = "张小明";
+                Find<ComboBox>(screen, "cmbUser_Sex").SelectedIndex = 1;
+                Find<ComboBox>(screen, "cmbUser_Department").SelectedIndex = 1;
+                Find<Control>(screen, "txtUser_Telephone").Text = "13800001111";
+                Click(screen, "btnSave");
+                Assert.Contains(shown, s => s.Contains("用户账号不能为空"));
+                Assert.Single(new BLL_ErpUser().GetModelList(""));
+
+                Find<Control>(screen, "txtUser_Account").Text = "zhang";
+                Click(screen, "btnSave");
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                Model_ErpUser stored = new BLL_ErpUser().GetModelList("User_Account='zhang'").Single();
+                Assert.Equal(Command_MD5.md5("123"), stored.User_Password);
+                Assert.Equal(new BLL_ErpDepartment().GetList("Dt_Name='管理部'").Tables[0].Rows[0]["ID"].ToString(), stored.User_Department);
+                Assert.Equal("", stored.User_BelongRoles);
+                DataGridView grid = Find<DataGridView>(screen, "dgvUser");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["User_Account"].Value == "zhang" && (string)r.Cells["Dt_Name"].Value == "管理部");
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRightsManagerFromTheSystemMenuMakesARoleWithRightsAndPutsAnEmployeeInIt()
+        {
+            string zhang = AddEmployee("zhang", "男");
+            var shown = new List<string>();
+            using (var panel = new OBLERIX.Software.PhotoStudio.frmMainDropzone())
+            using (Timer timer = Answering<OBLERIX.Software.PhotoStudio.frmAddRoleUser>(shown, add =>
+            {
+                Find<ListView>(add, "listViewUserList").Items["lvItem" + zhang].Selected = true;
+                Click(add, "btnOK");
+            }))
+            {
+                panel.Show();
+                MenuStrip menu = Find<MenuStrip>(panel, "msSystemMenu");
+                menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == "SRightsManager").PerformClick();
+                var manager = Application.OpenForms.OfType<OBLERIX.Software.PhotoStudio.frmRightsManager>().Single();
+
+                Find<Control>(manager, "txtRoleName").Text = "摄影师";
+                Click(manager, "btnAddRole");
+                TreeView tree = Find<TreeView>(manager, "treeViewRights");
+                tree.Nodes["G103344"].Nodes["G103344OnSingleWedding"].Checked = true;
+                Click(manager, "btnSaveRights");
+                Click(manager, "btnAddRoleUser");
+
+                Model_ErpRolePermission role = new BLL_ErpRolePermission().GetModelList("Rp_RoleName='摄影师'").Single();
+                Model_UserRights rights = new DAL_UserRights(role.Rp_PermissionValue).Model;
+                Assert.Equal(1, rights.SystemInterface.GetRightsValue("G103344").GetPrivilegeKey("G103344OnSingleWedding").KeyValue);
+                Assert.Equal(role.Rp_RoleMark + ",", new BLL_ErpUser().GetAccountToUserModel("zhang").User_BelongRoles);
+                Assert.Equal(new[] { "zhang[zhang]" }, Find<ListView>(manager, "listViewUsers").Items.Cast<ListViewItem>().Select(i => i.Text));
+                manager.Close();
+            }
+        }
+
+        [Fact]
+        public void TheMainPanelShowsAUserOnlyTheToolsOfTheirRightsAndTheAdministratorAll()
+        {
+            var rightsDal = new DAL_UserRights("");
+            var wedding = new RightsValue();
+            wedding.Add(new PrivilegeKey("G103344OnSingleWedding:1"));
+            rightsDal.Model.SystemInterface.Add(wedding, "G103344");
+            var process = new RightsValue();
+            process.Add(new PrivilegeKey("GDoorCityProcessPhotographed:1"));
+            process.Add(new PrivilegeKey("GDoorCityProcessRepairPiece:0"));
+            rightsDal.Model.SystemInterface.Add(process, "GDoorCityProcess");
+            new BLL_ErpRolePermission().Add(new Model_ErpRolePermission { Rp_RoleMark = "RolePhoto", Rp_RoleName = "摄影师", Rp_PermissionValue = rightsDal.GetPermissionValue(rightsDal.Model) });
+            BLL_ErpUser.LoadRolePermissionList();
+            AddEmployee("zhang", "男");
+            Model_ErpUser zhang = new BLL_ErpUser().GetModelList("User_Account='zhang'").Single();
+            zhang.User_BelongRoles = "RolePhoto,";
+            new BLL_ErpUser().Update(zhang);
+
+            using (var panel = new OBLERIX.Software.PhotoStudio.frmMainDropzone())
+            {
+                var doorCity = OBLERIX.ComponentLibrary.ChatListControl.ToolsChatListControl.ToolsGroupItems.Single(g => g.KeyName == "GDoorCityProcess").Items.Select(i => i.KeyName);
+                Assert.Superset(new HashSet<string>(doorCity), new HashSet<string>(ToolsShown(panel)));
+            }
+            LogIn("zhang");
+            using (var panel = new OBLERIX.Software.PhotoStudio.frmMainDropzone())
+            {
+                Assert.Equal(new[] { "G103344OnSingleWedding", "GDoorCityProcessPhotographed" }, ToolsShown(panel));
+            }
+        }
+    }
+}
