@@ -28,7 +28,7 @@ namespace OBLERIX.Software.PhotoStudio
         }
 
         /// <summary>
-        /// 按系统菜单配置建立菜单项：子菜单递归，分隔线照加，其余项按登录帐号的系统菜单权限显示，点击时像工具一样打开
+        /// 按系统菜单配置建立菜单项：子菜单递归（没有项时不显示），分隔线不放在最前，其余项按登录帐号的系统菜单权限显示，点击时像工具一样打开
         /// </summary>
         private void AddSystemMenuItems(ToolStripItemCollection items, List<Model_SystemToolsMenu.Item> menuList)
         {
