@@ -41,6 +41,8 @@ namespace OBLERIX.Software.UI.FinancialManagement
             this.lblCaption1 = new OBLERIX.ComponentLibrary.LabelEx();
             this.lblCaption2 = new OBLERIX.ComponentLibrary.LabelEx();
             this.lblCaption3 = new OBLERIX.ComponentLibrary.LabelEx();
+            this.radIncome = new OBLERIX.ComponentLibrary.RadioButtonEx();
+            this.radExpenditure = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.dgv_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgv_Oiae_ProjectName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgv_Oiae_Money = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -66,6 +68,8 @@ namespace OBLERIX.Software.UI.FinancialManagement
             this.plExMainContainer.Controls.Add(this.lblCaption2);
             this.plExMainContainer.Controls.Add(this.lblCaption3);
             this.plExMainContainer.Controls.Add(this.lblCount);
+            this.plExMainContainer.Controls.Add(this.radIncome);
+            this.plExMainContainer.Controls.Add(this.radExpenditure);
             this.plExMainContainer.Controls.Add(this.btnEntry);
             this.plExMainContainer.Controls.Add(this.btnDelete);
             this.plExMainContainer.Controls.Add(this.btnPrint);
@@ -131,6 +135,24 @@ namespace OBLERIX.Software.UI.FinancialManagement
             this.lblCount.Size = new System.Drawing.Size(185, 26);
             this.lblCount.TabIndex = 6;
             this.lblCount.Text = "";
+            // 
+            // radIncome
+            // 
+            this.radIncome.Checked = true;
+            this.radIncome.Location = new System.Drawing.Point(200, 46);
+            this.radIncome.Size = new System.Drawing.Size(60, 24);
+            this.radIncome.Name = "radIncome";
+            this.radIncome.TabIndex = 12;
+            this.radIncome.TabStop = true;
+            this.radIncome.Text = "收入";
+            // 
+            // radExpenditure
+            // 
+            this.radExpenditure.Location = new System.Drawing.Point(270, 46);
+            this.radExpenditure.Size = new System.Drawing.Size(60, 24);
+            this.radExpenditure.Name = "radExpenditure";
+            this.radExpenditure.TabIndex = 13;
+            this.radExpenditure.Text = "支出";
             // 
             // btnEntry
             // 
@@ -236,6 +258,8 @@ namespace OBLERIX.Software.UI.FinancialManagement
             this.numDay.ValueChanged += new System.EventHandler(this.numDay_ValueChanged);
             this.numMonth.ValueChanged += new System.EventHandler(this.numMonth_ValueChanged);
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.radExpenditure.CheckedChanged += new System.EventHandler(this.radExpenditure_CheckedChanged);
+            this.dgv.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellDoubleClick);
             this.plExMainContainer.Size = new System.Drawing.Size(800, 354);
             // 
             // plFormMainContent
@@ -271,6 +295,8 @@ namespace OBLERIX.Software.UI.FinancialManagement
         protected OBLERIX.ComponentLibrary.ButtonEx btnPrint;
         protected OBLERIX.ComponentLibrary.DataGridViewEx dgv;
         protected OBLERIX.ComponentLibrary.LabelEx lblCount;
+        protected OBLERIX.ComponentLibrary.RadioButtonEx radIncome;
+        protected OBLERIX.ComponentLibrary.RadioButtonEx radExpenditure;
         protected OBLERIX.ComponentLibrary.ButtonEx btnClose;
         private OBLERIX.ComponentLibrary.LabelEx lblCaption1;
         private OBLERIX.ComponentLibrary.LabelEx lblCaption2;

@@ -46,5 +46,13 @@ namespace OBLERIX.Software.UI.FinancialManagement
         protected virtual void btnPrint_Click(object sender, EventArgs e)
         {
         }
+
+        protected virtual void radExpenditure_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
     }
 }

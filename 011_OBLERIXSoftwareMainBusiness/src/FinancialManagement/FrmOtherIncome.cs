@@ -1,12 +1,15 @@
 using static OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin;
 using OBLERIX.Software.MainBusiness.FinancialManagement.OtherIncome;
+using OBLERIX.Software.MainBusiness.FinancialManagement.CashExpenditures;
 using OBLERIX.Software.MainBusiness.ReportPrint;
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Model;
+using OBLERIX.Helper;
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 
@@ -100,7 +103,16 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             // This covers the whole chosen day. For 2024-03-05 it matches from '2024-03-05' to
             // '2024-03-05 23:59:59.000', and only rows whose type is 收入 are included.
             strbld.Append("Oiae_Type='收入' and  Oiae_IEDatetime>='" + dtime + "' and Oiae_IEDatetime<='" + dtime + " 23:59:59.000'");//根据时间查询
-            dt = bll.View_ErpOtherIncomeAndExpenses(strbld.ToString()).Tables[0];
+            if (radExpenditure.Checked)
+            {
+                // 选“支出”时列出当天的支出（费用支出录入的记录）
+                dt = SQLHelper.Query("select * from View_ErpOtherIncomeAndExpenses where Oiae_Type = @Type and Oiae_IEDatetime >= @Day and Oiae_IEDatetime <= @DayEnd order by ID desc",
+                    new SqlParameter("@Type", EnumPublic.OtherIncomeExpenditure.支出.ToString()), new SqlParameter("@Day", dtime), new SqlParameter("@DayEnd", dtime + " 23:59:59.000")).Tables[0];
+            }
+            else
+            {
+                dt = bll.View_ErpOtherIncomeAndExpenses(strbld.ToString()).Tables[0];
+            }
 
             if (dt.Rows.Count > 0)
             {
@@ -168,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         {
             try
             {
-                FrmOtherIncomeEntry frmoi = new FrmOtherIncomeEntry();
+                Form frmoi = radExpenditure.Checked ? (Form)new FrmCashExpendituresEntry() : new FrmOtherIncomeEntry();
                 // The list is reloaded only when the entry dialog returns OK.
                 if (frmoi.ShowDialog() == DialogResult.OK)
                 {
@@ -178,6 +190,33 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             catch (Exception ex)
             {
                 MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>
+        /// 收入/支出切换
+        /// </summary>
+        protected override void radExpenditure_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.Isbl)
+            {
+                bind();
+            }
+        }
+
+        /// <summary>
+        /// 双击支出：修改
+        /// </summary>
+        protected override void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (radExpenditure.Checked && e.RowIndex >= 0)
+            {
+                FrmCashExpendituresUpdate frm = new FrmCashExpendituresUpdate();
+                frm.ID = Convert.ToInt32(this.dgv.Rows[e.RowIndex].Cells["ID"].Value);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    bind();
+                }
             }
         }
 

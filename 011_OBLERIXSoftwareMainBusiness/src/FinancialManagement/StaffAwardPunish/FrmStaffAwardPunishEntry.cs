@@ -39,7 +39,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.StaffAwardPunish
         }
 
         /// <summary>部门为上层节点，其下为员工（Text 为姓名，Tag 为员工编号）</summary>
-        private static void BindStaff(ComboBoxTreeViewEx tree)
+        internal static void BindStaff(ComboBoxTreeViewEx tree)
         {
             tree.Nodes.Clear();
             DataTable departments = new BLL_ErpDepartment().GetAllList("ID desc").Tables[0];
