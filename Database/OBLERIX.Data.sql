@@ -119,6 +119,16 @@ GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES (N'短信_开卡成功', N'开卡成功短信', '', 1, 'SMS', 7, N'尊敬的会员，您的会员卡已开通，欢迎光临！', '2020-01-01', 'System')
 GO
 
+-- SMS settings: the hang-up SMS switch (短信设置) and the texts that 挂机短信 (FrmHangSMS) keeps per kind of call
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('HangSMS', N'挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('CustomerCalls', N'客户来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('UnknownCall', N'未知来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('StaffCall', N'员工来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+
 -- Report templates that the order report print screen edits (its save updates the row of the chosen template)
 INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('OrderReport_Children', '', '', '', N'订单报表', N'儿童版')
 GO

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.Helper;
 
 namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
 {
     /// <summary>
-    /// 导入号码：从客户资料中取填写的数量个手机号码（不重复、非空），用逗号连接放在 Telphone；取消时 Telphone 为空
+    /// 导入号码：框中用半角逗号分隔的号码，去掉空项和重复号码后用逗号连接放在 Telphone；取消时 Telphone 为空
     /// </summary>
     public class FrmImportNumbers : OBLERIX.Software.UI.SMSManagement.ShortSmsMessage.FrmImportNumbers
     {
@@ -27,8 +24,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
 
         protected override void txtProd_SalesPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 只能输入数字
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
+            // 只能输入数字和半角逗号（控制键如退格、粘贴照常）
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != ',' && !char.IsControl(e.KeyChar))
             {
                 e.Handled = true;
             }
@@ -36,18 +33,18 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
 
         protected override void btnOk_Click(object sender, EventArgs e)
         {
-            int count;
-            if (!int.TryParse(txtProd_SalesPrice.Text.Trim(), out count) || count <= 0)
-            {
-                MessageBoxCustom.Show("请输入要导入的号码数量", "提示消息!", MessageBoxButtons.OK);
-                return;
-            }
-            DataTable table = SQLHelper.Query("select top (@Count) Cus_Telephone from (select distinct Cus_Telephone from tb_ErpCustomer where Cus_Telephone <> '') t order by Cus_Telephone",
-                new SqlParameter("@Count", count)).Tables[0];
             List<string> phones = new List<string>();
-            foreach (DataRow row in table.Rows)
+            foreach (string phone in txtProd_SalesPrice.Text.Split(','))
             {
-                phones.Add(row["Cus_Telephone"].ToString().Trim());
+                if (phone.Trim() != "" && !phones.Contains(phone.Trim()))
+                {
+                    phones.Add(phone.Trim());
+                }
+            }
+            if (phones.Count == 0)
+            {
+                MessageBoxCustom.Show("请输入要导入的号码", "提示消息!", MessageBoxButtons.OK);
+                return;
             }
             Telphone = string.Join(",", phones);
             this.DialogResult = DialogResult.OK;
