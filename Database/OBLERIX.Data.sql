@@ -49,6 +49,9 @@ INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, 
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'工作汇报', 'AAAGZHBPJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
+-- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
+GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'礼服类别', 'BEAJBGADDCBAHFFA', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'摆放区域', 'BEAJBGADBHCCHEFEI', 0, '', 0, 1, 0, '2020-01-01', 'System')
