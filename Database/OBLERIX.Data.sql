@@ -49,9 +49,6 @@ INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, 
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'工作汇报', 'AAAGZHBPJ', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
--- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
-GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'礼服类别', 'BEAJBGADDCBAHFFA', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'摆放区域', 'BEAJBGADBHCCHEFEI', 0, '', 0, 1, 0, '2020-01-01', 'System')
@@ -142,6 +139,10 @@ GO
 
 -- Package categories (the order screens' package tree starts from this root)
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+
+-- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
 GO
 
 -- Order saving: the goods cost ratio; bookings: the daily booking reminder threshold (first part of "n|...")
