@@ -93,6 +93,10 @@ GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'普通客户', 'KHDJPT', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BFADBIBEFCFCIDCDG'
 GO
 
+-- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
+GO
+
 -- Attraction-level commission weights (BLL_ErpWagesSet reads one row for each level)
 INSERT INTO tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion, Cp_ProportionType, Cp_ProportionName, Cp_CreateTime, Cp_Enabled) VALUES ('BEBBBCADDEBFJDFFC', 0, N'景点', N'一级景点', '2020-01-01', 0)
 GO
@@ -139,10 +143,6 @@ GO
 
 -- Package categories (the order screens' package tree starts from this root)
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
-GO
-
--- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
 GO
 
 -- Order saving: the goods cost ratio; bookings: the daily booking reminder threshold (first part of "n|...")
