@@ -43,7 +43,7 @@ namespace SqlServerStandIn
                     columns.Add(name + " INTEGER PRIMARY KEY AUTOINCREMENT " + Join(rest));
                     continue;
                 }
-                columns.Add(name + " \"sqlsrv:" + type + "\"" + (SqlTypes.IsString(type) ? " COLLATE NOCASE " : " ") + Join(rest));
+                columns.Add(name + " \"sqlsrv:" + type + "\"" + (SqlTypes.IsString(type) ? " COLLATE sqlsrv_ci " : " ") + Join(rest));
             }
             return head + " (\n  " + string.Join(",\n  ", columns) + "\n)";
         }

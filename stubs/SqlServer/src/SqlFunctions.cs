@@ -23,7 +23,7 @@ namespace SqlServerStandIn
             registered = true;
             foreach (Type t in new[] { typeof(LenFunction), typeof(CharIndexFunction), typeof(DateAddFunction), typeof(DateDiffFunction),
                 typeof(ConvertFunction), typeof(LeftFunction), typeof(StuffFunction), typeof(UserFunction),
-                typeof(VariableFunction), typeof(SetVariableFunction), typeof(AggregateStringFunction) })
+                typeof(VariableFunction), typeof(SetVariableFunction), typeof(AggregateStringFunction), typeof(ServerCollation) })
                 SqliteFunction.RegisterFunction(t);
         }
 
@@ -63,6 +63,16 @@ namespace SqlServerStandIn
             int start = args.Length > 2 && !SqlFunctions.IsNull(args[2]) ? Math.Max(1, SqlFunctions.Int(args[2])) : 1;
             if (start > s.Length) return 0L;
             return (long)(s.IndexOf(find, start - 1, StringComparison.OrdinalIgnoreCase) + 1);
+        }
+    }
+
+    /// <summary>String columns compare as under SQL Server's default collation: case-insensitive, trailing blanks ignored.</summary>
+    [SqliteFunction(Name = "sqlsrv_ci", FuncType = FunctionType.Collation)]
+    internal sealed class ServerCollation : SqliteFunction
+    {
+        public override int Compare(string param1, string param2)
+        {
+            return string.Compare(param1.TrimEnd(' '), param2.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
         }
     }
 
