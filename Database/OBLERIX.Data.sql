@@ -15,6 +15,40 @@ INSERT INTO tb_ErpCompanyInfo (Company_DividedShop, Company_Name, Company_Addres
 VALUES ('SSN001', N'本店', '', '', '1', 'SSN', '2020-01-01', 'System')
 GO
 
+-- Default printers: one row per print sheet of EnumPublic.PrintTypeEnum 1-30 (receipts on a third of a page: 针式纸), its printer set on 默认打印机设置
+INSERT INTO tb_ErpPrinterSet (ps_SingleSort, ps_SingleName, ps_PrinterName, ps_PrinterPath, ps_PrintAppliesType, ps_DividedShop) VALUES
+(1, N'订单收款', '', '', N'针式纸', 'SSN001'),
+(2, N'其它消费收款', '', '', N'针式纸', 'SSN001'),
+(3, N'现金支出', '', '', N'针式纸', 'SSN001'),
+(4, N'其它收入', '', '', N'针式纸', 'SSN001'),
+(5, N'礼服出租收款', '', '', N'针式纸', 'SSN001'),
+(6, N'礼服出租退押金', '', '', N'针式纸', 'SSN001'),
+(7, N'礼服出售收款', '', '', N'针式纸', 'SSN001'),
+(8, N'会员充值收款', '', '', N'针式纸', 'SSN001'),
+(9, N'会员服务收款', '', '', N'针式纸', 'SSN001'),
+(10, N'会员服务消费', '', '', N'针式纸', 'SSN001'),
+(11, N'新摄会收款', '', '', N'针式纸', 'SSN001'),
+(12, N'新摄会返还款', '', '', N'针式纸', 'SSN001'),
+(13, N'订单预约单', '', '', N'A4纸', 'SSN001'),
+(14, N'制作单明细', '', '', N'A4纸', 'SSN001'),
+(15, N'选片缩略图', '', '', N'A4纸', 'SSN001'),
+(16, N'拍照明细表', '', '', N'A4纸', 'SSN001'),
+(17, N'拍照派工单', '', '', N'A4纸', 'SSN001'),
+(18, N'选片明细表', '', '', N'A4纸', 'SSN001'),
+(19, N'看设计明细表', '', '', N'A4纸', 'SSN001'),
+(20, N'取件明细表', '', '', N'A4纸', 'SSN001'),
+(21, N'服务明细', '', '', N'A4纸', 'SSN001'),
+(22, N'财务报表日', '', '', N'A4纸', 'SSN001'),
+(23, N'财务报表月', '', '', N'A4纸', 'SSN001'),
+(24, N'财务报表年', '', '', N'A4纸', 'SSN001'),
+(25, N'礼服出租清单', '', '', N'A4纸', 'SSN001'),
+(26, N'礼服出售清单', '', '', N'A4纸', 'SSN001'),
+(27, N'库存采购单', '', '', N'A4纸', 'SSN001'),
+(28, N'库存采购申请单', '', '', N'A4纸', 'SSN001'),
+(29, N'库存采购验收单', '', '', N'A4纸', 'SSN001'),
+(30, N'考勤报表', '', '', N'A4纸', 'SSN001')
+GO
+
 -- Roles
 INSERT INTO tb_ErpRolePermission (Rp_RoleMark, Rp_RoleName, Rp_PermissionValue, Rp_Description, Rp_CreateDatetime, Rp_CreateName, Rp_DividedShop)
 VALUES ('administrators', N'超级管理员', '', N'拥有全部权限', '2020-01-01', 'System', 'SSN001')
@@ -65,11 +99,11 @@ INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, 
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'景点类型', 'BEBBBCADFEBEJBGD', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'一级景点', 'BEBBBCADDEBFJDFFC', 0, '', 0, 1, 0, '2020-01-01', 'System')
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'一级景点', 'BEBBBCADDEBFJDFFC', ID, '', 0, 1, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBBBCADFEBEJBGD'
 GO
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'二级景点', 'BEBBBCADEGBGAFFJC', 0, '', 0, 1, 0, '2020-01-01', 'System')
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'二级景点', 'BEBBBCADEGBGAFFJC', ID, '', 0, 1, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBBBCADFEBEJBGD'
 GO
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'三级景点', 'BEBBBCADAFBHBCHCI', 0, '', 0, 1, 0, '2020-01-01', 'System')
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'三级景点', 'BEBBBCADAFBHBCHCI', ID, '', 0, 1, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BEBBBCADFEBEJBGD'
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'代金券', 'BEBCABAJBDFBBJGID', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO

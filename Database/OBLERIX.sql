@@ -530,9 +530,7 @@ CREATE TABLE [dbo].[tb_ErpFormalDress] (
 	[Fd_TheLaundryQuantity] int NULL,
 	[Fd_Thumbnail] nvarchar(max) NULL,
 	[Fd_Type] nvarchar(max) NULL,
-	[Fd_UpdateDatetime] datetime NULL,
-	[Fd_CategoryName] nvarchar(max) NULL,
-	[Fd_PlacedAreaName] nvarchar(max) NULL
+	[Fd_UpdateDatetime] datetime NULL
 )
 GO
 
@@ -685,9 +683,7 @@ CREATE TABLE [dbo].[tb_ErpInternalMail] (
 	[Imail_ToSendDatetime] datetime NULL,
 	[Imail_Type] nvarchar(max) NULL,
 	[Imail_UpdateDatetime] datetime NULL,
-	[Imail_FromName2] nvarchar(max) NULL,
-	[Imail_FromNames] nvarchar(max) NULL,
-	[Imail_ToNames] nvarchar(max) NULL
+	[Imail_FromName2] nvarchar(max) NULL
 )
 GO
 
@@ -1928,7 +1924,9 @@ CREATE TABLE [dbo].[tb_ErpPrinterSet] (
 	[ps_PrinterName] nvarchar(max) NULL,
 	[ps_PrinterPath] nvarchar(max) NULL,
 	[ps_PrintAppliesType] nvarchar(max) NULL,
-	[ps_DividedShop] nvarchar(max) NULL
+	[ps_DividedShop] nvarchar(max) NULL,
+	[ps_UpdateDateTime] datetime NULL,
+	[ps_UpdateName] nvarchar(max) NULL
 )
 GO
 
@@ -2323,7 +2321,7 @@ CREATE TABLE [dbo].[tb_ErpSystemCategory] (
 	[Sc_CreateName] nvarchar(max) NULL,
 	[Sc_IsDelete] bit NULL,
 	[Sc_IsDisable] bit NULL,
-	[Sc_IsEnabledURL] bit NULL,
+	[Sc_IsEnabledURL] bit NULL DEFAULT 0,
 	[Sc_IsReadOnly] bit NULL,
 	[Sc_UpdateDatetime] datetime NULL,
 	[Sc_UpdateName] nvarchar(max) NULL,
@@ -2415,9 +2413,6 @@ CREATE TABLE [dbo].[tb_ErpTheScenery] (
 	[Tsc_DetailsOf] nvarchar(max) NULL,
 	[Tsc_Thumbnail] nvarchar(max) NULL,
 	[Tsc_PhotoAlbum] nvarchar(max) NULL,
-	[Tsc_RatingName] nvarchar(max) NULL,
-	[Tcs_CategoryName] nvarchar(max) NULL,
-	[Tcs_CategoryText] nvarchar(max) NULL,
 	[Tsc_PackagesMainClass] nvarchar(max) NULL
 )
 GO
@@ -2452,9 +2447,6 @@ CREATE TABLE [dbo].[tb_ErpTwoSalesOrder] (
 	[Tsorder_Remark] nvarchar(max) NULL,
 	[Tsorder_Telephone] nvarchar(max) NULL,
 	[Tsorder_UpdateName] nvarchar(max) NULL,
-	[Tsorder_PersonHandlingName] nvarchar(max) NULL,
-	[Tsorder_UserProportionTwo] nvarchar(max) NULL,
-	[Tsorder_CategoryName] nvarchar(max) NULL,
 	[Tsorder_UpdateDatetime] datetime NULL,
 	[Tsorder_PhotoDateTime] datetime NULL,
 	[Tsorder_PhotoPickupDateTime] datetime NULL
@@ -5485,9 +5477,9 @@ SELECT t.ID AS [ID],
 	ts.[Tsorder_Remark],
 	ts.[Tsorder_Telephone],
 	ts.[Tsorder_UpdateName],
-	ts.[Tsorder_PersonHandlingName],
-	ts.[Tsorder_UserProportionTwo],
-	ts.[Tsorder_CategoryName],
+	dbo.fn_CheckUserIDGetUserName(ts.[Tsorder_PersonHandling]) AS [Tsorder_PersonHandlingName],
+	STUFF((SELECT ',' + p.User_Name FROM tb_ErpUser p WHERE ',' + ts.Tsorder_OpenSingle + ',' LIKE '%,' + p.User_EmployeeID + ',%' FOR XML PATH('')), 1, 1, '') AS [Tsorder_UserProportionTwo],
+	dbo.fn_GetClassCodeToName(ts.[Tsorder_Category], ts.[Tsorder_Category]) AS [Tsorder_CategoryName],
 	ts.[Tsorder_UpdateDatetime],
 	ts.[Tsorder_PhotoDateTime],
 	ts.[Tsorder_PhotoPickupDateTime],
@@ -5691,8 +5683,8 @@ SELECT t.ID AS [ID],
 	t.[Imail_Type],
 	t.[Imail_UpdateDatetime],
 	t.[Imail_FromName2],
-	t.[Imail_FromNames],
-	t.[Imail_ToNames]
+	dbo.fn_CheckUserIDGetUserName(t.[Imail_FromName]) AS [Imail_FromNames],
+	STUFF((SELECT ',' + u.User_Name FROM tb_ErpUser u WHERE ',' + t.Imail_ToName + ',' LIKE '%,' + u.User_EmployeeID + ',%' FOR XML PATH('')), 1, 1, '') AS [Imail_ToNames]
 FROM tb_ErpInternalMail t
 GO
 
@@ -5912,9 +5904,9 @@ SELECT t.ID AS [ID],
 	t.[Tsc_DetailsOf],
 	t.[Tsc_Thumbnail],
 	t.[Tsc_PhotoAlbum],
-	t.[Tsc_RatingName],
-	t.[Tcs_CategoryName],
-	t.[Tcs_CategoryText],
+	dbo.fn_GetClassCodeToName(t.Tsc_Rating, t.Tsc_Rating) AS [Tsc_RatingName],
+	CASE WHEN t.Tcs_Category = 0 THEN N'内景' ELSE N'外景' END AS [Tcs_CategoryName],
+	CASE WHEN t.Tcs_Category = 0 THEN N'内景' ELSE N'外景' END AS [Tcs_CategoryText],
 	t.[Tsc_PackagesMainClass]
 FROM tb_ErpTheScenery t
 GO
@@ -5980,8 +5972,8 @@ SELECT t.ID AS [ID],
 	t.[Fd_Thumbnail],
 	t.[Fd_Type],
 	t.[Fd_UpdateDatetime],
-	t.[Fd_CategoryName],
-	t.[Fd_PlacedAreaName]
+	dbo.fn_GetClassCodeToName(t.Fd_Category, t.Fd_Category) AS [Fd_CategoryName],
+	dbo.fn_GetClassCodeToName(t.Fd_PlacedArea, t.Fd_PlacedArea) AS [Fd_PlacedAreaName]
 FROM tb_ErpFormalDress t
 GO
 
@@ -6659,9 +6651,9 @@ SELECT t.ID AS [ID],
 	t.[Tsorder_Remark],
 	t.[Tsorder_Telephone],
 	t.[Tsorder_UpdateName],
-	t.[Tsorder_PersonHandlingName],
-	t.[Tsorder_UserProportionTwo],
-	t.[Tsorder_CategoryName],
+	dbo.fn_CheckUserIDGetUserName(t.[Tsorder_PersonHandling]) AS [Tsorder_PersonHandlingName],
+	STUFF((SELECT ',' + p.User_Name FROM tb_ErpUser p WHERE ',' + t.Tsorder_OpenSingle + ',' LIKE '%,' + p.User_EmployeeID + ',%' FOR XML PATH('')), 1, 1, '') AS [Tsorder_UserProportionTwo],
+	dbo.fn_GetClassCodeToName(t.[Tsorder_Category], t.[Tsorder_Category]) AS [Tsorder_CategoryName],
 	t.[Tsorder_UpdateDatetime],
 	t.[Tsorder_PhotoDateTime],
 	t.[Tsorder_PhotoPickupDateTime],

@@ -331,6 +331,9 @@ namespace OBLERIX.Software.UI.InitialSet
             // cmbTcs_Category
             // 
             this.cmbTcs_Category.Size = new System.Drawing.Size(150, 24);
+            this.cmbTcs_Category.Items.AddRange(new object[] {
+            "内景",
+            "外景"});
             this.cmbTcs_Category.Name = "cmbTcs_Category";
             this.cmbTcs_Category.TabIndex = 6;
             // 
