@@ -115,11 +115,11 @@ namespace OBLERIX.Software.UI.StudioDataSet
             this.plExMainContainer.Controls.Add(this.btnChildDelete);
             this.plExMainContainer.Controls.Add(this.btnSave);
             this.plExMainContainer.Controls.Add(this.btnCancel);
-            this.plExMainContainer.Size = new System.Drawing.Size(720, 560);
+            this.plExMainContainer.Size = new System.Drawing.Size(720, 520);
             // 
             // plFormMainContent
             // 
-            this.plFormMainContent.Size = new System.Drawing.Size(720, 560);
+            this.plFormMainContent.Size = new System.Drawing.Size(720, 520);
             // 
             // panelEx2
             // 
@@ -246,45 +246,45 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // rchReserveExplain
             // 
             this.rchReserveExplain.Location = new System.Drawing.Point(102, 204);
-            this.rchReserveExplain.Size = new System.Drawing.Size(598, 56);
+            this.rchReserveExplain.Size = new System.Drawing.Size(598, 48);
             this.rchReserveExplain.Name = "rchReserveExplain";
             // 
             // lblMakingExplain
             // 
-            this.lblMakingExplain.Location = new System.Drawing.Point(12, 270);
+            this.lblMakingExplain.Location = new System.Drawing.Point(12, 262);
             this.lblMakingExplain.AutoSize = true;
             this.lblMakingExplain.Text = "制作说明：";
             this.lblMakingExplain.Name = "lblMakingExplain";
             // 
             // rchMakingExplain
             // 
-            this.rchMakingExplain.Location = new System.Drawing.Point(102, 266);
-            this.rchMakingExplain.Size = new System.Drawing.Size(598, 56);
+            this.rchMakingExplain.Location = new System.Drawing.Point(102, 258);
+            this.rchMakingExplain.Size = new System.Drawing.Size(598, 48);
             this.rchMakingExplain.Name = "rchMakingExplain";
             // 
             // lblDressExplain
             // 
-            this.lblDressExplain.Location = new System.Drawing.Point(12, 332);
+            this.lblDressExplain.Location = new System.Drawing.Point(12, 316);
             this.lblDressExplain.AutoSize = true;
             this.lblDressExplain.Text = "礼服说明：";
             this.lblDressExplain.Name = "lblDressExplain";
             // 
             // rchDressExplain
             // 
-            this.rchDressExplain.Location = new System.Drawing.Point(102, 328);
-            this.rchDressExplain.Size = new System.Drawing.Size(598, 56);
+            this.rchDressExplain.Location = new System.Drawing.Point(102, 312);
+            this.rchDressExplain.Size = new System.Drawing.Size(598, 48);
             this.rchDressExplain.Name = "rchDressExplain";
             // 
             // lblDimCode
             // 
-            this.lblDimCode.Location = new System.Drawing.Point(12, 396);
+            this.lblDimCode.Location = new System.Drawing.Point(12, 368);
             this.lblDimCode.AutoSize = true;
             this.lblDimCode.Text = "二维码";
             this.lblDimCode.Name = "lblDimCode";
             // 
             // pictDimCode
             // 
-            this.pictDimCode.Location = new System.Drawing.Point(12, 414);
+            this.pictDimCode.Location = new System.Drawing.Point(12, 386);
             this.pictDimCode.Size = new System.Drawing.Size(110, 90);
             this.pictDimCode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictDimCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -292,7 +292,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnDimCodeUpdate
             // 
-            this.btnDimCodeUpdate.Location = new System.Drawing.Point(130, 440);
+            this.btnDimCodeUpdate.Location = new System.Drawing.Point(130, 412);
             this.btnDimCodeUpdate.Size = new System.Drawing.Size(60, 26);
             this.btnDimCodeUpdate.Text = "选择";
             this.btnDimCodeUpdate.IsShowText = true;
@@ -301,7 +301,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnCodeDelete
             // 
-            this.btnCodeDelete.Location = new System.Drawing.Point(130, 474);
+            this.btnCodeDelete.Location = new System.Drawing.Point(130, 446);
             this.btnCodeDelete.Size = new System.Drawing.Size(60, 26);
             this.btnCodeDelete.Text = "删除";
             this.btnCodeDelete.IsShowText = true;
@@ -310,14 +310,14 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // lblWeddingLOG
             // 
-            this.lblWeddingLOG.Location = new System.Drawing.Point(240, 396);
+            this.lblWeddingLOG.Location = new System.Drawing.Point(240, 368);
             this.lblWeddingLOG.AutoSize = true;
             this.lblWeddingLOG.Text = "婚纱单LOGO";
             this.lblWeddingLOG.Name = "lblWeddingLOG";
             // 
             // pictWeddingLOG
             // 
-            this.pictWeddingLOG.Location = new System.Drawing.Point(240, 414);
+            this.pictWeddingLOG.Location = new System.Drawing.Point(240, 386);
             this.pictWeddingLOG.Size = new System.Drawing.Size(110, 90);
             this.pictWeddingLOG.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictWeddingLOG.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -325,7 +325,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnWeddingSelectLOG
             // 
-            this.btnWeddingSelectLOG.Location = new System.Drawing.Point(358, 440);
+            this.btnWeddingSelectLOG.Location = new System.Drawing.Point(358, 412);
             this.btnWeddingSelectLOG.Size = new System.Drawing.Size(60, 26);
             this.btnWeddingSelectLOG.Text = "选择";
             this.btnWeddingSelectLOG.IsShowText = true;
@@ -334,7 +334,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnWeddingDelete
             // 
-            this.btnWeddingDelete.Location = new System.Drawing.Point(358, 474);
+            this.btnWeddingDelete.Location = new System.Drawing.Point(358, 446);
             this.btnWeddingDelete.Size = new System.Drawing.Size(60, 26);
             this.btnWeddingDelete.Text = "删除";
             this.btnWeddingDelete.IsShowText = true;
@@ -343,14 +343,14 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // lblChildLOG
             // 
-            this.lblChildLOG.Location = new System.Drawing.Point(468, 396);
+            this.lblChildLOG.Location = new System.Drawing.Point(468, 368);
             this.lblChildLOG.AutoSize = true;
             this.lblChildLOG.Text = "儿童单LOGO";
             this.lblChildLOG.Name = "lblChildLOG";
             // 
             // pictChildLOG
             // 
-            this.pictChildLOG.Location = new System.Drawing.Point(468, 414);
+            this.pictChildLOG.Location = new System.Drawing.Point(468, 386);
             this.pictChildLOG.Size = new System.Drawing.Size(110, 90);
             this.pictChildLOG.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictChildLOG.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -358,7 +358,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnChildSelectLOG
             // 
-            this.btnChildSelectLOG.Location = new System.Drawing.Point(586, 440);
+            this.btnChildSelectLOG.Location = new System.Drawing.Point(586, 412);
             this.btnChildSelectLOG.Size = new System.Drawing.Size(60, 26);
             this.btnChildSelectLOG.Text = "选择";
             this.btnChildSelectLOG.IsShowText = true;
@@ -367,7 +367,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnChildDelete
             // 
-            this.btnChildDelete.Location = new System.Drawing.Point(586, 474);
+            this.btnChildDelete.Location = new System.Drawing.Point(586, 446);
             this.btnChildDelete.Size = new System.Drawing.Size(60, 26);
             this.btnChildDelete.Text = "删除";
             this.btnChildDelete.IsShowText = true;
@@ -376,7 +376,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(520, 520);
+            this.btnSave.Location = new System.Drawing.Point(520, 484);
             this.btnSave.Size = new System.Drawing.Size(85, 28);
             this.btnSave.Text = "保 存";
             this.btnSave.IsShowText = true;
@@ -385,7 +385,7 @@ namespace OBLERIX.Software.UI.StudioDataSet
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(615, 520);
+            this.btnCancel.Location = new System.Drawing.Point(615, 484);
             this.btnCancel.Size = new System.Drawing.Size(85, 28);
             this.btnCancel.Text = "取 消";
             this.btnCancel.IsShowText = true;
