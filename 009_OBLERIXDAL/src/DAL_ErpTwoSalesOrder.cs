@@ -21,7 +21,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public DataSet Vw_TwoSalesOrder(string StrWhere)
         {
-            string sql = " select ID,Tsorder_Number,Tsorder_Name,Tsorder_CustomerName,Tsorder_Telephone,Cus_NamePinyin,Tsorder_Money,Tsorder_Quantity,Tsorder_Category,Tsorder_OpenSingle,Tsorder_PersonHandling,Tsorder_Remark,Tsorder_CreateDatetime,Tsorder_UpdateDatetime,User_Name,Tsorder_PersonHandlingName,Tsorder_CategoryName,Tsorder_CustomerNumber from Vw_TwoSalesOrder where 1=1";
+            string sql = " select ID,Tsorder_Number,Tsorder_Name,Tsorder_CustomerName,Tsorder_Telephone,Cus_NamePinyin,Tsorder_Money,Tsorder_Quantity,Tsorder_Category,Tsorder_OpenSingle,Tsorder_PersonHandling,Tsorder_Remark,Tsorder_CreateDatetime,Tsorder_UpdateDatetime,User_Name,Tsorder_PersonHandlingName,Tsorder_UserProportionTwo,Tsorder_CategoryName,Tsorder_CustomerNumber from Vw_TwoSalesOrder where 1=1";
             if (!string.IsNullOrEmpty(StrWhere))
             {
                 sql = sql + " and " + StrWhere;

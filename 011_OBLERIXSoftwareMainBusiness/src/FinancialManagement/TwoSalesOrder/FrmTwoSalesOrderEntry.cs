@@ -23,6 +23,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.TwoSalesOrder
             TwoSalesOrderHelper.BindLists(CtvTsorder_Name, cmbTsorder_Category);
             txtTsorder_CreateDatetime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             txtTsorder_PersonHandling.Text = SuccessfulLogin.LoginUserModel == null ? "" : SuccessfulLogin.LoginUserModel.User_Name;
+            txtTsorder_PersonHandling.Tag = SuccessfulLogin.LoginUserModel == null ? "" : SuccessfulLogin.LoginUserModel.User_EmployeeID;
         }
 
         protected override void txtTsorder_Money_KeyPress(object sender, KeyPressEventArgs e)
@@ -60,6 +61,21 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.TwoSalesOrder
             {
                 MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK);
             }
+        }
+
+        protected override void btnSet_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SetCategories(CtvTsorder_Name, cmbTsorder_Category);
+        }
+
+        protected override void btnSet2_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SetCategories(CtvTsorder_Name, cmbTsorder_Category);
+        }
+
+        protected override void btnSelect_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SelectPerson(txtPay_OpenSingle);
         }
 
         protected override void btnCanle_Click(object sender, EventArgs e)

@@ -71,6 +71,21 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.TwoSalesOrder
             }
         }
 
+        protected override void btnSet_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SetCategories(CtvTsorder_Name, cmbTsorder_Category);
+        }
+
+        protected override void btnSet2_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SetCategories(CtvTsorder_Name, cmbTsorder_Category);
+        }
+
+        protected override void btnSelect_Click(object sender, EventArgs e)
+        {
+            TwoSalesOrderHelper.SelectPerson(txtPay_OpenSingle);
+        }
+
         protected override void btnCanle_Click(object sender, EventArgs e)
         {
             this.Close();
