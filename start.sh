@@ -11,6 +11,8 @@ export OBLERIX_SQL_DATA="${OBLERIX_SQL_DATA:-$PWD/$bin/Data}"
 if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
 fi
+# the studio server's share (\\host\ShareDirectory$\...) as a local folder
+stubs/StudioShare/studio-share.sh "$bin/Config/System.config" "${OBLERIX_SHARE:-$PWD/$bin/Share}"
 pids=""
 for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn MicroAlbum/MicroAlbumStandIn; do
   dotnet build "stubs/$stub.csproj" -c Release -nologo -v q

@@ -484,7 +484,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                         if (SavePhotoFromUrl(TwoDimensionalCode, FormUrl, data))
                         {
                             // Image.FromFile keeps the file open while the picture box shows it.
-                            this.picTwoDimensionalCode.Image = Image.FromFile(TwoDimensionalCode);//显示在界面上
+                            this.picTwoDimensionalCode.Image = Image.FromFile(Path.GetFullPath(TwoDimensionalCode));//显示在界面上
                             MessageBoxCustom.Show("二维码创建成功", "提示消息!", MessageBoxButtons.OK);
                         }
                         else
