@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Issue 18, points 3, 4 and 7 behind the studio server's check: the gold card member list, expenditures in
+    /// 其他收支, and importing SMS numbers.
+    /// </summary>
+    [Collection("WinForms")]
+    public class CardsExpendituresSmsTests
+    {
+        public CardsExpendituresSmsTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted the software.
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        private static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last(f => f.Visible);
+        }
+
+        /// <summary>
+        /// Runs action while a timer clicks away each message box (recording its text) and hands each new window of type
+        /// T to answer once (after the tick, so that it may open message boxes itself), closing it if the answer left it open.
+        /// </summary>
+        private static List<string> WhileAnswering<T>(Action action, Action<T> answer = null) where T : Form
+        {
+            List<string> shown = new List<string>();
+            List<Form> answered = new List<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible && !answered.Contains(f));
+                    if (box != null)
+                    {
+                        answered.Add(box);
+                        shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
+                        All(box).OfType<Button>().First().PerformClick();
+                        return;
+                    }
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !answered.Contains(f));
+                    if (form == null || answer == null) return;
+                    answered.Add(form);
+                    form.BeginInvoke(new Action(delegate { answer(form); if (form.Visible) form.Close(); }));
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void TheMemberListOpensANewCardAndManagesTheChosenCard()
+        {
+            using (var list = new OBLERIX.Software.MainBusiness.MembershipManage.GoldCardMemberFormMain())
+            {
+                list.Show();
+                DataGridView grid = Find<DataGridView>(list, "dgvData");
+                Assert.Equal(0, grid.Rows.Count);
+
+                Find<Button>(list, "btnOpenNewCard").PerformClick();
+                var open = Open<OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.AddGoldCardMemberSmallForm>();
+                Find<Control>(open, "txtCradNO").Text = "VIP0001";
+                Find<Control>(open, "txtCradName").Text = "林小雨";
+                Find<Control>(open, "txtTelephone").Text = "13800138000";
+                Assert.Contains("保存成功", WhileAnswering<Form>(() => Find<Button>(open, "btnSave").PerformClick()).Single());
+
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("VIP0001", row.Cells["卡号"].Value);
+                Assert.Equal("林小雨", row.Cells["姓名"].Value);
+                row.Selected = true;
+                Find<Button>(list, "btnCardManage").PerformClick();
+                using (var card = Open<OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.GoldManagementSmallForm>())
+                {
+                    Assert.Equal("M0000000001", card.StrNumber);
+                    Assert.Equal("林小雨", Find<Control>(card, "txtHolder").Text);
+                }
+                Find<Button>(list, "btnViceCardManage").PerformClick();
+                using (var vice = Open<OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.GoldCardViceManagementSmallForm>())
+                {
+                    Assert.Equal("M0000000001", vice.StrNumber);
+                    Assert.Equal("林小雨", Find<Control>(vice, "txtHolder").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnExpenditureEnteredInOtherIncomeIsListedUnderExpenditureAndStoredAsOne()
+        {
+            // 费用类别 with one item, as 系统类别 saves them
+            BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
+            Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "费用类别", Sc_ClassCode = "FYLB", Sc_ClassParentID = 0 }));
+            int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='FYLB'", "ID desc").Tables[0].Rows[0]["ID"]);
+            Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "水电费", Sc_ClassCode = "FYLB01", Sc_ClassParentID = root }));
+
+            using (var form = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmOtherIncome())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(form, "dgv");
+                Find<RadioButton>(form, "radExpenditure").Checked = true;
+                List<string> shown = WhileAnswering<OBLERIX.Software.MainBusiness.FinancialManagement.CashExpenditures.FrmCashExpendituresEntry>(
+                    () => Find<Button>(form, "btnEntry").PerformClick(), entry =>
+                    {
+                        Find<Control>(entry, "txtOiae_Money").Text = "120";
+                        Find<Button>(entry, "btnSave").PerformClick();
+                        Find<ComboBoxTreeViewEx>(entry, "CtvTsorder_Name").TextFindTag("水电费");
+                        Find<Control>(entry, "txtTsorder_OpenSingle").Text = "李师傅";
+                        Find<Button>(entry, "btnSave").PerformClick();
+                    });
+
+                Assert.Contains("请选择项目名称", shown.Single());
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("水电费", row.Cells["Oiae_ProjectName"].Value);
+                Assert.Equal(120m, Convert.ToDecimal(row.Cells["Oiae_Money"].Value));
+                Find<RadioButton>(form, "radIncome").Checked = true;
+                Assert.Equal(0, grid.Rows.Count);
+                form.Close();
+            }
+            // Where the month and year finance read expenditures.
+            DataRow stored = new BLL_ErpOtherIncomeAndExpenses().View_ErpOtherIncomeAndExpenses("Oiae_Type='支出'").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("李师傅", stored["Oiae_ThePayer"]);
+            Assert.Equal("管理员", stored["User_Name"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(stored["Oiae_IEDatetime"]).Date);
+        }
+
+        [Fact]
+        public void ImportedNumbersAreTheCommaSeparatedOnesWithoutRepeats()
+        {
+            using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.FrmShortSmsMessage())
+            {
+                form.Show();
+                WhileAnswering<OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage.FrmImportNumbers>(
+                    () => Find<Button>(form, "btnImportNumbers").PerformClick(), import =>
+                    {
+                        Find<Control>(import, "txtProd_SalesPrice").Text = "13800138000,13900139000,13800138000,";
+                        Find<Button>(import, "btnOk").PerformClick();
+                    });
+                Assert.Equal("13800138000,13900139000", Find<Control>(form, "richTelPhone").Text);
+                Assert.Equal("2", Find<Control>(form, "txtPhoneCount").Text);
+            }
+        }
+    }
+}
