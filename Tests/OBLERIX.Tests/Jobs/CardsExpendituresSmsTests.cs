@@ -121,10 +121,13 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void AnExpenditureEnteredInOtherIncomeIsListedUnderExpenditureAndStoredAsOne()
         {
-            // 费用类别 with one item, as 系统类别 saves them
+            // An item under the 费用类别 root (added where the starting rows lack it), as 系统类别 saves them
             BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
-            Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "费用类别", Sc_ClassCode = "FYLB", Sc_ClassParentID = 0 }));
-            int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='FYLB'", "ID desc").Tables[0].Rows[0]["ID"]);
+            if (categories.GetList("Sc_ClassName='费用类别'", "ID").Tables[0].Rows.Count == 0)
+            {
+                Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "费用类别", Sc_ClassCode = "AAAFYLB", Sc_ClassParentID = 0 }));
+            }
+            int root = Convert.ToInt32(categories.GetList("Sc_ClassName='费用类别'", "ID").Tables[0].Rows[0]["ID"]);
             Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "水电费", Sc_ClassCode = "FYLB01", Sc_ClassParentID = root }));
 
             using (var form = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmOtherIncome())
