@@ -60,7 +60,7 @@ GO
 
 -- The administrator account
 INSERT INTO tb_ErpUser (User_Account, User_Name, User_Password, User_EmployeeID, User_Department, User_Positions, User_BelongRoles, User_Competence, User_Sex, User_Status, User_IsDisable, User_DividedShop, User_CreateDatetime, User_CreateName)
-VALUES ('admin', N'管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '20141125111443713', N'管理部', N'管理员', 'administrators,', '', N'男', N'在职', 0, 'SSN001', '2020-01-01', 'System')
+VALUES ('admin', N'管理员', 'E10ADC3949BA59ABBE56E057F20F883E', '20141125111443713', '1', N'管理员', 'administrators,', '', N'男', N'在职', 0, 'SSN001', '2020-01-01', 'System')
 GO
 
 -- The administrator's rights entry (BLL_ErpUser.GetSpecifiedUserRightsTable)

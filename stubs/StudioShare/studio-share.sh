@@ -7,4 +7,5 @@
 set -euo pipefail
 host=$(sed -n 's/.*<ServerHostOrIP><!\[CDATA\[\(.*\)\]\]>.*/\1/p' "$1")
 mkdir -p "$2/ShareDirectory\$"
-[ -e "/$host" ] || ln -s "$(cd "$2" && pwd)" "/$host"
+dir=$(cd "$2" && pwd)
+[ -e "/$host" ] || ln -s "$dir" "/$host" 2>/dev/null || sudo ln -s "$dir" "/$host" || echo "studio share: /$host could not be linked to $dir" >&2
