@@ -37,6 +37,8 @@ GO
 -- System categories: the root codes the program looks up (BLL_ErpSystemCategory.GetSysTemCategoryCode and the screens)
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品类别', 'AAAAAAA', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品单位', 'AAASPDW', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户区域', 'AAAAAAC', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'客户来源', 'AAAAAAF', 0, '', 0, 1, 0, '2020-01-01', 'System')

@@ -39,6 +39,9 @@ namespace OBLERIX.Software.UI.InventoryManagement
             this.btndelete = new OBLERIX.ComponentLibrary.ButtonEx();
             this.btnClose = new OBLERIX.ComponentLibrary.ButtonEx();
             this.btnSave = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnPurchase = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnAcceptance = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.btnInventory = new OBLERIX.ComponentLibrary.ButtonEx();
             this.radAll = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.radKsq = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.dgv1_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -70,6 +73,9 @@ namespace OBLERIX.Software.UI.InventoryManagement
             this.flpTop.Controls.Add(this.btndelete);
             this.flpTop.Controls.Add(this.btnClose);
             this.flpTop.Controls.Add(this.btnSave);
+            this.flpTop.Controls.Add(this.btnPurchase);
+            this.flpTop.Controls.Add(this.btnAcceptance);
+            this.flpTop.Controls.Add(this.btnInventory);
             this.flpTop.AutoSize = true;
             this.flpTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.flpTop.Name = "flpTop";
@@ -136,6 +142,27 @@ namespace OBLERIX.Software.UI.InventoryManagement
             this.btnSave.Text = "保存";
             this.btnSave.Name = "btnSave";
             this.btnSave.TabIndex = 5;
+            // 
+            // btnPurchase
+            // 
+            this.btnPurchase.Size = new System.Drawing.Size(90, 28);
+            this.btnPurchase.Text = "采购";
+            this.btnPurchase.Name = "btnPurchase";
+            this.btnPurchase.TabIndex = 8;
+            // 
+            // btnAcceptance
+            // 
+            this.btnAcceptance.Size = new System.Drawing.Size(90, 28);
+            this.btnAcceptance.Text = "验收";
+            this.btnAcceptance.Name = "btnAcceptance";
+            this.btnAcceptance.TabIndex = 9;
+            // 
+            // btnInventory
+            // 
+            this.btnInventory.Size = new System.Drawing.Size(90, 28);
+            this.btnInventory.Text = "库存";
+            this.btnInventory.Name = "btnInventory";
+            this.btnInventory.TabIndex = 10;
             // 
             // radAll
             // 
@@ -223,6 +250,9 @@ namespace OBLERIX.Software.UI.InventoryManagement
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.radAll.Click += new System.EventHandler(this.radAll_Click);
             this.radKsq.Click += new System.EventHandler(this.radKsq_Click);
+            this.btnPurchase.Click += new System.EventHandler(this.btnPurchase_Click);
+            this.btnAcceptance.Click += new System.EventHandler(this.btnAcceptance_Click);
+            this.btnInventory.Click += new System.EventHandler(this.btnInventory_Click);
             ((System.ComponentModel.ISupportInitialize)(this.dgv1)).EndInit();
             this.plExMainContainer.ResumeLayout(false);
             this.plExMainContainer.PerformLayout();
@@ -238,6 +268,9 @@ namespace OBLERIX.Software.UI.InventoryManagement
         protected OBLERIX.ComponentLibrary.ButtonEx btndelete;
         protected OBLERIX.ComponentLibrary.ButtonEx btnClose;
         protected OBLERIX.ComponentLibrary.ButtonEx btnSave;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnPurchase;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnAcceptance;
+        protected OBLERIX.ComponentLibrary.ButtonEx btnInventory;
         protected OBLERIX.ComponentLibrary.RadioButtonEx radAll;
         protected OBLERIX.ComponentLibrary.RadioButtonEx radKsq;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgv1_ID;

@@ -46,5 +46,19 @@ namespace OBLERIX.Software.UI.InventoryManagement
         protected virtual void radKsq_Click(object sender, EventArgs e)
         {
         }
+
+        /// <summary>采购、验收：全部中选中的商品所在的采购单</summary>
+        protected virtual void btnPurchase_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected virtual void btnAcceptance_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>库存：选中的商品</summary>
+        protected virtual void btnInventory_Click(object sender, EventArgs e)
+        {
+        }
     }
 }

@@ -187,7 +187,7 @@ namespace OBLERIX.BLL
                 dressModel.Dsfm_IsEnabled = fromModel.Dsfm_IsEnabled;
                 dressModel.Dsfm_PlacedRegion = fromModel.Dsfm_PlacedRegion;
                 dressModel.Dsfm_DressPhotoNames = strDressPhotos;
-                dressModel.Dsfm_PicturePath = "";
+                dressModel.Dsfm_PicturePath = fromModel.Dsfm_PicturePath ?? "";
                 dressModel.Dsfm_DressIntroduce = "";
                 dressModel.Dsfm_DressDetail = "";
                 dressModel.Dsfm_DressBuyDate = fromModel.Dsfm_DressBuyDate;

@@ -717,5 +717,70 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
         }
         #endregion DataGridView转换成DataTable
 
+        #region 采购、验收与库存
+        /// <summary>全部中选中的采购商品所在的采购单号；不在全部中或没选时提示并返回空</summary>
+        private string SelectedPurchaseNumber()
+        {
+            if (!radAll.Checked || dgv1.SelectedRows.Count == 0)
+            {
+                MessageBoxCustom.Show("请在全部中选择采购的商品！");
+                return "";
+            }
+            // 全部中的 ID 为采购商品（tb_ErpPurchaseProduct）的 ID
+            return new BLL_ErpPurchaseProduct().GetModel(Convert.ToInt32(dgv1.CurrentRow.Cells["ID"].Value)).Ppt_PurchaseNumber;
+        }
+
+        protected override void btnPurchase_Click(object sender, EventArgs e)
+        {
+            string number = SelectedPurchaseNumber();
+            if (number != "")
+            {
+                PurchasingManagement.FrmPurchase frm = new PurchasingManagement.FrmPurchase();
+                frm.Pord_PurchaseNumber = number;
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    GetYsq();
+                }
+            }
+        }
+
+        protected override void btnAcceptance_Click(object sender, EventArgs e)
+        {
+            string number = SelectedPurchaseNumber();
+            if (number != "")
+            {
+                PurchasingManagement.FrmAcceptanceManagement frm = new PurchasingManagement.FrmAcceptanceManagement();
+                frm.Pord_PurchaseNumber = number;
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    GetYsq();
+                }
+            }
+        }
+
+        /// <summary>选中的商品交给库存（FrmInventory 的 ID 为商品 ID，逗号分隔）</summary>
+        protected override void btnInventory_Click(object sender, EventArgs e)
+        {
+            if (dgv1.SelectedRows.Count == 0)
+            {
+                MessageBoxCustom.Show("请选择商品！");
+                return;
+            }
+            BLL_ErpProduct product = new BLL_ErpProduct();
+            System.Collections.Generic.List<string> ids = new System.Collections.Generic.List<string>();
+            foreach (DataGridViewRow row in dgv1.SelectedRows)
+            {
+                Model_ErpProduct model = product.GetModel("Prod_Number", row.Cells["Prod_Number"].Value);
+                if (model != null)
+                {
+                    ids.Add(model.ID.ToString());
+                }
+            }
+            FrmInventory frm = new FrmInventory();
+            frm.ID = string.Join(",", ids);
+            frm.ShowDialog();
+        }
+        #endregion
+
     }
 }

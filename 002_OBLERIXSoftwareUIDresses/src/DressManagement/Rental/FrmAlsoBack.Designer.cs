@@ -88,6 +88,7 @@ namespace OBLERIX.Software.UI.Dresses.DressManagement.Rental
             // 
             this.cmbFactory.Size = new System.Drawing.Size(150, 24);
             this.cmbFactory.Name = "cmbFactory";
+            this.cmbFactory.Items.AddRange(new object[] { "已还", "报损", "未还" });
             this.cmbFactory.TabIndex = 0;
             // 
             // dgv

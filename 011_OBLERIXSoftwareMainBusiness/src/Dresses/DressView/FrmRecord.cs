@@ -19,8 +19,8 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressView
 
         public FrmRecord()
         {
-            // Runs in the constructor before Number can be set, so this call binds nothing; the
-            // radio-button handlers bind once Number is set.
+            // Runs in the constructor before Number can be set, so this call binds nothing; Shown
+            // and the radio-button handlers bind once Number is set.
             bind();
         }
 
@@ -45,7 +45,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressView
 
             try
             {
-
+                bind();
                 wait.CloseForm();
                 wait = null;
             }

@@ -130,7 +130,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                         // makes the Status read in the colouring loop below throw.
                         if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                         {
-                            dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
+                            dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                         }
                         if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
                         {
@@ -142,7 +142,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                         }
                         if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                         {
-                            dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.部分完成.ToString();
+                            dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                         }
                     }
                     else
@@ -186,7 +186,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 {
                     string type = this.dgv1.Rows[i].Cells["Status"].Value.ToString();
                     // Lines still in status 0 or 3 are shown in orange as open for acceptance.
-                    if (type.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || type.ToString() == EnumPublic.Ppt_PurchaseStatus.部分完成.ToString())
+                    if (type.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString() || type.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString())
                     {
                         this.dgv1.Rows[i].DefaultCellStyle.ForeColor = Color.Orange;
                     }
@@ -208,8 +208,8 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     return;
                 }
                 // The whole selection is checked before anything is written. One blocked row
-                // cancels the action for all selected rows. Only status 3 rows pass, because "可申请"
-                // cannot occur for rows loaded from the same order.
+                // cancels the action for all selected rows. Only status 0 rows (bought, 采购中) pass,
+                // because "可申请" cannot occur for rows loaded from the same order.
                 for (int i = 0; i < this.dgv1.SelectedRows.Count; i++)
                 {
                     string type = this.dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
@@ -274,7 +274,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 // statuses just written.
                 int counttotal = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "'");//通过采购单次号查询的记录
                 int countTotalTime = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.采购完成).ToString() + "'");//采购完成的
-                int countTotaling = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and (Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.申请中).ToString() + "' or Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.部分完成).ToString() + "')");//正在进行申请的     
+                int countTotaling = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and (Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.申请中).ToString() + "' or Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.采购中).ToString() + "')");//正在进行申请的     
                 if (counttotal == countTotalTime)//全部验收后设置为已经采购完成
                 {
                     bll_ErpPurchaseProductid.UpdateCgDd(((int)EnumPublic.Ppt_PurchaseStatus.采购完成).ToString(), this.Pord_PurchaseNumber);
@@ -381,7 +381,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 }
                 int counttotal = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "'");//通过采购单次号查询的记录
                 int countTotalCancel = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.采购取消).ToString() + "'");//采购取消的
-                int countTotaling = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and (Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.申请中).ToString() + "' or Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.部分完成).ToString() + "')");//正在进行申请的     
+                int countTotaling = bll_ErpPurchaseProductid.GetCount("Ppt_PurchaseNumber='" + SqlValue(this.Pord_PurchaseNumber) + "' and (Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.申请中).ToString() + "' or Ppt_PurchaseStatus='" + ((int)EnumPublic.Ppt_PurchaseStatus.采购中).ToString() + "')");//正在进行申请的     
                 // The all-cancelled check comes first. Otherwise, with no lines in status 0 or 3
                 // left, the order counts as complete even if some lines were cancelled.
                 if (counttotal == countTotalCancel)//全部采购取消后设置为已经取消
