@@ -52,6 +52,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 BindClassTree(CtvSelect, ProductClassCode);
                 BindUnit();
                 bind();
+                txtProd_Number.Text = BLL_ErpProduct.GetNewProdNumber();
             }
             catch (Exception ex)
             {
@@ -188,13 +189,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             txtProd_Remark.Text = row["Prod_Remark"].ToString();
         }
 
-        /// <summary>增加新商品：清空资料，保存时新增</summary>
+        /// <summary>增加新商品：清空资料、给出新编号，保存时新增</summary>
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             dgv.ClearSelection();
             CtvProd_Class.Text = "";
             CtvProd_Class.Tag = null;
-            txtProd_Number.Text = "";
+            txtProd_Number.Text = BLL_ErpProduct.GetNewProdNumber();
             txtProd_Name.Text = "";
             cmbProd_Unit.SelectedIndex = 0;
             txtProd_CostPrice.Text = "";

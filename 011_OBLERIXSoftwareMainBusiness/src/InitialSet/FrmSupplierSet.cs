@@ -22,6 +22,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             try
             {
                 bind();
+                btnAdd_Click(sender, e);
             }
             catch (Exception ex)
             {
@@ -53,11 +54,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             txtVd_Remark.Text = row["Vd_Remark"].ToString();
         }
 
-        /// <summary>增加新供应商：清空资料，保存时新增</summary>
+        /// <summary>增加新供应商：清空资料、给出新编号，保存时新增</summary>
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             dgv.ClearSelection();
-            txtVd_Number.Text = "";
+            txtVd_Number.Text = "GYS" + new BLL_ErpVendor().GetMaxID("ID").ToString().PadLeft(6, '0');
             txtVd_Name.Text = "";
             txtVd_Address.Text = "";
             txtVd_Telephone.Text = "";
