@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Issue 18, points 1 and 2 behind the software check: dresses entered on 礼服资料 are rented from 礼服管理 and
+    /// returned from 出租管理; a product entered on 商品设置 is requested, bought from a supplier and accepted, and its
+    /// stock rises.
+    /// </summary>
+    [Collection("WinForms")]
+    public class DressRentalAndPurchaseTests
+    {
+        public DressRentalAndPurchaseTests()
+        {
+            TestDatabase.CreateFresh();
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        private static void Click(Control parent, string name)
+        {
+            Control control = Find<Control>(parent, name);
+            if (control is RadioButton) ((RadioButton)control).PerformClick();
+            else ((Button)control).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs action while a timer answers every message box with 是/确定 (recording its text) and hands each dialog
+        /// named in answers to its answer once its loading is done; returns the messages shown.
+        /// </summary>
+        private static List<string> Driving(Action action, Dictionary<string, Action<Form>> answers)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>(), done = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible && done.Add(f));
+                    if (box != null)
+                    {
+                        shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
+                        List<Button> buttons = All(box).OfType<Button>().ToList();
+                        (buttons.FirstOrDefault(b => b.Text == "是" || b.Text == "确定") ?? buttons[0]).PerformClick();
+                        return;
+                    }
+                    if (Application.OpenForms.OfType<FrmLoadHandling>().Any()) return;
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && answers.ContainsKey(f.GetType().Name) && !done.Contains(f));
+                    if (form == null || seen.Add(form)) return;
+                    done.Add(form);
+                    form.BeginInvoke(new Action(delegate
+                    {
+                        answers[form.GetType().Name](form);
+                        if (form.Visible) form.Close();
+                    }));
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>Adds a category under the starting category whose code is rootCode.</summary>
+        private static void AddCategory(string rootCode, string name, string code)
+        {
+            BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
+            int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='" + rootCode + "'", "ID desc").Tables[0].Rows[0]["ID"]);
+            Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = name, Sc_ClassCode = code, Sc_ClassParentID = root, Sc_CreateDatetime = DateTime.Now }));
+        }
+
+        [Fact]
+        public void DressesEnteredAreRentedFromTheDressListAndReturnedFromTheRentals()
+        {
+            AddCategory("BEAJBGADDCBAHFFA", "婚纱", "T18A1");
+            AddCategory("BEAJBGADBHCCHEFEI", "A区", "T18A2");
+            List<string> shown;
+            using (var entry = new OBLERIX.Software.MainBusiness.Dresses.DressEntry.FrmEntry())
+            {
+                entry.Show();
+                Application.DoEvents();
+                Find<ComboBoxTreeViewEx>(entry, "CtvDsfm_DressType").TextFindTag("婚纱");
+                Find<ComboBox>(entry, "cmbDsfm_PlacedRegion").SelectedIndex = 1;
+                Find<Control>(entry, "txtDsfm_DressName").Text = "白色拖尾婚纱";
+                Find<Control>(entry, "txtDsfm_DressQuantity").Text = "2";
+                Find<Control>(entry, "txtDsfm_CostPrice").Text = "1500";
+                Find<Control>(entry, "txtDsfm_RentPrice").Text = "300";
+                Find<Control>(entry, "txtDsfm_SalePrice").Text = "2800";
+                shown = Driving(() => Click(entry, "btnSave"), new Dictionary<string, Action<Form>>());
+                entry.Close();
+            }
+            Assert.Contains("保存成功", Assert.Single(shown));
+
+            using (var list = new OBLERIX.Software.MainBusiness.Dresses.FrmDressManagement())
+            {
+                list.Show();
+                Application.DoEvents();
+                ListView dresses = Find<ListView>(list, "lstPic");
+                Assert.Equal(2, dresses.Items.Count);
+                dresses.Items[0].Checked = true;
+                string rented = dresses.Items[0].Tag.ToString();
+                shown = Driving(() => Click(list, "btnRental"), new Dictionary<string, Action<Form>>
+                {
+                    { "FrmDressRental", rental =>
+                        {
+                            Find<RadioButton>(rental, "radRent").Checked = true;
+                            Find<Control>(rental, "txtDsro_Amount").Text = "300";
+                            Find<Control>(rental, "txtDsro_MortgageAmount").Text = "1000";
+                            Find<Control>(rental, "txtCus_Name").Text = "陈晓";
+                            Find<Control>(rental, "txtCus_Telephone").Text = "13700003333";
+                            Find<Control>(rental, "txtDsro_TakeDressTime").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                            Find<Control>(rental, "txtDsro_ReservationBackTime").Text = DateTime.Today.AddDays(2).ToString("yyyy-MM-dd");
+                            Click(rental, "btnSave");
+                        } },
+                    { "FrmPayment", payment => { } }
+                });
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                // Out on rent today: no longer offered.
+                Assert.Equal(1, dresses.Items.Count);
+                Assert.NotEqual(rented, dresses.Items[0].Tag.ToString());
+
+                using (var rentals = new OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental.FrmRentalManagement())
+                {
+                    rentals.Show();
+                    Application.DoEvents();
+                    DataGridView grid = Find<DataGridView>(rentals, "dgv");
+                    Assert.Equal("陈晓", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Cus_Name"].Value);
+                    grid.CurrentCell = grid.Rows[0].Cells["Dsro_Number"];
+                    grid.Rows[0].Selected = true;
+                    shown = Driving(() => Click(rentals, "btnAlsoback"), new Dictionary<string, Action<Form>>
+                    {
+                        { "FrmAlsoBack", back =>
+                            {
+                                Find<DataGridView>(back, "dgv").Rows[0].Selected = true;
+                                Find<ComboBox>(back, "cmbFactory").SelectedItem = "已还";
+                                Click(back, "btnSave");
+                            } }
+                    });
+                    rentals.Close();
+                }
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                Assert.Equal("1", new BLL_ErpDressSaleRentalDetail().GetList("Dsrd_DressNumber='" + rented + "'", "ID desc").Tables[0].Rows[0]["Dsrd_BackStatus"].ToString());
+                Click(list, "btnSlect");
+                Assert.Equal(2, dresses.Items.Count);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void AProductRequestedBoughtAndAcceptedHasItsStockRaised()
+        {
+            AddCategory("AAAAAAA", "相框", "T18A3");
+            using (var products = new OBLERIX.Software.MainBusiness.InitialSet.FrmProductSet())
+            using (var suppliers = new OBLERIX.Software.MainBusiness.InitialSet.FrmSupplierSet())
+            {
+                products.Show();
+                suppliers.Show();
+                Application.DoEvents();
+                Find<ComboBoxTreeViewEx>(products, "CtvProd_Class").TextFindTag("相框");
+                Find<Control>(products, "txtProd_Name").Text = "A4相框";
+                Find<Control>(products, "txtProd_CostPrice").Text = "20";
+                Find<Control>(products, "txtProd_SalesPrice").Text = "50";
+                Find<Control>(products, "txtProd_AlarmQuantity").Text = "5";
+                Find<ComboBox>(products, "cmbProd_IsEnabled").SelectedItem = "上架";
+                Find<Control>(suppliers, "txtVd_Name").Text = "广州相册厂";
+                Find<Control>(suppliers, "txtVd_Address").Text = "广州";
+                Find<Control>(suppliers, "txtVd_Telephone").Text = "020-88886666";
+                Driving(() => { Click(products, "btnSave"); Click(suppliers, "btnSave"); }, new Dictionary<string, Action<Form>>());
+            }
+            Model_ErpProduct product = new BLL_ErpProduct().GetModel("Prod_Number", "SP000001");
+            Assert.Equal(0, product.Prod_Quantity);
+
+            using (var request = new OBLERIX.Software.MainBusiness.InventoryManagement.FrmPurchaseOrder())
+            {
+                request.Show();
+                Application.DoEvents();
+                Find<DataGridView>(request, "dgv1").Rows[0].Cells["Prod_Quantity"].Value = "10";
+                Driving(() => Click(request, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            List<string> shown;
+            using (var purchases = new OBLERIX.Software.MainBusiness.InventoryManagement.FrmPurchaseOrder())
+            {
+                purchases.Show();
+                Application.DoEvents();
+                Click(purchases, "radAll");
+                DataGridView lines = Find<DataGridView>(purchases, "dgv1");
+                Action<Form> all = form =>
+                {
+                    foreach (DataGridViewRow row in Find<DataGridView>(form, "dgv1").Rows) row.Selected = true;
+                };
+                shown = Driving(() =>
+                {
+                    lines.Rows[0].Selected = true;
+                    Click(purchases, "btnPurchase");
+                    lines.Rows[0].Selected = true;
+                    Click(purchases, "btnAcceptance");
+                }, new Dictionary<string, Action<Form>>
+                {
+                    { "FrmPurchase", buy => { all(buy); Find<ComboBox>(buy, "cmbFactory").SelectedIndex = 0; Click(buy, "btnPurchase"); } },
+                    { "FrmAcceptanceManagement", accept => { all(accept); Click(accept, "btnPurchase"); } }
+                });
+                purchases.Close();
+            }
+            Assert.Equal(2, shown.Count(s => s.Contains("保存成功")));
+            DataRowView line = new BLL_ErpPurchaseProduct().GetList("Ppt_ProductNumber='SP000001'", "ID desc").Tables[0].DefaultView[0];
+            Assert.Equal("广州相册厂", line["Ppt_PurchaseVendor"]);
+            Assert.Equal("1", line["Ppt_PurchaseStatus"]);
+            Assert.Equal(10, new BLL_ErpProduct().GetModel(product.ID).Prod_Quantity);
+        }
+    }
+}
