@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Behind the login's software check: internal mail names its sender and recipients, the caller wizard lists
+    /// other numbers and missed calls, the dress grid names a dress's category and area, and a two-sales order keeps
+    /// its recorder and taker as employee IDs and lists them by name.
+    /// </summary>
+    [Collection("WinForms")]
+    public class NamesCallsTwoSalesTests
+    {
+        private readonly Model_ErpUser admin;
+
+        public NamesCallsTwoSalesTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted the software.
+            admin = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = admin;
+            BLL_ErpUser.UsersModel = admin;
+            BLL_ErpUser.LoadCurrentUserPermission(admin.User_BelongRoles, admin.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
+        }
+
+        /// <summary>Runs act while a timer presses the first button of each message box and hands other dialogs to drive.</summary>
+        private static void Answering(Action act, Action<Form> drive = null)
+        {
+            var seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
+                    if (dialog == null) return;
+                    seen.Add(dialog);
+                    if (dialog is FrmMessageBox) All(dialog).OfType<Button>().First().PerformClick();
+                    else dialog.BeginInvoke((Action)(() => drive(dialog)));
+                };
+                timer.Start();
+                act();
+            }
+        }
+
+        private static string AddUser(string name, string employeeId)
+        {
+            new BLL_ErpUser().Add(new Model_ErpUser { User_Account = employeeId, User_Name = name, User_EmployeeID = employeeId, User_Department = "1", User_DividedShop = "SSN001" });
+            return employeeId;
+        }
+
+        private static string AddCategory(string rootCode, string name, string code)
+        {
+            int parent = Convert.ToInt32(SQLHelper.Query("select ID from tb_ErpSystemCategory where Sc_ClassCode = '" + rootCode + "'").Tables[0].Rows[0][0]);
+            new BLL_ErpSystemCategory().Add(new Model_ErpSystemCategory { Sc_ClassName = name, Sc_ClassCode = code, Sc_ClassParentID = parent });
+            return code;
+        }
+
+        [Fact]
+        public void AMailSentToTwoUsersShowsItsSenderAndEachRecipientByName()
+        {
+            AddUser("李四", "E002");
+            using (var mail = new OBLERIX.Software.MainBusiness.BulletinBoard.FrmInternalMail())
+            {
+                mail.Show();
+                Find<Control>(mail, "txtImail_Content").Text = "明天九点开会";
+                Answering(() => Find<Button>(mail, "btnRelease").PerformClick());
+            }
+            int id = Convert.ToInt32(new BLL_ErpInternalMail().View_ErpInternalMail("Imail_Type='1'").Tables[0].Rows[0]["ID"]);
+            using (var shown = new OBLERIX.Software.MainBusiness.BulletinBoard.FrmSelectInternalMail { ID = id })
+            {
+                shown.Show();
+                Assert.Equal("管理员,李四", Find<Control>(shown, "txtImail_ToName").Text);
+                Assert.StartsWith("发布人（管理员）", Find<Control>(shown, "lblNR").Text);
+            }
+        }
+
+        [Fact]
+        public void TheCallerWizardListsAnAnsweredCallFromAnOtherNumberAndAMissedCall()
+        {
+            // What the caller-ID helper outside the program writes for each call.
+            var calls = new BLL_ErpCallWizard();
+            calls.Add(new Model_ErpCallWizard { Callw_Status = "已接电话", Callw_Telephone = "13911112222", Callw_DateTime = DateTime.Now, Callw_UpdateDatetime = DateTime.Now });
+            calls.Add(new Model_ErpCallWizard { Callw_Status = "未接电话", Callw_Telephone = "13933334444", Callw_DateTime = DateTime.Now, Callw_UpdateDatetime = DateTime.Now });
+            using (var answered = new OBLERIX.Software.MainBusiness.CallerWizard.FrmCustomerCalls())
+            {
+                answered.Show();
+                Application.DoEvents();
+                // 其他号码 asks for Callw_Status='已接电话 ', which SQL Server matches with the trailing blank ignored.
+                Find<Button>(answered, "btnOtherPhone").PerformClick();
+                DataGridView grid = Find<DataGridView>(answered, "dgv");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("13911112222", grid.Rows[0].Cells["Callw_Telephone"].Value);
+            }
+            using (var missed = new OBLERIX.Software.MainBusiness.CallerWizard.FrmMissedCall())
+            {
+                missed.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(missed, "dgv");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("13933334444", grid.Rows[0].Cells["Callw_Telephone"].Value);
+            }
+        }
+
+        [Fact]
+        public void AnEnteredDressIsListedWithTheNamesOfItsCategoryAndArea()
+        {
+            AddCategory("BEAJBGADDCBAHFFA", "婚纱", "LFLBHS");
+            AddCategory("BEAJBGADBHCCHEFEI", "A区", "BFQYA");
+            using (var entry = new OBLERIX.Software.MainBusiness.InitialSet.FrmDressEntry())
+            {
+                entry.Show();
+                Application.DoEvents();
+                Find<ComboBox>(entry, "cmbFd_Category").SelectedValue = "LFLBHS";
+                Find<ComboBox>(entry, "cmbFd_PlacedArea").SelectedValue = "BFQYA";
+                Find<Control>(entry, "txtFd_Name").Text = "白色拖尾婚纱";
+                Find<Control>(entry, "txtFd_Quantity").Text = "2";
+                Find<Control>(entry, "txtFd_RentalPrice").Text = "300";
+                Find<Control>(entry, "txtFd_SalePrice").Text = "2000";
+                Find<DateTimePicker>(entry, "txtFd_BuyDatetime").Checked = true;
+                Answering(() => Find<Button>(entry, "btnSave").PerformClick());
+                DataGridViewRow row = Find<DataGridView>(entry, "dgv1").Rows[0];
+                Assert.Equal("婚纱", row.Cells["Fd_CategoryName"].Value);
+                Assert.Equal("A区", row.Cells["Fd_PlacedAreaName"].Value);
+            }
+        }
+
+        [Fact]
+        public void ATwoSalesOrderKeepsItsRecorderAndTakerAsEmployeeIdsAndListsThemByName()
+        {
+            string album = AddCategory("BEBACDAJDFDDEACGJ", "相册", "EXXC");
+            AddCategory(album, "水晶相册", "EXXCSJ");
+            string taker = AddUser("李四", "E002");
+            using (var entry = new OBLERIX.Software.MainBusiness.FinancialManagement.TwoSalesOrder.FrmTwoSalesOrderEntry())
+            {
+                entry.Show();
+                Find<ComboBoxTreeViewEx>(entry, "CtvTsorder_Name").TextFindTag("水晶相册");
+                Find<Control>(entry, "txtTsorder_CustomerName").Text = "周小琳";
+                Find<Control>(entry, "txtTsorder_Money").Text = "880";
+                Find<Control>(entry, "txtTsorder_Quantity").Text = "1";
+                Answering(() => Find<Button>(entry, "btnSelect").PerformClick(), people =>
+                {
+                    Find<ComboBoxTreeViewEx>(people, "cmbtreev").TextFindTag("李四");
+                    Find<Button>(people, "btnOK").PerformClick();
+                });
+                Assert.Equal("李四", Find<Control>(entry, "txtPay_OpenSingle").Text);
+                Answering(() => Find<Button>(entry, "btnSave").PerformClick());
+            }
+            DataRow stored = SQLHelper.Query("select * from tb_ErpTwoSalesOrder").Tables[0].Rows[0];
+            Assert.Equal(admin.User_EmployeeID, stored["Tsorder_PersonHandling"]);
+            Assert.Equal(taker, stored["Tsorder_OpenSingle"]);
+            Assert.Equal(album, stored["Tsorder_Category"]);
+            using (var list = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmTwoSalesOrder())
+            {
+                DataGridViewRow row = Find<DataGridView>(list, "dgv").Rows[0];
+                Assert.Equal("管理员", row.Cells["Tsorder_PersonHandling"].Value);
+                Assert.Equal("李四", row.Cells["Tsorder_OpenSingle"].Value);
+                Assert.Equal("相册", row.Cells["Tsorder_Category"].Value);
+            }
+        }
+    }
+}
