@@ -11,6 +11,8 @@ export OBLERIX_SQL_DATA="${OBLERIX_SQL_DATA:-$PWD/$bin/Data}"
 if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
 fi
+# The printer's stand-in: the PDF printer (cups, cups-pdf), started and made the default.
+stubs/Printer/pdf-printer.sh
 pids=""
 for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn MicroAlbum/MicroAlbumStandIn; do
   dotnet build "stubs/$stub.csproj" -c Release -nologo -v q

@@ -493,15 +493,15 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     Hashtable ht = new Hashtable();
                     ht["strNumber"] = this.dgvData.CurrentRow.Cells["Ord_Number"].Value.ToString().Trim();
 
-                    if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱).ToString().Trim())
+                    if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱订单).ToString().Trim())
                     {
                         new ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.拍摄打印表, ht);
                     }
-                    else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童).ToString().Trim())
+                    else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童订单).ToString().Trim())
                     {
                         new ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.外拍打印表, ht);
                     }
-                    else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.写真).ToString().Trim())
+                    else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.写真订单).ToString().Trim())
                     {
                         new ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.年代打印表, ht);
                     }

@@ -97,6 +97,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 case EnumPublic.PrintTypeEnum.套系排名情况:
                     CameraControlBook_PhotographsGuestDetail_Print(objValue);
                     break;
+                case EnumPublic.PrintTypeEnum.选片明细表:
+                case EnumPublic.PrintTypeEnum.Customers_预约选片客人:
+                    CameraControlBook_FilmSelectionDetail_Print(objValue);
+                    break;
                 case EnumPublic.PrintTypeEnum.看设计明细表:
                 case EnumPublic.PrintTypeEnum.Customers_预约看设计客人:
                     CameraControlBook_LookDesignDetail_Print(objValue);
@@ -109,6 +113,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 case EnumPublic.PrintTypeEnum.Customers_婚礼服务明细:
                     CameraControlBook_WeddingDetail_Print(objValue);
                     break;
+                case EnumPublic.PrintTypeEnum.H画册工作总览:
+                    CameraControlBook_PhotoControlView(objValue);
+                    break;
+                case EnumPublic.PrintTypeEnum.两联单:
+                    ReportPrint_TwoPart_Print(objValue);
+                    break;
                 default:
                     MessageBoxCustom.Show("没有“" + printType.ToString() + "”的打印格式", "提示消息!", MessageBoxButtons.OK);
                     return;
@@ -119,6 +129,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 PrintPreviewSmallForm frm = new PrintPreviewSmallForm();
                 frm.Imglist = imglist;
                 frm.ImgTitle = printType.ToString();
+                // 默认打印机
+                frm.PrinterName = new System.Drawing.Printing.PrinterSettings().PrinterName;
                 frm.ShowDialog();
             }
         }

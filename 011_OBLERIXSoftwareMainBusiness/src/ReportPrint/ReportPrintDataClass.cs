@@ -339,10 +339,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         panel.Name = dtModel.Rows[0]["Name"].ToString().Trim();
                         panel.Size = new Size(Convert.ToInt32(dtModel.Rows[0]["SizeWidth"].ToString().Trim()), Convert.ToInt32(dtModel.Rows[0]["SizeHigh"].ToString().Trim()));
                         panel.Location = new Point(0, 0);
-                        // This compares against lowercase "true" exactly. A background image is
-                        // loaded only then, and a missing or unreadable file stops the whole print
-                        // with a message.
-                        if (dtModel.Rows[0]["IsPrint"].ToString().Trim() == "true")
+                        // The designer saves IsPrint as "True"/"False". A background image is
+                        // loaded only when it is true, and a missing or unreadable file stops the
+                        // whole print with a message.
+                        if (dtModel.Rows[0]["IsPrint"].ToString().Trim().ToLower() == "true")
                         {
                             try
                             {

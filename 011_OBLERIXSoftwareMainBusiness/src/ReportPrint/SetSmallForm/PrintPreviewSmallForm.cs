@@ -160,7 +160,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
                 }
             }
             // IsPrint was set above, so this run takes and stores a receipt serial for each
-            // receipt page.
+            // receipt page. The preview leaves its own (preview) controller on the document under
+            // Mono, so the print goes through the standard controller to the printer.
+            mDialog.Document.PrintController = new StandardPrintController();
             mDialog.Document.Print();
         }
         /// <summary>
@@ -248,7 +250,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
             // nowpage counts pages across PrintPage calls and is reset to 0 after the last page,
             // so the next preview or print starts at the first image.
             nowpage = nowpage + 1;
-            Image img = (Image)Imglist[nowpage - 1];
+            // A copy of the page is drawn: the pages keep the Graphics they were drawn with, and
+            // under Mono a picture drawn to the printer must not outlive its Graphics unfreed. The
+            // whole picture is drawn into each rectangle (under Mono a source rectangle in pixels
+            // is scaled wrongly on the printer's page).
+            Image img = new Bitmap((Image)Imglist[nowpage - 1]);
 
             if (ImgTitle == EnumPublic.PrintTypeEnum.杰纳姆客照.ToString().Trim() || ImgTitle == EnumPublic.PrintTypeEnum.杰纳姆扫描.ToString().Trim() ||
                 ImgTitle == EnumPublic.PrintTypeEnum.摄影积分卡.ToString().Trim() || ImgTitle == EnumPublic.PrintTypeEnum.验证码.ToString().Trim() ||
@@ -301,20 +307,17 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
                 #endregion
 
                 //客、杰、金客照-定制
-                e.Graphics.DrawImage(img, new Rectangle(80, Y_Location, e.PageSettings.PaperSize.Width - 120, e.PageSettings.PaperSize.Height - 70),
-                                    new Rectangle(0, 0, img.Width, img.Height), GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(img, new Rectangle(80, Y_Location, e.PageSettings.PaperSize.Width - 120, e.PageSettings.PaperSize.Height - 70));
             }
             else if (ImgTitle == EnumPublic.PrintTypeEnum.摄影袋.ToString() || ImgTitle == EnumPublic.PrintTypeEnum.金色摄影袋.ToString().Trim())
             {
                 //横向打印
-                e.Graphics.DrawImage(img, new Rectangle(35, 30, e.PageSettings.PaperSize.Width + 240, e.PageSettings.PaperSize.Height + 340),
-                                    new Rectangle(0, 0, img.Width, img.Height), GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(img, new Rectangle(35, 30, e.PageSettings.PaperSize.Width + 240, e.PageSettings.PaperSize.Height + 340));
             }
             else
             {
                 //通用图片
-                e.Graphics.DrawImage(img, new Rectangle(35, 50, e.PageSettings.PaperSize.Width - 120, e.PageSettings.PaperSize.Height - 100),
-                                new Rectangle(0, 0, img.Width, img.Height), GraphicsUnit.Pixel);
+                e.Graphics.DrawImage(img, new Rectangle(35, 50, e.PageSettings.PaperSize.Width - 120, e.PageSettings.PaperSize.Height - 100));
             }
 
             // Paging stops after the last image; nowpage is reset so the form can preview or print
