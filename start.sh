@@ -13,6 +13,8 @@ if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
 fi
 # the studio server's share (\\host\ShareDirectory$\...) as a local folder
 stubs/StudioShare/studio-share.sh "$bin/Config/System.config" "${OBLERIX_SHARE:-$PWD/$bin/Share}"
+# The printer's stand-in: the PDF printer (cups, cups-pdf), started and made the default.
+stubs/Printer/pdf-printer.sh
 pids=""
 for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn MicroAlbum/MicroAlbumStandIn; do
   dotnet build "stubs/$stub.csproj" -c Release -nologo -v q
