@@ -30,7 +30,9 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
         {
             dgv.Rows.Clear();
             DataTable orders = new BLL_ErpDressSaleRentalOrder().View_DressSaleRentalOrder(" and Dsro_Type='0'").Tables[0];
-            DataTable paid = SQLHelper.Query("select Pay_OrdNumber, sum(Pay_AmountOf) as Pay_AmountOf from tb_ErpPayment group by Pay_OrdNumber").Tables[0];
+            // 押金另算，不算已付（同 FrmPayment）
+            DataTable paid = SQLHelper.Query("select Pay_OrdNumber, sum(Pay_AmountOf) as Pay_AmountOf from tb_ErpPayment"
+                + " where isnull(Pay_Category, '') <> '礼服出租押金' group by Pay_OrdNumber").Tables[0];
             string keyword = txtkeyword.Text.Trim();
             BLL_ErpUser user = new BLL_ErpUser();
             foreach (DataRow row in orders.Rows)
