@@ -38,10 +38,21 @@ namespace SqlServerStandIn
                     sqlType = "nvarchar";
                     TryConvert(c, type);
                 }
+                if (type == typeof(decimal)) Scale(c, sqlType);
                 Types[c] = type;
                 TypeNames[c] = SqlTypes.BaseName(sqlType);
                 if (unnamed != null && unnamed.Contains(Names[c])) Names[c] = "";
             }
+        }
+
+        /// <summary>A decimal(p,s) column gives its values with s places, as SQL Server does (0.00, not 0).</summary>
+        private void Scale(int c, string sqlType)
+        {
+            string[] parts = sqlType.TrimEnd(')').Split(',');
+            int scale;
+            if (parts.Length < 2 || !int.TryParse(parts[1].Trim(), out scale)) return;
+            foreach (object[] row in Rows)
+                if (row[c] is decimal) row[c] = decimal.Parse(((decimal)row[c]).ToString("F" + scale, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
 
         private Type FromValues(int c)
