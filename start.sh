@@ -7,6 +7,8 @@ cd "$(dirname "$0")"
 dotnet build 012_OBLERIXSoftwarePhotoStudio/OBLERIX.Software.PhotoStudio.csproj -c Release -nologo -v q
 bin=012_OBLERIXSoftwarePhotoStudio/bin/Release/net48
 export MONO_IOMAP=all
+# the Windows fonts the screens name, found among Debian's fonts-noto-cjk
+export FONTCONFIG_FILE="$PWD/$bin/Config/fonts.conf"
 export OBLERIX_SQL_DATA="${OBLERIX_SQL_DATA:-$PWD/$bin/Data}"
 if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
