@@ -1310,8 +1310,8 @@ CREATE TABLE [dbo].[tb_ErpOrderDigital] (
 	[Ordv_ClothingStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_ClothingTime] datetime NULL,
 	[Ordv_CloudDesignUniquelyIdentify] nvarchar(max) NULL,
-	[Ordv_CloudLookStatus] nvarchar(max) NULL,
-	[Ordv_CloudSelectFilmStatus] nvarchar(max) NULL,
+	[Ordv_CloudLookStatus] nvarchar(max) NULL DEFAULT '0',
+	[Ordv_CloudSelectFilmStatus] nvarchar(max) NULL DEFAULT '0',
 	[Ordv_CloudUniquelyIdentify] nvarchar(max) NULL,
 	[Ordv_CreateDatetime] datetime NULL,
 	[Ordv_CreateName] nvarchar(max) NULL,
@@ -9566,8 +9566,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 GO
 
@@ -9576,8 +9576,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 GO
 
@@ -9586,8 +9586,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
@@ -9597,8 +9597,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
@@ -9608,8 +9608,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
@@ -9619,8 +9619,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
@@ -9630,8 +9630,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
@@ -9641,8 +9641,8 @@ SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'DA' WHEN '1' THEN N'MM' WHEN '2' THEN N'DL' END AS [订单类型],
 	NULL AS [FilmSelectionEndDateTime],
 	NULL AS [FilmSelectionStartDateTime],
-	NULL AS [加挑金额],
-	NULL AS [加挑张数]
+	(SELECT SUM(pp.Plu_Amount) FROM tb_ErpPlusPickItems pp WHERE pp.Plu_OrdViceNumber = b.Ordv_ViceNumber AND pp.Plu_TwoPinsCategory = 'BEBCABBAAHFCJBJGJ') AS [加挑金额],
+	b.Ordv_RealAddPickQuantity AS [加挑张数]
 FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
