@@ -7,10 +7,16 @@ cd "$(dirname "$0")"
 dotnet build 012_OBLERIXSoftwarePhotoStudio/OBLERIX.Software.PhotoStudio.csproj -c Release -nologo -v q
 bin=012_OBLERIXSoftwarePhotoStudio/bin/Release/net48
 export MONO_IOMAP=all
+# the Windows fonts the screens name, found among Debian's fonts-noto-cjk
+export FONTCONFIG_FILE="$PWD/$bin/Config/fonts.conf"
 export OBLERIX_SQL_DATA="${OBLERIX_SQL_DATA:-$PWD/$bin/Data}"
 if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
   mono "$bin/SqlServerStandIn.exe" OBLERIX Database/OBLERIX.sql Database/OBLERIX.Data.sql
 fi
+# the studio server's share (\\host\ShareDirectory$\...) as a local folder
+stubs/StudioShare/studio-share.sh "$bin/Config/System.config" "${OBLERIX_SHARE:-$PWD/$bin/Share}"
+# The printer's stand-in: the PDF printer (cups, cups-pdf), started and made the default.
+stubs/Printer/pdf-printer.sh
 pids=""
 for stub in StudioServer/StudioServerStandIn SmsGateway/SmsGatewayStandIn PaymentGateway/PaymentGatewayStandIn MicroAlbum/MicroAlbumStandIn; do
   dotnet build "stubs/$stub.csproj" -c Release -nologo -v q

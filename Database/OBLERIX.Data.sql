@@ -15,6 +15,40 @@ INSERT INTO tb_ErpCompanyInfo (Company_DividedShop, Company_Name, Company_Addres
 VALUES ('SSN001', N'本店', '', '', '1', 'SSN', '2020-01-01', 'System')
 GO
 
+-- Default printers: one row per print sheet of EnumPublic.PrintTypeEnum 1-30 (receipts on a third of a page: 针式纸), its printer set on 默认打印机设置
+INSERT INTO tb_ErpPrinterSet (ps_SingleSort, ps_SingleName, ps_PrinterName, ps_PrinterPath, ps_PrintAppliesType, ps_DividedShop) VALUES
+(1, N'订单收款', '', '', N'针式纸', 'SSN001'),
+(2, N'其它消费收款', '', '', N'针式纸', 'SSN001'),
+(3, N'现金支出', '', '', N'针式纸', 'SSN001'),
+(4, N'其它收入', '', '', N'针式纸', 'SSN001'),
+(5, N'礼服出租收款', '', '', N'针式纸', 'SSN001'),
+(6, N'礼服出租退押金', '', '', N'针式纸', 'SSN001'),
+(7, N'礼服出售收款', '', '', N'针式纸', 'SSN001'),
+(8, N'会员充值收款', '', '', N'针式纸', 'SSN001'),
+(9, N'会员服务收款', '', '', N'针式纸', 'SSN001'),
+(10, N'会员服务消费', '', '', N'针式纸', 'SSN001'),
+(11, N'新摄会收款', '', '', N'针式纸', 'SSN001'),
+(12, N'新摄会返还款', '', '', N'针式纸', 'SSN001'),
+(13, N'订单预约单', '', '', N'A4纸', 'SSN001'),
+(14, N'制作单明细', '', '', N'A4纸', 'SSN001'),
+(15, N'选片缩略图', '', '', N'A4纸', 'SSN001'),
+(16, N'拍照明细表', '', '', N'A4纸', 'SSN001'),
+(17, N'拍照派工单', '', '', N'A4纸', 'SSN001'),
+(18, N'选片明细表', '', '', N'A4纸', 'SSN001'),
+(19, N'看设计明细表', '', '', N'A4纸', 'SSN001'),
+(20, N'取件明细表', '', '', N'A4纸', 'SSN001'),
+(21, N'服务明细', '', '', N'A4纸', 'SSN001'),
+(22, N'财务报表日', '', '', N'A4纸', 'SSN001'),
+(23, N'财务报表月', '', '', N'A4纸', 'SSN001'),
+(24, N'财务报表年', '', '', N'A4纸', 'SSN001'),
+(25, N'礼服出租清单', '', '', N'A4纸', 'SSN001'),
+(26, N'礼服出售清单', '', '', N'A4纸', 'SSN001'),
+(27, N'库存采购单', '', '', N'A4纸', 'SSN001'),
+(28, N'库存采购申请单', '', '', N'A4纸', 'SSN001'),
+(29, N'库存采购验收单', '', '', N'A4纸', 'SSN001'),
+(30, N'考勤报表', '', '', N'A4纸', 'SSN001')
+GO
+
 -- Roles
 INSERT INTO tb_ErpRolePermission (Rp_RoleMark, Rp_RoleName, Rp_PermissionValue, Rp_Description, Rp_CreateDatetime, Rp_CreateName, Rp_DividedShop)
 VALUES ('administrators', N'超级管理员', '', N'拥有全部权限', '2020-01-01', 'System', 'SSN001')
@@ -45,6 +79,8 @@ INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, 
 GO
 -- Package categories: the order screens' package tree starts from this root, which the package screens read as ID 5
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'套系类别', 'AAAAAAB', 0, '', 0, 1, 0, '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品单位', 'AAASPDW', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'事项类别', 'AAASXLB', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
@@ -98,6 +134,10 @@ GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'普通客户', 'KHDJPT', ID, '', 0, 0, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'BFADBIBEFCFCIDCDG'
 GO
 
+-- The cost categories that 费用类别设置 (FrmCostcategoriesSet) edits
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_IsEnabledURL, Sc_CreateDatetime, Sc_CreateName) VALUES (N'费用类别', 'AAAFYLB', 0, '', 0, 1, 0, 0, '2020-01-01', 'System')
+GO
+
 -- Attraction-level commission weights (BLL_ErpWagesSet reads one row for each level)
 INSERT INTO tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion, Cp_ProportionType, Cp_ProportionName, Cp_CreateTime, Cp_Enabled) VALUES ('BEBBBCADDEBFJDFFC', 0, N'景点', N'一级景点', '2020-01-01', 0)
 GO
@@ -122,6 +162,16 @@ GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('OpenMemberNumberLog', N'会员编号记录', '', 1, 'System', 6, '', '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES (N'短信_开卡成功', N'开卡成功短信', '', 1, 'SMS', 7, N'尊敬的会员，您的会员卡已开通，欢迎光临！', '2020-01-01', 'System')
+GO
+
+-- SMS settings: the hang-up SMS switch (短信设置) and the texts that 挂机短信 (FrmHangSMS) keeps per kind of call
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('HangSMS', N'挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('CustomerCalls', N'客户来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('UnknownCall', N'未知来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('StaffCall', N'员工来电挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')
 GO
 
 -- Report templates that the order report print screen edits (its save updates the row of the chosen template)
