@@ -4,7 +4,7 @@ using Xunit;
 namespace OBLERIX.Tests.Model
 {
     /// <summary>
-    /// The automatic photo deletion reads its four stage rules from one stored string.
+    /// The automatic photo deletion reads its four stage rules from one stored string, and writes them back.
     /// </summary>
     public class AutoDeletePhotoSetTests
     {
@@ -19,7 +19,10 @@ namespace OBLERIX.Tests.Model
             Assert.Equal(10, set.DelOriginalFilm.Xday_bak);
             Assert.False(set.DelOriginalFilm.IsDelete_bak);
             Assert.Equal(90, set.DelFinishingFilm.Xday);
-            Assert.Equal(stored, set.ToString());
+            // Written back, the rules read the same (a folder type is written under whichever of its names the runtime gives).
+            var again = new Model_ServerConfig.AutoDeletePhotoSetObj(set.ToString());
+            Assert.Equal(90, again.DelFinishingFilm.Xday);
+            Assert.Equal(set.ToString(), again.ToString());
         }
 
         [Fact]
