@@ -40,6 +40,13 @@ namespace OBLERIX.Model
 			set{ _vd_address = value;}
 		}
 		
+		private string _vd_contactperson;
+		public string Vd_ContactPerson
+		{
+		    get{ return _vd_contactperson; }
+			set{ _vd_contactperson = value;}
+		}
+		
 		private string _vd_telephone;
 		public string Vd_Telephone
 		{

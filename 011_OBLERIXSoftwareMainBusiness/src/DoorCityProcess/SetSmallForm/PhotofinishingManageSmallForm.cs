@@ -232,7 +232,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 dr["数量"] = "1";
                 // The area is measured from the image file at the listed path, so every listed
                 // file must be readable.
-                dr["面积"] = ImageFunction.ImageOperation.GetImageArea(Image.FromFile(picarray[i].ToString().Trim()));
+                dr["面积"] = ImageFunction.ImageOperation.GetImageArea(ImageFunction.ImageOperation.GetBitmap(picarray[i].ToString().Trim()));
                 dr["是否发出"] = "";
                 dr["发出日期"] = "";
                 dr["返工"] = "未返";
