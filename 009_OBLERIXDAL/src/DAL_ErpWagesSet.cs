@@ -80,7 +80,7 @@ namespace OBLERIX.DAL
         public DataSet Vw_OrdersWagePaymentRecords(string StrWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" select ID,Pay_OrdNumber,Pay_AmountOf,Pay_OpenSingle,Pay_ThePayee,Pay_PaymentMethod,Pay_OrdersLocation,Pay_ReceivableProject,Pay_Remark,Pay_CreateDatetime,Pay_Category,Pay_TwoPinsCategory,Pay_UserName,Pay_ThePayeeName,Pay_PaymentMethodName,Pay_TwoPinsCategoryName,Pay_FinancialAuditdPeople,Pay_FinancialAudit,Pay_FinancialAuditdPeopleName,Pay_ShootingName,Pay_Type,Ord_DividedShop,Ord_Type,Ord_CustomerName1,Tsorder_Name,Tsorder_CustomerName,Cus_Name,Ord_CreateDatetime,Ord_SeriesName from Vw_OrdersWagePaymentRecords where 1=1 ");
+            strSql.Append(" select ID,Pay_OrdNumber,Pay_AmountOf,Pay_OpenSingle,Pay_ThePayee,Pay_PaymentMethod,Pay_OrdersLocation,Pay_ReceivableProject,Pay_Remark,Pay_CreateDatetime,Pay_Category,Pay_TwoPinsCategory,Pay_UserName,Pay_ThePayeeName,Pay_PaymentMethodName,Pay_TwoPinsCategoryName,Pay_FinancialAuditdPeople,Pay_FinancialAudit,Pay_FinancialAuditdPeopleName,Pay_ShootingName,Pay_Type,Ord_DividedShop,Ord_Type,Ord_CustomerName1,Ord_CustomerName2,Tsorder_Name,Tsorder_CustomerName,Cus_Name,Ord_CreateDatetime,Ord_SeriesName from Vw_OrdersWagePaymentRecords where 1=1 ");
             if (!string.IsNullOrEmpty(StrWhere))
             {
                 strSql.Append(" and " + StrWhere + " ");

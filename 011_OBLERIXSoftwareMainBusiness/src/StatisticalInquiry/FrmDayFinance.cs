@@ -137,10 +137,10 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             DataTable dt = bll.View_OrdersWagePaymentRecords("convert(varchar,Pay_CreateDatetime,120) like '%" + Day() + "%'" + condition).Tables[0];
             foreach (DataRow dr in dt.Rows)
             {
-                // 订单上没有客户姓名时，是二销单或礼服租售单的收款：项目显示二销单名，客户显示其客户
+                // 订单上没有客户姓名时，是二销单或礼服租售单的收款：项目显示二销单名，客户显示其客户；否则客户为男、女客姓名
                 bool noName = dr["Ord_CustomerName1"].ToString().Trim() == "";
                 string project = noName && dr["Tsorder_Name"].ToString().Trim() != "" ? dr["Tsorder_Name"].ToString().Trim() : dr["Pay_OrdNumber"].ToString().Trim();
-                string client = !noName ? dr["Ord_CustomerName1"].ToString().Trim() : (dr["Tsorder_CustomerName"].ToString().Trim() != "" ? dr["Tsorder_CustomerName"].ToString().Trim() : dr["Cus_Name"].ToString().Trim());
+                string client = !noName ? (dr["Ord_CustomerName1"].ToString().Trim() + "," + dr["Ord_CustomerName2"].ToString().Trim()).TrimEnd(',') : (dr["Tsorder_CustomerName"].ToString().Trim() != "" ? dr["Tsorder_CustomerName"].ToString().Trim() : dr["Cus_Name"].ToString().Trim());
                 string category = dr["Pay_Category"].ToString();
                 if (category == "后期收款")
                 {
