@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using OBLERIX.BLL;
-using OBLERIX.Command;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.CustomAttributes;
 using OBLERIX.Helper;
@@ -331,8 +330,9 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             }
             try
             {
-                this.BindSelect();
+                // 先算业绩：本月没有的日子（如 2 月 30 日）在此停下，只提示一次
                 this.BindTotalPerformance();
+                this.BindSelect();
                 this.cmbPay_PaymentMethod.Text = "";
                 this.txtBankMoney.Text = "0";
             }
