@@ -6090,9 +6090,9 @@ SELECT t.ID AS [ID],
 	t.[Dsfm_UpdateDateTime],
 	dbo.fn_GetClassCodeToName(t.Dsfm_PlacedRegion, t.Dsfm_PlacedRegion) AS [Dsfm_PlacedRegionName],
 	t.[Dsfm_DressType] AS [Dsfm_DressTypeCode],
-	t.[Dsfm_RentCount],
-	t.[Dsfm_SendWashCount],
-	t.[Dsfm_SaleStatus]
+	(SELECT COUNT(*) FROM tb_ErpDressSaleRentalDetail d INNER JOIN tb_ErpDressSaleRentalOrder o ON o.Dsro_Number = d.Dsrd_Number WHERE d.Dsrd_DressNumber = t.Dsfm_DressNumber AND o.Dsro_Type = '0') AS [Dsfm_RentCount],
+	(SELECT COUNT(*) FROM tb_ErpDressSendWashDetail w WHERE w.Dswd_DressNumber = t.Dsfm_DressNumber) AS [Dsfm_SendWashCount],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpDressSaleRentalDetail d INNER JOIN tb_ErpDressSaleRentalOrder o ON o.Dsro_Number = d.Dsrd_Number WHERE d.Dsrd_DressNumber = t.Dsfm_DressNumber AND o.Dsro_Type = '1') THEN '1' ELSE '0' END AS [Dsfm_SaleStatus]
 FROM tb_ErpDressFrom t
 GO
 

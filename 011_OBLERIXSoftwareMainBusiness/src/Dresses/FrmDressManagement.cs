@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
@@ -18,7 +20,7 @@ using OBLERIX.Software.MainBusiness.Dresses.DressView;
 namespace OBLERIX.Software.MainBusiness.Dresses
 {
     /// <summary>
-    /// 礼服管理：列出在架的礼服（BLL_ErpDressFrom.GetErpDressFromList），勾选的礼服交给预选、租售、送洗；
+    /// 礼服管理：列出在架的礼服及其图片（BLL_ErpDressFrom.GetErpDressFromList），勾选的礼服交给预选、租售、送洗；
     /// 双击看礼服的租售送洗记录，右键查看原图
     /// </summary>
     public class FrmDressManagement : OBLERIX.Software.UI.Dresses.FrmDressManagement
@@ -46,7 +48,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses
         }
 
         /// <summary>
-        /// 按类别列出在架的礼服；取衣时间那天还租在外面的（未还且还衣时间不早于取衣时间，同礼服租售的撞期规则）不列出。
+        /// 按类别列出在架的礼服；取衣时间那天还租在外面的（未还且还衣时间不早于取衣时间，同礼服租售的撞期规则）和已出售的不列出。
         /// 已勾选的礼服重新列出后仍勾选。
         /// </summary>
         public void bind()
@@ -57,16 +59,26 @@ namespace OBLERIX.Software.MainBusiness.Dresses
             DataTable rented = SQLHelper.Query("select d.Dsrd_DressNumber from tb_ErpDressSaleRentalDetail d inner join tb_ErpDressSaleRentalOrder o on o.Dsro_Number = d.Dsrd_Number"
                 + " where o.Dsro_Type = '0' and d.Dsrd_BackStatus = '3' and o.Dsro_ReservationBackTime >= @TakeDressTime",
                 new SqlParameter("@TakeDressTime", txtDsro_TakeDressTime.Value.Date)).Tables[0];
+            DataTable pictures = SQLHelper.Query("select Dsfm_DressNumber, Dsfm_PicturePath from tb_ErpDressFrom").Tables[0];
+            ImageList images = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(95, 100) };
             lstPic.Items.Clear();
+            lstPic.LargeImageList = images;
             panelEx1.Visible = false;
             foreach (DataRow row in dresses.Rows)
             {
                 string number = row["Dsfm_DressNumber"].ToString().Trim();
-                if (rented.Select("Dsrd_DressNumber = '" + number.Replace("'", "''") + "'").Length > 0)
+                // 租出未还的、已出售的不列出
+                if (rented.Select("Dsrd_DressNumber = '" + number.Replace("'", "''") + "'").Length > 0 || row["Dsfm_SaleStatus"].ToString() == "1")
                 {
                     continue;
                 }
                 ListViewItem item = new ListViewItem(row["Dsfm_DressName"].ToString().Trim() + "(" + row["Dsfm_DressCustomNumber"].ToString().Trim() + ")");
+                DataRow[] picture = pictures.Select("Dsfm_DressNumber = '" + number.Replace("'", "''") + "'");
+                if (picture[0]["Dsfm_PicturePath"].ToString() != "")
+                {
+                    images.Images.Add(number, Image.FromFile(Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + picture[0]["Dsfm_PicturePath"])));
+                    item.ImageKey = number;
+                }
                 item.Name = number;
                 item.Tag = number;
                 item.Checked = ticked.Contains(number);

@@ -113,6 +113,10 @@ namespace OBLERIX.Tests.Jobs
                 Find<Control>(entry, "txtDsfm_CostPrice").Text = "1500";
                 Find<Control>(entry, "txtDsfm_RentPrice").Text = "300";
                 Find<Control>(entry, "txtDsfm_SalePrice").Text = "2800";
+                // The picture is required: the file 上传 picks (Mono's own file dialog is left out).
+                string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t18a.png");
+                using (var bmp = new System.Drawing.Bitmap(20, 20)) bmp.Save(picture);
+                entry.GetType().GetField("pictureFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(entry, picture);
                 shown = Driving(() => Click(entry, "btnSave"), new Dictionary<string, Action<Form>>());
                 entry.Close();
             }

@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using OBLERIX.BLL;
+using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.Software.MainBusiness.CommonLogical;
@@ -137,6 +139,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressEntry
             else if (!decimal.TryParse(txtDsfm_CostPrice.Text.Trim(), out cost)) message = "成本价格不能为空！";
             else if (!decimal.TryParse(txtDsfm_RentPrice.Text.Trim(), out rent)) message = "出租价格不能为空！";
             else if (!decimal.TryParse(txtDsfm_SalePrice.Text.Trim(), out sale)) message = "出售价格不能为空！";
+            else if (pictureFile == "") message = "礼服图片不能为空！";
             if (message != "")
             {
                 MessageBoxCustom.Show(message, "提示消息!", MessageBoxButtons.OK);
@@ -157,12 +160,17 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressEntry
                 model.Dsfm_IsEnabled = radDsfm_IsEnabled1.Checked ? "1" : "0";
                 model.Dsfm_DressBuyDate = DateTime.Now;
                 model.Dsfm_DressRemark = txtDsfm_DressRemark.Text.Trim();
-                if (pictureFile != "")
-                {
-                    model.Dsfm_PicturePath = DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(pictureFile);
-                    File.Copy(pictureFile, BLL_ErpDressFrom.GetDressFromPath() + "\\" + model.Dsfm_PicturePath);
-                }
+                model.Dsfm_PicturePath = DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(pictureFile);
                 string result = new BLL_ErpDressFrom().AddOrUpdateDressFrom(model, SuccessfulLogin.LoginUserModel.User_EmployeeID);
+                if (result == "保存成功！")
+                {
+                    // 图片名为“礼服名称(礼服编号)”：礼服图片（FrmPictureEditing）从括号中取礼服编号
+                    string number = SQLHelper.Query("select Dsfm_DressNumber from tb_ErpDressFrom where Dsfm_PicturePath = @Path order by ID",
+                        new SqlParameter("@Path", model.Dsfm_PicturePath)).Tables[0].Rows[0][0].ToString().Trim();
+                    string picture = model.Dsfm_DressName + "(" + number + ")" + Path.GetExtension(pictureFile);
+                    SQLHelper.ExecuteSql("update tb_ErpDressFrom set Dsfm_PicturePath = @Picture where Dsfm_PicturePath = @Path", new SqlParameter("@Picture", picture), new SqlParameter("@Path", model.Dsfm_PicturePath));
+                    File.Copy(pictureFile, BLL_ErpDressFrom.GetDressFromPath() + "\\" + picture, true);
+                }
                 MessageBoxCustom.Show(result, "提示消息!", MessageBoxButtons.OK);
                 if (result == "保存成功！")
                 {

@@ -177,7 +177,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 {
                     // Image.FromFile keeps the file open while the image is in use. A missing file
                     // throws, and nothing in this handler catches it.
-                    picDsfm_PicturePath.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + "\\"+ s.Rows[0]["Dsfm_PicturePath"]);
+                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\"+ s.Rows[0]["Dsfm_PicturePath"]));
                 }
             }
         }

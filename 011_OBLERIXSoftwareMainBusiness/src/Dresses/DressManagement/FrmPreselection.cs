@@ -522,7 +522,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 {
                     // Image.FromFile keeps the file open for as long as the image lives, and a
                     // missing file throws here with no catch in this handler.
-                    picDsfm_PicturePath.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt11.Rows[0]["Dsfm_PicturePath"]);
+                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt11.Rows[0]["Dsfm_PicturePath"]));
  
                 }
             }

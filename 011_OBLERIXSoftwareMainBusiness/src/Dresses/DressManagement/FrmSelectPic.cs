@@ -33,7 +33,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                     if (dt.Rows.Count > 0)
                     {
                         // Load errors, such as a missing file, are reported by the catch below.
-                        picDsfm_PicturePath.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]);
+                        picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]));
 
                     }
                 }

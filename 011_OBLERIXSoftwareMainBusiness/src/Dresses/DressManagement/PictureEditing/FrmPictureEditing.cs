@@ -110,7 +110,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.PictureEditing
             if (table.Rows.Count > 0)
             {
                 // Only the first matching row is shown when a dress number has several pictures.
-                this.picMain.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + @"\" + table.Rows[0]["Dsfm_PicturePath"]);
+                this.picMain.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + @"\" + table.Rows[0]["Dsfm_PicturePath"]));
             }
         }
 
@@ -120,7 +120,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.PictureEditing
             DataTable table = from.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + EscapeSql(Convert.ToString(this.lstPic.SelectedItems[0].Tag)) + "'").Tables[0];
             if (table.Rows.Count > 0)
             {
-                this.picMain.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + @"\" + table.Rows[0]["Dsfm_PicturePath"]);
+                this.picMain.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + @"\" + table.Rows[0]["Dsfm_PicturePath"]));
             }
         }
     }

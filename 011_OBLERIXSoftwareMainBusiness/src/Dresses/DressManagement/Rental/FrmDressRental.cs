@@ -279,7 +279,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                 if (dt.Rows.Count > 0)
                 {   
                     // Image.FromFile throws if the file is missing. This handler has no catch.
-                    picDsfm_PicturePath.Image = Image.FromFile(BLL.BLL_ErpDressFrom.GetDressFromPath()+"\\" + dt.Rows[0]["Dsfm_PicturePath"]);
+                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL.BLL_ErpDressFrom.GetDressFromPath()+"\\" + dt.Rows[0]["Dsfm_PicturePath"]));
                 }
             }
         }

@@ -121,7 +121,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
                 {
                     // The picture file path is the dress picture folder joined with the stored
                     // file name by a backslash.
-                    this.picDsfm_PicturePath.Image = Image.FromFile(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]);
+                    this.picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]));
                 }
             }
 

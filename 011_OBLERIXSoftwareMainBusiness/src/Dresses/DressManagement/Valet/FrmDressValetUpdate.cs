@@ -274,7 +274,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
                 {
                     // The image file lives under the configured dress picture folder plus the
                     // stored relative path; a missing file throws and nothing here catches it.
-                    picDsfm_PicturePath.Image = System.Drawing.Image.FromFile(BLL.BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]);
+                    picDsfm_PicturePath.Image = System.Drawing.Image.FromFile(System.IO.Path.GetFullPath(BLL.BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt.Rows[0]["Dsfm_PicturePath"]));
                 }
             }
         }
