@@ -759,16 +759,24 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public Result SaveDressDepositReceivablesData(Model_ErpDressDepositReceivables dyData)
         {
-            // The add command is built, and the method returns success.
             BLL_ErpDressDepositReceivables bll_ErpDressDepositReceivables = new BLL_ErpDressDepositReceivables();
             List<CommandInfo> list = new List<CommandInfo>();
 
             list.Add(bll_ErpDressDepositReceivables.GetAddCommandInfo(dyData, "ID"));
+            if (BaseBllOperate.ExecuteSqlTran(list) > 0)
+            {
+                return new Result()
+                {
+                    Status = true,
+                    StatusCode = 1,
+                    StatusMsg = "保存成功！"
+                };
+            }
             return new Result()
             {
-                Status = true,
-                StatusCode = 1,
-                StatusMsg = "保存成功！"
+                Status = false,
+                StatusCode = -1,
+                StatusMsg = "保存失败！"
             };
         }
         #endregion

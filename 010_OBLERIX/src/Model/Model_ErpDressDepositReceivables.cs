@@ -12,5 +12,12 @@ namespace OBLERIX.Model
 			set{ _id = value;}
 		}
 		
+		private string _ddr_number;
+		public string DDR_Number
+		{
+		    get{ return _ddr_number; }
+			set{ _ddr_number = value;}
+		}
+		
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using OBLERIX.BLL;
@@ -11,12 +12,14 @@ using OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables;
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
 {
     /// <summary>
-    /// 礼服出租收款：显示出租单的单号和客户，登记一笔收款（tb_ErpPayment）；保存后返回 DialogResult.OK
+    /// 礼服出租收款：显示出租单的单号和客户，登记一笔收款（tb_ErpPayment）并打印礼服出租收款凭据；保存后返回 DialogResult.OK
     /// </summary>
     public class FrmReceivablesPrint : OBLERIX.Software.UI.Dresses.DressManagement.Rental.FrmReceivablesPrint
     {
         /// <summary>出租单号（收款记在此单号下）</summary>
         public string Dsro_Number = "";
+        /// <summary>出租单（客户、应付、押金）</summary>
+        private DataTable order;
 
         public FrmReceivablesPrint()
         {
@@ -28,7 +31,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
             {
                 txtTsorder_Number.Text = Dsro_Number;
                 txtTsorder_Name.Text = "礼服出租收款";
-                DataTable order = SQLHelper.Query("select Cus_Name, Cus_Telephone from View_DressSaleRentalOrder where Dsro_Number = @Number",
+                order = SQLHelper.Query("select Cus_Name, Cus_Telephone, Dsro_Amount, Dsro_MortgageAmount from View_DressSaleRentalOrder where Dsro_Number = @Number",
                     new System.Data.SqlClient.SqlParameter("@Number", Dsro_Number)).Tables[0];
                 if (order.Rows.Count > 0)
                 {
@@ -76,6 +79,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
             if (new BLL_ErpPayment().Add(model))
             {
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
+                Print();
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -83,6 +87,38 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
             {
                 MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK);
             }
+        }
+
+        /// <summary>礼服出租收款凭据：此单的收款（押金、租金）与应付、押金</summary>
+        private void Print()
+        {
+            DataTable payments = SQLHelper.Query("select case when p.Pay_Category = '礼服出租押金' then '押金' else '租金' end as type,"
+                + " isnull(c.Sc_ClassName, p.Pay_PaymentMethod) as Pay_PaymentMethod, p.Pay_AmountOf, p.Pay_CreateDatetime, p.Pay_ThePayee"
+                + " from tb_ErpPayment p left join tb_ErpSystemCategory c on c.Sc_ClassCode = p.Pay_PaymentMethod where p.Pay_OrdNumber = @Number order by p.ID",
+                new System.Data.SqlClient.SqlParameter("@Number", Dsro_Number)).Tables[0];
+            Hashtable ht = new Hashtable();
+            ht["dgvData"] = PrintGrid(payments);
+            ht["ordNumber"] = Dsro_Number;
+            ht["CustomerName"] = txtTsorder_CustomerName.Text;
+            ht["Telephone"] = txtTsorder_Telephone.Text;
+            ht["StrCope"] = order.Rows[0]["Dsro_Amount"];
+            ht["StrDetain"] = order.Rows[0]["Dsro_MortgageAmount"];
+            new OBLERIX.Software.MainBusiness.ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.礼服出租收款, ht);
+        }
+
+        /// <summary>固定格式打印要的表格：table 的列与行，行全部选中</summary>
+        internal static DataGridViewEx PrintGrid(DataTable table)
+        {
+            DataGridViewEx grid = new DataGridViewEx { AllowUserToAddRows = false };
+            foreach (DataColumn column in table.Columns)
+            {
+                grid.Columns.Add(column.ColumnName, column.ColumnName);
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                grid.Rows[grid.Rows.Add(row.ItemArray)].Selected = true;
+            }
+            return grid;
         }
 
         protected override void btnClose_Click(object sender, EventArgs e)

@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Helper;
@@ -10,7 +13,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
 {
     /// <summary>
-    /// 出租管理：礼服出租单（Dsro_Type 为 "0"）的列表，修改、删除、打印、收款，还回时在 FrmAlsoBack 登记每件礼服
+    /// 出租管理：礼服出租单（Dsro_Type 为 "0"）的列表，修改、删除、打印、收款、退押金，还回时在 FrmAlsoBack 登记每件礼服
     /// </summary>
     public class FrmRentalManagement : OBLERIX.Software.UI.Dresses.DressManagement.Rental.FrmRentalManagement
     {
@@ -149,6 +152,61 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                     bind();
                 }
             }
+        }
+
+        /// <summary>退押金：把此单未退的押金退还（tb_ErpDressRefundRecord），并打印礼服出租退押金凭据</summary>
+        protected override void btnRefund_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string number = SelectedNumber("请选择你要退押金的数据！");
+                if (number == "")
+                {
+                    return;
+                }
+                decimal deposit = Convert.ToDecimal(dgv.CurrentRow.Cells["Dsro_MortgageAmount"].Value);
+                decimal refund = deposit - Refunds(number).Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["DRR_Money"]));
+                if (refund <= 0)
+                {
+                    MessageBoxCustom.Show("押金已退！", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
+                if (MessageBoxCustom.Show("确定退押金 " + refund.ToString("0.00") + " 元吗？", "退押金", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                {
+                    return;
+                }
+                Model_ErpDressRefundRecord model = new Model_ErpDressRefundRecord();
+                model.DRR_Number = number;
+                model.DRR_Money = refund;
+                model.DRR_Type = "退押金";
+                model.DRR_Remark = "";
+                model.DRR_CreateDatetime = DateTime.Now;
+                if (!new BLL_ErpDressRefundRecord().Add(model))
+                {
+                    MessageBoxCustom.Show("退押金失败！", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
+                MessageBoxCustom.Show("退押金成功！", "提示消息!", MessageBoxButtons.OK);
+                DataTable refunds = Refunds(number);
+                Hashtable ht = new Hashtable();
+                ht["dgvData"] = FrmReceivablesPrint.PrintGrid(refunds);
+                ht["CustomerNumber"] = refunds.Rows[0]["Dsro_CustomerNumber"];
+                ht["UserName"] = SuccessfulLogin.LoginUserModel.User_Name;
+                ht["DepositAmount"] = deposit;
+                new OBLERIX.Software.MainBusiness.ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.礼服出租退押金, ht);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>此单退过的押金</summary>
+        private static DataTable Refunds(string number)
+        {
+            return SQLHelper.Query("select o.Dsro_Number, o.Dsro_CustomerNumber, r.DRR_Money, r.DRR_Type, r.DRR_CreateDatetime, r.DRR_Remark"
+                + " from tb_ErpDressRefundRecord r inner join tb_ErpDressSaleRentalOrder o on o.Dsro_Number = r.DRR_Number where r.DRR_Number = @Number order by r.ID",
+                new SqlParameter("@Number", number)).Tables[0];
         }
 
         protected override void btnPrint_Click(object sender, EventArgs e)
