@@ -136,7 +136,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     {
                         if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                         {
-                            cell.Value = EnumPublic.Ppt_PurchaseStatus.在申请.ToString();
+                            cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                         }
 
                         if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
@@ -151,7 +151,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
 
                         if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                         {
-                            cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
+                            cell.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                         }
                     }
                     else //如果不在存储状态修改值
@@ -169,7 +169,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     // status value; a row whose status matched none of the known codes makes this
                     // throw.
                     string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.在申请.ToString() || status.ToString()==EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString()==EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         dgv1.Rows[i].DefaultCellStyle.ForeColor = System.Drawing.Color.YellowGreen;
                     }
@@ -256,7 +256,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
 
                     if (dt.Rows[i]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                     {
-                        cell.Value = EnumPublic.Ppt_PurchaseStatus.在申请.ToString();
+                        cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                     }
 
                     if (dt.Rows[i]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
@@ -271,7 +271,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
 
                     if (dt.Rows[i]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                     {
-                        cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
+                        cell.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                     }
                    
                     row.Cells.Add(cell);
@@ -283,7 +283,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 for (int i = 0; i < dgv1.Rows.Count; i++)
                 {
                     string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.在申请.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         dgv1.Rows[i].DefaultCellStyle.ForeColor = System.Drawing.Color.YellowGreen;
                     }
@@ -420,7 +420,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                                 {
                                     if (dtpro.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                                     {
-                                        cell.Value = EnumPublic.Ppt_PurchaseStatus.在申请.ToString();
+                                        cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                                     }
 
                                     if (dtpro.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
@@ -435,7 +435,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
 
                                     if (dtpro.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                                     {
-                                        cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
+                                        cell.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                                     }
                                 }
                                 else //如果不在存储状态修改值
@@ -522,7 +522,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 {
                     string name=dgv1.Rows[x].Cells["Ir_ProductName"].Value.ToString();
                     string status = dgv1.Rows[x].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.在申请.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         MessageBoxCustom.Show(name + "  正在" + status + "不能采购！");
                         return;
@@ -548,7 +548,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                         order.Pord_RequisitionTime = DateTime.Now; //请购时间
                         // A new order is saved already with approval status "1" and purchase
                         // status "3", and its lines also with "3", so once saved these products
-                        // show as 采购中 in later loads.
+                        // show as 申请中 in later loads.
                         order.Pord_ApprovalStatus = "1"; //采购审批状态
                         order.Pord_ApprovalName = ""; //采购审批人
                         order.Pord_ApprovalTime = DateTime.Now; //采购审批时间
