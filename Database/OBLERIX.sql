@@ -9650,8 +9650,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9660,8 +9660,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9670,8 +9670,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9681,8 +9681,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9692,8 +9692,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9703,8 +9703,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9714,8 +9714,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9725,8 +9725,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b

@@ -1,6 +1,7 @@
 // Stands in for OBLERIX.DiscBurner's burn window. The disc burner is a device these machines lack, so this plain
 // stand-in lets the code run: it lists the folders and the disc label it was given and, when "刻录" is clicked,
-// looks for a writable optical drive; there is none here, so it reports a failed burn through EventDiscBurned.
+// writes the disc as a folder (Disc\<label> <time> beside the program) holding the folders' files, and reports the
+// burn through EventDiscBurned.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -61,7 +62,7 @@ namespace OBLERIX.DiscBurner
             lstFolders.Items.Add(path);
         }
 
-        /// <summary>Burns the folders; with no writable optical drive on this machine the burn fails.</summary>
+        /// <summary>Burns the folders: their files go into a new disc folder beside the program.</summary>
         public void Burn()
         {
             EventBurned result;
@@ -69,31 +70,25 @@ namespace OBLERIX.DiscBurner
             {
                 result = new EventBurned(false, "没有要刻录的文件");
             }
-            else if (!HasOpticalDrive())
-            {
-                result = new EventBurned(false, "没有找到刻录机");
-            }
             else
             {
-                result = new EventBurned(false, "刻录机不可用");
+                string disc = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Disc", DriveLabels + " " + DateTime.Now.ToString("yyyyMMddHHmmss"));
+                foreach (string folder in folders)
+                {
+                    foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+                    {
+                        string target = Path.Combine(disc, file.Substring(folder.Length).TrimStart('/', '\\'));
+                        Directory.CreateDirectory(Path.GetDirectoryName(target));
+                        File.Copy(file, target, true);
+                    }
+                }
+                result = new EventBurned(true, "已刻录到 " + disc);
             }
             EventBurnedHandler handler = EventDiscBurned;
             if (handler != null)
             {
                 handler(result);
             }
-        }
-
-        private static bool HasOpticalDrive()
-        {
-            foreach (DriveInfo drive in DriveInfo.GetDrives())
-            {
-                if (drive.DriveType == DriveType.CDRom)
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         private void btnBurn_Click(object sender, EventArgs e)
