@@ -202,6 +202,20 @@ GO
 UPDATE tb_ErpUser SET User_OrderDiscount = 1 WHERE User_Account = 'admin'
 GO
 
+-- Process monitor: the warning days of each stage (流程监控预警设置 edits the rows whose remark is Alert)
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_OrderLater_NotShot', N'订单后未拍照预警天数', '30', 1, 'System', 11, 'Alert', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_photographedLater_NotEnd', N'开拍后未拍完预警天数', '7', 1, 'System', 12, 'Alert', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_photograpOKLater_NotSelect', N'拍完后未选片预警天数', '15', 1, 'System', 13, 'Alert', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_SelectOKLater_NotLook', N'选完后未看样预警天数', '20', 1, 'System', 14, 'Alert', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_SelectOKLater_NotQi', N'选完后未齐样预警天数', '30', 1, 'System', 15, 'Alert', '2020-01-01', 'System')
+GO
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ProcessMonitor_SelectOKLater_NotTake', N'选完后未取走预警天数', '45', 1, 'System', 16, 'Alert', '2020-01-01', 'System')
+GO
+
 -- Photo import: the picture file types the import dialogs offer (extensions joined by "|")
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('ImageType', N'相片文件类型', '.jpg|.jpeg|.png|.bmp', 1, 'System', 10, '', '2020-01-01', 'System')
 GO

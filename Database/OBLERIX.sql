@@ -10807,6 +10807,15 @@ WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_WarningSet_Almighty] AS
-SELECT b.*
+SELECT b.*,
+	b.[拍摄状态] AS [拍照],
+	b.Ordpg_PhotographyTime AS [开拍日期],
+	CASE WHEN b.Ordpg_PhotographyStatus = '1' THEN b.Ordpg_PhotographyTime END AS [拍照日期],
+	b.[选片状态] AS [选片],
+	b.[看设计状态] AS [看样],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2') AND NOT EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2' AND pl.OPlist_CompletedStatus <> '1') THEN 'OK' ELSE N'未齐' END AS [件齐],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2') AND NOT EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2' AND pl.OPlist_PickupStatus <> '1') THEN 'OK' ELSE N'未取' END AS [取走],
+	b.[客户电话] AS [电话1],
+	b.[女宾电话] AS [电话2]
 FROM NewView_Order b
 GO

@@ -169,7 +169,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         dgvData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                         dgvData.ColumnHeadersHeight = 24;
                         //此处添加列头
-                        DataGridViewColumn dgvCol = new DataGridViewColumn();
+                        DataGridViewColumn dgvCol = new DataGridViewTextBoxColumn();
                         // Hidden key column. A visible column further on has the same Name, and
                         // the double-click handler's lookup by "strNumber" returns the first
                         // column with that name, which is this raw order number.
@@ -180,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         dgvCol.Visible = false;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "strViceNumber";
                         dgvCol.Name = "strViceNumber";
                         dgvCol.ReadOnly = true;
@@ -188,14 +188,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         dgvCol.Visible = false;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "订单号";
                         dgvCol.Name = "strNumber";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 120;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         switch (strType)
                         {
                             case "":
@@ -220,7 +220,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         // conditions must change together.
                         if (strType == "" || strType == "0" || strType == "1")
                         {
-                            dgvCol = new DataGridViewColumn();
+                            dgvCol = new DataGridViewTextBoxColumn();
                             switch (strType)
                             {
                                 case "":
@@ -239,77 +239,77 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             dgvData.Columns.Add(dgvCol);
                         }
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "接单人";
                         dgvCol.Name = "strStore";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 120;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "订单日期";
                         dgvCol.Name = "strOrdDate";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 70;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "拍照日期";
                         dgvCol.Name = "strPhotographDate";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 70;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "选片日期";
                         dgvCol.Name = "strSelectionFilmDate";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 70;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "拍照";
                         dgvCol.Name = "strPhotograph";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "拍完";
                         dgvCol.Name = "strPhotographOK";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "选片";
                         dgvCol.Name = "strSelectionFilm";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "看样";
                         dgvCol.Name = "strLookSample";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "件齐";
                         dgvCol.Name = "strPieceQi";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         dgvCol.HeaderText = "取走";
                         dgvCol.Name = "strTakeAway";
                         dgvCol.ReadOnly = true;
                         dgvCol.Width = 65;
                         dgvData.Columns.Add(dgvCol);
 
-                        dgvCol = new DataGridViewColumn();
+                        dgvCol = new DataGridViewTextBoxColumn();
                         switch (strType)
                         {
                             case "":
@@ -333,7 +333,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         // It is mirrored by the 电话2 check in the row loop.
                         if (strType == "" || strType == "0")
                         {
-                            dgvCol = new DataGridViewColumn();
+                            dgvCol = new DataGridViewTextBoxColumn();
                             dgvCol.HeaderText = "女宾电话";
                             dgvCol.Name = "strPhone2";
                             dgvCol.ReadOnly = true;
