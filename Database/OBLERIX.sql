@@ -9650,8 +9650,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9660,8 +9660,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Almighty_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9670,8 +9670,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9681,8 +9681,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Children_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9692,8 +9692,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9703,8 +9703,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Portrait_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -9714,8 +9714,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_OrderBase b
@@ -9725,8 +9725,8 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityKePan_Wedding_Vice] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'亲' WHEN '2' THEN N'写' END AS [订单类型],
-	NULL AS [刻盘状态],
-	NULL AS [刻盘次数],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) THEN 'OK' ELSE N'未刻' END AS [刻盘状态],
+	(SELECT COUNT(1) FROM tb_ErpKepanLogo k WHERE k.kp_OrderNumber = b.Ordv_ViceNumber) AS [刻盘次数],
 	NULL AS [加急日期],
 	NULL AS [加急]
 FROM NewView_Order_ViceBase b
@@ -10807,6 +10807,15 @@ WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_WarningSet_Almighty] AS
-SELECT b.*
+SELECT b.*,
+	b.[拍摄状态] AS [拍照],
+	b.Ordpg_PhotographyTime AS [开拍日期],
+	CASE WHEN b.Ordpg_PhotographyStatus = '1' THEN b.Ordpg_PhotographyTime END AS [拍照日期],
+	b.[选片状态] AS [选片],
+	b.[看设计状态] AS [看样],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2') AND NOT EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2' AND pl.OPlist_CompletedStatus <> '1') THEN 'OK' ELSE N'未齐' END AS [件齐],
+	CASE WHEN EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2') AND NOT EXISTS (SELECT 1 FROM tb_ErpOrderProductList pl WHERE pl.OPlist_OrderNumber = b.Ord_Number AND pl.OPlist_Type = '2' AND pl.OPlist_PickupStatus <> '1') THEN 'OK' ELSE N'未取' END AS [取走],
+	b.[客户电话] AS [电话1],
+	b.[女宾电话] AS [电话2]
 FROM NewView_Order b
 GO
