@@ -3028,15 +3028,15 @@ SELECT o.ID AS [ID],
 	o.[Ord_Number3],
 	dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS [Ord_CustomerName1],
 	dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS [Ord_CustomerName2],
-	o.[Ord_ShowNumber],
+	CASE WHEN ISNULL(o.Ord_SinceOrderNumber, '') = '' THEN o.Ord_Number ELSE o.Ord_SinceOrderNumber END AS [Ord_ShowNumber],
 	dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 3) AS [Ord_CustomerTelephone1],
 	o.[Ord_CustomerBirthday2],
 	o.[Ord_MMicroSignal],
 	o.[Ord_MQQ],
-	o.[Ord_OrderArrears],
+	dbo.fn_GetOrderArrears(o.Ord_Number) AS [Ord_OrderArrears],
 	o.[Ord_InnerSights],
 	o.[Ord_OuterSights],
-	o.[Ord_OrdersPerson],
+	dbo.fn_GetUserName(o.Ord_Number) AS [Ord_OrdersPerson],
 	o.[Ord_CustomerAddress],
 	o.[Ord_Sights],
 	o.[Ord_Photographer],
@@ -8346,8 +8346,10 @@ WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_DetailPrint] AS
-SELECT b.*
-FROM NewView_Order b
+SELECT b.*,
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 1, 3) AS [电话1],
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 2, 3) AS [电话2]
+FROM NewView_Order_Vice b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainFilmSelection_Portrait] AS

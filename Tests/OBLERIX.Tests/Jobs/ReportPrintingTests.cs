@@ -64,7 +64,7 @@ namespace OBLERIX.Tests.Jobs
                 Ord_Type = "0",
                 Ord_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
             }));
-            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_ShowNumber = 'WD26121300007', Ord_CreateDatetime = @d where Ord_Number = '26121300007'", new SqlParameter("@d", DateTime.Now));
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_SinceOrderNumber = 'WD26121300007', Ord_CreateDatetime = @d where Ord_Number = '26121300007'", new SqlParameter("@d", DateTime.Now));
             // The studio's logo for the wedding reservation slip (影楼信息), which the report needs.
             using (Bitmap logo = new Bitmap(200, 40))
             using (MemoryStream png = new MemoryStream())
