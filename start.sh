@@ -13,6 +13,9 @@ if [ ! -f "$OBLERIX_SQL_DATA/OBLERIX.sqlite3" ]; then
 fi
 # the studio server's share (\\host\ShareDirectory$\...) as a local folder
 stubs/StudioShare/studio-share.sh "$bin/Config/System.config" "${OBLERIX_SHARE:-$PWD/$bin/Share}"
+# the local folder the report designer copies its template picture into (C:\OBLERIX.Print, which Mono finds
+# beside the working folder)
+mkdir -p "C:/OBLERIX.Print"
 # The printer's stand-in: the PDF printer (cups, cups-pdf), started and made the default.
 stubs/Printer/pdf-printer.sh
 pids=""

@@ -302,6 +302,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess
             this.btnOrdersPrint.Size = new System.Drawing.Size(90, 28);
             this.btnOrdersPrint.TabIndex = 1;
             this.btnOrdersPrint.Text = "打印订单";
+            this.btnOrdersPrint.Click += new System.EventHandler(this.btnOrdersPrint_Click);
             // 
             // btnOrdersSave
             // 

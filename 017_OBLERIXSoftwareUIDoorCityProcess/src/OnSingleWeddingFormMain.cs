@@ -243,6 +243,10 @@ namespace OBLERIX.Software.UI.DoorCityProcess
         {
         }
 
+        protected virtual void btnOrdersPrint_Click(object sender, EventArgs e)
+        {
+        }
+
         protected virtual void panelOtherTitle_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
         }

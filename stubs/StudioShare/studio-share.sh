@@ -6,6 +6,6 @@
 # Usage: studio-share.sh SYSTEM_CONFIG FOLDER
 set -euo pipefail
 host=$(sed -n 's/.*<ServerHostOrIP><!\[CDATA\[\(.*\)\]\]>.*/\1/p' "$1")
-mkdir -p "$2/ShareDirectory\$"
+mkdir -p "$2/ShareDirectory\$/报表模板图片"
 dir=$(cd "$2" && pwd)
 [ -e "/$host" ] || ln -s "$dir" "/$host" 2>/dev/null || sudo ln -s "$dir" "/$host" || echo "studio share: /$host could not be linked to $dir" >&2

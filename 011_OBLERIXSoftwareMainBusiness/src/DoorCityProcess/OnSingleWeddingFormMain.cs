@@ -639,6 +639,24 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             }
         }
+
+        /// <summary>
+        /// 打印订单：选报表打印里设计的订单报表版本，照此模板打印这张订单（单号用显示单号：自编单号，没有时为订单号）
+        /// </summary>
+        protected override void btnOrdersPrint_Click(object sender, EventArgs e)
+        {
+            if (txtOrderNumber.Text.Trim() != "")
+            {
+                ReportPrint.SuperSmallForm.PrintVersionSelectSuperSmallForm frmVersion = new ReportPrint.SuperSmallForm.PrintVersionSelectSuperSmallForm();
+                frmVersion.LoadType = "订单报表";
+                frmVersion.ShowDialog();
+                if (frmVersion.EnglishName == "")
+                    return;
+                string strMessage = new ReportPrint.ReportPrintDataClass().GetOrderReportData(txtSinceOrderNo.Text.Trim() != "" ? txtSinceOrderNo.Text.Trim() : txtOrderNumber.Text.Trim(), frmVersion.EnglishName);
+                if (strMessage != "")
+                    MessageBoxCustom.Show(strMessage, "提示消息!", MessageBoxButtons.OK);
+            }
+        }
     }
 
 }

@@ -241,7 +241,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         // The stored background is copied into C:\OBLERIX.Print\ under its file
                         // name, overwriting any file of that name. PicturePath then points at the
                         // copy, so a later save copies from there.
-                        string destFileName = @"C:\OBLERIX.Print\" + PicturePath.Substring((PicturePath.LastIndexOf(@"\") + 1), PicturePath.Length - (PicturePath.LastIndexOf(@"\") + 1));
+                        string destFileName = @"C:\OBLERIX.Print\" + Path.GetFileName(PicturePath);
                         System.IO.File.Copy(PicturePath, destFileName, true);
                         PicturePath = destFileName;
 
@@ -499,12 +499,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     if (!File.Exists(PicturePath))
                     {
                         MessageBoxCustom.Show("图片路径错误", "提示消息!", MessageBoxButtons.OK);
+                        return;
                     }
 
                     // The background is copied into the report-model folder under its own file
                     // name. That path is what the database row records.
                     string SaveAddress = SuccessfulLogin.GetReportModelPiece();
-                    string SavePath = SaveAddress + "\\" + PicturePath.Substring((PicturePath.LastIndexOf(@"\") + 1), PicturePath.Length - (PicturePath.LastIndexOf(@"\") + 1));
+                    string SavePath = SaveAddress + "\\" + Path.GetFileName(PicturePath);
 
                     File.Copy(PicturePath, SavePath, true);
 

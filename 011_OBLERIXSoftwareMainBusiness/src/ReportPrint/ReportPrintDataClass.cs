@@ -416,15 +416,20 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             label.Font = new Font("微软雅黑", float.Parse(dt.Rows[i]["FontSize"].ToString().Trim()));
                             panel.Controls.Add(label);
                         }
-                        // The page handler draws this field, so it must be set before ShowDialog
-                        // triggers rendering.
                         Nowpanel = panel;
-                        PrintDocument pd = new PrintDocument();
-                        pd.PrintPage += new PrintPageEventHandler(ptDocument_PrintPage);
-                        PrintPreviewDialog ppd = new PrintPreviewDialog();
-                        ppd.Document = pd;
-                        // This is modal. Printing, if the user chooses it, happens inside this
-                        // call.
+                        // The page is the panel drawn as a picture, shown in the program's own print
+                        // preview (the standard preview's print button prints nothing under Mono),
+                        // which prints it to the default printer. This is modal. Printing, if the
+                        // user chooses it, happens inside this call.
+                        Bitmap bmap = new Bitmap(Nowpanel.Width, Nowpanel.Height);
+                        Nowpanel.DrawToBitmap(bmap, new System.Drawing.Rectangle(0, 0, bmap.Width, bmap.Height));
+                        // Under Mono a panel draws none of its labels into the picture: each label draws itself.
+                        foreach (Control c in Nowpanel.Controls)
+                            c.DrawToBitmap(bmap, c.Bounds);
+                        SetSmallForm.PrintPreviewSmallForm ppd = new SetSmallForm.PrintPreviewSmallForm();
+                        ppd.Imglist.Add(bmap);
+                        ppd.ImgTitle = EnglishName;
+                        ppd.PrinterName = new PrinterSettings().PrinterName;
                         ppd.ShowDialog();
                         return "";
                     }
