@@ -234,12 +234,12 @@ namespace OBLERIX.Software.UI.FinancialManagement
             // dgv_Column2
             // 
             this.dgv_Column2.HeaderText = "付款人";
-            this.dgv_Column2.Name = "Column2";
+            this.dgv_Column2.Name = "Oiae_ThePayer";
             // 
             // dgv_Column3
             // 
             this.dgv_Column3.HeaderText = "经手人";
-            this.dgv_Column3.Name = "Column3";
+            this.dgv_Column3.Name = "Oiae_PersonHandling";
             // 
             // dgv_Column4
             // 

@@ -110,7 +110,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                     #region 顾客名、日期
                     //顾客名
-                    string custname = ((DataGridView)dgvEx).Rows[0].Cells["Oiae_ThePayer"].Value.ToString().Trim();      //付款人
+                    string custname = ((DataGridView)dgvEx).SelectedRows[0].Cells["Oiae_ThePayer"].Value.ToString().Trim();      //付款人
                     bigtitleSizef = g.MeasureString(custname, f3);
                     titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10 * p;
                     titleHeight = Convert.ToInt32(bigtitleSizef.Height);
