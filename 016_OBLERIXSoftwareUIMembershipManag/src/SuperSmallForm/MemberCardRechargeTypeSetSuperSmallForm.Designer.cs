@@ -135,6 +135,8 @@ namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
             // 
             this.dtpEnd.Location = new System.Drawing.Point(98, 42);
             this.dtpEnd.Name = "dtpEnd";
+            this.dtpEnd.ShowCheckBox = true;
+            this.dtpEnd.Checked = false;
             this.dtpEnd.Size = new System.Drawing.Size(160, 26);
             this.dtpEnd.TabIndex = 7;
             // 
