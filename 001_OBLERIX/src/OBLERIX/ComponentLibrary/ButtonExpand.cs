@@ -106,8 +106,10 @@ namespace OBLERIX.ComponentLibrary
             }
             else if (this.BackgroundImage == null)
             {
-                Color top = isMouseDown ? Color.FromArgb(180, 210, 240) : (isMouseOver ? Color.FromArgb(232, 243, 253) : Color.FromArgb(246, 250, 254));
-                using (System.Drawing.Drawing2D.LinearGradientBrush lb = new System.Drawing.Drawing2D.LinearGradientBrush(rect.Width > 0 && rect.Height > 0 ? rect : new Rectangle(0, 0, 1, 1), top, Color.FromArgb(214, 230, 246), 90f))
+                // 白字按钮的底图不在时，用标题栏的蓝色作底，文字才看得见
+                bool lightText = this.ForeColor.GetBrightness() > 0.9f;
+                Color top = lightText ? Color.FromArgb(88, 146, 206) : isMouseDown ? Color.FromArgb(180, 210, 240) : (isMouseOver ? Color.FromArgb(232, 243, 253) : Color.FromArgb(246, 250, 254));
+                using (System.Drawing.Drawing2D.LinearGradientBrush lb = new System.Drawing.Drawing2D.LinearGradientBrush(rect.Width > 0 && rect.Height > 0 ? rect : new Rectangle(0, 0, 1, 1), top, lightText ? Color.FromArgb(63, 109, 139) : Color.FromArgb(214, 230, 246), 90f))
                 {
                     g.FillRectangle(lb, rect);
                 }
