@@ -223,7 +223,7 @@ namespace OBLERIX.Tests.Jobs
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                PrintPreviewDialog preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
+                Form preview = Application.OpenForms.OfType<OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm.PrintPreviewSmallForm>().FirstOrDefault(f => f.Visible);
                 if (preview == null) return;
                 timer.Stop();
                 previewed = true;
