@@ -39,7 +39,8 @@ namespace OBLERIX.ImageFunction
             using (Image img = Image.FromStream(fs, UseEmbeddedColorManagement))
             {
                 Bitmap bmp = new Bitmap(img);
-                bmp.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+                // A JPEG without a density reads here (Mono) as 0 dpi, where Windows reads 96.
+                bmp.SetResolution(img.HorizontalResolution > 0 ? img.HorizontalResolution : 96, img.VerticalResolution > 0 ? img.VerticalResolution : 96);
                 return bmp;
             }
         }

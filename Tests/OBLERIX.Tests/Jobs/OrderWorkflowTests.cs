@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.PhotoSelectSystem;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Software.MainBusiness.EnumPermissions;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// The order workflow (门市流程) of a wedding studio: a new order reaches the stage lists as not yet done, and the
+    /// film selection window saves the customer's choice.
+    /// </summary>
+    [Collection("WinForms")]
+    public class OrderWorkflowTests
+    {
+        private const string Number = "26010100001";
+        private const string Vice = Number + "_001";
+
+        public OrderWorkflowTests()
+        {
+            TestDatabase.CreateFresh();
+            // What frmLogin.ConnectServer does once the studio server has accepted a wedding studio's software.
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 };
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            // A wedding order as 婚纱开单 writes it: the order, its sub-order and its sight, no stage state given.
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 3999, 'SSN001', GETDATE())",
+                new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Number), new SqlParameter("@v", Vice));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, @s)",
+                new SqlParameter("@n", Number), new SqlParameter("@v", Vice), new SqlParameter("@s", "海景"));
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        private static DataGridViewRow OpenStageRow(Form stage)
+        {
+            stage.Show();
+            Application.DoEvents();
+            DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == Number);
+        }
+
+        [Fact]
+        public void ANewOrderIsListedByThePhotographyStageOfAWeddingStudioAsNotYetDone()
+        {
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.PhotographedFormMain())
+            {
+                DataGridViewRow row = OpenStageRow(stage);
+                Assert.Equal("未拍", row.Cells["拍摄状态"].Value.ToString());
+                Assert.Equal("未修", row.Cells["初修状态"].Value.ToString());
+                Assert.Equal("未设计", row.Cells["设计状态"].Value.ToString());
+                Assert.Equal("海景", row.Cells["景点"].Value.ToString());
+                stage.Close();
+            }
+        }
+
+        [Fact]
+        public void TheFilmSelectionWindowSavesTheTickedPhotosTheAddedPicksAndTheCustomersRequest()
+        {
+            // The order is photographed; the shooting's photos are imported into its original folder on the photo share.
+            SQLHelper.ExecuteSql("update tb_ErpOrdersPhotography set Ordpg_PhotographyStatus = '1'");
+            string share = "oblerix-test-" + Guid.NewGuid().ToString("N");
+            string photos = Path.Combine(Path.GetTempPath(), share);
+            Directory.CreateDirectory(photos);
+            List<string> files = new List<string>();
+            for (int i = 1; i <= 3; i++)
+            {
+                using (Bitmap photo = new Bitmap(600, 400))
+                {
+                    photo.SetResolution(72, 72);
+                    files.Add(Path.Combine(photos, "IMG_000" + i + ".jpg"));
+                    photo.Save(files[i - 1], ImageFormat.Jpeg);
+                }
+            }
+            SelectPhotoHandling.ServerSddress = "127.0.0.1";
+            RedPhotoFilePathList.CurrentRedPhotoFilePathList = new RedPhotoFilePathList("原片保存目录>" + photos + "?" + share + "?True?2026-01-01 00:00:00");
+            Model_ErpOrder order = new BLL_ErpOrder().GetModel("Ord_Number", Number);
+            string folder = @"\\127.0.0.1\" + share + @"\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.PrimitivePicture) + @"\" + Number + @"\海景\";
+            // The request dialog and the message boxes are answered as the customer and clerk do.
+            List<string> shown = new List<string>();
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dialog is frmSaveSelectPhotoInfo)
+                {
+                    All(dialog).OfType<TextBox>().Single().Text = "第一张放大";
+                    All(dialog).OfType<Button>().Single().PerformClick();
+                }
+                else if (dialog is FrmMessageBox)
+                {
+                    shown.Add(string.Join(" ", All(dialog).Select(c => c.Text)));
+                    All(dialog).OfType<Button>().Last().PerformClick();
+                }
+            };
+            answer.Start();
+            try
+            {
+                Assert.True(new PhotoImportExport(order, new BLL_ErpOrderDigital().GetModel("Ordv_ViceNumber", Vice)).ImportOriginalFilm(files.ToArray(), folder, "海景", null));
+                using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
+                {
+                    OpenStageRow(stage).Selected = true;
+                    All(stage).OfType<Button>().First(b => b.Name == "btnStartFilmSelection").PerformClick();
+                    Form window = Application.OpenForms.OfType<MainPhotoSelect>().SingleOrDefault();
+                    Assert.True(window != null, string.Join(" / ", shown));
+                    ListView list = All(window).OfType<ListView>().Single();
+                    Assert.Equal(3, list.Items.Count);
+                    list.Items.Cast<ListViewItem>().Where(i => !i.Text.Contains("IMG_0002")).ToList().ForEach(i => i.Checked = true);
+                    List<NumericUpDown> numbers = All(window).OfType<NumericUpDown>().ToList();
+                    numbers[0].Value = 150;
+                    numbers[1].Value = 2;
+                    All(window).OfType<Button>().Single(b => b.Text == "客人要求").PerformClick();
+                    All(window).OfType<Button>().Single(b => b.Text == "保存").PerformClick();
+                    window.Close();
+                    stage.Close();
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+                RedPhotoFilePathList.CurrentRedPhotoFilePathList = null;
+                Directory.Delete(photos, true);
+                Directory.Delete(@"\\127.0.0.1\" + share, true);
+            }
+
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            DataRow digital = SQLHelper.Query("select * from tb_ErpOrderDigital where Ordv_ViceNumber = @v", new SqlParameter("@v", Vice)).Tables[0].Rows[0];
+            Assert.Equal("1", digital["Ordv_FilmSelectionStatus"].ToString());
+            Assert.Equal(SuccessfulLogin.LoginUserModel.User_EmployeeID, digital["Ordv_FilmSelectionName"].ToString());
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(digital["Ordv_FilmSelectionTime"]).Date);
+            Assert.Equal("2", digital["Ordv_RealAddPickQuantity"].ToString());
+            ProductSelectedPhotoInfo selection = new ProductSelectedPhotoInfo(digital["Ordv_SelectionFilm"].ToString(), Model_ErpOrder.DirectoryType.PrimitivePicture);
+            Assert.Equal(new[] { "IMG_0001.JPG", "IMG_0003.JPG" }, selection.GetSelectedPhotoAllList().OrderBy(p => p).ToArray());
+            Assert.Equal("第一张放大", selection.CustomerRequest);
+            DataTable plusPicks = SQLHelper.Query("select Plu_Amount, Plu_TwoPinsCategory from tb_ErpPlusPickItems where Plu_OrdViceNumber = @v", new SqlParameter("@v", Vice)).Tables[0];
+            Assert.Equal(150m, Convert.ToDecimal(plusPicks.Rows.Cast<DataRow>().Single()["Plu_Amount"]));
+            Assert.Equal(BLL_ErpSystemCategory.GetSysTemCategoryCode(SysTemCategoryCodeType.选片二销), plusPicks.Rows[0]["Plu_TwoPinsCategory"].ToString());
+        }
+    }
+}
