@@ -9559,7 +9559,9 @@ WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelectionPrint] AS
-SELECT b.*
+SELECT b.*,
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 1, 3) AS [电话1],
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 2, 3) AS [电话2]
 FROM NewView_Order b
 GO
 
