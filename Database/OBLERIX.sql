@@ -3482,7 +3482,7 @@ SELECT o.ID AS [ID],
 	p.ID AS [OrdpgID],
 	d.ID AS [VID],
 	dbo.fn_CheckOrderFilmSelectionStatus(d.Ordv_FilmSelectionStatus) AS [选片状态],
-	d.Ordv_FilmSelectionTime AS [选片时间],
+	d.Ordv_ReservationFilmSelectionTime AS [选片时间],
 	d.Ordv_FilmSelectionTime AS [选片日期],
 	dbo.fn_CheckUserIDGetUserName(d.Ordv_FilmSelectionName) AS [选片师],
 	dbo.fn_CheckUserIDGetUserName(d.Ordv_FilmSelectionName) AS [FilmSelectionName],
@@ -4030,7 +4030,7 @@ SELECT d.ID AS [ID],
 	p.ID AS [OrdpgID],
 	d.ID AS [VID],
 	dbo.fn_CheckOrderFilmSelectionStatus(d.Ordv_FilmSelectionStatus) AS [选片状态],
-	d.Ordv_FilmSelectionTime AS [选片时间],
+	d.Ordv_ReservationFilmSelectionTime AS [选片时间],
 	d.Ordv_FilmSelectionTime AS [选片日期],
 	dbo.fn_CheckUserIDGetUserName(d.Ordv_FilmSelectionName) AS [选片师],
 	dbo.fn_CheckUserIDGetUserName(d.Ordv_FilmSelectionName) AS [FilmSelectionName],
@@ -9559,7 +9559,9 @@ WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityFilmSelectionPrint] AS
-SELECT b.*
+SELECT b.*,
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 1, 3) AS [电话1],
+	dbo.fn_GetCustomer(b.Ord_CustomerListID, 2, 3) AS [电话2]
 FROM NewView_Order b
 GO
 
