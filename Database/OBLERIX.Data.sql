@@ -163,6 +163,9 @@ INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sc
 GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES (N'短信_开卡成功', N'开卡成功短信', '', 1, 'SMS', 7, N'尊敬的会员，您的会员卡已开通，欢迎光临！', '2020-01-01', 'System')
 GO
+-- Orders: the last order number the service order (摄控本) gave out
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('OpenOrderNumberLog', N'订单编号记录', '', 1, 'System', 6, '', '2020-01-01', 'System')
+GO
 
 -- SMS settings: the hang-up SMS switch (短信设置) and the texts that 挂机短信 (FrmHangSMS) keeps per kind of call
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('HangSMS', N'挂机短信', '', 0, 'SMS', 0, '', '2020-01-01', 'System')

@@ -407,6 +407,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 //新增
                 OrdNumber = new BLL_ErpOrder().GenerateNewMainOrderNo(OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.GetPrefix(EnumPublic.OrderNumberPrefixType.服务客户));
+                if (IsTakenOrderNumber(ctmodel, UpdateName)) return;
                 model.Ord_Number = OrdNumber;
                 model.Ord_SinceOrderNumber = "";
                 model.Ord_Mc_Number = "";
@@ -581,6 +582,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             // less counts as failure and keeps the form open with its data.
             if (BLL_ErpOrder.ExecuteSqlTran(cmdList) > 0)
             {
+                // 新订单提交后才推进订单编号计数
+                if (model.ID <= 0) BLL_ErpOrder.UpdateOrderNumberRecord(OrdNumber, UpdateName, SDateTime.Now);
                 MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 // ReturnOrdNumber and IsSave are set only after a successful commit. The caller
                 // reads them, and IsSave also suppresses the close prompt.
@@ -901,6 +904,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 //新增
                 OrdNumber = new BLL_ErpOrder().GenerateNewMainOrderNo(OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.GetPrefix(EnumPublic.OrderNumberPrefixType.服务客户));
+                if (IsTakenOrderNumber(ctmodel, UpdateName)) return;
                 // For a new order the payment dialog is always offered, because no earlier payment
                 // can exist for a number that was just generated.
                 DoorCityProcess.SuperSmallForm.OpenSinglePaymentSuperSmallForm collectionfor = new DoorCityProcess.SuperSmallForm.OpenSinglePaymentSuperSmallForm();
@@ -1123,6 +1127,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             // open.
             if (BLL_ErpOrder.ExecuteSqlTran(cmdList) > 0)
             {
+                // 新订单提交后才推进订单编号计数
+                if (model.ID <= 0) BLL_ErpOrder.UpdateOrderNumberRecord(OrdNumber, UpdateName, SDateTime.Now);
                 MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 ReturnOrdNumber = OrdNumber;
                 IsSave = true;
@@ -1132,6 +1138,25 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK);
             }
+        }
+
+        /// <summary>
+        /// 新开订单的编号已被占用时（同开单保存的规则）推进编号计数、不保存；订单与新客人留待下次保存时重新新增
+        /// </summary>
+        private bool IsTakenOrderNumber(Model_ErpCustomer ctmodel, string UpdateName)
+        {
+            if (!orbll.Exists("Ord_Number", OrdNumber))
+            {
+                return false;
+            }
+            BLL_ErpOrder.UpdateOrderNumberRecord(OrdNumber, UpdateName, SDateTime.Now);
+            OrdNumber = "";
+            if (ctmodel.ID <= 0)
+            {
+                CustomerNumber = "";
+            }
+            MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK);
+            return true;
         }
 
         /// <summary>
