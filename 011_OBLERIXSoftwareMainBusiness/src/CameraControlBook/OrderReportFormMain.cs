@@ -896,7 +896,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             //版本选项
             if (!IsChk)
             {
-                // With photo edition enabled, the 写真单 type is added to the business type's own
+                // With photo edition enabled, the 写真订单 type is added to the business type's own
                 // order types.
                 if (IsPortrait)
                 {
@@ -904,33 +904,33 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                     }
                     else if (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                     }
                     else if (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.旗舰版)
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.写真订单.ToString().Trim() + "')";
                         }
                     }
                 }
@@ -940,33 +940,33 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "')";
                         }
                     }
                     else if (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "')";
                         }
                     }
                     else if (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.旗舰版)
                     {
                         if (QueryContion == "")
                         {
-                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "')";
+                            QueryContion = " 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "')";
                         }
                         else
                         {
-                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.外拍单.ToString().Trim() + "')";
+                            QueryContion += " And 订单类型 in ('" + EnumPublic.OrderNumberPrefixType.婚纱订单.ToString().Trim() + "','" + EnumPublic.OrderNumberPrefixType.儿童订单.ToString().Trim() + "')";
                         }
                     }
                 }
