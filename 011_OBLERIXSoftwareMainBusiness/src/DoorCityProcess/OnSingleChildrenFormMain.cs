@@ -428,11 +428,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     // against 3000 counts as a deposit.
                                     if (Convert.ToDecimal(htData["OrdPrice"]) >= Convert.ToDecimal(htData["OrdSeriesPrice"]))
                                     {
-                                        htData["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.全额付款.ToString();
+                                        htData["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.全款.ToString();
                                     }
                                     else
                                     {
-                                        htData["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.定金.ToString();
+                                        htData["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.预约收款.ToString();
                                     }
                                 }
                             }

@@ -386,14 +386,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 ht["OpenSingle"] = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, true);
 
                                 // Paying exactly the package price or more counts as full payment.
-                                // Any smaller amount is recorded as a partial payment.
+                                // Any smaller amount is recorded as a deposit (预约收款).
                                 if (Convert.ToDecimal(ht["OrdPrice"]) >= Convert.ToDecimal(ht["OrdSeriesPrice"]))
                                 {
                                     ht["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.全款.ToString();
                                 }
                                 else
                                 {
-                                    ht["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.部分付款.ToString();
+                                    ht["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.预约收款.ToString();
                                 }
                             }
                         }

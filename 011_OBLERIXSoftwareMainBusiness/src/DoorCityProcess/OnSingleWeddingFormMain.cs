@@ -599,11 +599,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                             if (Convert.ToDecimal(htPrint["OrdPrice"]) >= Convert.ToDecimal(htPrint["OrdSeriesPrice"]))
                             {
-                                htPrint["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.已付全款.ToString();//付款类别 已付全款
+                                htPrint["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.全款.ToString();//付款类别 全款
                             }
                             else
                             {
-                                htPrint["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.已缴定金.ToString();//付款类别 已缴定金
+                                htPrint["PaymentCategory"] = EnumPublic.PaymentCategoryEnum.预约收款.ToString();//付款类别 预约收款（定金）
 
                             }
                         }

@@ -843,7 +843,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             }
                             else
                             {
-                                pay_category = EnumPublic.PaymentCategoryEnum.定金.ToString();
+                                pay_category = EnumPublic.PaymentCategoryEnum.预约收款.ToString();
                             }
                             #endregion
 
@@ -937,7 +937,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         }
                         else
                         {
-                            pay_category = EnumPublic.PaymentCategoryEnum.定金.ToString();
+                            pay_category = EnumPublic.PaymentCategoryEnum.预约收款.ToString();
                         }
 
                         #endregion
