@@ -9372,7 +9372,7 @@ WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Almighty] AS
-SELECT b.*,
+SELECT b.VID, b.Ord_DividedShop, b.[订单号], b.[男/家姓名], b.[女/宝姓名],
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
@@ -9384,7 +9384,7 @@ FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Children] AS
-SELECT b.*,
+SELECT b.VID, b.Ord_DividedShop, b.[订单号], b.[家长姓名], b.[宝贝姓名],
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
@@ -9397,7 +9397,7 @@ WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Portrait] AS
-SELECT b.*,
+SELECT b.VID, b.Ord_DividedShop, b.[订单号], b.[男宾姓名], b.[女宾姓名],
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
@@ -9410,7 +9410,7 @@ WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDigitalArrangeAnPaiWorkDigital_Wedding] AS
-SELECT b.*,
+SELECT b.VID, b.Ord_DividedShop, b.[订单号], b.[男宾姓名], b.[女宾姓名],
 	CASE b.Ord_Type WHEN '0' THEN N'写真' WHEN '1' THEN N'儿影' WHEN '2' THEN N'工程' END AS [订单类型],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationDesignerName), '') + ' ' + dbo.fn_CheckOrderDesignerStatus(b.Ordv_DesignerStatus) AS [设计],
 	ISNULL(dbo.fn_CheckUserIDGetUserName(b.Ordv_ReservationRefinementName), '') + ' ' + dbo.fn_CheckOrderRefinementStatus(b.Ordv_RefinementStatus) AS [精修],
