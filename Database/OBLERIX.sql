@@ -2892,11 +2892,11 @@ GO
 -- Order workflow states, as the screens spell them (0 not started, 1 in progress, 2 done)
 CREATE FUNCTION dbo.fn_CheckOrderPhotographyStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未拍' WHEN '2' THEN N'拍摄中' ELSE 'OK' END) END
 GO
-CREATE FUNCTION dbo.fn_CheckOrderEarlyRepairStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未修' WHEN '1' THEN N'修片中' ELSE 'OK' END) END
+CREATE FUNCTION dbo.fn_CheckOrderEarlyRepairStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未修' WHEN '1' THEN N'初修中' ELSE 'OK' END) END
 GO
 CREATE FUNCTION dbo.fn_CheckOrderFilmSelectionStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE WHEN @status IS NULL OR @status = '0' THEN N'未选' ELSE 'OK' END) END
 GO
-CREATE FUNCTION dbo.fn_CheckOrderRefinementStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未修' WHEN '1' THEN N'修片中' ELSE 'OK' END) END
+CREATE FUNCTION dbo.fn_CheckOrderRefinementStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未修' WHEN '1' THEN N'精修中' ELSE 'OK' END) END
 GO
 CREATE FUNCTION dbo.fn_CheckOrderDesignerStatus(@status nvarchar(10)) RETURNS nvarchar(10) AS BEGIN RETURN (CASE @status WHEN '0' THEN N'未设计' WHEN '1' THEN N'设计中' ELSE 'OK' END) END
 GO

@@ -1014,8 +1014,7 @@ namespace OBLERIX
             /// <summary>
             /// Here 2 means done, with 1 meaning in progress.
             /// </summary>
-            未修 = 0, 初修中=1,OK = 2,
-            修片中 = 3
+            未修 = 0, 初修中=1,OK = 2
         }
 
         /// <summary>

@@ -142,7 +142,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             DictData["FilmSelectionStatus"] = "0";
             // The EarlyRepairStatus value uses PhotographyStatusEnum.OK for its first item, so the
             // filter matches the text of that enum value.
-            DictData["EarlyRepairStatus"] = EnumPublic.PhotographyStatusEnum.OK + "," + EnumPublic.EarlyRepairStatusEnum.修片中.ToString();
+            DictData["EarlyRepairStatus"] = EnumPublic.PhotographyStatusEnum.OK + "," + EnumPublic.EarlyRepairStatusEnum.初修中.ToString();
             PublicFunctionRows();
         }
         /// <summary>

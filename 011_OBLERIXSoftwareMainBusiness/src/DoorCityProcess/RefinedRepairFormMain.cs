@@ -127,11 +127,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         protected override void btnHasSelectionNotRepair_Click(object sender, EventArgs e)
         {
             DictData.Clear();
-            // This preset lists orders where photo selection is done, but it filters on the
-            // RefinementStatus key. GetWhereStr reads only EarlyRepairStatus, so that key adds no
-            // condition.
+            // This preset lists orders where photo selection is done and refinement is not
+            // finished; GetWhereStr reads the 精修状态 list under the EarlyRepairStatus key.
             DictData["FilmSelectionStatus"] = "OK";
-            DictData["RefinementStatus"] = "未修,修片中";
+            DictData["EarlyRepairStatus"] = "未修,精修中";
             PublicFunctionRows();
         }
         /// <summary>

@@ -157,7 +157,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         {
             DictData.Clear();
             this.DictData["PhotographyStatus"] = "OK,拍摄中";
-            this.DictData["EarlyRepairStatus"] = "未修,修片中";
+            this.DictData["EarlyRepairStatus"] = "未修,初修中";
             this.PublicFunctionRows();
         }
 
@@ -210,7 +210,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         string strOrderName = "";
                         if (this.chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
                         {
-                            strOrderName = this.dgvData.CurrentRow.Cells["客户姓名"].Value.ToString().Trim();
+                            strOrderName = this.dgvData.CurrentRow.Cells["男宾姓名"].Value.ToString().Trim() + this.dgvData.CurrentRow.Cells["女宾姓名"].Value.ToString().Trim();
                         }
                         else if (this.chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
                         {
@@ -884,7 +884,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 strWhere += ")";
             }
-            // Filled only by the shot-but-not-retouched button. It narrows the list to 未修 or 修片中
+            // Filled only by the shot-but-not-retouched button. It narrows the list to 未修 or 初修中
             // in the same way.
             if (this.DictData.ContainsKey("EarlyRepairStatus") && this.DictData["EarlyRepairStatus"].ToString().Trim().Length > 0)
             {
