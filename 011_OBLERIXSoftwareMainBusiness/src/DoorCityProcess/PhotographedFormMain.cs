@@ -150,7 +150,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     htdata["PhotographyAssistant"] = this.dgvData.CurrentRow.Cells["拍摄助理"].Value.ToString();
                     htdata["MakeupArtist"] = this.dgvData.CurrentRow.Cells["化妆师"].Value.ToString();
                     htdata["MakeupAssistant"] = this.dgvData.CurrentRow.Cells["化妆助理"].Value.ToString();
-                    if (this.dgvData.CurrentRow.Cells["订单类型"].Value.ToString() == EnumPublic.OrderType.儿童单.ToString().Trim())
+                    if (this.dgvData.CurrentRow.Cells["订单类型"].Value.ToString() == EnumPublic.OrderNumberPrefixType.EE.ToString().Trim())
                     {
                         htdata["BootDivision"] = this.dgvData.CurrentRow.Cells["引导师"].Value.ToString();
                     }
@@ -160,7 +160,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             if (this.dgvData.Rows[i].Cells["订单类型"].Value.ToString().Trim() != "")
                             {
-                                if (this.dgvData.Rows[i].Cells["订单类型"].Value.ToString().Trim() == EnumPublic.OrderType.儿童单.ToString().Trim())
+                                if (this.dgvData.Rows[i].Cells["订单类型"].Value.ToString().Trim() == EnumPublic.OrderNumberPrefixType.EE.ToString().Trim())
                                 {
                                     htdata["BootDivision"] = this.dgvData.CurrentRow.Cells["引导师"].Value.ToString();
                                 }
