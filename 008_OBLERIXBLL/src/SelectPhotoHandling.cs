@@ -775,6 +775,8 @@ namespace OBLERIX.BLL
                         switch (type)
                         {
                             case PhotoType.Original:
+                            // the names the stage screens give a folder's imported photos
+                            case PhotoType.全部: case PhotoType.ALL: case PhotoType.底片全部: case PhotoType.已上传: case PhotoType.精选片: case PhotoType.精修片: case PhotoType.RefinementPhoto:
 
                                 string[] original = Directory.GetFiles(dir, GetPhotoPrefixName(PhotoType.Original) + "*.*", SearchOption.AllDirectories);
 
