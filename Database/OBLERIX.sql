@@ -7978,97 +7978,111 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotFilmSelection_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚' WHEN '1' THEN N'宝' WHEN '2' THEN N'写' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotLookDesign_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'TA' WHEN '1' THEN N'CA' WHEN '2' THEN N'AA' END AS [订单类型],
 	NULL AS [录入时间]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
@@ -8090,143 +8104,162 @@ GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPhotographed_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱单' WHEN '1' THEN N'儿童单' WHEN '2' THEN N'写真单' END AS [订单类型],
 	NULL AS [化妆助理],
 	NULL AS [摄影助理]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPickup_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [完成状态]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPickup_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [完成状态]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPickup_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [完成状态]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotPickup_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'婚纱摄影' WHEN '1' THEN N'儿童摄影' WHEN '2' THEN N'写真' END AS [订单类型],
 	NULL AS [完成状态]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Almighty] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Almighty_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Children] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Children_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '1'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Portrait] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Portrait_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '2'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotSelectDress_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'Ord' WHEN '1' THEN N'Kid' WHEN '2' THEN N'Pgo' END AS [订单类型],
 	NULL AS [安排时间],
 	NULL AS [安排人]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotWedding_Wedding] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'I' WHEN '1' THEN N'T' WHEN '2' THEN N'L' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [WID],
 	NULL AS [服务人员2],
@@ -8234,12 +8267,13 @@ SELECT b.*,
 	NULL AS [婚庆日期],
 	NULL AS [婚庆内容],
 	NULL AS [服务状态]
-FROM NewView_Order b
+FROM NewView_OrderBase b
 WHERE b.Ord_Type = '0'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookDeputyStatisticNotWedding_Wedding_Vice] AS
 SELECT b.*,
+	CASE b.Ord_Type WHEN '0' THEN N'I' WHEN '1' THEN N'T' WHEN '2' THEN N'L' END AS [订单类型],
 	NULL AS [服务人员1],
 	NULL AS [WID],
 	NULL AS [服务人员2],
@@ -8247,7 +8281,7 @@ SELECT b.*,
 	NULL AS [婚庆日期],
 	NULL AS [婚庆内容],
 	NULL AS [服务状态]
-FROM NewView_Order_Vice b
+FROM NewView_Order_ViceBase b
 WHERE b.Ord_Type = '0'
 GO
 
