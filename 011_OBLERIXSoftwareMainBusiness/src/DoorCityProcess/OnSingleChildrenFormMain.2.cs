@@ -174,7 +174,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         BitData = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_CustomerNumber='" + EscapeSqlText(dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim()) + "'").Tables[0];
                     }
-                    else
+                    else if (CusTelephone != "")
                     {
                         BitData = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_Telephone='" + EscapeSqlText(dgvData.Rows[i].Cells["CusTelephone"].Value.ToString().Trim()) + "'").Tables[0];
                     }

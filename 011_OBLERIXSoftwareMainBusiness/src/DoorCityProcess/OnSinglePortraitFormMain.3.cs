@@ -81,7 +81,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     dtcus = ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_CustomerNumber='" + EscapeSqlText(txtCus_Name.Tag) + "'").Tables[0];
                 }
-                else
+                else if (ht["RCusTelephone"].ToString() != "")
                 {
                     dtcus = ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_Telephone='" + EscapeSqlText(ht["RCusTelephone"]) + "'").Tables[0];
                 }
@@ -213,7 +213,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         dtB = ctbll.GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_CustomerNumber='" + EscapeSqlText(dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim()) + "'").Tables[0];
                     }
-                    else
+                    else if (BCusTelephone != "")
                     {
                         dtB = ctbll.GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_Telephone='" + EscapeSqlText(dgvData.Rows[i].Cells["CusTelephone"].Value.ToString().Trim()) + "'").Tables[0];
                     }

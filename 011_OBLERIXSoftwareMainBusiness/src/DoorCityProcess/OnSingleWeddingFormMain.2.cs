@@ -49,7 +49,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     DT = this.ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_CustomerNumber='" + SqlText(this.txtCus_Name1.Tag) + "'").Tables[0];
                 }
-                else
+                else if (Ht_Add["ACusTelephone"].ToString() != "")
                 {
                     DT = this.ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_Telephone='" + SqlText(Ht_Add["ACusTelephone"]) + "'").Tables[0];
                 }
@@ -121,7 +121,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     DT = this.ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_CustomerNumber='" + SqlText(this.txtCus_Name2.Tag) + "'").Tables[0];
                 }
-                else
+                else if (Ht_Add["BCusTelephone"].ToString() != "")
                 {
                     DT = this.ctbll.GetListCustomer("Cus_CustomerNumber,Cus_ServiceType,ID,Cus_Relations", "Cus_Telephone='" + SqlText(Ht_Add["BCusTelephone"]) + "'").Tables[0];
                 }
