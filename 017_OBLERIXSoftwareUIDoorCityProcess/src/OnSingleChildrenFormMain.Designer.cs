@@ -967,27 +967,27 @@ namespace OBLERIX.Software.UI.DoorCityProcess
             // dgvData_T_T_Column3
             // 
             this.dgvData_T_T_Column3.HeaderText = "批次";
-            this.dgvData_T_T_Column3.Name = "T_Column3";
+            this.dgvData_T_T_Column3.Name = "T_Column7";
             // 
             // dgvData_T_T_Column4
             // 
             this.dgvData_T_T_Column4.HeaderText = "单价";
-            this.dgvData_T_T_Column4.Name = "T_Column4";
+            this.dgvData_T_T_Column4.Name = "T_Column3";
             // 
             // dgvData_T_T_Column5
             // 
             this.dgvData_T_T_Column5.HeaderText = "数量";
-            this.dgvData_T_T_Column5.Name = "T_Column5";
+            this.dgvData_T_T_Column5.Name = "T_Column4";
             // 
             // dgvData_T_T_Column6
             // 
             this.dgvData_T_T_Column6.HeaderText = "加急";
-            this.dgvData_T_T_Column6.Name = "T_Column6";
+            this.dgvData_T_T_Column6.Name = "T_Column5";
             // 
             // dgvData_T_T_Column7
             // 
             this.dgvData_T_T_Column7.HeaderText = "取件日期";
-            this.dgvData_T_T_Column7.Name = "T_Column7";
+            this.dgvData_T_T_Column7.Name = "T_Column6";
             // 
             // dgvData_T_T_CostPrice
             // 
