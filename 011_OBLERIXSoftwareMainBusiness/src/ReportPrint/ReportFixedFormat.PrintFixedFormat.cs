@@ -21,6 +21,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             imglist = new List<Image>();
             switch (printType)
             {
+                case EnumPublic.PrintTypeEnum.订单收款:
                 case EnumPublic.PrintTypeEnum.其它消费收款:
                     PaymentPrint_OtherTwoSales_Print(objValue);
                     break;

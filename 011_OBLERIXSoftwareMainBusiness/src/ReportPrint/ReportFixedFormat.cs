@@ -58,6 +58,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             DataTable dt = new BLL_ErpTwoSalesOrder().GetList(strSQLw, "ID desc").Tables[0];
             if (dt.Rows.Count == 0)
             {
+                // 订单收款（收款窗体的打单）：订单显示的单号与第一位客人
+                dt = OBLERIX.Helper.SQLHelper.Query("select Ord_ShowNumber as Tsorder_Number, Ord_CustomerName1 as Tsorder_CustomerName, Ord_CustomerTelephone1 as Tsorder_Telephone from NewView_OrderBase where Ord_Number = @Ord_Number",
+                    new System.Data.SqlClient.SqlParameter("@Ord_Number", stroderID)).Tables[0];
+            }
+            if (dt.Rows.Count == 0)
+            {
                 MessageBoxCustom.Show("订单不存在", "提示消息!", MessageBoxButtons.OK, null);
                 return;
             }

@@ -54,6 +54,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables
             OrderPaymentHelper.BindPayments(dgv2, Ord_Number, OrderPaymentHelper.LateCategory);
         }
 
+        protected override void btnPrint_Click(object sender, EventArgs e)
+        {
+            OrderPaymentHelper.Print(dgv2, Ord_Number, txtCope, txtPaid, txtArrears);
+        }
+
         protected override void btndeleteSK_Click(object sender, EventArgs e)
         {
             if (dgv2.CurrentRow == null)

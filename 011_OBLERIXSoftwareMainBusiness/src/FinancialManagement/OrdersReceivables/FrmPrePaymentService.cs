@@ -54,6 +54,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables
             OrderPaymentHelper.BindPayments(dgv, Ord_Number, OrderPaymentHelper.PreCategory);
         }
 
+        protected override void btnPrint_Click(object sender, EventArgs e)
+        {
+            OrderPaymentHelper.Print(dgv, Ord_Number, txtCope, txtPaid, txtArrears);
+        }
+
         protected override void btnDelete_Click(object sender, EventArgs e)
         {
             if (dgv.CurrentRow == null)

@@ -143,6 +143,20 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables
             return true;
         }
 
+        /// <summary>打单：表格中选中的收款记录与订单的应收、已收、欠款，印作订单收款凭据</summary>
+        public static void Print(DataGridView dgv, string ordNumber, Control txtCope, Control txtPaid, Control txtArrears)
+        {
+            if (dgv.SelectedRows.Count == 0)
+            {
+                MessageBoxCustom.Show("请选择你要打印的数据！", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
+            System.Collections.Hashtable ht = new System.Collections.Hashtable();
+            ht["dgvData"] = dgv;
+            ht["strText"] = ordNumber + "|" + txtCope.Text.Trim() + "|" + txtPaid.Text.Trim() + "|" + txtArrears.Text.Trim();
+            new OBLERIX.Software.MainBusiness.ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.订单收款, ht);
+        }
+
         /// <summary>删除表格当前行的收款记录（询问后）；删除了返回 true</summary>
         public static bool DeletePayment(DataGridView dgv)
         {

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// 订单收款's payment windows: 打单 prints the order's payment receipt (订单收款), found by the order's number.
+    /// </summary>
+    [Collection("WinForms")]
+    public class OrderPaymentReceiptTests
+    {
+        public OrderPaymentReceiptTests()
+        {
+            TestDatabase.CreateFresh();
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in All(c)) yield return inner;
+            }
+        }
+
+        [Fact]
+        public void PrintingAPaymentOfAWeddingOrderOpensTheOrdersReceipt()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone) values ('KH0001', @n, '13800138000')", new SqlParameter("@n", "张伟"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesPrice, Ord_CustomerListID, Ord_DividedShop) values ('26121300001', '0', 3999, 'KH0001', @s)",
+                new SqlParameter("@s", SuccessfulLogin.GetCompanyInfoID()));
+            List<string> shown = new List<string>();
+            // What 订单收款's 前期收款 opens for the chosen wedding order.
+            using (var form = new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePayment { Ord_Number = "26121300001", Cope = 3999m, Paid = 1000m, Arrears = 2999m })
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && (x is FrmMessageBox || x is PrintPreviewSmallForm));
+                    if (f == null) return;
+                    shown.Add(f is PrintPreviewSmallForm ? ((PrintPreviewSmallForm)f).ImgTitle + " " + ((PrintPreviewSmallForm)f).Imglist.Count : string.Join("\n", All(f).Select(c => c.Text)));
+                    if (f is FrmMessageBox) All(f).OfType<Button>().First().PerformClick(); else f.Close();
+                };
+                timer.Start();
+                form.Show();
+                Application.DoEvents();
+                All(form).First(c => c.Name == "txtPay_AmountOf").Text = "500";
+                ComboBox method = All(form).OfType<ComboBox>().First(c => c.Name == "cmbPay_PaymentMethod");
+                method.SelectedIndex = method.Items.Cast<DataRowView>().ToList().FindIndex(r => r["Sc_ClassName"].ToString() == "现金");
+                All(form).OfType<Button>().First(b => b.Name == "btnSave").PerformClick();
+                All(form).OfType<DataGridView>().First(g => g.Name == "dgv").Rows[0].Selected = true;
+                All(form).OfType<Button>().First(b => b.Name == "btnPrint").PerformClick();
+            }
+
+            Assert.Equal(new[] { "订单收款 1" }, shown);
+        }
+    }
+}
