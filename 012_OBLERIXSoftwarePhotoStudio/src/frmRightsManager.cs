@@ -366,6 +366,8 @@ namespace OBLERIX.Software.PhotoStudio
                             SaveUserRoles(user, (role.Rp_Type == 0 ? "" : user.User_BelongRoles) + role.Rp_RoleMark + ",");
                         }
                     }
+                    // 本店的用户权限表（tb_UserRightsTable）同样加上该角色
+                    userBll.UpdateUserBelongRoles(role.Rp_RoleMark, frm.RetSimpleUserModelList.ConvertAll(u => u.User_EmployeeID).ToArray(), SuccessfulLogin.GetCompanyInfoID());
                 }
             }
             BindUsers(role);
@@ -392,6 +394,7 @@ namespace OBLERIX.Software.PhotoStudio
                 }
             }
             SaveUserRoles(user, belongRoles);
+            userBll.UpdateUserBelongRoles(role.Rp_RoleMark, new string[] { user.User_EmployeeID }, SuccessfulLogin.GetCompanyInfoID(), false);
             BindUsers(role);
         }
 
