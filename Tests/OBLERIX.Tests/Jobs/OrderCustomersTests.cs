@@ -67,6 +67,7 @@ namespace OBLERIX.Tests.Jobs
                 Find<Control>(form, "txtCus_Name1").Text = man;
                 Find<MaskedTextBox>(form, "txtCus_Telephone1").Text = telephone;
                 Find<Control>(form, "txtCus_Name2").Text = woman;
+                Find<DateTimePicker>(form, "txtCus_DayForMarriage").Value = new DateTime(2027, 5, 20);
                 Timer timer = new Timer { Interval = 50 };
                 timer.Tick += delegate
                 {
@@ -81,6 +82,7 @@ namespace OBLERIX.Tests.Jobs
             }
         }
 
+        /// <summary>Also: the order report's 婚期 is the wedding day the save stores with the main contact.</summary>
         [Fact]
         public void ASecondOrdersCustomerWithoutTelephoneGetsItsOwnRowAndNumber()
         {
@@ -90,6 +92,7 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(4, Convert.ToInt32(SQLHelper.GetSingle("select count(distinct Cus_CustomerNumber) from tb_ErpCustomer")));
             Assert.Equal("王芳", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", first)).ToString());
             Assert.Equal("赵敏", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second)).ToString());
+            Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(SQLHelper.GetSingle("select 婚期 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second))).Date);
         }
     }
 }
