@@ -96,7 +96,7 @@ INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, 
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'支付方式', 'BEBACCAFCCEAGAIHH', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
-INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'商品类别', 'BEBADABBEEEGAEGFG', 0, '', 0, 1, 0, '2020-01-01', 'System')
+INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) SELECT N'服务商品', 'BEBADABBEEEGAEGFG', ID, '', 0, 1, 0, '2020-01-01', 'System' FROM tb_ErpSystemCategory WHERE Sc_ClassCode = 'AAAAAAA'
 GO
 INSERT INTO tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_ClassRemark, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete, Sc_CreateDatetime, Sc_CreateName) VALUES (N'提成点方案', 'BEBBAFACDCCFBJFI', 0, '', 0, 1, 0, '2020-01-01', 'System')
 GO
