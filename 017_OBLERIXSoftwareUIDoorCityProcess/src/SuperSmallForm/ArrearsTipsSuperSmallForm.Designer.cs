@@ -33,6 +33,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
         {
             this.components = new System.ComponentModel.Container();
             this.btnClose = new OBLERIX.ComponentLibrary.ButtonEx();
+            this.lblTips = new System.Windows.Forms.Label();
             this.plExMainContainer.SuspendLayout();
             this.plFormMainContent.SuspendLayout();
             this.SuspendLayout();
@@ -40,6 +41,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             // plExMainContainer
             // 
             this.plExMainContainer.Controls.Add(this.btnClose);
+            this.plExMainContainer.Controls.Add(this.lblTips);
             this.plExMainContainer.AutoScroll = true;
             this.plExMainContainer.Size = new System.Drawing.Size(520, 150);
             // 
@@ -55,6 +57,16 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.btnClose.TabIndex = 0;
             this.btnClose.Text = "关闭";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // lblTips
+            // 
+            this.lblTips.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.lblTips.ForeColor = System.Drawing.Color.Red;
+            this.lblTips.Location = new System.Drawing.Point(8, 50);
+            this.lblTips.Name = "lblTips";
+            this.lblTips.Size = new System.Drawing.Size(500, 60);
+            this.lblTips.Text = "此客人余款未清，请向财务核对！";
+            this.lblTips.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // ArrearsTipsSuperSmallForm
             // 
@@ -74,5 +86,6 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
         #endregion
 
         protected OBLERIX.ComponentLibrary.ButtonEx btnClose;
+        protected System.Windows.Forms.Label lblTips;
     }
 }
