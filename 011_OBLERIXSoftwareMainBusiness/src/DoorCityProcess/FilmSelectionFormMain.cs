@@ -139,7 +139,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         protected override void btnHasRepairNoSelection_Click(object sender, EventArgs e)
         {
             DictData.Clear();
-            DictData["FilmSelectionStatus"] = "0";
+            DictData["FilmSelectionStatus"] = EnumPublic.FilmSelectionStatusEnum.未选.ToString();
             // The EarlyRepairStatus value uses PhotographyStatusEnum.OK for its first item, so the
             // filter matches the text of that enum value.
             DictData["EarlyRepairStatus"] = EnumPublic.PhotographyStatusEnum.OK + "," + EnumPublic.EarlyRepairStatusEnum.初修中.ToString();
