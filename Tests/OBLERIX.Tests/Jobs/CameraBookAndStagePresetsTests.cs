@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Software.MainBusiness.EnumPermissions;
+using OBLERIX.Tests.Database;
+using Xunit;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// A wedding studio's order in 摄控本's photography query and in the film selection's 已修未选 list.
+    /// </summary>
+    [Collection("WinForms")]
+    public class CameraBookAndStagePresetsTests
+    {
+        private const string Number = "26010100001";
+
+        public CameraBookAndStagePresetsTests()
+        {
+            TestDatabase.CreateFresh();
+            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
+            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 };
+            SuccessfulLogin.LoginUserModel = user;
+            BLL_ErpUser.UsersModel = user;
+            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 'SSN001', GETDATE())",
+                new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, '海景')", new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"));
+        }
+
+        private static List<string> Listed(Form form, string button)
+        {
+            form.Show();
+            Application.DoEvents();
+            if (button != null) form.Controls.Find(button, true).OfType<Button>().Single().PerformClick();
+            DataGridView grid = form.Controls.Find("dgvData", true).OfType<DataGridView>().Single();
+            List<string> numbers = grid.Rows.Cast<DataGridViewRow>().Select(r => (r.Cells["订单号"].Value ?? "").ToString()).ToList();
+            form.Close();
+            return numbers;
+        }
+
+        [Fact]
+        public void TheCameraBookPhotographyQueryOfAWeddingStudioListsItsWeddingOrder()
+        {
+            using (Form query = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.CameraControlQuerySmallForm())
+                Assert.Contains(Number, Listed(query, null));
+        }
+
+        [Fact]
+        public void TheFilmSelectionsRetouchedNotSelectedListTakesAnOrderWhoseEarlyRetouchIsInProgress()
+        {
+            // 初修 has imported some retouched photos, not all: the retouch is in progress.
+            SQLHelper.ExecuteSql("update tb_ErpOrdersPhotography set Ordpg_PhotographyStatus = '1'");
+            SQLHelper.ExecuteSql("update tb_ErpOrderDigital set Ordv_EarlyRepairStatus = '1'");
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
+                Assert.Contains(Number, Listed(stage, "btnHasRepairNoSelection"));
+        }
+    }
+}
