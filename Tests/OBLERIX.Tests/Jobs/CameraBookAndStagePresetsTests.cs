@@ -9,6 +9,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -22,13 +23,7 @@ namespace OBLERIX.Tests.Jobs
 
         public CameraBookAndStagePresetsTests()
         {
-            TestDatabase.CreateFresh();
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 };
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 });
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 'SSN001', GETDATE())",
                 new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
             SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"));

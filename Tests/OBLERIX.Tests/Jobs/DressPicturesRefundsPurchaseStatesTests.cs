@@ -12,6 +12,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -25,32 +26,13 @@ namespace OBLERIX.Tests.Jobs
     {
         public DressPicturesRefundsPurchaseStatesTests()
         {
-            TestDatabase.CreateFresh();
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
+            LogInAsAdmin();
             BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
             foreach (string[] c in new[] { new[] { "BEAJBGADDCBAHFFA", "婚纱" }, new[] { "BEAJBGADBHCCHEFEI", "A区" }, new[] { "AAAAAAA", "相框" } })
             {
                 int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='" + c[0] + "'", "ID desc").Tables[0].Rows[0]["ID"]);
                 categories.Add(new Model_ErpSystemCategory { Sc_ClassName = c[1], Sc_ClassCode = "T18D" + c[0], Sc_ClassParentID = root, Sc_CreateDatetime = DateTime.Now });
             }
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in All(c)) yield return inner;
-            }
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)All(parent).First(c => c.Name == name);
         }
 
         private static void Click(Control parent, string name)

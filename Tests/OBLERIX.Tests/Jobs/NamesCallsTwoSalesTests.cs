@@ -11,6 +11,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -26,29 +27,7 @@ namespace OBLERIX.Tests.Jobs
 
         public NamesCallsTwoSalesTests()
         {
-            TestDatabase.CreateFresh();
-            // What frmLogin.ConnectServer does once the studio server has accepted the software.
-            admin = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
-            SuccessfulLogin.LoginUserModel = admin;
-            BLL_ErpUser.UsersModel = admin;
-            BLL_ErpUser.LoadCurrentUserPermission(admin.User_BelongRoles, admin.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
-            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in All(c)) yield return inner;
-            }
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)All(parent).First(c => c.Name == name);
+            admin = LogInAsAdmin();
         }
 
         /// <summary>Runs act while a timer presses the first button of each message box and hands other dialogs to drive.</summary>

@@ -11,6 +11,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -23,28 +24,11 @@ namespace OBLERIX.Tests.Jobs
     {
         public OrderCustomersTests()
         {
-            TestDatabase.CreateFresh();
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
-            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+            LogInAsAdmin();
             SQLHelper.ExecuteSql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select 'HS', 'TXLBHS', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB'");
             SQLHelper.ExecuteSql("insert into tb_ErpTheScenery (Tsc_Name, Tsc_Rating, Tcs_Category, Tsc_IsDisable) values ('JD', 'BEBBBCADDEBFJDFFC', 1, '0')");
             SQLHelper.ExecuteSql("insert into tb_ErpPackages (Pak_PackagesID, Pak_Name, Pak_PackagesClass, Pak_UnitPrice, Pak_IntoTheArchive, Pak_IntoTheBook, Pak_IsDisable) values ('TX0001', 'TX', 'TXLBHS', 3999, '30', '20', 0)");
             SQLHelper.ExecuteSql("insert into tb_ErpPackagesGiftMerchandise (Pgm_PackagesCode, Pgm_GiveType, Pgm_ProductNumber, Pgm_ProductName, Pgm_Quantity) select 'TX0001', 2, CAST(ID as nvarchar(20)), Tsc_Name, 1 from tb_ErpTheScenery");
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)All(parent).First(c => c.Name == name);
         }
 
         /// <summary>The man with a telephone, the woman without one, as the clerk types them; saved with no deposit.</summary>

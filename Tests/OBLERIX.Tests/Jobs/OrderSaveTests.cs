@@ -12,6 +12,7 @@ using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -24,15 +25,7 @@ namespace OBLERIX.Tests.Jobs
     {
         public OrderSaveTests()
         {
-            TestDatabase.CreateFresh();
-            // What frmLogin.ConnectServer does once the studio server has accepted the software.
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
-            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
+            LogInAsAdmin();
             // A package category under the package root, a package of it with one sight.
             SQLHelper.ExecuteSql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'TXLBHS', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB'",
                 new SqlParameter("@n", "婚纱套系"));
@@ -40,20 +33,6 @@ namespace OBLERIX.Tests.Jobs
             SQLHelper.ExecuteSql("insert into tb_ErpPackages (Pak_PackagesID, Pak_Name, Pak_PackagesClass, Pak_UnitPrice, Pak_IntoTheArchive, Pak_IntoTheBook, Pak_IsDisable) values ('TX0001', @n, 'TXLBHS', 3999, '30', '20', 0)",
                 new SqlParameter("@n", "浪漫套系"));
             SQLHelper.ExecuteSql("insert into tb_ErpPackagesGiftMerchandise (Pgm_PackagesCode, Pgm_GiveType, Pgm_ProductNumber, Pgm_ProductName, Pgm_Quantity) select 'TX0001', 2, CAST(ID as nvarchar(20)), Tsc_Name, 1 from tb_ErpTheScenery");
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in All(c)) yield return inner;
-            }
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)All(parent).First(c => c.Name == name);
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.MainBusiness.EnumPermissions;
 using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -31,29 +32,13 @@ namespace OBLERIX.Tests.Jobs
 
         public OrderWorkflowTests()
         {
-            TestDatabase.CreateFresh();
-            // What frmLogin.ConnectServer does once the studio server has accepted a wedding studio's software.
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 };
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
+            LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 });
             // A wedding order as 婚纱开单 writes it: the order, its sub-order and its sight, no stage state given.
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 3999, 'SSN001', GETDATE())",
                 new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
             SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Number), new SqlParameter("@v", Vice));
             SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, @s)",
                 new SqlParameter("@n", Number), new SqlParameter("@v", Vice), new SqlParameter("@s", "海景"));
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in All(c)) yield return inner;
-            }
         }
 
         private static DataGridViewRow OpenStageRow(Form stage)
