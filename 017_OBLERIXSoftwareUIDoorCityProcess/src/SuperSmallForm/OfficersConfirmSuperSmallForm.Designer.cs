@@ -131,7 +131,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoNo.Name = "rdoNo";
             this.rdoNo.Size = new System.Drawing.Size(110, 24);
             this.rdoNo.TabIndex = 6;
-            this.rdoNo.Text = "否";
+            this.rdoNo.Text = "拍摄中";
             // 
             // rdoNo1
             // 
@@ -139,7 +139,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoNo1.Name = "rdoNo1";
             this.rdoNo1.Size = new System.Drawing.Size(110, 24);
             this.rdoNo1.TabIndex = 7;
-            this.rdoNo1.Text = "否";
+            this.rdoNo1.Text = "不导入大片";
             // 
             // rdoOK
             // 
@@ -147,7 +147,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoOK.Name = "rdoOK";
             this.rdoOK.Size = new System.Drawing.Size(110, 24);
             this.rdoOK.TabIndex = 8;
-            this.rdoOK.Text = "是";
+            this.rdoOK.Text = "拍摄完成";
             // 
             // rdoYes1
             // 
@@ -155,7 +155,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoYes1.Name = "rdoYes1";
             this.rdoYes1.Size = new System.Drawing.Size(110, 24);
             this.rdoYes1.TabIndex = 9;
-            this.rdoYes1.Text = "是";
+            this.rdoYes1.Text = "导入大片";
             // 
             // btnOK
             // 
@@ -202,35 +202,35 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.lblCmbtreevOrdPg_PhotographerCaption.AutoSize = true;
             this.lblCmbtreevOrdPg_PhotographerCaption.Location = new System.Drawing.Point(8, 11);
             this.lblCmbtreevOrdPg_PhotographerCaption.Name = "lblCmbtreevOrdPg_PhotographerCaption";
-            this.lblCmbtreevOrdPg_PhotographerCaption.Text = "订单Pg摄影师：";
+            this.lblCmbtreevOrdPg_PhotographerCaption.Text = "摄影师：";
             // 
             // lblCmbtreevOrdPg_PhotographyAssistantCaption
             // 
             this.lblCmbtreevOrdPg_PhotographyAssistantCaption.AutoSize = true;
             this.lblCmbtreevOrdPg_PhotographyAssistantCaption.Location = new System.Drawing.Point(248, 11);
             this.lblCmbtreevOrdPg_PhotographyAssistantCaption.Name = "lblCmbtreevOrdPg_PhotographyAssistantCaption";
-            this.lblCmbtreevOrdPg_PhotographyAssistantCaption.Text = "订单PgPhotographyAssistant：";
+            this.lblCmbtreevOrdPg_PhotographyAssistantCaption.Text = "摄影助理：";
             // 
             // lblCmbtreevOrdPg_MakeupArtistCaption
             // 
             this.lblCmbtreevOrdPg_MakeupArtistCaption.AutoSize = true;
             this.lblCmbtreevOrdPg_MakeupArtistCaption.Location = new System.Drawing.Point(8, 43);
             this.lblCmbtreevOrdPg_MakeupArtistCaption.Name = "lblCmbtreevOrdPg_MakeupArtistCaption";
-            this.lblCmbtreevOrdPg_MakeupArtistCaption.Text = "订单Pg化妆师：";
+            this.lblCmbtreevOrdPg_MakeupArtistCaption.Text = "化妆师：";
             // 
             // lblCmbtreevOrdPg_MakeupAssistantCaption
             // 
             this.lblCmbtreevOrdPg_MakeupAssistantCaption.AutoSize = true;
             this.lblCmbtreevOrdPg_MakeupAssistantCaption.Location = new System.Drawing.Point(248, 43);
             this.lblCmbtreevOrdPg_MakeupAssistantCaption.Name = "lblCmbtreevOrdPg_MakeupAssistantCaption";
-            this.lblCmbtreevOrdPg_MakeupAssistantCaption.Text = "订单Pg化妆Assistant：";
+            this.lblCmbtreevOrdPg_MakeupAssistantCaption.Text = "化妆助理：";
             // 
             // lblCmbtreevOrdPg_BootDivisionCaption
             // 
             this.lblCmbtreevOrdPg_BootDivisionCaption.AutoSize = true;
             this.lblCmbtreevOrdPg_BootDivisionCaption.Location = new System.Drawing.Point(8, 75);
             this.lblCmbtreevOrdPg_BootDivisionCaption.Name = "lblCmbtreevOrdPg_BootDivisionCaption";
-            this.lblCmbtreevOrdPg_BootDivisionCaption.Text = "订单PgBootDivision：";
+            this.lblCmbtreevOrdPg_BootDivisionCaption.Text = "引导师：";
             // 
             // OfficersConfirmSuperSmallForm
             // 
