@@ -928,6 +928,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             }, null);
             // Clears the selection so no row appears highlighted after the reload.
             dgvData.ClearSelection();
+            // 全部订单列在一页，分页控件报出所列条数
+            ucPagerEx1.PageSize = Math.Max(dgvData.Rows.Count, 1);
+            ucPagerEx1.NMax = dgvData.Rows.Count;
+            ucPagerEx1.PageCount = dgvData.Rows.Count > 0 ? 1 : 0;
         }
         #endregion
         #region --刷新--
