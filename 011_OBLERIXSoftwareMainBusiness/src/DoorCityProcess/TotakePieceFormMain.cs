@@ -499,7 +499,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                    string StrField = "OPlist_ProdName AS 商品名称,dbo.fn_CheckIsExpedited(OPlist_IsExpedited) AS 加急,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_PickupTime)) AS 取件日期,OPlist_SendVendor AS 是否发出,"
                                        + "dbo.fn_CheckProductReworkStatus(OPlist_ReworkStatus) AS 是否返工,dbo.fn_CheckProductCompletedStatus(OPlist_CompletedStatus) AS 是否完成,dbo.fn_CheckProductTakePiecesStatus(OPlist_PickupStatus) AS 是否取走";
 
-                                   DataTable dtProductList = pbll.GetListProductList(StrField, "OPlist_ViceNumber= '" + dtat.Rows[i]["Ordv_ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_Type = '2'").Tables[0];
+                                   DataTable dtProductList = pbll.GetListProductList(StrField, "OPlist_OrderNumber = '" + dtat.Rows[i]["Ord_Number"].ToString().Trim().Replace("'", "''") + "' and OPlist_ViceNumber= '" + dtat.Rows[i]["Ordv_ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_Type = '2'").Tables[0];
                                    if (blscolumn)
                                    {
 
