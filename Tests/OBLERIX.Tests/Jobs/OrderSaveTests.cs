@@ -38,7 +38,7 @@ namespace OBLERIX.Tests.Jobs
         /// <summary>
         /// Fills a new wedding order as the clerk does, saves it (yes to the question, no deposit) and gives its number.
         /// </summary>
-        private static string SaveWeddingOrder(string man, string woman, string telephone)
+        private static string SaveWeddingOrder(string man, string manTelephone, string woman, string womanTelephone)
         {
             using (var form = new OBLERIX.Software.MainBusiness.DoorCityProcess.OnSingleWeddingFormMain())
             {
@@ -56,9 +56,9 @@ namespace OBLERIX.Tests.Jobs
                 person.Text = SuccessfulLogin.LoginUserModel.User_Name;
                 person.Tag = SuccessfulLogin.LoginUserModel.User_EmployeeID + "|门市";
                 Find<Control>(form, "txtCus_Name1").Text = man;
-                Find<MaskedTextBox>(form, "txtCus_Telephone1").Text = "1380000000" + telephone;
+                Find<MaskedTextBox>(form, "txtCus_Telephone1").Text = manTelephone;
                 Find<Control>(form, "txtCus_Name2").Text = woman;
-                Find<MaskedTextBox>(form, "txtCus_Telephone2").Text = "1390000000" + telephone;
+                Find<MaskedTextBox>(form, "txtCus_Telephone2").Text = womanTelephone;
                 Find<DateTimePicker>(form, "txtCus_DayForMarriage").Value = new DateTime(2027, 5, 20);
 
                 HashSet<Form> answered = new HashSet<Form>();
@@ -83,8 +83,8 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void EachNewWeddingOrderKeepsItsNumberSubOrderAndCustomersShownInTheOrderLists()
         {
-            string first = SaveWeddingOrder("张伟", "王芳", "1");
-            string second = SaveWeddingOrder("李强", "赵敏", "2");
+            string first = SaveWeddingOrder("张伟", "13800000001", "王芳", "13900000001");
+            string second = SaveWeddingOrder("李强", "13800000002", "赵敏", "13900000002");
 
             Assert.NotEqual("", first);
             Assert.NotEqual(first, second);
@@ -99,6 +99,22 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(order[2], report["女宾姓名"].ToString());
                 Assert.Equal(order[1], SQLHelper.GetSingle("select Cus_Name from tempTB_AggregationCustomer where GP_OrderNumber = @n", new SqlParameter("@n", order[0])).ToString());
             }
+        }
+
+        /// <summary>
+        /// A customer given without a telephone keeps its own row and number: it is not taken for an earlier customer
+        /// who has none either. The order report's 婚期 is the wedding day the save stores with the main contact.
+        /// </summary>
+        [Fact]
+        public void ASecondOrdersCustomerWithoutTelephoneGetsItsOwnRowAndNumber()
+        {
+            string first = SaveWeddingOrder("张伟", "13800138000", "王芳", "");
+            string second = SaveWeddingOrder("李强", "13800138001", "赵敏", "");
+
+            Assert.Equal(4, Convert.ToInt32(SQLHelper.GetSingle("select count(distinct Cus_CustomerNumber) from tb_ErpCustomer")));
+            Assert.Equal("王芳", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", first)).ToString());
+            Assert.Equal("赵敏", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second)).ToString());
+            Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(SQLHelper.GetSingle("select 婚期 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second))).Date);
         }
     }
 }
