@@ -74,15 +74,18 @@ namespace OBLERIX.Tests.Jobs
             Order("26120100004", "0");
             foreach (string[] pay in new[] { new[] { "1000", "预约收款" }, new[] { "300", "后期收款" } })
             {
-                SQLHelper.ExecuteSql("insert into tb_ErpPayment (Pay_OrdNumber, Pay_AmountOf, Pay_Category, Pay_CreateDatetime) values ('26120100004', @a, @c, @d)",
-                    new SqlParameter("@a", pay[0]), new SqlParameter("@c", pay[1]), new SqlParameter("@d", DateTime.Now));
+                SQLHelper.ExecuteSql("insert into tb_ErpPayment (Pay_OrdNumber, Pay_AmountOf, Pay_Category, Pay_CreateDatetime, Pay_OpenSingle) values ('26120100004', @a, @c, @d, @u)",
+                    new SqlParameter("@u", SuccessfulLogin.LoginUserModel.User_EmployeeID), new SqlParameter("@a", pay[0]), new SqlParameter("@c", pay[1]), new SqlParameter("@d", DateTime.Now));
             }
             using (var form = new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePayment { Ord_Number = "26120100004", Cope = 3999, Paid = 1300, Arrears = 2699 })
             {
                 form.Show();
                 DataGridView grid = Find<DataGridView>(form, "dgv");
                 Wait(() => grid.Rows.Count > 0);
-                Assert.Equal("预约收款", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["Pay_Category"].Value.ToString());
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("预约收款", row.Cells["Pay_Category"].Value.ToString());
+                // 婚纱开单 stores the taker as an employee ID; the window shows the employee's name.
+                Assert.Equal(SuccessfulLogin.LoginUserModel.User_Name, row.Cells["Pay_OpenSingle"].Value.ToString());
             }
         }
     }

@@ -72,10 +72,10 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables
             cmbPay_PaymentMethod.DisplayMember = "Sc_ClassName";
         }
 
-        /// <summary>把订单该类别的收款记录列进表格（列名同收款表字段，付款方式显示为分类名称）；前期收款列出全款、预约收款与预约补款</summary>
+        /// <summary>把订单该类别的收款记录列进表格（列名同收款表字段，付款方式显示为分类名称，接单人与收款人显示为员工姓名）；前期收款列出全款、预约收款与预约补款</summary>
         public static void BindPayments(DataGridView dgv, string ordNumber, string category)
         {
-            DataTable payments = SQLHelper.Query("select p.ID, p.Pay_AmountOf, p.Pay_CreateDatetime, p.Pay_OpenSingle, p.Pay_ThePayee, isnull(c.Sc_ClassName, p.Pay_PaymentMethod) as Pay_PaymentMethod,"
+            DataTable payments = SQLHelper.Query("select p.ID, p.Pay_AmountOf, p.Pay_CreateDatetime, dbo.fn_CheckUserIDGetUserName(p.Pay_OpenSingle) as Pay_OpenSingle, dbo.fn_CheckUserIDGetUserName(p.Pay_ThePayee) as Pay_ThePayee, isnull(c.Sc_ClassName, p.Pay_PaymentMethod) as Pay_PaymentMethod,"
                 + " p.Pay_Category, p.Pay_ReceivableProject, p.Pay_TwoPinsCategory, p.Pay_Remark from tb_ErpPayment p left join tb_ErpSystemCategory c on c.Sc_ClassCode = p.Pay_PaymentMethod"
                 + " where p.Pay_OrdNumber = @Pay_OrdNumber and (p.Pay_Category = @Pay_Category or (@Pay_Category = '预约补款' and p.Pay_Category in ('全款','预约收款'))) order by p.ID",
                 new SqlParameter("@Pay_OrdNumber", ordNumber), new SqlParameter("@Pay_Category", category)).Tables[0];
