@@ -421,13 +421,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         // preview (the standard preview's print button prints nothing under Mono),
                         // which prints it to the default printer. This is modal. Printing, if the
                         // user chooses it, happens inside this call.
-                        Bitmap bmap = new Bitmap(Nowpanel.Width, Nowpanel.Height);
-                        Nowpanel.DrawToBitmap(bmap, new System.Drawing.Rectangle(0, 0, bmap.Width, bmap.Height));
-                        // Under Mono a panel draws none of its labels into the picture: each label draws itself.
-                        foreach (Control c in Nowpanel.Controls)
-                            c.DrawToBitmap(bmap, c.Bounds);
                         SetSmallForm.PrintPreviewSmallForm ppd = new SetSmallForm.PrintPreviewSmallForm();
-                        ppd.Imglist.Add(bmap);
+                        ppd.Imglist.Add(PanelPicture());
                         ppd.ImgTitle = EnglishName;
                         ppd.PrinterName = new PrinterSettings().PrinterName;
                         ppd.ShowDialog();
@@ -448,18 +443,19 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
         }
 
         /// <summary>
-        /// This draws one page: the panel rendered at its own pixel size to the page origin.
-        /// HasMorePages is left false, so content beyond one page is cut off.
+        /// The page: the panel rendered at its own pixel size.
         /// </summary>
-        private void ptDocument_PrintPage(object sender, PrintPageEventArgs e)
+        private Bitmap PanelPicture()
         {
             Bitmap bmap = new Bitmap(Nowpanel.Width, Nowpanel.Height);
 
             //将控件绘图到Bitmap对象中
             Nowpanel.DrawToBitmap(bmap, new System.Drawing.Rectangle(0, 0, bmap.Width, bmap.Height));
 
-            //当调用e.Graphics.DrawImage方法时不仅可以打印而且也是在绘图 
-            e.Graphics.DrawImage(bmap, 0, 0, bmap.Width, bmap.Height);
+            // Under Mono a panel draws none of its labels into the picture: each label draws itself.
+            foreach (Control c in Nowpanel.Controls)
+                c.DrawToBitmap(bmap, c.Bounds);
+            return bmap;
         }
 
         //转义SQL字符串中的单引号

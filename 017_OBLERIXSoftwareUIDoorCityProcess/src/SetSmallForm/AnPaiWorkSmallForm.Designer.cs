@@ -38,21 +38,6 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SetSmallForm
             this.dtpDateEx = new OBLERIX.ComponentLibrary.DateTimePickerEx();
             this.btnSave = new OBLERIX.ComponentLibrary.ButtonEx();
             this.lblDtpDateExCaption = new OBLERIX.ComponentLibrary.LabelEx();
-            this.dgvAnPaiWork_VID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgvAnPaiWork_col15 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvNotCompletedWork_Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvNotCompletedWork_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvNotCompletedWork_Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -146,81 +131,6 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SetSmallForm
             this.btnSave.Text = "保存";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
-            // dgvAnPaiWork_VID
-            // 
-            this.dgvAnPaiWork_VID.HeaderText = "VID";
-            this.dgvAnPaiWork_VID.Name = "VID";
-            // 
-            // dgvAnPaiWork_col2
-            // 
-            this.dgvAnPaiWork_col2.HeaderText = "订单号";
-            this.dgvAnPaiWork_col2.Name = "订单号";
-            // 
-            // dgvAnPaiWork_col3
-            // 
-            this.dgvAnPaiWork_col3.HeaderText = "男/家姓名";
-            this.dgvAnPaiWork_col3.Name = "男/家姓名";
-            // 
-            // dgvAnPaiWork_col4
-            // 
-            this.dgvAnPaiWork_col4.HeaderText = "家长姓名";
-            this.dgvAnPaiWork_col4.Name = "家长姓名";
-            // 
-            // dgvAnPaiWork_col5
-            // 
-            this.dgvAnPaiWork_col5.HeaderText = "男宾姓名";
-            this.dgvAnPaiWork_col5.Name = "男宾姓名";
-            // 
-            // dgvAnPaiWork_col6
-            // 
-            this.dgvAnPaiWork_col6.HeaderText = "客户姓名";
-            this.dgvAnPaiWork_col6.Name = "客户姓名";
-            // 
-            // dgvAnPaiWork_col7
-            // 
-            this.dgvAnPaiWork_col7.HeaderText = "女/宝姓名";
-            this.dgvAnPaiWork_col7.Name = "女/宝姓名";
-            // 
-            // dgvAnPaiWork_col8
-            // 
-            this.dgvAnPaiWork_col8.HeaderText = "宝贝姓名";
-            this.dgvAnPaiWork_col8.Name = "宝贝姓名";
-            // 
-            // dgvAnPaiWork_col9
-            // 
-            this.dgvAnPaiWork_col9.HeaderText = "女宾姓名";
-            this.dgvAnPaiWork_col9.Name = "女宾姓名";
-            // 
-            // dgvAnPaiWork_col10
-            // 
-            this.dgvAnPaiWork_col10.HeaderText = "初修师";
-            this.dgvAnPaiWork_col10.Name = "初修师";
-            // 
-            // dgvAnPaiWork_col11
-            // 
-            this.dgvAnPaiWork_col11.HeaderText = "初修期限";
-            this.dgvAnPaiWork_col11.Name = "初修期限";
-            // 
-            // dgvAnPaiWork_col12
-            // 
-            this.dgvAnPaiWork_col12.HeaderText = "设计师";
-            this.dgvAnPaiWork_col12.Name = "设计师";
-            // 
-            // dgvAnPaiWork_col13
-            // 
-            this.dgvAnPaiWork_col13.HeaderText = "设计期限";
-            this.dgvAnPaiWork_col13.Name = "设计期限";
-            // 
-            // dgvAnPaiWork_col14
-            // 
-            this.dgvAnPaiWork_col14.HeaderText = "精修师";
-            this.dgvAnPaiWork_col14.Name = "精修师";
-            // 
-            // dgvAnPaiWork_col15
-            // 
-            this.dgvAnPaiWork_col15.HeaderText = "精修期限";
-            this.dgvAnPaiWork_col15.Name = "精修期限";
-            // 
             // dgvNotCompletedWork_Column1
             // 
             this.dgvNotCompletedWork_Column1.HeaderText = "员工";
@@ -275,21 +185,6 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SetSmallForm
         protected OBLERIX.ComponentLibrary.DateTimePickerEx dtpDateEx;
         protected OBLERIX.ComponentLibrary.ButtonEx btnSave;
         private OBLERIX.ComponentLibrary.LabelEx lblDtpDateExCaption;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_VID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col6;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col7;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col8;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col9;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col10;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col11;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col12;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col13;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col14;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvAnPaiWork_col15;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvNotCompletedWork_Column1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvNotCompletedWork_Column2;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvNotCompletedWork_Column3;
