@@ -149,6 +149,9 @@ GO
 -- System settings that screens read as plain values (the XML settings rows are created by the program on first use)
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('AlsoClothesDay', N'还衣天数', '3', 1, 'System', 1, '', '2020-01-01', 'System')
 GO
+-- Receipt serial (票据序号): the print preview adds one and prints it on each receipt it prints
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('PrintReceiptSerial', N'票据序号', '0', 1, 'System', 1, '', '2020-01-01', 'System')
+GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('PhotographerEarlyPinsPercentage', N'摄影师前期提成比例', '0', 1, 'System', 2, '', '2020-01-01', 'System')
 GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('PhotographerTwoPinsPercentage', N'摄影师二销提成比例', '0', 1, 'System', 3, '', '2020-01-01', 'System')

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using OBLERIX.ComponentLibrary;
@@ -129,9 +131,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             {
                 PrintPreviewSmallForm frm = new PrintPreviewSmallForm();
                 frm.Imglist = imglist;
-                frm.ImgTitle = printType.ToString();
-                // 默认打印机
-                frm.PrinterName = new System.Drawing.Printing.PrinterSettings().PrinterName;
+                // 收据画在三分之一张 A4 上（2008×974）：预览按票据格式（客照）给三分之一张 A4 的纸，打印时印票据序号
+                frm.ImgTitle = imglist[0].Width > imglist[0].Height ? EnumPublic.PrintTypeEnum.客照.ToString() : printType.ToString();
+                // 默认打印机设置里给这张打印单选的打印机；没选时用默认打印机
+                DataTable dtPrinter = OBLERIX.Helper.SQLHelper.Query("select ps_PrinterPath from tb_ErpPrinterSet where ps_SingleName = @ps_SingleName and ps_DividedShop = @ps_DividedShop and ps_PrinterPath <> ''",
+                    new SqlParameter("@ps_SingleName", printType.ToString()), new SqlParameter("@ps_DividedShop", CommonLogical.SuccessfulLogin.GetLocalCompanyInfoID())).Tables[0];
+                frm.PrinterName = dtPrinter.Rows.Count > 0 ? dtPrinter.Rows[0]["ps_PrinterPath"].ToString() : new System.Drawing.Printing.PrinterSettings().PrinterName;
                 frm.ShowDialog();
             }
         }

@@ -16,7 +16,8 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// 订单收款's payment windows: 打单 prints the order's payment receipt (订单收款), found by the order's number.
+    /// 订单收款's payment windows: 打单 prints the order's payment receipt (订单收款), found by the order's number, on the
+    /// receipt paper (a third of an A4 page), to the printer's stand-in.
     /// </summary>
     [Collection("WinForms")]
     public class OrderPaymentReceiptTests
@@ -27,12 +28,13 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
-        public void PrintingAPaymentOfAWeddingOrderOpensTheOrdersReceipt()
+        public void PrintingAPaymentOfAWeddingOrderPrintsTheOrdersReceipt()
         {
             SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone) values ('KH0001', @n, '13800138000')", new SqlParameter("@n", "张伟"));
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesPrice, Ord_CustomerListID, Ord_DividedShop) values ('26121300001', '0', 3999, 'KH0001', @s)",
                 new SqlParameter("@s", SuccessfulLogin.GetCompanyInfoID()));
             List<string> shown = new List<string>();
+            System.DateTime start = System.DateTime.Now.AddSeconds(-1);
             // What 订单收款's 前期收款 opens for the chosen wedding order.
             using (var form = new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePayment { Ord_Number = "26121300001", Cope = 3999m, Paid = 1000m, Arrears = 2999m })
             using (Timer timer = new Timer { Interval = 50 })
@@ -41,8 +43,9 @@ namespace OBLERIX.Tests.Jobs
                 {
                     Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && (x is FrmMessageBox || x is PrintPreviewSmallForm));
                     if (f == null) return;
-                    shown.Add(f is PrintPreviewSmallForm ? ((PrintPreviewSmallForm)f).ImgTitle + " " + ((PrintPreviewSmallForm)f).Imglist.Count : string.Join("\n", All(f).Select(c => c.Text)));
-                    if (f is FrmMessageBox) All(f).OfType<Button>().First().PerformClick(); else f.Close();
+                    shown.Add(f is PrintPreviewSmallForm ? "preview " + ((PrintPreviewSmallForm)f).Imglist.Count : string.Join("\n", All(f).Select(c => c.Text)));
+                    if (f is FrmMessageBox) All(f).OfType<Button>().First().PerformClick();
+                    else { All(f).OfType<Button>().First(b => b.Name == "btnPrint").PerformClick(); f.Close(); }
                 };
                 timer.Start();
                 form.Show();
@@ -55,7 +58,11 @@ namespace OBLERIX.Tests.Jobs
                 All(form).OfType<Button>().First(b => b.Name == "btnPrint").PerformClick();
             }
 
-            Assert.Equal(new[] { "订单收款 1" }, shown);
+            Assert.Equal(new[] { "preview 1" }, shown);
+            string text = ReportPrintingTests.PrintedText(start, "26121300001");
+            Assert.Contains("NO.26121300001", text);
+            Assert.Contains("3999.00", text);
+            Assert.Contains("500.00", text);
         }
     }
 }

@@ -36,6 +36,23 @@ namespace OBLERIX.Tests.Jobs
             return text;
         }
 
+        /// <summary>
+        /// The printer writes the PDF and reads its text back: waits for the newest PDF since start that holds want.
+        /// </summary>
+        internal static string PrintedText(DateTime start, string want)
+        {
+            string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string text = "";
+            Stopwatch wait = Stopwatch.StartNew();
+            while (!text.Contains(want) && wait.Elapsed.TotalSeconds < 120)
+            {
+                System.Threading.Thread.Sleep(1000);
+                FileInfo pdf = Directory.Exists(pdfs) ? new DirectoryInfo(pdfs).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).LastOrDefault() : null;
+                text = pdf == null ? "" : PdfText(pdf.FullName);
+            }
+            return text;
+        }
+
         [Fact]
         public void AWeddingOrderReportPrintedFromItsPreviewComesOutOfThePdfPrinterWithTheOrderNumber()
         {
@@ -56,7 +73,6 @@ namespace OBLERIX.Tests.Jobs
                 logo.Save(png, System.Drawing.Imaging.ImageFormat.Png);
                 SQLHelper.ExecuteSql("update tb_ErpCompanyInfo set Company_WeddingSingleLOG = @h", new SqlParameter("@h", BitConverter.ToString(png.ToArray()).Replace("-", "")));
             }
-            string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
 
             using (Timer timer = new Timer { Interval = 200 })
@@ -77,15 +93,7 @@ namespace OBLERIX.Tests.Jobs
                 new OBLERIX.Software.MainBusiness.ReportPrint.ReportFixedFormat().PrintFixedFormat(EnumPublic.PrintTypeEnum.拍摄打印表, ht);
             }
 
-            // The printer writes the PDF and reads its text back; wait for it.
-            string text = "";
-            Stopwatch wait = Stopwatch.StartNew();
-            while (!text.Contains("WD26121300007") && wait.Elapsed.TotalSeconds < 120)
-            {
-                System.Threading.Thread.Sleep(1000);
-                FileInfo pdf = Directory.Exists(pdfs) ? new DirectoryInfo(pdfs).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).LastOrDefault() : null;
-                text = pdf == null ? "" : PdfText(pdf.FullName);
-            }
+            string text = PrintedText(start, "WD26121300007");
             Assert.Contains("WD26121300007", text);
             Assert.Contains("3999", text);
         }
