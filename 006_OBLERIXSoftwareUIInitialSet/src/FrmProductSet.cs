@@ -30,9 +30,9 @@ namespace OBLERIX.Software.UI.InitialSet
         private PanelEx panelEx2;
         private PanelEx panelEx1;
         private LabelEx labelEx11;
-        private RadioButtonEx radAll;
+        protected RadioButtonEx radAll;
         private RadioButtonEx radTheShelves;
-        private RadioButtonEx radShelves;
+        protected RadioButtonEx radShelves;
         public DataGridViewEx dgv;
         private DataGridViewTextBoxColumn Prod_Number;
         private DataGridViewTextBoxColumn Prod_Name;

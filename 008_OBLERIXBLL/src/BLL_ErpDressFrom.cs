@@ -128,7 +128,7 @@ namespace OBLERIX.BLL
             var strFields = "Dsfm_DressNumber,Dsfm_DressCustomNumber,Dsfm_DressTypeCode,Dsfm_DressType,Dsfm_DressName,"
                 + "Dsfm_DressBrand,Dsfm_DressSize,Dsfm_CostPrice,Dsfm_RentPrice,Dsfm_SalePrice,Dsfm_IsEnabled,"
                 + "Dsfm_PlacedRegion,Dsfm_DressPhotoNames,Dsfm_DressBuyDate,Dsfm_DressRemark,"
-                + "Dsfm_CreateDateTime,Dsfm_RentCount,Dsfm_SendWashCount,Dsfm_SaleStatus";  // 选取显示列如：ID,Name
+                + "Dsfm_CreateDateTime,Dsfm_RentCount,Dsfm_SendWashCount,Dsfm_SaleStatus,Dsfm_PicturePath";  // 选取显示列如：ID,Name
             // TrimStart removes any leading 'A', 'n' and 'd' characters, which drops the "And" in
             // front of the first condition. The leading space stays. Every condition appended
             // above must start with "And " for this to work.

@@ -188,7 +188,7 @@ namespace OBLERIX.Software.PhotoStudio
                     continue;
                 }
                 TreeNode block = AddBlock(attribute.LabelText, pi.Name, PropertyCategory.Function);
-                Model_ErpPermissionTemplate pet = GetPermissionTemplate(pi.Name);
+                Model_ErpPermissionTemplate pet = BLL_ErpUser.GetPermissionTemplate(pi.Name);
                 if (pet != null)
                 {
                     foreach (string value in pet.GetPermissionValues())
@@ -211,18 +211,6 @@ namespace OBLERIX.Software.PhotoStudio
         {
             PrivilegeKey key = value == null ? null : value.GetPrivilegeKey(keyName);
             block.Nodes.Add(new TreeNode(text) { Name = keyName, Checked = key != null && key.KeyValue > 0 });
-        }
-
-        private static Model_ErpPermissionTemplate GetPermissionTemplate(string templateMark)
-        {
-            foreach (Model_ErpPermissionTemplate pet in BLL_ErpUser.PeiTemplateList)
-            {
-                if (pet.Pte_TemplateMark.Trim().ToLower() == templateMark.Trim().ToLower())
-                {
-                    return pet;
-                }
-            }
-            return null;
         }
 
         #endregion
@@ -457,7 +445,7 @@ namespace OBLERIX.Software.PhotoStudio
                 MessageBoxCustom.Show("请选择功能权限模块！", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
-            Model_ErpPermissionTemplate pet = GetPermissionTemplate(block.Name) ?? new Model_ErpPermissionTemplate() { Pte_TemplateName = block.Text };
+            Model_ErpPermissionTemplate pet = BLL_ErpUser.GetPermissionTemplate(block.Name) ?? new Model_ErpPermissionTemplate() { Pte_TemplateName = block.Text };
             using (frmAddOperatingAuthority frm = new frmAddOperatingAuthority(pet, block.Name))
             {
                 frm.ShowDialog(this);

@@ -59,7 +59,6 @@ namespace OBLERIX.Software.MainBusiness.Dresses
             DataTable rented = SQLHelper.Query("select d.Dsrd_DressNumber from tb_ErpDressSaleRentalDetail d inner join tb_ErpDressSaleRentalOrder o on o.Dsro_Number = d.Dsrd_Number"
                 + " where o.Dsro_Type = '0' and d.Dsrd_BackStatus = '3' and o.Dsro_ReservationBackTime >= @TakeDressTime",
                 new SqlParameter("@TakeDressTime", txtDsro_TakeDressTime.Value.Date)).Tables[0];
-            DataTable pictures = SQLHelper.Query("select Dsfm_DressNumber, Dsfm_PicturePath from tb_ErpDressFrom").Tables[0];
             ImageList images = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(95, 100) };
             lstPic.Items.Clear();
             lstPic.LargeImageList = images;
@@ -73,10 +72,9 @@ namespace OBLERIX.Software.MainBusiness.Dresses
                     continue;
                 }
                 ListViewItem item = new ListViewItem(row["Dsfm_DressName"].ToString().Trim() + "(" + row["Dsfm_DressCustomNumber"].ToString().Trim() + ")");
-                DataRow[] picture = pictures.Select("Dsfm_DressNumber = '" + number.Replace("'", "''") + "'");
-                if (picture[0]["Dsfm_PicturePath"].ToString() != "")
+                if (row["Dsfm_PicturePath"].ToString() != "")
                 {
-                    images.Images.Add(number, Image.FromFile(Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + picture[0]["Dsfm_PicturePath"])));
+                    images.Images.Add(number, Image.FromFile(Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + row["Dsfm_PicturePath"])));
                     item.ImageKey = number;
                 }
                 item.Name = number;

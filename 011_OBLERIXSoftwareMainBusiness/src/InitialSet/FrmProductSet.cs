@@ -78,9 +78,9 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         {
             DataView products = new BLL_ErpProduct().View_tb_ErpProduct("").Tables[0].DefaultView;
             string filter = "1 = 1";
-            if (!Find<RadioButton>("radAll").Checked)
+            if (!radAll.Checked)
             {
-                filter += " and Prod_IsEnabledName = '" + (Find<RadioButton>("radShelves").Checked ? "上架" : "下架") + "'";
+                filter += " and Prod_IsEnabledName = '" + (radShelves.Checked ? "上架" : "下架") + "'";
             }
             if (CtvSelect.Text.Trim() != "" && CtvSelect.Tag != null)
             {
@@ -90,11 +90,6 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             dgv.AutoGenerateColumns = false;
             dgv.DataSource = products;
             dgv.ClearSelection();
-        }
-
-        private T Find<T>(string name) where T : Control
-        {
-            return (T)Controls.Find(name, true)[0];
         }
 
         protected override void radAll_Click(object sender, EventArgs e)

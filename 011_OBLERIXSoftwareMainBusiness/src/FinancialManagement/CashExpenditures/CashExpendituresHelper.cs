@@ -66,7 +66,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.CashExpenditures
         public static Model_ErpOtherIncomeAndExpenses NewExpenditure()
         {
             object cash = SQLHelper.GetSingle("select c.Sc_ClassCode from tb_ErpSystemCategory c inner join tb_ErpSystemCategory p on c.Sc_ClassParentID = p.ID"
-                + " where p.Sc_ClassCode = @Code and c.Sc_ClassName = @Name", new SqlParameter("@Code", "BEBACCAFCCEAGAIHH"), new SqlParameter("@Name", "现金"));
+                + " where p.Sc_ClassCode = @Code and c.Sc_ClassName = @Name", new SqlParameter("@Code", OrdersReceivables.OrderPaymentHelper.PaymentMethodClassCode), new SqlParameter("@Name", "现金"));
             Model_ErpOtherIncomeAndExpenses model = new Model_ErpOtherIncomeAndExpenses();
             model.Oiae_Type = EnumPublic.OtherIncomeExpenditure.支出.ToString();
             model.Oiae_IEDatetime = DateTime.Now;
