@@ -30,7 +30,7 @@ namespace OBLERIX.Tests.Jobs
 
         public BookingsAndOrdersTests()
         {
-            Model_ErpUser user = LogInAsAdmin();
+            LogInAsAdmin();
         }
 
         private static void Sql(string sql, params SqlParameter[] parameters)

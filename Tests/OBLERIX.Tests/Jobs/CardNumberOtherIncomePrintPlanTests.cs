@@ -8,7 +8,6 @@ using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm;
 using OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm;
 using OBLERIX.Tests.Database;
 using Xunit;
@@ -17,8 +16,8 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 22: the card screens show the card number the user gave, 其他收支's 打印 finds its grid's columns, and a
-    /// recharge plan saved without an end date stays valid.
+    /// Issue 22: 其他收支's 打印 finds its grid's columns, and a recharge plan saved without an end date stays valid (the
+    /// card number the card screen shows is checked in CardsExpendituresSmsTests).
     /// </summary>
     [Collection("WinForms")]
     public class CardNumberOtherIncomePrintPlanTests
@@ -47,24 +46,6 @@ namespace OBLERIX.Tests.Jobs
                 action();
             }
             return shown;
-        }
-
-        [Fact]
-        public void TheCardScreenShowsTheCardNumberTheUserGave()
-        {
-            using (var open = new AddGoldCardMemberSmallForm())
-            {
-                open.Show();
-                Find<Control>(open, "txtCradNO").Text = "VIP0001";
-                Find<Control>(open, "txtCradName").Text = "林小雨";
-                Find<Control>(open, "txtTelephone").Text = "13800138000";
-                Assert.Contains("保存成功", Closing(() => Find<Button>(open, "btnSave").PerformClick()).Single());
-            }
-            using (var card = new GoldManagementSmallForm { StrNumber = "M0000000001" })
-            {
-                card.Show();
-                Assert.Equal("VIP0001", Find<Control>(card, "txtCardNo").Text);
-            }
         }
 
         [Fact]

@@ -86,6 +86,7 @@ namespace OBLERIX.Tests.Jobs
                 using (var card = Open<OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.GoldManagementSmallForm>())
                 {
                     Assert.Equal("M0000000001", card.StrNumber);
+                    Assert.Equal("VIP0001", Find<Control>(card, "txtCardNo").Text);
                     Assert.Equal("林小雨", Find<Control>(card, "txtHolder").Text);
                 }
                 Find<Button>(list, "btnViceCardManage").PerformClick();
@@ -100,12 +101,8 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void AnExpenditureEnteredInOtherIncomeIsListedUnderExpenditureAndStoredAsOne()
         {
-            // An item under the 费用类别 root (added where the starting rows lack it), as 系统类别 saves them
+            // An item under the 费用类别 root, as 系统类别 saves them
             BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
-            if (categories.GetList("Sc_ClassName='费用类别'", "ID").Tables[0].Rows.Count == 0)
-            {
-                Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "费用类别", Sc_ClassCode = "AAAFYLB", Sc_ClassParentID = 0 }));
-            }
             int root = Convert.ToInt32(categories.GetList("Sc_ClassName='费用类别'", "ID").Tables[0].Rows[0]["ID"]);
             Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = "水电费", Sc_ClassCode = "FYLB01", Sc_ClassParentID = root }));
 

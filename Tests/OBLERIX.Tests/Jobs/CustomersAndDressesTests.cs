@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
-using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
@@ -28,32 +27,6 @@ namespace OBLERIX.Tests.Jobs
         private static Control Find(Control parent, string name)
         {
             return All(parent).First(c => c.Name == name);
-        }
-
-        /// <summary>
-        /// Answers every MessageBoxCustom with its first button (recording its text) and, while none is shown, hands
-        /// each visible dialog of type T once to <paramref name="drive"/>.
-        /// </summary>
-        private static Timer Answering<T>(List<string> shown, Action<T> drive) where T : Form
-        {
-            var driven = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
-                if (box != null)
-                {
-                    shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
-                    All(box).OfType<Button>().First().PerformClick();
-                    return;
-                }
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !driven.Contains(f));
-                if (dialog == null) return;
-                driven.Add(dialog);
-                // Run outside this tick, so the ticks can answer the message boxes the driving opens.
-                dialog.BeginInvoke((Action)(() => drive(dialog)));
-            };
-            return timer;
         }
 
         [Fact]

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
@@ -33,54 +32,6 @@ namespace OBLERIX.Tests.Jobs
                 int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='" + c[0] + "'", "ID desc").Tables[0].Rows[0]["ID"]);
                 categories.Add(new Model_ErpSystemCategory { Sc_ClassName = c[1], Sc_ClassCode = "T18D" + c[0], Sc_ClassParentID = root, Sc_CreateDatetime = DateTime.Now });
             }
-        }
-
-        private static void Click(Control parent, string name)
-        {
-            Control c = Find<Control>(parent, name);
-            if (c is RadioButton) ((RadioButton)c).PerformClick(); else ((Button)c).PerformClick();
-        }
-
-        /// <summary>
-        /// Runs action while a timer answers message boxes with 是/确定 (recording their text) and hands each dialog
-        /// named in answers (by type name) to its answer once loading is done, closing it if still open.
-        /// </summary>
-        private static List<string> Driving(Action action, Dictionary<string, Action<Form>> answers)
-        {
-            List<string> shown = new List<string>();
-            HashSet<Form> done = new HashSet<Form>();
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += delegate
-                {
-                    FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible && done.Add(f));
-                    if (box != null)
-                    {
-                        shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
-                        List<Button> buttons = All(box).OfType<Button>().ToList();
-                        (buttons.FirstOrDefault(b => b.Text == "是" || b.Text == "确定") ?? buttons[0]).PerformClick();
-                        return;
-                    }
-                    if (Application.OpenForms.Cast<Form>().Any(f => f.Visible && (f is FrmLoadHandling || f.GetType().Name == "WaitForm"))) return;
-                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && answers.ContainsKey(f.GetType().Name) && done.Add(f));
-                    if (form == null) return;
-                    shown.Add(form.GetType().Name);
-                    form.BeginInvoke(new Action(delegate
-                    {
-                        answers[form.GetType().Name](form);
-                        if (form.Visible) form.Close();
-                    }));
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
-        }
-
-        /// <summary>The file 上传 picks (Mono's own file dialog is left out).</summary>
-        private static void Upload(Form entry, string file)
-        {
-            entry.GetType().GetField("pictureFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(entry, file);
         }
 
         [Fact]

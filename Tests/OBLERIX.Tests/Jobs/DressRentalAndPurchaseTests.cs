@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
-using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
@@ -25,57 +24,6 @@ namespace OBLERIX.Tests.Jobs
         public DressRentalAndPurchaseTests()
         {
             LogInAsAdmin();
-        }
-
-        private static void Click(Control parent, string name)
-        {
-            Control control = Find<Control>(parent, name);
-            if (control is RadioButton) ((RadioButton)control).PerformClick();
-            else ((Button)control).PerformClick();
-        }
-
-        /// <summary>
-        /// Runs action while a timer answers every message box with 是/确定 (recording its text) and hands each dialog
-        /// named in answers to its answer once its loading is done; returns the messages shown.
-        /// </summary>
-        private static List<string> Driving(Action action, Dictionary<string, Action<Form>> answers)
-        {
-            List<string> shown = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>(), done = new HashSet<Form>();
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += delegate
-                {
-                    FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible && done.Add(f));
-                    if (box != null)
-                    {
-                        shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
-                        List<Button> buttons = All(box).OfType<Button>().ToList();
-                        (buttons.FirstOrDefault(b => b.Text == "是" || b.Text == "确定") ?? buttons[0]).PerformClick();
-                        return;
-                    }
-                    if (Application.OpenForms.OfType<FrmLoadHandling>().Any()) return;
-                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && answers.ContainsKey(f.GetType().Name) && !done.Contains(f));
-                    if (form == null || seen.Add(form)) return;
-                    done.Add(form);
-                    form.BeginInvoke(new Action(delegate
-                    {
-                        answers[form.GetType().Name](form);
-                        if (form.Visible) form.Close();
-                    }));
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
-        }
-
-        /// <summary>Adds a category under the starting category whose code is rootCode.</summary>
-        private static void AddCategory(string rootCode, string name, string code)
-        {
-            BLL_ErpSystemCategory categories = new BLL_ErpSystemCategory();
-            int root = Convert.ToInt32(categories.GetList("Sc_ClassCode='" + rootCode + "'", "ID desc").Tables[0].Rows[0]["ID"]);
-            Assert.True(categories.Add(new Model_ErpSystemCategory { Sc_ClassName = name, Sc_ClassCode = code, Sc_ClassParentID = root, Sc_CreateDatetime = DateTime.Now }));
         }
 
         [Fact]
@@ -98,7 +46,7 @@ namespace OBLERIX.Tests.Jobs
                 // The picture is required: the file 上传 picks (Mono's own file dialog is left out).
                 string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t18a.png");
                 using (var bmp = new System.Drawing.Bitmap(20, 20)) bmp.Save(picture);
-                entry.GetType().GetField("pictureFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(entry, picture);
+                Upload(entry, picture);
                 shown = Driving(() => Click(entry, "btnSave"), new Dictionary<string, Action<Form>>());
                 entry.Close();
             }

@@ -21,7 +21,7 @@ namespace OBLERIX.Tests.Jobs
     {
         public MembershipSettingsReportTests()
         {
-            Model_ErpUser user = LogInAsAdmin();
+            LogInAsAdmin();
         }
 
         /// <summary>

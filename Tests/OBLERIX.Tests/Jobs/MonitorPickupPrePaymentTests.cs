@@ -24,11 +24,6 @@ namespace OBLERIX.Tests.Jobs
             LogInAsAdmin();
         }
 
-        private static void Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-        }
-
         private static void Order(string number, string type)
         {
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_DividedShop, Ord_CreateDatetime) values (@n, @t, '1', @s, @d)",

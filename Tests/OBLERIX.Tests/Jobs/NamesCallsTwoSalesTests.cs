@@ -55,13 +55,6 @@ namespace OBLERIX.Tests.Jobs
             return employeeId;
         }
 
-        private static string AddCategory(string rootCode, string name, string code)
-        {
-            int parent = Convert.ToInt32(SQLHelper.Query("select ID from tb_ErpSystemCategory where Sc_ClassCode = '" + rootCode + "'").Tables[0].Rows[0][0]);
-            new BLL_ErpSystemCategory().Add(new Model_ErpSystemCategory { Sc_ClassName = name, Sc_ClassCode = code, Sc_ClassParentID = parent });
-            return code;
-        }
-
         [Fact]
         public void AMailSentToTwoUsersShowsItsSenderAndEachRecipientByName()
         {

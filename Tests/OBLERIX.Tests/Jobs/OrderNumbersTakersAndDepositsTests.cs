@@ -55,11 +55,6 @@ namespace OBLERIX.Tests.Jobs
             return shown;
         }
 
-        private static void Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-        }
-
         [Fact]
         public void TheServiceOrderRefusesATakenNumberAndItsNextSaveTakesTheFollowingOne()
         {

@@ -45,17 +45,17 @@ namespace OBLERIX.Tests.Jobs
                     if (f == null) return;
                     shown.Add(f is PrintPreviewSmallForm ? "preview " + ((PrintPreviewSmallForm)f).Imglist.Count : string.Join("\n", All(f).Select(c => c.Text)));
                     if (f is FrmMessageBox) All(f).OfType<Button>().First().PerformClick();
-                    else { All(f).OfType<Button>().First(b => b.Name == "btnPrint").PerformClick(); f.Close(); }
+                    else { Find<Button>(f, "btnPrint").PerformClick(); f.Close(); }
                 };
                 timer.Start();
                 form.Show();
                 Application.DoEvents();
-                All(form).First(c => c.Name == "txtPay_AmountOf").Text = "500";
-                ComboBox method = All(form).OfType<ComboBox>().First(c => c.Name == "cmbPay_PaymentMethod");
+                Find<Control>(form, "txtPay_AmountOf").Text = "500";
+                ComboBox method = Find<ComboBox>(form, "cmbPay_PaymentMethod");
                 method.SelectedIndex = method.Items.Cast<DataRowView>().ToList().FindIndex(r => r["Sc_ClassName"].ToString() == "现金");
-                All(form).OfType<Button>().First(b => b.Name == "btnSave").PerformClick();
-                All(form).OfType<DataGridView>().First(g => g.Name == "dgv").Rows[0].Selected = true;
-                All(form).OfType<Button>().First(b => b.Name == "btnPrint").PerformClick();
+                Find<Button>(form, "btnSave").PerformClick();
+                Find<DataGridView>(form, "dgv").Rows[0].Selected = true;
+                Find<Button>(form, "btnPrint").PerformClick();
             }
 
             Assert.Equal(new[] { "preview 1" }, shown);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
@@ -125,20 +123,7 @@ namespace OBLERIX.Tests.Jobs
                 form.Close();
             }
 
-            // The printer writes the PDF and reads its text back; wait for it.
-            string text = "", pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            Stopwatch wait = Stopwatch.StartNew();
-            while (!text.Contains(number) && wait.Elapsed.TotalSeconds < 120)
-            {
-                System.Threading.Thread.Sleep(1000);
-                foreach (FileInfo pdf in Directory.Exists(pdfs) ? new DirectoryInfo(pdfs).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start) : new FileInfo[0])
-                {
-                    Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                    string read = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                    if (read.Contains(number)) text = read;
-                }
-            }
+            string text = ReportPrintingTests.PrintedText(start, number);
             Assert.NotEqual("", number);
             Assert.Contains(number, text);
             Assert.Contains("3999.00", text);

@@ -5,10 +5,9 @@ using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Helper;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Software.PhotoStudio;
-using OBLERIX.Tests.Database;
 using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
 
 namespace OBLERIX.Tests.Jobs
 {
@@ -19,16 +18,6 @@ namespace OBLERIX.Tests.Jobs
     [Collection("WinForms")]
     public class ShopRightsTableTests
     {
-        private static Control Find(Control parent, string name)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                Control found = c.Name == name ? c : Find(c, name);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
         private static string ShopRoles()
         {
             return SQLHelper.Query("select Urt_BelongRoles from tb_UserRightsTable where Urt_SID = 'SSN001'").Tables[0].Rows[0][0].ToString();
@@ -37,10 +26,7 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void PuttingAUserInARoleAndTakingThemOutUpdatesTheShopsRightsTable()
         {
-            TestDatabase.CreateFresh();
-            Model_ErpUser admin = new BLL_ErpUser().GetAccountToUserModel("admin");
-            SuccessfulLogin.LoginUserModel = BLL_ErpUser.UsersModel = admin;
-            BLL_ErpUser.LoadCurrentUserPermission(admin.User_BelongRoles, admin.User_Competence);
+            Model_ErpUser admin = LogInAsAdmin();
             using (var manager = new frmRightsManager())
             using (Timer timer = new Timer { Interval = 50 })
             {
@@ -49,21 +35,21 @@ namespace OBLERIX.Tests.Jobs
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
                     if (dialog is frmAddRoleUser)
                     {
-                        ((ListView)Find(dialog, "listViewUserList")).Items["lvItem" + admin.User_EmployeeID].Selected = true;
-                        ((Button)Find(dialog, "btnOK")).PerformClick();
+                        Find<ListView>(dialog, "listViewUserList").Items["lvItem" + admin.User_EmployeeID].Selected = true;
+                        Find<Button>(dialog, "btnOK").PerformClick();
                     }
                     else if (dialog is FrmMessageBox) dialog.Close();
                 };
                 timer.Start();
                 manager.Show();
-                Find(manager, "txtRoleName").Text = "店长";
-                ((Button)Find(manager, "btnAddRole")).PerformClick();
+                Find<Control>(manager, "txtRoleName").Text = "店长";
+                Find<Button>(manager, "btnAddRole").PerformClick();
                 string role = new BLL_ErpRolePermission().GetModelList("Rp_RoleName='店长'").Single().Rp_RoleMark;
-                ((Button)Find(manager, "btnAddRoleUser")).PerformClick();
+                Find<Button>(manager, "btnAddRoleUser").PerformClick();
                 Assert.Equal("administrators," + role + ",", ShopRoles());
 
-                ((ListView)Find(manager, "listViewUsers")).Items[admin.User_EmployeeID].Selected = true;
-                ((Button)Find(manager, "btnRemoveRoleUser")).PerformClick();
+                Find<ListView>(manager, "listViewUsers").Items[admin.User_EmployeeID].Selected = true;
+                Find<Button>(manager, "btnRemoveRoleUser").PerformClick();
                 Assert.Equal("administrators,", ShopRoles());
                 manager.Close();
             }

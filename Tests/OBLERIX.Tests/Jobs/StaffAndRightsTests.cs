@@ -1,16 +1,12 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Command;
-using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.CustomAttributes;
 using OBLERIX.DAL;
 using OBLERIX.Model;
-using OBLERIX.Software.MainBusiness.CommonLogical;
-using OBLERIX.Tests.Database;
 using Xunit;
 using static OBLERIX.Tests.Jobs.Screen;
 
@@ -26,48 +22,7 @@ namespace OBLERIX.Tests.Jobs
     {
         public StaffAndRightsTests()
         {
-            TestDatabase.CreateFresh();
-            LogIn("admin");
-        }
-
-        /// <summary>What frmLogin.ConnectServer does once the studio server has accepted the software.</summary>
-        private static void LogIn(string account)
-        {
-            Model_ErpUser user = new BLL_ErpUser().GetAccountToUserModel(account);
-            SuccessfulLogin.SoftwareInfo = new Model_SoftwareInfo();
-            SuccessfulLogin.LoginUserModel = user;
-            BLL_ErpUser.UsersModel = user;
-            BLL_ErpUser.LoadCurrentUserPermission(user.User_BelongRoles, user.User_Competence);
-            BLL_SystemGlobalSetting.SysTemGlobalSetMoel = new BLL_SystemGlobalSetting().Model;
-            BLL_CurrentShopSetting.CurrentShopSet = new BLL_CurrentShopSetting(SuccessfulLogin.GetCompanyInfoID()).Model;
-        }
-
-        private static void Click(Control parent, string name)
-        {
-            Find<Button>(parent, name).PerformClick();
-        }
-
-        /// <summary>Answers every message box with its first button, recording its text; hands dialogs of type T to drive.</summary>
-        private static Timer Answering<T>(List<string> shown, Action<T> drive) where T : Form
-        {
-            var driven = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
-                if (box != null)
-                {
-                    shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
-                    All(box).OfType<Button>().First().PerformClick();
-                    return;
-                }
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !driven.Contains(f));
-                if (dialog == null) return;
-                driven.Add(dialog);
-                dialog.BeginInvoke((Action)(() => drive(dialog)));
-            };
-            timer.Start();
-            return timer;
+            LogInAsAdmin();
         }
 
         private static string AddEmployee(string account, string sex)
@@ -93,6 +48,7 @@ namespace OBLERIX.Tests.Jobs
             using (var screen = new OBLERIX.Software.MainBusiness.InitialSet.FrmEmployeesSet())
             using (Timer timer = Answering<Form>(shown, f => { }))
             {
+                timer.Start();
                 screen.Show();
                 Find<Control>(screen, "txtUser_Password").Text = "123";
                 Find<Control>(screen, "txtUser_Name").Text = "张小明";
@@ -128,6 +84,7 @@ namespace OBLERIX.Tests.Jobs
                 Click(add, "btnOK");
             }))
             {
+                timer.Start();
                 panel.Show();
                 MenuStrip menu = Find<MenuStrip>(panel, "msSystemMenu");
                 menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).First(i => i.Name == "SRightsManager").PerformClick();
