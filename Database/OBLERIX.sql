@@ -1886,10 +1886,7 @@ CREATE TABLE [dbo].[tb_ErpPieceCommissionRecords] (
 	[Pcr_OrderNumber] nvarchar(max) NULL,
 	[Pcr_OrderSource] nvarchar(max) NULL,
 	[Pcr_Quantity] decimal(18,2) NULL,
-	[Pcr_Type] int NULL,
-	[Pcr_CompletionContentsName] nvarchar(max) NULL,
-	[Pcr_DigitalDivisionName] nvarchar(max) NULL,
-	[Pcr_EntryPeopleName] nvarchar(max) NULL
+	[Pcr_Type] int NULL
 )
 GO
 
@@ -6114,9 +6111,9 @@ SELECT t.ID AS [ID],
 	t.[Pcr_OrderSource],
 	t.[Pcr_Quantity],
 	t.[Pcr_Type],
-	t.[Pcr_CompletionContentsName],
-	t.[Pcr_DigitalDivisionName],
-	t.[Pcr_EntryPeopleName],
+	(SELECT MAX(c.Sc_ClassName) FROM tb_ErpSystemCategory c WHERE c.Sc_ClassCode = t.Pcr_CompletionContents) AS [Pcr_CompletionContentsName],
+	(SELECT MAX(u.User_Name) FROM tb_ErpUser u WHERE u.User_EmployeeID = t.Pcr_DigitalDivision) AS [Pcr_DigitalDivisionName],
+	(SELECT MAX(u.User_Name) FROM tb_ErpUser u WHERE u.User_EmployeeID = t.Pcr_EntryPeople) AS [Pcr_EntryPeopleName],
 	o.[Ord_AfterAuthorize],
 	o.[Ord_AfterDiscount],
 	o.[Ord_Authorize],
@@ -6239,7 +6236,7 @@ SELECT t.ID AS [ID],
 	o.[Ord_Address],
 	dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS [Cus_Name],
 	dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 3) AS [Cus_Telephone],
-	t.Pcr_Quantity AS [总价格]
+	t.Pcr_Quantity * ISNULL((SELECT TOP 1 w.Wcs_Percentage FROM tb_ErpWageCommissionSet w WHERE w.Wcs_TypeCode = t.Pcr_CompletionContents ORDER BY w.ID DESC), 0) AS [总价格]
 FROM tb_ErpPieceCommissionRecords t LEFT JOIN tb_ErpOrder o ON o.Ord_Number = t.Pcr_OrderNumber
 GO
 

@@ -21,11 +21,11 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
-        /// 计件提成记录(条件不带where、不以and开头)
+        /// 计件提成记录的全部列(条件不带where、不以and开头)
         /// </summary>
         public DataSet View_ErpPieceCommissionRecords(string StrWhere)
         {
-            return new DAL_ErpPieceCommissionRecords().Vw_ErpPieceCommissionRecords(" and " + StrWhere);
+            return new DAL_ErpOrder().GetView_Custom("Vw_ErpPieceCommissionRecords", StrWhere);
         }
 
     }

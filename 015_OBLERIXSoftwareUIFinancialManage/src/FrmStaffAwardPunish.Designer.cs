@@ -90,6 +90,7 @@ namespace OBLERIX.Software.UI.FinancialManagement
             // 
             // radAll
             // 
+            this.radAll.Checked = true;
             this.radAll.Location = new System.Drawing.Point(8, 46);
             this.radAll.Name = "radAll";
             this.radAll.Size = new System.Drawing.Size(185, 26);

@@ -37,7 +37,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             DateTime start = Convert.ToDateTime(TimeStart);
             DateTime end = Convert.ToDateTime(TimeEnd).AddDays(1).AddSeconds(-1);
             DataTable table = SQLHelper.Query("select Pcr_OrderNumber as 订单号, Pcr_Date as 日期, isnull(Pcr_CompletionContentsName, Pcr_CompletionContents) as 完成内容, Pcr_Quantity as 数量"
-                + " from tb_ErpPieceCommissionRecords where Pcr_DigitalDivision = @Employee and Pcr_Date between @Start and @End order by Pcr_Date",
+                + " from Vw_ErpPieceCommissionRecords where Pcr_DigitalDivision = @Employee and Pcr_Date between @Start and @End order by Pcr_Date",
                 new SqlParameter("@Employee", User_EmployeeID), new SqlParameter("@Start", start), new SqlParameter("@End", end)).Tables[0];
             decimal total = 0m;
             foreach (DataRow row in table.Rows)

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// Staff pay: 计件提成's records with their names and pay, 工资 counting them, 奖罚 listing as it opens.
+    /// </summary>
+    [Collection("WinForms")]
+    public class StaffPayTests
+    {
+        private readonly Model_ErpUser admin;
+
+        public StaffPayTests()
+        {
+            admin = LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版 });
+        }
+
+        [Fact]
+        public void PieceRecordsShowTheirNamesAndPayAndTheWagesCountThem()
+        {
+            // 修片 pays 5 a piece (计件式提成设置); admin's basic wage is 3000 (工资设置).
+            string retouch = AddCategory("BEBBBABBEBAIHGDCB", "修片", "PieceRetouch");
+            SQLHelper.ExecuteSql("insert into tb_ErpWageCommissionSet (Wcs_TypeCode, Wcs_TypeName, Wcs_Percentage) values (@c, '修片', 5)", new SqlParameter("@c", retouch));
+            SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", admin.User_EmployeeID));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class) values ('26121400001', '0', '1')");
+            // What 计件提成's entry stores: the codes of the worker, the content and the entering user.
+            Assert.True(new BLL_ErpPieceCommissionRecords().Add(new Model_ErpPieceCommissionRecords
+            {
+                Pcr_OrderNumber = "26121400001", Pcr_DigitalDivision = admin.User_EmployeeID, Pcr_Date = DateTime.Today, Pcr_CompletionContents = retouch,
+                Pcr_Quantity = 3, Pcr_CreateTime = DateTime.Now, Pcr_EntryPeople = admin.User_EmployeeID, Pcr_Type = 0
+            }));
+
+            using (var records = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmPieceCommissionRecords())
+            {
+                records.Show();
+                DataGridViewRow row = Assert.Single(Find<DataGridView>(records, "dgv").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(admin.User_Name, row.Cells["Pcr_DigitalDivisionName"].Value);
+                Assert.Equal("修片", row.Cells["Pcr_CompletionContentsName"].Value);
+                Assert.Equal(admin.User_Name, row.Cells["Pcr_EntryPeopleName"].Value);
+            }
+            Assert.Equal(15m, Convert.ToDecimal(new BLL_AllViewSet().GetErpPieceCommissionRecordsSum("").Tables[0].Rows[0]["收款金额"]));
+
+            OBLERIX.Software.MainBusiness.FinancialManagement.Payroll.FrmAllWages wages = null;
+            List<string> shown = Driving(() => wages = new OBLERIX.Software.MainBusiness.FinancialManagement.Payroll.FrmAllWages(), new Dictionary<string, Action<Form>>());
+            using (wages)
+            {
+                Assert.Empty(shown);
+                DataGridViewRow row = Find<DataGridView>(wages, "dgv").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
+                Assert.Equal("15.00", row.Cells["PieceCommission"].Value);
+                Assert.Equal("3,015.00", row.Cells["TotalWages"].Value);
+            }
+        }
+
+        [Fact]
+        public void RewardsAndPunishmentsAreListedAsTheScreenOpens()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpRewardPunishment (Rp_RelevantPeople, Rp_Type, Rp_Status, Rp_Money, Rp_RPDatetime) values (@p, '奖励', '未执行', 200, @d)",
+                new SqlParameter("@p", admin.User_EmployeeID), new SqlParameter("@d", DateTime.Now));
+            using (var awards = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmStaffAwardPunish())
+            {
+                awards.Show();
+                Assert.Single(Find<DataGridView>(awards, "dgv").Rows.Cast<DataGridViewRow>());
+            }
+        }
+    }
+}
