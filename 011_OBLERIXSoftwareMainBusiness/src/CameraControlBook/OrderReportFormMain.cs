@@ -266,36 +266,32 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 {
                     if (this.dgvData.CurrentRow.Index >= 0)
                     {
-                        //计算出来菜单弹性的绝对坐标  
-                        System.Drawing.Point p = this.Parent.PointToScreen(new System.Drawing.Point(0, 0));
-                        p.Y += this.Parent.Height;
-
                         // Ord_Type holds the numeric OrderType value as text, so it is compared
                         // with the enum's integer value converted to a string.
                         string OrdNumber = this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Number"].Value.ToString().Trim();
 
-                        if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童).ToString().Trim())
+                        if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童订单).ToString().Trim())
                         {
                             DoorCityProcess.OnSingleChildrenFormMain frm = new DoorCityProcess.OnSingleChildrenFormMain();
                             frm.ChildrenOrdNumber = OrdNumber;
                             frm.Size = new Size(955, 700);
                             frm.ShowDialog();
                         }
-                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱).ToString().Trim())
+                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱订单).ToString().Trim())
                         {
                             DoorCityProcess.OnSingleWeddingFormMain frm = new DoorCityProcess.OnSingleWeddingFormMain();
                             frm.WeddingOrdNumber = OrdNumber;
                             frm.Size = new Size(955, 700);
                             frm.ShowDialog();
                         }
-                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.写真).ToString().Trim())
+                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.写真订单).ToString().Trim())
                         {
                             DoorCityProcess.OnSinglePortraitFormMain frm = new DoorCityProcess.OnSinglePortraitFormMain();
                             frm.PortraitOrdNumber = OrdNumber;
                             frm.Size = new Size(955, 700);
                             frm.ShowDialog();
                         }
-                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.服务).ToString().Trim())
+                        else if (this.dgvData.CurrentRow.Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.服务订单).ToString().Trim())
                         {
                             SmallForm.OpenServiceOrderSmallForm frm = new SmallForm.OpenServiceOrderSmallForm();
                             frm.OrdNumber = OrdNumber;

@@ -17,8 +17,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         /// <summary>订单行（含接单人员姓名、编号与门市类型），找不到时为 null</summary>
         public static DataRow GetOrder(string ordNumber)
         {
-            DataTable table = SQLHelper.Query("select *, dbo.fn_GetUserName(Ord_Number) AS Ord_OrdersPerson, dbo.fn_GetUserID(Ord_Number) AS Ord_OrdersPersonID,"
-                + " dbo.fn_GetUserType(Ord_Number) AS Ord_OrdersPersonType from tb_ErpOrder where Ord_Number = @Ord_Number order by ID",
+            DataTable table = SQLHelper.Query("select * from NewView_OrderBase where Ord_Number = @Ord_Number order by ID",
                 new SqlParameter("@Ord_Number", ordNumber)).Tables[0];
             return table.Rows.Count > 0 ? table.Rows[0] : null;
         }
@@ -96,7 +95,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 + " where d.Ordv_Number = @Ordv_Number", new SqlParameter("@Ordv_Number", ordNumber)).Tables[0];
             foreach (DataRow row in sights.Rows)
             {
-                if (dgvSightsData.Columns.Contains("S_Sights"))
+                if (dgvSightsData.Columns.Contains("S_C"))
                 {
                     // 儿童开单的景点表格：第几次、附属单号、景点、服装数、级别名称、级别、类型
                     int index = dgvSightsData.Rows.Add();
