@@ -330,14 +330,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 if (this.dgvData.CurrentRow.Index >= 0)
                 {
                     string OrdNumber = this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Number"].Value.ToString().Trim();
-                    if (this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱).ToString().Trim())
+                    if (this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.婚纱订单).ToString().Trim())
                     {
                         SuperSmallForm.AddingGuestsSuperSmallForm sf = new SuperSmallForm.AddingGuestsSuperSmallForm();
                         sf.EntOrdNumber = OrdNumber;
                         sf.ShowDialog();
                         if (sf.OutIsSave) { PublicFunctionRows(); }
                     }
-                    else if (this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童).ToString().Trim())
+                    else if (this.dgvData.Rows[this.dgvData.CurrentRow.Index].Cells["Ord_Type"].Value.ToString().Trim() == ((int)EnumPublic.OrderType.儿童订单).ToString().Trim())
                     {
                         SuperSmallForm.ChildrenCustomerInofSuperSmallForm sf = new SuperSmallForm.ChildrenCustomerInofSuperSmallForm();
                         sf.OrdNumber = OrdNumber;
