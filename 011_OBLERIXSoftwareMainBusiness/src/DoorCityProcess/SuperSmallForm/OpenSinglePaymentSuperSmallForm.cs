@@ -56,7 +56,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         public string StrReturnType = "";
 
 
-        public List<CommandInfo> clist = null;
+        public List<CommandInfo> clist = new List<CommandInfo>();
 
         public bool IsSaveed = false;
 

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using OBLERIX.ComponentLibrary;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// 客人预约 → 添加客人 (OpenServiceOrderSmallForm): a new service order saved with a cash deposit.
+    /// </summary>
+    [Collection("WinForms")]
+    public class ServiceOrderDepositTests
+    {
+        [Fact]
+        public void AServiceOrderSavedWithACashDepositIsStoredWithItsPayment()
+        {
+            Model_ErpUser user = LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0001', @n, 'BEBADABBEEEGAEGFG', 2000, 800, 0, 1, 0)",
+                new SqlParameter("@n", "婚车"));
+            MethodInfo selectNode = typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> shown;
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Find<Control>(form, "txtCus_Name").Text = "孙丽";
+                Find<Control>(form, "txtCus_Telephone").Text = "13700137111";
+                Find<Control>(form, "txtOrdAmount").Text = "2000";
+                Find<Control>(form, "txtOrdPerson").Text = user.User_Name;
+                Find<Control>(form, "txtOrdPerson").Tag = user.User_EmployeeID + "|0";
+                // 添加 takes the service from the toolbox; 保存 pays 500 in cash in the payment dialog.
+                shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
+                {
+                    ["ToolboxSamllForm"] = box =>
+                    {
+                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
+                        Click(box, "btnQuery");
+                        Click(box, "btnMovedInto");
+                        Click(box, "btnOK");
+                    },
+                    ["OpenSinglePaymentSuperSmallForm"] = pay =>
+                    {
+                        Find<Control>(pay, "txtAmount").Text = "500";
+                        ComboBoxTreeViewEx method = Find<ComboBoxTreeViewEx>(pay, "cmbPaymentMethod");
+                        selectNode.Invoke(method, new object[] { method.TreeView.Nodes.Cast<TreeNode>().First(n => n.Text.Trim() == "现金"), TreeViewAction.ByMouse });
+                        Click(pay, "btnOK");
+                    },
+                });
+            }
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            string number = SQLHelper.GetSingle("select Ord_Number from tb_ErpOrder where Ord_Type = '3'").ToString();
+            Assert.Equal(500m, Convert.ToDecimal(SQLHelper.GetSingle("select Pay_AmountOf from tb_ErpPayment where Pay_OrdNumber = @n", new SqlParameter("@n", number))));
+        }
+    }
+}
