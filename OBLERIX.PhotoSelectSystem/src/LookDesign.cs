@@ -49,7 +49,10 @@ namespace OBLERIX.PhotoSelectSystem
                 names.Add(SelectPhotoHandling.GetDesignConfirmName(item.Tag.ToString(), "", orderModel.Ord_Number));
             }
             digitalModel.Ordv_DesignValidation = string.Join(",", names);
-            if (new BLL_ErpOrderDigital().Update(digitalModel))
+            digitalModel.Ordv_LookDesignStatus = "1";
+            digitalModel.Ordv_LookDesignName = BLL_ErpUser.UsersModel.User_EmployeeID;
+            digitalModel.Ordv_LookDesignTime = DateTime.Now;
+            if (new BLL_ErpOrderDigital().SetLookDesignStatus(digitalModel))
             {
                 MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
             }

@@ -124,7 +124,7 @@ namespace OBLERIX.PhotoSelectSystem
             List<string> list = onlyValidated
                 ? GetLookDsignValidationList(SelectPhotoHandling.PhotoType.Original)
                 : handling.GetSpecifyTypePhotoList(Model_ErpOrder.DirectoryType.DesignPiece, SelectPhotoHandling.PhotoType.Original);
-            return ExportFiles(list, toDirectoryPath, SelectPhotoHandling.ImportExportType.DesignPiece, backgroundWorker, "没有找到设计片");
+            return ExportFiles(list, toDirectoryPath, SelectPhotoHandling.ImportExportType.SelectedDesign, backgroundWorker, "没有找到设计片");
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace OBLERIX.PhotoSelectSystem
             {
                 for (int i = 0; i < files.Count; i++)
                 {
-                    if (!handling.ExportPhotoFile(files[i], toDirectoryPath, type, CustomerName))
+                    if (!handling.ExportPhotoFile(files[i], toDirectoryPath, type))
                     {
                         MessageBoxCustom.Show("相片导出失败：" + files[i], "提示消息!", MessageBoxButtons.OK);
                         return false;

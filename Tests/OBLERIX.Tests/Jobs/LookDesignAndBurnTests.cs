@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.BLL;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.PhotoSelectSystem;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Software.MainBusiness.EnumPermissions;
+using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// A wedding order whose design pages are uploaded: 看设计 marks the order as looked at, and 刻盘 burns the design
+    /// pages into the order's 设计片 folder.
+    /// </summary>
+    [Collection("WinForms")]
+    public class LookDesignAndBurnTests : IDisposable
+    {
+        private const string Number = "26010100001";
+        private const string Vice = Number + "_001";
+        private readonly string share = "oblerix-test-" + Guid.NewGuid().ToString("N");
+        private readonly string pages;
+
+        public LookDesignAndBurnTests()
+        {
+            LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 });
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_SinceOrderNumber, Ord_Type, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '', '0', @s, 'SSN001', GETDATE())",
+                new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber, Ordv_DesignerStatus) values (@n, @v, 0, '2')", new SqlParameter("@n", Number), new SqlParameter("@v", Vice));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights, Ordpg_PhotographyStatus) values (@n, @v, @s, '1')",
+                new SqlParameter("@n", Number), new SqlParameter("@v", Vice), new SqlParameter("@s", "海景"));
+            // The designer's two pages, uploaded into the order's folder of the design share.
+            pages = Path.Combine(Path.GetTempPath(), share);
+            Directory.CreateDirectory(pages);
+            for (int i = 1; i <= 2; i++)
+            {
+                using (Bitmap page = new Bitmap(600, 400))
+                {
+                    page.Save(Path.Combine(pages, "P0" + i + ".jpg"), ImageFormat.Jpeg);
+                }
+            }
+            SelectPhotoHandling.ServerSddress = "127.0.0.1";
+            RedPhotoFilePathList.CurrentRedPhotoFilePathList = new RedPhotoFilePathList("设计片保存目录>" + pages + "?" + share + "?True?2026-01-01 00:00:00");
+            string folder = @"\\127.0.0.1\" + share + @"\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.DesignPiece) + @"\" + Number + @"\";
+            Assert.True(new PhotoImportExport(new BLL_ErpOrder().GetModel("Ord_Number", Number), new BLL_ErpOrderDigital().GetModel("Ordv_ViceNumber", Vice)).ImportDesignFilm(pages, folder, null));
+        }
+
+        public void Dispose()
+        {
+            RedPhotoFilePathList.CurrentRedPhotoFilePathList = null;
+            Directory.Delete(pages, true);
+            Directory.Delete(@"\\127.0.0.1\" + share, true);
+        }
+
+        private static DataGridViewRow OpenStageRow(Form stage)
+        {
+            stage.Show();
+            Application.DoEvents();
+            DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == Number);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return row;
+        }
+
+        [Fact]
+        public void LookingAtTheDesignsMarksTheOrderLookedAtByTheUserNow()
+        {
+            List<string> shown = new List<string>();
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.DesignFormMain())
+            using (Timer timer = Answering<LookDesign>(shown, look =>
+            {
+                All(look).OfType<ListView>().Single().Items.Cast<ListViewItem>().ToList().ForEach(i => i.Checked = true);
+                All(look).OfType<Button>().Single(b => b.Text == "保存确认").PerformClick();
+                look.Close();
+            }))
+            {
+                OpenStageRow(stage);
+                timer.Start();
+                Click(stage, "btnLookDesignVersion");
+                Assert.Equal("OK", OpenStageRow(stage).Cells["看设计状态"].Value.ToString());
+                stage.Close();
+            }
+
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            DataRow digital = SQLHelper.Query("select * from tb_ErpOrderDigital where Ordv_ViceNumber = @v", new SqlParameter("@v", Vice)).Tables[0].Rows[0];
+            Assert.Equal(SuccessfulLogin.LoginUserModel.User_EmployeeID, digital["Ordv_LookDesignName"].ToString());
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(digital["Ordv_LookDesignTime"]).Date);
+            Assert.Equal(2, digital["Ordv_DesignValidation"].ToString().Split(',').Length);
+        }
+
+        [Fact]
+        public void BurningTheDesignPagesPutsThemInTheOrdersDesignFolderOnTheDisc()
+        {
+            string discs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Disc");
+            List<string> before = Directory.Exists(discs) ? Directory.GetDirectories(discs).ToList() : new List<string>();
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.KepanFormMain())
+            {
+                OpenStageRow(stage);
+                Driving(() => Click(stage, "btnCDBurning"), new Dictionary<string, Action<Form>>
+                {
+                    { "EngravedCDSmallForm", burn =>
+                        {
+                            Click(burn, "rdoSoftwareSelect");
+                            foreach (string other in new[] { "chkSelectRefinementPhotos", "chkEarlyRepairAll", "chkOriginalPieceAll" }) Find<CheckBox>(burn, other).Checked = false;
+                            Click(burn, "btnStart");
+                        } },
+                    { "MainForm", burner => All(burner).OfType<Button>().Single(b => b.Text == "刻录").PerformClick() },
+                });
+                stage.Close();
+            }
+
+            string disc = Directory.GetDirectories(discs).Except(before).Single();
+            try
+            {
+                Assert.Equal(new[] { Number + "(设计片)" }, Directory.GetDirectories(disc).Select(Path.GetFileName).ToArray());
+                Assert.Equal(2, Directory.GetFiles(Directory.GetDirectories(disc)[0]).Length);
+            }
+            finally
+            {
+                Directory.Delete(disc, true);
+            }
+        }
+    }
+}
