@@ -2957,6 +2957,14 @@ GO
 -- What an order still owes: its package price plus added items, less what was paid on it
 CREATE FUNCTION dbo.fn_GetOrderArrears(@ordNumber nvarchar(100)) RETURNS decimal(18,2) AS BEGIN RETURN (COALESCE((SELECT MAX(Ord_SeriesPrice) FROM tb_ErpOrder WHERE Ord_Number = @ordNumber), 0) + COALESCE((SELECT SUM(Plu_Amount) FROM tb_ErpPlusPickItems WHERE Plu_OrdNumber = @ordNumber), 0) - COALESCE((SELECT SUM(Pay_AmountOf) FROM tb_ErpPayment WHERE Pay_OrdNumber = @ordNumber), 0)) END
 GO
+-- An order's products as 取件 marks them (the pickup rows, type '2', that 开单 writes): 'OK' when all are taken / completed,
+-- and the date they are due (the reserved pickup time, else the 取件日期 that 开单 gave), the earliest of them
+CREATE FUNCTION dbo.fn_GetOrderTakePiecesStatus(@ordNumber nvarchar(100)) RETURNS nvarchar(10) AS BEGIN RETURN ((SELECT CASE WHEN MIN(OPlist_PickupStatus) = '1' THEN 'OK' ELSE N'未取' END FROM tb_ErpOrderProductList WHERE OPlist_OrderNumber = @ordNumber AND OPlist_Type = '2')) END
+GO
+CREATE FUNCTION dbo.fn_GetOrderCompletedStatus(@ordNumber nvarchar(100)) RETURNS nvarchar(10) AS BEGIN RETURN ((SELECT CASE WHEN MIN(OPlist_CompletedStatus) = '1' THEN 'OK' ELSE N'未完成' END FROM tb_ErpOrderProductList WHERE OPlist_OrderNumber = @ordNumber AND OPlist_Type = '2')) END
+GO
+CREATE FUNCTION dbo.fn_GetOrderPickupDate(@ordNumber nvarchar(100)) RETURNS datetime AS BEGIN RETURN ((SELECT MIN(dbo.fn_CheckDateTime(ISNULL(OPlist_ReservationTakeTime, OPlist_ExpeditedTime))) FROM tb_ErpOrderProductList WHERE OPlist_OrderNumber = @ordNumber AND OPlist_Type = '2')) END
+GO
 -- Pieces of a product already sold on orders and not yet picked up
 CREATE FUNCTION dbo.fn_GetProductListPreSaleQuantity(@prodNumber nvarchar(100)) RETURNS int AS BEGIN RETURN (COALESCE((SELECT SUM(CAST(OPlist_ProdQuantity AS int)) FROM tb_ErpOrderProductList WHERE OPlist_ProdNumber = @prodNumber AND (OPlist_PickupStatus IS NULL OR OPlist_PickupStatus = '0')), 0)) END
 GO
@@ -3057,10 +3065,10 @@ SELECT o.ID AS [ID],
 	o.[Ord_RefinementStatus],
 	o.[Ord_DesignerStatus],
 	o.[Ord_LookDesignStatus],
-	o.[Ord_TakePiecesStatus],
+	dbo.fn_GetOrderTakePiecesStatus(o.Ord_Number) AS [Ord_TakePiecesStatus],
 	o.[Ord_AppointmentTime],
 	o.[Ord_DesignerTime],
-	o.[Ord_PickupDate],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [Ord_PickupDate],
 	o.[Ord_PhotographyAssistant],
 	o.[Ord_MakeupAssistant],
 	o.[Ord_EarlyRepairName],
@@ -3442,10 +3450,10 @@ SELECT o.ID AS [ID],
 	o.Ord_SinceOrderNumber AS [自定义订单号],
 	o.Ord_TakePiecesDate AS [预约取件时间],
 	o.Ord_TakePiecesDate AS [TakePiecesStartTime],
-	CASE WHEN o.Ord_TakePiecesStatus = '1' THEN 'OK' ELSE N'未取' END AS [取件状态],
-	o.Ord_PickupDate AS [取件时间],
-	o.Ord_PickupDate AS [取件日期],
-	o.Ord_PickupDate AS [商品取件日期],
+	dbo.fn_GetOrderTakePiecesStatus(o.Ord_Number) AS [取件状态],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件时间],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件日期],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [商品取件日期],
 	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍摄状态],
 	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍照状态],
 	p.OrdPg_PhotographyStatus AS [拍照状态Int],
@@ -3605,10 +3613,10 @@ SELECT d.ID AS [ID],
 	o.[Ord_RefinementStatus],
 	o.[Ord_DesignerStatus],
 	o.[Ord_LookDesignStatus],
-	o.[Ord_TakePiecesStatus],
+	dbo.fn_GetOrderTakePiecesStatus(o.Ord_Number) AS [Ord_TakePiecesStatus],
 	o.[Ord_AppointmentTime],
 	o.[Ord_DesignerTime],
-	o.[Ord_PickupDate],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [Ord_PickupDate],
 	o.[Ord_PhotographyAssistant],
 	o.[Ord_MakeupAssistant],
 	o.[Ord_EarlyRepairName],
@@ -3990,10 +3998,10 @@ SELECT d.ID AS [ID],
 	o.Ord_SinceOrderNumber AS [自定义订单号],
 	o.Ord_TakePiecesDate AS [预约取件时间],
 	o.Ord_TakePiecesDate AS [TakePiecesStartTime],
-	CASE WHEN o.Ord_TakePiecesStatus = '1' THEN 'OK' ELSE N'未取' END AS [取件状态],
-	o.Ord_PickupDate AS [取件时间],
-	o.Ord_PickupDate AS [取件日期],
-	o.Ord_PickupDate AS [商品取件日期],
+	dbo.fn_GetOrderTakePiecesStatus(o.Ord_Number) AS [取件状态],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件时间],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件日期],
+	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [商品取件日期],
 	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍摄状态],
 	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍照状态],
 	p.OrdPg_PhotographyStatus AS [拍照状态Int],
@@ -10628,7 +10636,7 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Almighty] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
-	NULL AS [是否完成],
+	dbo.fn_GetOrderCompletedStatus(b.Ord_Number) AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
 FROM NewView_OrderBase b
@@ -10637,7 +10645,7 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Children] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
-	NULL AS [是否完成],
+	dbo.fn_GetOrderCompletedStatus(b.Ord_Number) AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
 FROM NewView_OrderBase b
@@ -10647,7 +10655,7 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Portrait] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
-	NULL AS [是否完成],
+	dbo.fn_GetOrderCompletedStatus(b.Ord_Number) AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
 FROM NewView_OrderBase b
@@ -10657,7 +10665,7 @@ GO
 CREATE VIEW [dbo].[NewView_DoorCityTotakePiece_Wedding] AS
 SELECT b.*,
 	CASE b.Ord_Type WHEN '0' THEN N'WEHS' WHEN '1' THEN N'WEKT' WHEN '2' THEN N'WEFW' END AS [订单类型],
-	NULL AS [是否完成],
+	dbo.fn_GetOrderCompletedStatus(b.Ord_Number) AS [是否完成],
 	NULL AS [EndTakePiecesTime],
 	NULL AS [StartTakePiecesTime]
 FROM NewView_OrderBase b

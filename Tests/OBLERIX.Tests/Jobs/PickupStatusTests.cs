@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.CommonLogical;
+using OBLERIX.Software.MainBusiness.EnumPermissions;
+using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// 取件: once an order's products are completed and taken, 已完成 lists the order and the order reads taken.
+    /// </summary>
+    [Collection("WinForms")]
+    public class PickupStatusTests
+    {
+        private const string Taken = "26050100001";
+        private const string Waiting = "26050100002";
+
+        public PickupStatusTests()
+        {
+            LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.旗舰版 });
+            foreach (string number in new[] { Taken, Waiting })
+            {
+                // A wedding order as 婚纱开单 writes it: the order, its sub-order and its product's pickup row, sent to the maker.
+                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', '1', 0, @s, GETDATE())",
+                    new SqlParameter("@n", number), new SqlParameter("@s", SuccessfulLogin.GetCompanyInfoID()));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)",
+                    new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_ProdName, OPlist_Type, OPlist_SendStatus, OPlist_PickupStatus) values (@n, @v, @p, '2', '1', '0')",
+                    new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"), new SqlParameter("@p", "精美相册"));
+            }
+        }
+
+        [Fact]
+        public void AnOrderWhoseProductsAreTakenIsListedAsCompletedAndReadsTaken()
+        {
+            using (var piece = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.HairPieceSingleSmallForm())
+            {
+                piece.DictDataArray["OrdNumber"] = Taken;
+                piece.DictDataArray["ViceNumber"] = Taken + "_001";
+                piece.Show();
+                // 完成, then 取走: all the products, saved.
+                foreach (string[] tab in new[] { new[] { "2", "dgvDataComplete" }, new[] { "3", "dgvDataPickup" } })
+                {
+                    Find<TabControl>(piece, "tabpanel").SelectedIndex = int.Parse(tab[0]);
+                    Find<DataGridView>(piece, tab[1]).SelectAll();
+                    Click(piece, "btnSendAll");
+                    Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
+                }
+            }
+            using (var pickup = new OBLERIX.Software.MainBusiness.DoorCityProcess.TotakePieceFormMain())
+            {
+                pickup.Show();
+                Click(pickup, "btnQueryCompleted");
+                DataGridView grid = Find<DataGridView>(pickup, "dgvData");
+                Assert.Equal(new[] { Taken }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Ord_Number"].Value.ToString()).Distinct());
+            }
+            using (var receivables = new OBLERIX.Software.MainBusiness.FinancialManagement.FrmFrmOrdersReceivables())
+            {
+                receivables.Show();
+                Dictionary<string, string> status = Find<DataGridView>(receivables, "dgv").Rows.Cast<DataGridViewRow>()
+                    .ToDictionary(r => r.Cells["Ord_Number"].Value.ToString(), r => r.Cells["Ord_TakePiecesStatus"].Value.ToString());
+                Assert.Equal("OK", status[Taken]);
+                Assert.Equal("未取", status[Waiting]);
+            }
+        }
+    }
+}
