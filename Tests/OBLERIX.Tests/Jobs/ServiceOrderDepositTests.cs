@@ -56,7 +56,10 @@ namespace OBLERIX.Tests.Jobs
             }
             Assert.Contains(shown, s => s.Contains("保存成功"));
             string number = SQLHelper.GetSingle("select Ord_Number from tb_ErpOrder where Ord_Type = '3'").ToString();
-            Assert.Equal(500m, Convert.ToDecimal(SQLHelper.GetSingle("select Pay_AmountOf from tb_ErpPayment where Pay_OrdNumber = @n", new SqlParameter("@n", number))));
+            System.Data.DataRow payment = SQLHelper.Query("select Pay_AmountOf, Pay_Category from tb_ErpPayment where Pay_OrdNumber = @n", new SqlParameter("@n", number)).Tables[0].Rows[0];
+            Assert.Equal(500m, Convert.ToDecimal(payment["Pay_AmountOf"]));
+            // Short of the order's 2000, the deposit is a 预约收款, not a 全款.
+            Assert.Equal("预约收款", payment["Pay_Category"]);
         }
     }
 }

@@ -837,7 +837,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             string[] array = strok.Split('|');
                             #region 支付类型
                             string pay_category = "";
-                            if (Convert.ToDecimal(txtOrdAmount.Text.Trim()) >= Convert.ToDecimal(array[0].Trim()))
+                            if (Convert.ToDecimal(array[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
                             {
                                 pay_category = EnumPublic.PaymentCategoryEnum.全款.ToString();
                             }
@@ -931,7 +931,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         string[] array = strok.Split('|');
                         #region 支付类型
                         string pay_category = "";
-                        if (Convert.ToDecimal(txtOrdAmount.Text.Trim()) >= Convert.ToDecimal(array[0].Trim()))
+                        if (Convert.ToDecimal(array[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
                         {
                             pay_category = EnumPublic.PaymentCategoryEnum.全款.ToString();
                         }
