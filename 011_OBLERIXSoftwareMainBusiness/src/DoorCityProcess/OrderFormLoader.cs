@@ -129,9 +129,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 new SqlParameter("@Number", ordNumber)).Tables[0];
             foreach (DataRow row in products.Rows)
             {
-                dgvData_T.Rows.Add(row["OPlist_ProdNumber"].ToString().Trim(), row["OPlist_ProdName"].ToString().Trim(), row["OPlist_Batch"].ToString().Trim(),
+                // The row gets its values before it is added: the screens' RowsAdded handlers read them (Mono raises
+                // RowsAdded before Rows.Add(values) fills the cells).
+                DataGridViewRow line = new DataGridViewRow();
+                line.CreateCells(dgvData_T, row["OPlist_ProdNumber"].ToString().Trim(), row["OPlist_ProdName"].ToString().Trim(), row["OPlist_Batch"].ToString().Trim(),
                     row["OPlist_ProdSoldPrice"].ToString().Trim(), row["OPlist_ProdQuantity"].ToString().Trim(), Command_Validate.IsStrExpedited(row["OPlist_IsExpedited"]),
                     Command_Validate.DateTimeToString(row["OPlist_ExpeditedTime"], "yyyy-MM-dd"), row["OPlist_CostPrice"].ToString().Trim());
+                dgvData_T.Rows.Add(line);
             }
         }
 
@@ -143,8 +147,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 new SqlParameter("@Number", ordNumber)).Tables[0];
             foreach (DataRow row in services.Rows)
             {
-                dgvData_H.Rows.Add(row["Ws_ProdNumber"].ToString().Trim(), row["Ws_ProdName"].ToString().Trim(), row["Ws_ProdSoldPrice"].ToString().Trim(),
+                DataGridViewRow line = new DataGridViewRow();
+                line.CreateCells(dgvData_H, row["Ws_ProdNumber"].ToString().Trim(), row["Ws_ProdName"].ToString().Trim(), row["Ws_ProdSoldPrice"].ToString().Trim(),
                     row["Ws_ProdQuantity"].ToString().Trim(), row["Ws_ProdCostPrice"].ToString().Trim());
+                dgvData_H.Rows.Add(line);
             }
         }
 

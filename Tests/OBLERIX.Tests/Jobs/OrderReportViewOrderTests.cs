@@ -22,11 +22,15 @@ namespace OBLERIX.Tests.Jobs
         public OrderReportViewOrderTests()
         {
             user = LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 });
-            // Two wedding orders as 婚纱开单 writes them: the order, its sub-order, its sight and its taker.
+            // Two wedding orders as 婚纱开单 writes them: the order with its groom and bride, its sub-order, its sight, its product and its taker.
             foreach (string number in new[] { "26030100001", "26030100002" })
             {
-                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesName, Ord_SeriesPrice, Ord_IntoBottom, Ord_IntoRegister, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', '1', @s, 3999, 30, 20, 'SSN001', GETDATE())",
-                    new SqlParameter("@n", number), new SqlParameter("@s", "浪漫套系"));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesName, Ord_SeriesPrice, Ord_IntoBottom, Ord_IntoRegister, Ord_DividedShop, Ord_CreateDatetime, Ord_CustomerListID) values (@n, '0', '1', @s, 3999, 30, 20, 'SSN001', GETDATE(), @c)",
+                    new SqlParameter("@n", number), new SqlParameter("@s", "浪漫套系"), new SqlParameter("@c", number + "M," + number + "W"));
+                SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex) values (@m, @g, 0), (@w, @b, 1)",
+                    new SqlParameter("@m", number + "M"), new SqlParameter("@g", "张伟" + number), new SqlParameter("@w", number + "W"), new SqlParameter("@b", "王芳" + number));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_ProdNumber, OPlist_ProdName, OPlist_ProdSoldPrice, OPlist_ProdQuantity, OPlist_Type) values (@n, @v, 'P001', @p, 300, 1, '1')",
+                    new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"), new SqlParameter("@p", "精美相册"));
                 SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"));
                 SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, @s)",
                     new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"), new SqlParameter("@s", "海景"));
@@ -52,6 +56,22 @@ namespace OBLERIX.Tests.Jobs
                     Assert.Equal(new[] { "OnSingleWeddingFormMain" }, shown);
                     Assert.Equal(number + " " + user.User_Name, opened);
                 }
+            }
+        }
+
+        [Fact]
+        public void CustomerDataShowsTheGroomAndTheBrideOfTheSelectedOrder()
+        {
+            using (var report = new OBLERIX.Software.MainBusiness.CameraControlBook.OrderReportFormMain())
+            {
+                report.Show();
+                DataGridView grid = Find<DataGridView>(report, "dgvData");
+                Wait(() => grid.Rows.Count > 1);
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == "26030100001").Cells["订单号"];
+                string guests = null;
+                Driving(() => Click(report, "btnCustomerData"),
+                    new Dictionary<string, Action<Form>> { { "AddingGuestsSuperSmallForm", f => guests = Find<Control>(f, "txtCus_Name1").Text + " " + Find<Control>(f, "txtCus_Name2").Text } });
+                Assert.Equal("张伟26030100001 王芳26030100001", guests);
             }
         }
     }

@@ -78,10 +78,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 						// Each number is expected to match a customer row. Rows[0] throws when
 						// none does.
 						DataTable dataTable = new BLL_ErpCustomer().GetList("Cus_CustomerNumber='" + cus_CustomerNumber.Trim().Replace("'","''") + "'","ID desc").Tables[0];
-						// Cus_Sex "0" fills the second column; any other value fills the first.
+						// A true Cus_Sex (女宾) fills the second column; false (男宾) fills the first.
 						// Fixed phone and wedding date are shared fields, so the last customer
 						// read wins.
-						if (dataTable.Rows[0]["Cus_Sex"].ToString() == "0")
+						if (Convert.ToBoolean(dataTable.Rows[0]["Cus_Sex"]))
 						{
 							this.txtCus_Name2.Text = dataTable.Rows[0]["Cus_Name"].ToString().Trim();
 							this.txtCus_Telephone2.Text = dataTable.Rows[0]["Cus_Telephone"].ToString().Trim();
