@@ -129,13 +129,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 new SqlParameter("@Number", ordNumber)).Tables[0];
             foreach (DataRow row in products.Rows)
             {
-                // The row gets its values before it is added: the screens' RowsAdded handlers read them (Mono raises
-                // RowsAdded before Rows.Add(values) fills the cells).
-                DataGridViewRow line = new DataGridViewRow();
-                line.CreateCells(dgvData_T, row["OPlist_ProdNumber"].ToString().Trim(), row["OPlist_ProdName"].ToString().Trim(), row["OPlist_Batch"].ToString().Trim(),
+                AddFilledRow(dgvData_T, row["OPlist_ProdNumber"].ToString().Trim(), row["OPlist_ProdName"].ToString().Trim(), row["OPlist_Batch"].ToString().Trim(),
                     row["OPlist_ProdSoldPrice"].ToString().Trim(), row["OPlist_ProdQuantity"].ToString().Trim(), Command_Validate.IsStrExpedited(row["OPlist_IsExpedited"]),
                     Command_Validate.DateTimeToString(row["OPlist_ExpeditedTime"], "yyyy-MM-dd"), row["OPlist_CostPrice"].ToString().Trim());
-                dgvData_T.Rows.Add(line);
             }
         }
 
@@ -147,11 +143,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 new SqlParameter("@Number", ordNumber)).Tables[0];
             foreach (DataRow row in services.Rows)
             {
-                DataGridViewRow line = new DataGridViewRow();
-                line.CreateCells(dgvData_H, row["Ws_ProdNumber"].ToString().Trim(), row["Ws_ProdName"].ToString().Trim(), row["Ws_ProdSoldPrice"].ToString().Trim(),
+                AddFilledRow(dgvData_H, row["Ws_ProdNumber"].ToString().Trim(), row["Ws_ProdName"].ToString().Trim(), row["Ws_ProdSoldPrice"].ToString().Trim(),
                     row["Ws_ProdQuantity"].ToString().Trim(), row["Ws_ProdCostPrice"].ToString().Trim());
-                dgvData_H.Rows.Add(line);
             }
+        }
+
+        /// <summary>
+        /// Adds a row that has its values before it is added: the screens' RowsAdded handlers read them (Mono raises
+        /// RowsAdded before Rows.Add(values) fills the cells).
+        /// </summary>
+        private static void AddFilledRow(DataGridView grid, params object[] values)
+        {
+            DataGridViewRow line = new DataGridViewRow();
+            line.CreateCells(grid, values);
+            grid.Rows.Add(line);
         }
 
         /// <summary>按客户编号取客人，找不到时为 null</summary>
