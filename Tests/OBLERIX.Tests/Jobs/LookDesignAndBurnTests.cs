@@ -61,16 +61,6 @@ namespace OBLERIX.Tests.Jobs
             Directory.Delete(@"\\127.0.0.1\" + share, true);
         }
 
-        private static DataGridViewRow OpenStageRow(Form stage)
-        {
-            stage.Show();
-            Application.DoEvents();
-            DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == Number);
-            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            return row;
-        }
-
         [Fact]
         public void LookingAtTheDesignsMarksTheOrderLookedAtByTheUserNow()
         {
@@ -83,10 +73,10 @@ namespace OBLERIX.Tests.Jobs
                 look.Close();
             }))
             {
-                OpenStageRow(stage);
+                OpenStageRow(stage, Number);
                 timer.Start();
                 Click(stage, "btnLookDesignVersion");
-                Assert.Equal("OK", OpenStageRow(stage).Cells["看设计状态"].Value.ToString());
+                Assert.Equal("OK", OpenStageRow(stage, Number).Cells["看设计状态"].Value.ToString());
                 stage.Close();
             }
 
@@ -104,7 +94,7 @@ namespace OBLERIX.Tests.Jobs
             List<string> before = Directory.Exists(discs) ? Directory.GetDirectories(discs).ToList() : new List<string>();
             using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.KepanFormMain())
             {
-                OpenStageRow(stage);
+                OpenStageRow(stage, Number);
                 Driving(() => Click(stage, "btnCDBurning"), new Dictionary<string, Action<Form>>
                 {
                     { "EngravedCDSmallForm", burn =>

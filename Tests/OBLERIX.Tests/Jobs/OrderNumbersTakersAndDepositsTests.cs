@@ -64,13 +64,7 @@ namespace OBLERIX.Tests.Jobs
             List<string> shown;
             using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
             {
-                form.Show();
-                Application.DoEvents();
-                Find<Control>(form, "txtCus_Name").Text = "孙丽";
-                Find<Control>(form, "txtCus_Telephone").Text = "13700137111";
-                Find<Control>(form, "txtOrdAmount").Text = "2000";
-                Find<Control>(form, "txtOrdPerson").Text = user.User_Name;
-                Find<Control>(form, "txtOrdPerson").Tag = user.User_EmployeeID + "|0";
+                ShowServiceOrder(form, user);
                 // 保存意向订单 twice: the taken number is refused, the second save is stored.
                 shown = Answering(() => { Find<Button>(form, "btnIntSave").PerformClick(); Find<Button>(form, "btnIntSave").PerformClick(); });
             }

@@ -41,20 +41,12 @@ namespace OBLERIX.Tests.Jobs
                 new SqlParameter("@n", Number), new SqlParameter("@v", Vice), new SqlParameter("@s", "海景"));
         }
 
-        private static DataGridViewRow OpenStageRow(Form stage)
-        {
-            stage.Show();
-            Application.DoEvents();
-            DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
-            return grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == Number);
-        }
-
         [Fact]
         public void ANewOrderIsListedByThePhotographyStageOfAWeddingStudioAsNotYetDone()
         {
             using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.PhotographedFormMain())
             {
-                DataGridViewRow row = OpenStageRow(stage);
+                DataGridViewRow row = OpenStageRow(stage, Number);
                 Assert.Equal("未拍", row.Cells["拍摄状态"].Value.ToString());
                 Assert.Equal("未修", row.Cells["初修状态"].Value.ToString());
                 Assert.Equal("未设计", row.Cells["设计状态"].Value.ToString());
@@ -108,7 +100,7 @@ namespace OBLERIX.Tests.Jobs
                 Assert.True(new PhotoImportExport(order, new BLL_ErpOrderDigital().GetModel("Ordv_ViceNumber", Vice)).ImportOriginalFilm(files.ToArray(), folder, "海景", null));
                 using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
                 {
-                    OpenStageRow(stage).Selected = true;
+                    OpenStageRow(stage, Number).Selected = true;
                     All(stage).OfType<Button>().First(b => b.Name == "btnStartFilmSelection").PerformClick();
                     Form window = Application.OpenForms.OfType<MainPhotoSelect>().SingleOrDefault();
                     Assert.True(window != null, string.Join(" / ", shown));

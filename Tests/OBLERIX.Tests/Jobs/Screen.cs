@@ -120,6 +120,29 @@ namespace OBLERIX.Tests.Jobs
             return shown;
         }
 
+        /// <summary>Shows 添加客人 of a service order filled in: 孙丽, her phone, an amount of 2000 and the taker.</summary>
+        public static void ShowServiceOrder(Form form, Model_ErpUser taker)
+        {
+            form.Show();
+            Application.DoEvents();
+            Find<Control>(form, "txtCus_Name").Text = "孙丽";
+            Find<Control>(form, "txtCus_Telephone").Text = "13700137111";
+            Find<Control>(form, "txtOrdAmount").Text = "2000";
+            Find<Control>(form, "txtOrdPerson").Text = taker.User_Name;
+            Find<Control>(form, "txtOrdPerson").Tag = taker.User_EmployeeID + "|0";
+        }
+
+        /// <summary>Shows a workflow stage's screen and makes the order's row of its list the current one.</summary>
+        public static DataGridViewRow OpenStageRow(Form stage, string number)
+        {
+            stage.Show();
+            Application.DoEvents();
+            DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == number);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return row;
+        }
+
         /// <summary>The file 上传 picks (Mono's own file dialog is left out).</summary>
         public static void Upload(Form entry, string file)
         {
