@@ -12,7 +12,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Staff pay: 计件提成's records with their names and pay, 工资 counting them, 奖罚 listing as it opens.
+    /// Staff pay: 计件提成's records with their names and pay, 工资 counting them and its 查看明细 opening 工资明细, 奖罚 listing as it opens.
     /// </summary>
     [Collection("WinForms")]
     public class StaffPayTests
@@ -57,6 +57,32 @@ namespace OBLERIX.Tests.Jobs
                 DataGridViewRow row = Find<DataGridView>(wages, "dgv").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
                 Assert.Equal("15.00", row.Cells["PieceCommission"].Value);
                 Assert.Equal("3,015.00", row.Cells["TotalWages"].Value);
+            }
+        }
+
+        [Fact]
+        public void ViewDetailsOpensThePickedEmployeesPieceRecordsAndWagesStaysOpen()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", admin.User_EmployeeID));
+            Assert.True(new BLL_ErpPieceCommissionRecords().Add(new Model_ErpPieceCommissionRecords
+            {
+                Pcr_OrderNumber = "26121400002", Pcr_DigitalDivision = admin.User_EmployeeID, Pcr_Date = DateTime.Today, Pcr_Quantity = 4
+            }));
+            using (var wages = new OBLERIX.Software.MainBusiness.FinancialManagement.Payroll.FrmAllWages())
+            {
+                wages.Show();
+                DataGridView grid = Find<DataGridView>(wages, "dgv");
+                DataGridViewRow picked = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
+                // Picked as a click on the name and then on the row header picks it.
+                grid.CurrentCell = picked.Cells["User_Name"];
+                picked.Selected = true;
+                DataGridViewRow detail = null;
+                List<string> shown = Driving(() => Click(wages, "btnViewDetails"),
+                    new Dictionary<string, Action<Form>> { { "FrmStatisticalInquiryPayroll", f => detail = All(f).OfType<DataGridView>().Single().Rows[0] } });
+                Assert.Equal(new[] { "FrmStatisticalInquiryPayroll" }, shown);
+                Assert.Equal("26121400002", detail.Cells["订单号"].Value);
+                Assert.Equal(4m, Convert.ToDecimal(detail.Cells["数量"].Value));
+                Assert.True(wages.Visible && !wages.IsDisposed);
             }
         }
 

@@ -1744,15 +1744,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                     }
                 }
 
-                User_EmployeeID = dgv.CurrentRow.Cells["User_EmployeeID"].Value.ToString();
-
-
-                // The employee and range are kept in public fields, presumably so the caller can
-                // read them after Close.
-                TimeStart = Convert.ToDateTime(txtTimeStart.Text.Trim()).ToString("yyyy-MM-dd");
-                TimeEnd = Convert.ToDateTime(txtTimeEnd.Text.Trim()).ToString("yyyy-MM-dd");
-
-                this.Close();
+                OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryPayroll frmwages = new OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryPayroll();//工资明细
+                frmwages.User_EmployeeID = dgv.CurrentRow.Cells["User_EmployeeID"].Value.ToString();
+                frmwages.TimeStart = Convert.ToDateTime(txtTimeStart.Text.Trim()).ToString("yyyy-MM-dd");
+                frmwages.TimeEnd = Convert.ToDateTime(txtTimeEnd.Text.Trim()).ToString("yyyy-MM-dd");
+                frmwages.ShowDialog();
             }
             catch (Exception ex)
             {
