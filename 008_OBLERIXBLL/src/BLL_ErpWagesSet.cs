@@ -46,7 +46,7 @@ namespace OBLERIX.BLL
         /// <summary>
         /// 得到工资记录、获取相关订单记录(条件不带where、不以and开头)
         /// </summary>
-        public DataSet View_OrdersWagePaymentRecords(string StrWhere) { return dal.Vw_OrdersWagePaymentRecords(StrWhere); }
+        public DataSet View_OrdersWagePaymentRecords(string StrWhere) { return new DAL_ErpOrder().GetView_Custom("Vw_OrdersWagePaymentRecords", StrWhere, "id desc, Pay_OrdNumber desc"); }
 
         /// <summary>
         ///  得到工资记录、获取下单信息

@@ -32,6 +32,9 @@ namespace OBLERIX.Tests.Jobs
             SQLHelper.ExecuteSql("insert into tb_ErpWageCommissionSet (Wcs_TypeCode, Wcs_TypeName, Wcs_Percentage) values (@c, '修片', 5)", new SqlParameter("@c", retouch));
             SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", admin.User_EmployeeID));
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class) values ('26121400001', '0', '1')");
+            // A deposit the employee took: 工资 reads its Pay_CustomNumber.
+            SQLHelper.ExecuteSql("insert into tb_ErpPayment (Pay_OrdNumber, Pay_AmountOf, Pay_OpenSingle, Pay_CreateDatetime) values ('26121400001', 500, @e, @d)",
+                new SqlParameter("@e", admin.User_EmployeeID), new SqlParameter("@d", DateTime.Now));
             // What 计件提成's entry stores: the codes of the worker, the content and the entering user.
             Assert.True(new BLL_ErpPieceCommissionRecords().Add(new Model_ErpPieceCommissionRecords
             {
