@@ -185,9 +185,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // the chosen record after its text is set.
                             txtCus_Name2.Tag = dt.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                             txtCus_Name2.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
-                            // A stored sex of "0" ticks the first radio button; any other value,
-                            // including empty, ticks the second.
-                            if (dt.Rows[0]["Cus_Sex"].ToString().Trim() == "0")
+                            // A false Cus_Sex (男) ticks the first radio button, a true one (女)
+                            // the second.
+                            if (!Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                             {
                                 rdoCus_Sex2_1.Checked = true;
                             }

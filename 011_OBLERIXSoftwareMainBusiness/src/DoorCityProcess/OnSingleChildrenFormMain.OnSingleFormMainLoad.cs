@@ -11,7 +11,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
     public partial class OnSingleChildrenFormMain : OBLERIX.Software.UI.DoorCityProcess.OnSingleChildrenFormMain
     {
         /// <summary>
-        /// 载入已有的儿童订单：订单资料、套系、会员卡、景点、商品、服务、宝宝（订单客人中服务类型含 Baby 的那位）、
+        /// 载入已有的儿童订单：订单资料、套系、会员卡、景点、商品、服务、宝宝（订单客人中客户类型为儿童的那位）、
         /// 家长与亲友（其余客人，列在亲友表格中，第一位为主联系人）与喜爱风格。
         /// 做法同写真开单；已开始拍摄时（管理员除外）套系、价格、景点、商品与服务不能再改。
         /// </summary>
@@ -48,7 +48,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     continue;
                 }
-                if (customer["Cus_ServiceType"].ToString().IndexOf("Baby") != -1 && txtCus_Name2.Tag == null)
+                if (customer["Cus_Type"].ToString().Trim() == "儿童" && txtCus_Name2.Tag == null)
                 {
                     txtCus_Name2.Tag = customer["Cus_CustomerNumber"].ToString().Trim();
                     txtCus_Name2.Text = customer["Cus_Name"].ToString().Trim();

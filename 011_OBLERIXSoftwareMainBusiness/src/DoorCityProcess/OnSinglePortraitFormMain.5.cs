@@ -615,9 +615,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     txtCus_QQ.Text = dt.Rows[0]["Cus_QQ"].ToString().Trim();
                     txtMicroSignal.Text = dt.Rows[0]["Cus_MicroSignal"].ToString().Trim();
 
-                    // Sex "0" selects the first radio button. Any other value, including empty,
-                    // selects the second.
-                    if (dt.Rows[0]["Cus_Sex"].ToString().Trim() == "0")
+                    // A false Cus_Sex (男) selects the first radio button, a true one (女) the second.
+                    if (!Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                     {
                         rdoCus_Sex1_1.Checked = true;
                     }

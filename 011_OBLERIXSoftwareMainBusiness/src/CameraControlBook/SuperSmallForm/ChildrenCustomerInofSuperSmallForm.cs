@@ -137,18 +137,17 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                 dvc.Value = tbl.Rows[0]["Cus_Name"].ToString().Trim();
                 dvr.Cells.Add(dvc);
                 dvc = new DataGridViewTextBoxCell();
-                dvc.Value = tbl.Rows[0]["Cus_QQ"].ToString().Trim();
+                dvc.Value = tbl.Rows[0]["Cus_Telephone"].ToString().Trim();
                 dvr.Cells.Add(dvc);
                 dvc = new DataGridViewTextBoxCell();
-                dvc.Value = tbl.Rows[0]["Cus_Telephone"].ToString().Trim();
+                dvc.Value = tbl.Rows[0]["Cus_QQ"].ToString().Trim();
                 dvr.Cells.Add(dvc);
                 dvc = new DataGridViewTextBoxCell();
                 dvc.Value = tbl.Rows[0]["Cus_MicroSignal"].ToString().Trim();
                 dvr.Cells.Add(dvc);
                 dvc = new DataGridViewTextBoxCell();
-                // Here the raw value is compared with "0" for male, unlike the boolean conversion
-                // used for the child.
-                dvc.Value = tbl.Rows[0]["Cus_Sex"].ToString().Trim() == "0" ? "男" : "女";
+                // Cus_Sex false means male, true means female, as for the child.
+                dvc.Value = !Convert.ToBoolean(tbl.Rows[0]["Cus_Sex"]) ? "男" : "女";
                 dvr.Cells.Add(dvc);
                 dvc = new DataGridViewTextBoxCell();
                 dvc.Value = tbl.Rows[0]["Cus_Region"].ToString().Trim();

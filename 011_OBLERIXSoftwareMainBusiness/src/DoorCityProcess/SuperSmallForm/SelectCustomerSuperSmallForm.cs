@@ -83,9 +83,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                 dgvrow.Cells.Add(dgviewcell);
 
                                 dgviewcell = new DataGridViewTextBoxCell();
-                                // Cus_Sex "0" shows as 男; any other value, including empty, shows
-                                // as 女.
-                                dgviewcell.Value = dt.Rows[0]["Cus_Sex"].ToString().Trim() == "0" ? "男" : "女";
+                                // A false Cus_Sex shows as 男 and a true one as 女.
+                                dgviewcell.Value = !Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]) ? "男" : "女";
                                 dgvrow.Cells.Add(dgviewcell);
 
                                 dgviewcell = new DataGridViewTextBoxCell();

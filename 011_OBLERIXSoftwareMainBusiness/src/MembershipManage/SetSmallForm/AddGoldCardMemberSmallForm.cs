@@ -162,7 +162,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         {
                             txtCradName.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
                             txtTelephone.Text = mobileStr;
-                            if (dt.Rows[0]["Cus_Sex"].ToString().Trim() == "0")
+                            if (!Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                             {
                                 rdoCus_Sex2_1.Checked = true;
                             }

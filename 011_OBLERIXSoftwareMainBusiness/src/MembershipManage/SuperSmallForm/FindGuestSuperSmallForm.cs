@@ -65,9 +65,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     if (dt.Rows.Count > 0)
                     {
                         txtName.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
-                        // Any sex code other than "0" is shown as female, including an empty
-                        // value.
-                        txtSex.Text = dt.Rows[0]["Cus_Sex"].ToString().Trim() == "0" ? "男" : "女"; ;
+                        // A false Cus_Sex is shown as 男 and a true one as 女.
+                        txtSex.Text = !Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]) ? "男" : "女"; ;
                         txtTelephone.Text = dt.Rows[0]["Cus_Telephone"].ToString().Trim();
                         // An empty birthday stays blank; otherwise it is parsed and shown as
                         // yyyy-MM-dd.
