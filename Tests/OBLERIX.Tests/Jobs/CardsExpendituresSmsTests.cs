@@ -76,7 +76,10 @@ namespace OBLERIX.Tests.Jobs
                 Find<Control>(open, "txtCradNO").Text = "VIP0001";
                 Find<Control>(open, "txtCradName").Text = "林小雨";
                 Find<Control>(open, "txtTelephone").Text = "13800138000";
+                Find<RadioButton>(open, "rdoCus_Sex2_2").Checked = true;
                 Assert.Contains("保存成功", WhileAnswering<Form>(() => Find<Button>(open, "btnSave").PerformClick()).Single());
+                // 女 is saved as Cus_Sex true, as every screen reads it.
+                Assert.True(Convert.ToBoolean(OBLERIX.Helper.SQLHelper.GetSingle("select Cus_Sex from tb_ErpCustomer where Cus_Telephone = '13800138000'")));
 
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal("VIP0001", row.Cells["卡号"].Value);

@@ -275,7 +275,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             Model_ErpCustomer ctm = new Model_ErpCustomer();
                             ctm.Cus_CustomerNumber = CustomerNumber;
                             ctm.Cus_Name = txtCradName.Text.Trim();
-                            ctm.Cus_Sex = rdoCus_Sex2_1.Checked;
+                            ctm.Cus_Sex = rdoCus_Sex2_2.Checked;
                             ctm.Cus_Type = "意向客户";
                             ctm.Cus_Telephone = mobileStr ;
                             ctm.Cus_QQ = txtQQ.Text.Trim();
