@@ -2962,6 +2962,10 @@ CREATE FUNCTION dbo.fn_GetOrderCompletedStatus(@ordNumber nvarchar(100)) RETURNS
 GO
 CREATE FUNCTION dbo.fn_GetOrderPickupDate(@ordNumber nvarchar(100)) RETURNS datetime AS BEGIN RETURN ((SELECT MIN(dbo.fn_CheckDateTime(ISNULL(OPlist_ReservationTakeTime, OPlist_ExpeditedTime))) FROM tb_ErpOrderProductList WHERE OPlist_OrderNumber = @ordNumber AND OPlist_Type = '2')) END
 GO
+-- A sub-order's shooting state from all its sights (tb_ErpOrdersPhotography): 'OK' only when every sight is shot; the
+-- sights' state where they all have one, else 拍摄中
+CREATE FUNCTION dbo.fn_GetOrderPhotographyStatus(@viceNumber nvarchar(100)) RETURNS nvarchar(10) AS BEGIN RETURN ((SELECT dbo.fn_CheckOrderPhotographyStatus(CASE WHEN MIN(Ordpg_PhotographyStatus) <> MAX(Ordpg_PhotographyStatus) THEN '2' ELSE MIN(Ordpg_PhotographyStatus) END) FROM tb_ErpOrdersPhotography WHERE Ordpg_ViceNumber = @viceNumber)) END
+GO
 -- Pieces of a product already sold on orders and not yet picked up
 CREATE FUNCTION dbo.fn_GetProductListPreSaleQuantity(@prodNumber nvarchar(100)) RETURNS int AS BEGIN RETURN (COALESCE((SELECT SUM(CAST(OPlist_ProdQuantity AS int)) FROM tb_ErpOrderProductList WHERE OPlist_ProdNumber = @prodNumber AND (OPlist_PickupStatus IS NULL OR OPlist_PickupStatus = '0')), 0)) END
 GO
@@ -3451,8 +3455,8 @@ SELECT o.ID AS [ID],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件时间],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件日期],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [商品取件日期],
-	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍摄状态],
-	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍照状态],
+	dbo.fn_GetOrderPhotographyStatus(d.Ordv_ViceNumber) AS [拍摄状态],
+	dbo.fn_GetOrderPhotographyStatus(d.Ordv_ViceNumber) AS [拍照状态],
 	p.OrdPg_PhotographyStatus AS [拍照状态Int],
 	p.Ordpg_Sights AS [拍摄名称],
 	p.Ordpg_Sights AS [订单拍摄名称],
@@ -3999,8 +4003,8 @@ SELECT d.ID AS [ID],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件时间],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [取件日期],
 	dbo.fn_GetOrderPickupDate(o.Ord_Number) AS [商品取件日期],
-	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍摄状态],
-	dbo.fn_CheckOrderPhotographyStatus(p.OrdPg_PhotographyStatus) AS [拍照状态],
+	dbo.fn_GetOrderPhotographyStatus(d.Ordv_ViceNumber) AS [拍摄状态],
+	dbo.fn_GetOrderPhotographyStatus(d.Ordv_ViceNumber) AS [拍照状态],
 	p.OrdPg_PhotographyStatus AS [拍照状态Int],
 	p.Ordpg_Sights AS [拍摄名称],
 	p.Ordpg_Sights AS [订单拍摄名称],

@@ -41,6 +41,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoNo = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.rdoNo1 = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.rdoOK = new OBLERIX.ComponentLibrary.RadioButtonEx();
+            this.rdoAllOK = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.rdoYes1 = new OBLERIX.ComponentLibrary.RadioButtonEx();
             this.btnOK = new OBLERIX.ComponentLibrary.ButtonEx();
             this.btnCancel = new OBLERIX.ComponentLibrary.ButtonEx();
@@ -149,6 +150,14 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             this.rdoOK.TabIndex = 8;
             this.rdoOK.Text = "拍摄完成";
             // 
+            // rdoAllOK
+            // 
+            this.rdoAllOK.Location = new System.Drawing.Point(248, 6);
+            this.rdoAllOK.Name = "rdoAllOK";
+            this.rdoAllOK.Size = new System.Drawing.Size(110, 24);
+            this.rdoAllOK.TabIndex = 14;
+            this.rdoAllOK.Text = "全部拍完";
+            // 
             // rdoYes1
             // 
             this.rdoYes1.Location = new System.Drawing.Point(8, 6);
@@ -179,6 +188,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
             // 
             this.plRadioGroup1.Controls.Add(this.rdoNo);
             this.plRadioGroup1.Controls.Add(this.rdoOK);
+            this.plRadioGroup1.Controls.Add(this.rdoAllOK);
             this.plRadioGroup1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.plRadioGroup1.Location = new System.Drawing.Point(8, 142);
@@ -264,6 +274,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SuperSmallForm
         protected OBLERIX.ComponentLibrary.RadioButtonEx rdoNo;
         protected OBLERIX.ComponentLibrary.RadioButtonEx rdoNo1;
         protected OBLERIX.ComponentLibrary.RadioButtonEx rdoOK;
+        protected OBLERIX.ComponentLibrary.RadioButtonEx rdoAllOK;
         protected OBLERIX.ComponentLibrary.RadioButtonEx rdoYes1;
         protected OBLERIX.ComponentLibrary.ButtonEx btnOK;
         protected OBLERIX.ComponentLibrary.ButtonEx btnCancel;
