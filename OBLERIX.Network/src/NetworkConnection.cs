@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.IO;
 
 namespace OBLERIX.Network
 {
@@ -15,7 +16,7 @@ namespace OBLERIX.Network
         /// <param name="path">共享路径, 如 \\服务器</param>
         /// <param name="userName">用户名</param>
         /// <param name="passWord">密码</param>
-        /// <returns>命令的输出(成功时含 "成功" 或 "successfully"); 命令无法执行时返回 "错误:" 开头的信息</returns>
+        /// <returns>命令的输出(成功时含 "成功" 或 "successfully"); 命令无法执行时直接访问共享路径, 能访问时返回 "命令成功完成。", 否则返回 "错误:" 开头的信息</returns>
         public static string StaticComdConnect(string path, string userName, string passWord)
         {
             try
@@ -36,8 +37,8 @@ namespace OBLERIX.Network
             }
             catch (Win32Exception ex)
             {
-                // 本机没有 cmd/net 命令(非Windows系统), 无法连接共享
-                return "错误:" + ex.Message;
+                // 本机没有 cmd/net 命令(非Windows系统): 直接访问共享路径(末尾加 \, Mono 只认 \\服务器\ 形式的 UNC 路径)
+                return Directory.Exists(path + "\\") ? "命令成功完成。" : "错误:" + ex.Message;
             }
         }
     }

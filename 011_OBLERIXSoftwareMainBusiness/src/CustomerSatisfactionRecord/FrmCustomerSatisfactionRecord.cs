@@ -87,6 +87,8 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
         /// <param name="e"></param>
         protected override void FrmCustomerSatisfactionRecord_Load(object sender, EventArgs e)
         {
+            // tabPage4 is never shown on this form; detached first, it leaves the tab empty, so the first page attached is shown.
+            tabPage4.Parent = null;
             for (int i = 0; i < Versions.Count; i++)
             {
                 BusinessType vtype = Versions[i];
@@ -109,8 +111,6 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                     this.BindXz();
                 }
             }
-            // tabPage4 is always detached after the loop, so it is never shown on this form.
-            tabPage4.Parent = null;
         }
         // 婚纱绑定订单
         public void BindHS()

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OBLERIX.Helper;
+using OBLERIX.Model;
+using OBLERIX.Software.MainBusiness.EnumPermissions;
+using Xunit;
+using static OBLERIX.Tests.Jobs.Screen;
+
+namespace OBLERIX.Tests.Jobs
+{
+    /// <summary>
+    /// 登录设置's 共享测试 reaches the studio server's share where net use can't run; 客户满意度记录 shows its 婚纱 page as it opens.
+    /// </summary>
+    [Collection("WinForms")]
+    public class ShareTestAndSurveyTests
+    {
+        [Fact]
+        public void ShareTestPassesForTheStudioShareAndFailsForAHostWithout()
+        {
+            // The studio share as the start makes it (stubs/StudioShare): \\127.0.0.1\ShareDirectory$ is /127.0.0.1/ShareDirectory$ here.
+            Directory.CreateDirectory(@"\\127.0.0.1\ShareDirectory$");
+            using (var server = new StudioServerStandIn.StudioServer(new StudioServerStandIn.StudioServerSettings { Port = 0 }))
+            {
+                server.Start();
+                // localhost reaches the same studio server, but no share folder stands for it.
+                foreach (string host in new[] { "localhost", "127.0.0.1" })
+                {
+                    using (var settings = new OBLERIX.Software.PhotoStudio.frmLoginSettings())
+                    {
+                        settings.Show();
+                        Find<Control>(settings, "TxtHostName").Text = host;
+                        Find<Control>(settings, "TxtHostPort").Text = server.Port.ToString();
+                        Find<CheckBox>(settings, "CbxTestshareddirectory").Checked = true;
+                        List<string> shown = Driving(() => Click(settings, "BtnEnter"), new Dictionary<string, Action<Form>>());
+                        // The studio server was reached (the window closes), so the share was tested.
+                        Assert.False(settings.Visible);
+                        Assert.Equal(host == "localhost", shown.Any(s => s.Contains("服务器共享连接测试失败")));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void SurveyRecordShowsTheWeddingSurveysAsItOpens()
+        {
+            LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.旗舰版 });
+            // A wedding order as 婚纱开单 writes it, with its 总体满意度 as 回访 saves it.
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesPrice, Ord_CreateDatetime) values ('26050100001', '0', '1', 0, GETDATE())");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values ('26050100001', '26050100001_001', 0)");
+            SQLHelper.ExecuteSql("insert into tb_ErpClientSatisfaction (Csf_OrdersNumber, Csf_OrdersViceNumber, Csf_OrderSatisfaction) values ('26050100001', '26050100001_001', '满意')");
+            using (var record = new OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord.FrmCustomerSatisfactionRecord())
+            {
+                record.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(record, "dgv");
+                Assert.Equal("tabPage1", Find<TabControl>(record, "tab").SelectedTab.Name);
+                Assert.True(grid.Visible);
+                Assert.Equal("满意", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Csf_OrderSatisfaction"].Value);
+            }
+        }
+    }
+}
