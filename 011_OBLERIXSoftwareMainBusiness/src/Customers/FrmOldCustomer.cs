@@ -508,6 +508,8 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
         protected override void FrmOldCustomer_Load(object sender, EventArgs e)
         {
+            // tabPage4 is never shown here; detached first, it leaves the tab empty, so the first page attached is shown.
+            this.tabPage4.Parent = null;
             foreach (OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType type in this.Versions)
             {
                 if (type.ToString() == OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版.ToString())
@@ -528,7 +530,6 @@ namespace OBLERIX.Software.MainBusiness.Customers
             }
             this.BindFw();
             this.tabPage5.Parent = this.tab;
-            this.tabPage4.Parent = null;
             this.GetCus_Grade();
         }
 

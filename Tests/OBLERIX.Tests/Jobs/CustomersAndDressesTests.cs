@@ -71,6 +71,22 @@ namespace OBLERIX.Tests.Jobs
             }
         }
 
+        [Fact]
+        public void TheCustomerScreensShowTheirFirstPageAsTheyOpen()
+        {
+            foreach (Form screen in new Form[] { new OBLERIX.Software.MainBusiness.Customers.IntentionCustomer.FrmIntentionCustomer(), new OBLERIX.Software.MainBusiness.Customers.FrmOldCustomer() })
+            {
+                using (screen)
+                {
+                    screen.Show();
+                    Application.DoEvents();
+                    TabPage first = ((TabControl)Find(screen, "tab")).SelectedTab;
+                    Assert.Equal("tabPage1", first.Name);
+                    Assert.True(first.Visible, screen.Name);
+                }
+            }
+        }
+
         /// <summary>Enters one dress into the catalogue the rental screens read; returns its number.</summary>
         private static string EnterDress(string name)
         {

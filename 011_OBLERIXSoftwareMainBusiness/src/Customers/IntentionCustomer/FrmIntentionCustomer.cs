@@ -107,6 +107,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void FrmIntentionCustomer_Load(object sender, EventArgs e)
         {
+            // tabPage4 is never shown here; detached first, it leaves the tab empty, so the first page attached is shown.
+            tabPage4.Parent = null;
             for (int i = 0; i < Versions.Count; i++)
             {
                 BusinessType bt = Versions[i];
@@ -131,7 +133,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             }
             BindFw();
             tabPage5.Parent = tab;
-            tabPage4.Parent = null;
             GetCus_Grade();
         }
 
