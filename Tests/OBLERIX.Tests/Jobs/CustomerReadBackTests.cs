@@ -59,10 +59,7 @@ namespace OBLERIX.Tests.Jobs
         {
             using (var report = new OBLERIX.Software.MainBusiness.CameraControlBook.OrderReportFormMain())
             {
-                report.Show();
-                DataGridView grid = Find<DataGridView>(report, "dgvData");
-                Wait(() => grid.Rows.Count > 0);
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == Order).Cells["订单号"];
+                OpenStageRow(report, Order);
                 Assert.Contains(dialog, Driving(() => Click(report, button), new Dictionary<string, Action<Form>> { { dialog, read } }));
             }
         }

@@ -44,12 +44,9 @@ namespace OBLERIX.Tests.Jobs
         {
             using (var report = new OBLERIX.Software.MainBusiness.CameraControlBook.OrderReportFormMain())
             {
-                report.Show();
-                DataGridView grid = Find<DataGridView>(report, "dgvData");
-                Wait(() => grid.Rows.Count > 1);
                 foreach (string number in new[] { "26030100002", "26030100001" })
                 {
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == number).Cells["订单号"];
+                    OpenStageRow(report, number);
                     string opened = null;
                     List<string> shown = Driving(() => Click(report, "btnReservation"),
                         new Dictionary<string, Action<Form>> { { "OnSingleWeddingFormMain", f => opened = Find<Control>(f, "txtOrderNumber").Text + " " + Find<Control>(f, "txtOrdersPerson").Text } });
@@ -64,10 +61,7 @@ namespace OBLERIX.Tests.Jobs
         {
             using (var report = new OBLERIX.Software.MainBusiness.CameraControlBook.OrderReportFormMain())
             {
-                report.Show();
-                DataGridView grid = Find<DataGridView>(report, "dgvData");
-                Wait(() => grid.Rows.Count > 1);
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == "26030100001").Cells["订单号"];
+                OpenStageRow(report, "26030100001");
                 string guests = null;
                 Driving(() => Click(report, "btnCustomerData"),
                     new Dictionary<string, Action<Form>> { { "AddingGuestsSuperSmallForm", f => guests = Find<Control>(f, "txtCus_Name1").Text + " " + Find<Control>(f, "txtCus_Name2").Text } });

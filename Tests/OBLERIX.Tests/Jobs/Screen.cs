@@ -132,12 +132,13 @@ namespace OBLERIX.Tests.Jobs
             Find<Control>(form, "txtOrdPerson").Tag = taker.User_EmployeeID + "|0";
         }
 
-        /// <summary>Shows a workflow stage's screen and makes the order's row of its list the current one.</summary>
+        /// <summary>Shows a screen listing orders (a workflow stage, 订单报表) and, once the order is listed, makes its row the current one.</summary>
         public static DataGridViewRow OpenStageRow(Form stage, string number)
         {
             stage.Show();
             Application.DoEvents();
             DataGridView grid = All(stage).OfType<DataGridView>().First(g => g.Name == "dgvData");
+            Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells["Ord_Number"].Value.ToString() == number));
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Ord_Number"].Value.ToString() == number);
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             return row;
