@@ -49,8 +49,9 @@ namespace OBLERIX.ComponentLibrary
             set
             {
                 // An empty value skips DetectedDate and leaves CurrentYear unchanged; the box text
-                // itself is rewritten only when the year is raised to 1753.
+                // is rewritten again when the year is raised to 1753.
                 this._strdatevalue = value;
+                this.txtYearValue.Text = this._strdatevalue;
                 if (this._strdatevalue != "")
                 {
                     DetectedDate(this._strdatevalue);
@@ -401,11 +402,11 @@ namespace OBLERIX.ComponentLibrary
         private void DetectedDate(string DateValue)
         {
             // The "0000" mask with a blank prompt leaves fewer than four characters after trimming
-            // when entry is partial; any such value falls back to the current year. "1700" becomes
-            // 1753 and the box is rewritten; "2020" only sets CurrentYear.
-            if (DateValue.Trim().Length == 4)
+            // when entry is partial; any such value, or one that is not a number, falls back to the
+            // current year. "1700" becomes 1753 and the box is rewritten; "2020" only sets CurrentYear.
+            int Year;
+            if (DateValue.Trim().Length == 4 && int.TryParse(DateValue.Trim(), out Year))
             {
-                int Year = Convert.ToInt32(DateValue);
                 if (Year < 1753)
                 {
                       CurrentYear = 1753;
