@@ -915,11 +915,12 @@ namespace OBLERIX.ComponentLibrary
                     this.CurrentYear = SDateTime.Now.Year;
                     this.CurrentMonth = SDateTime.Now.Month;
                 }
-                if (OldYear != CurrentYear)
+                if (OldYear != CurrentYear || CurrentType == EnumType.enumYear)
                 {
                     tblPanelMonth.Controls.Clear();
                     PaintingCharts_Month();
                 }
+                CurrentType = EnumType.enumMonth;
             }
     
             // Brings the month grid back over the year grid, and the whole control over its
