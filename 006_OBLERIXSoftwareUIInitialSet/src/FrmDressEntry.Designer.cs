@@ -31,8 +31,6 @@ namespace OBLERIX.Software.UI.InitialSet
             this.btnAddFd_PlacedArea.Click += new System.EventHandler(this.btnAddFd_PlacedArea_Click);
             this.btnRefreshFd_PlacedArea.Click += new System.EventHandler(this.btnRefreshFd_PlacedArea_Click);
 
-            this.Load += new System.EventHandler(this.FrmDressEntry_Load);
-
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
 
             this.txtFd_Quantity.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFd_Quantity_KeyPress);
