@@ -274,7 +274,7 @@ namespace OBLERIX.Software.UI.InitialSet
             this.txtDeputyPhotography.EmptyTextTip = null;
             this.txtDeputyPhotography.EmptyTextTipColor = System.Drawing.Color.DarkGray;
             this.txtDeputyPhotography.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.txtDeputyPhotography.Location = new System.Drawing.Point(112, 296);
+            this.txtDeputyPhotography.Location = new System.Drawing.Point(473, 89);
             this.txtDeputyPhotography.Name = "txtDeputyPhotography";
             this.txtDeputyPhotography.Size = new System.Drawing.Size(174, 23);
             this.txtDeputyPhotography.TabIndex = 6;
@@ -297,7 +297,7 @@ namespace OBLERIX.Software.UI.InitialSet
             this.txtMainPhotography.EmptyTextTip = null;
             this.txtMainPhotography.EmptyTextTipColor = System.Drawing.Color.DarkGray;
             this.txtMainPhotography.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.txtMainPhotography.Location = new System.Drawing.Point(114, 252);
+            this.txtMainPhotography.Location = new System.Drawing.Point(473, 45);
             this.txtMainPhotography.Name = "txtMainPhotography";
             this.txtMainPhotography.Size = new System.Drawing.Size(174, 23);
             this.txtMainPhotography.TabIndex = 5;
@@ -342,7 +342,7 @@ namespace OBLERIX.Software.UI.InitialSet
             this.txtCp_DeputyStoreProportion.EmptyTextTip = null;
             this.txtCp_DeputyStoreProportion.EmptyTextTipColor = System.Drawing.Color.DarkGray;
             this.txtCp_DeputyStoreProportion.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.txtCp_DeputyStoreProportion.Location = new System.Drawing.Point(473, 89);
+            this.txtCp_DeputyStoreProportion.Location = new System.Drawing.Point(112, 296);
             this.txtCp_DeputyStoreProportion.Name = "txtCp_DeputyStoreProportion";
             this.txtCp_DeputyStoreProportion.Size = new System.Drawing.Size(174, 23);
             this.txtCp_DeputyStoreProportion.TabIndex = 4;
@@ -365,7 +365,7 @@ namespace OBLERIX.Software.UI.InitialSet
             this.txtCp_MainStoreProportion.EmptyTextTip = null;
             this.txtCp_MainStoreProportion.EmptyTextTipColor = System.Drawing.Color.DarkGray;
             this.txtCp_MainStoreProportion.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.txtCp_MainStoreProportion.Location = new System.Drawing.Point(473, 45);
+            this.txtCp_MainStoreProportion.Location = new System.Drawing.Point(114, 252);
             this.txtCp_MainStoreProportion.Name = "txtCp_MainStoreProportion";
             this.txtCp_MainStoreProportion.Size = new System.Drawing.Size(174, 23);
             this.txtCp_MainStoreProportion.TabIndex = 3;
