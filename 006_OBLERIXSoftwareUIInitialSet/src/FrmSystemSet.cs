@@ -129,9 +129,9 @@ namespace OBLERIX.Software.UI.InitialSet
         /// <param name="e"></param>
         private void trvSystemSet_DrawNode(object sender, DrawTreeNodeEventArgs e)
         {
-            // DrawDefault is true on every path, so the default rendering is also requested for
-            // selected nodes.
-            e.DrawDefault = true;
+            // DrawDefault is set only for unselected nodes, so selected nodes are drawn by this
+            // handler alone.
+            e.DrawDefault = false;
             if ((e.State & TreeNodeStates.Selected) != 0)
             {
                 e.Graphics.FillRectangle(Brushes.DarkBlue, e.Node.Bounds);
