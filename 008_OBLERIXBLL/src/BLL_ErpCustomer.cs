@@ -154,7 +154,7 @@ namespace OBLERIX.BLL
             {
                 if (StrWhere.Trim() != "")
                 {
-                    StrWhere = StrWhere + " or Cus_Telephone like '%" + Telephone + "%'";
+                    StrWhere = " (" + StrWhere + " or Cus_Telephone like '%" + Telephone + "%') ";
                 }
                 else
                 {
@@ -773,7 +773,7 @@ namespace OBLERIX.BLL
                 arryData.Add(d);
             }
            
-            return new Result<List<dynamic>> { Status = false, StatusCode = -1, StatusMsg = "未查询到数据，请核实数据是否正确", Data = arryData };
+            return arryData.Count > 0 ? new Result<List<dynamic>> { Status = true, StatusCode = 1, StatusMsg = "成功", Data = arryData } : new Result<List<dynamic>> { Status = false, StatusCode = -1, StatusMsg = "未查询到数据，请核实数据是否正确", Data = arryData };
         }
 
         /// <summary>
@@ -786,7 +786,7 @@ namespace OBLERIX.BLL
             if (!string.IsNullOrEmpty(searchText))
             {
                 searchText = SqlEscape(searchText);
-                string strWhere = "  (GP_OrderNumber like '%" + searchText + "%' OR Ord_SinceOrderNumber like '%" + searchText + "%' OR Cus_Name like '%" + searchText + "%' and Cus_Telephone like '%" + searchText + "%' OR Cus_Name_py like '%" + searchText + "%')";
+                string strWhere = "  (GP_OrderNumber like '%" + searchText + "%' OR Ord_SinceOrderNumber like '%" + searchText + "%' OR Cus_Name like '%" + searchText + "%' OR Cus_Telephone like '%" + searchText + "%' OR Cus_Name_py like '%" + searchText + "%')";
                 string sql = " select GP_OrderNumber,cus_Name,ord_type from tempTB_AggregationCustomer ";
 
 
