@@ -175,8 +175,8 @@ namespace OBLERIX.BLL
                     bool isInsert = true;
                     for (int j = 0; j < newCtmList.Count; j++)
                     {
-                        // This comparison is not trimmed, unlike the child and main matches above.
-                        if (existCtmList[i].GM_CustomerID == newCtmList[j].Cus_CustomerNumber)
+                        // This comparison is trimmed, like the child and main matches above.
+                        if (existCtmList[i].GM_CustomerID.Trim() == newCtmList[j].Cus_CustomerNumber)
                         {
                             model = existCtmList[i];
 
