@@ -182,7 +182,7 @@ namespace OBLERIX.BLL
                 {
                     //发送sms短信
                     Model.SMSParameters smsP = new SMSParameters();
-                    smsP.OrderNumber = oddnumber;
+                    smsP.OrderNumber = model.Hct_Oddnumber;
                     smsP.IsHospitalTrackingSystem = true;
                     // An SMS failure is swallowed so that it never stops the record from being
                     // saved.
@@ -235,7 +235,7 @@ namespace OBLERIX.BLL
             model.Hct_Retail = orderDynamic.Hct_Retail; //门市人员
             model.Hct_SingleHospital = orderDynamic.Hct_SingleHospital; //来单医院
             // The pregnancy day count is converted to an integer for both birthday types.
-            model.Hct_PregnantDay = Convert.ToInt32(orderDynamic.Hct_PregnantDay); //怀孕天数
+            model.Hct_PregnantDay = string.IsNullOrEmpty(Convert.ToString(orderDynamic.Hct_PregnantDay)) ? 0 : Convert.ToInt32(orderDynamic.Hct_PregnantDay); //怀孕天数
             model.Hct_CustomerRegions = orderDynamic.Hct_CustomerRegions; //所在区域
             model.Hct_QQ = orderDynamic.Hct_QQ; //QQ
             model.Hct_Remarks = orderDynamic.Hct_Remarks; //备注
