@@ -197,7 +197,7 @@ namespace OBLERIX.BLL
                                 }
                                 int dayTemp1 = 0;
                                 int dayTemp = System.Convert.ToInt32(hrsTable.Rows[0]["Hrs_RemindDays"].ToString());
-                                dayTemp1 = dayTemp - System.Convert.ToInt32(reminderDays);
+                                dayTemp1 = dayTemp + System.Convert.ToInt32(reminderDays);
                                 if (!string.IsNullOrEmpty(whereClient))
                                 {
                                     whereClient += " And ";
@@ -423,6 +423,10 @@ namespace OBLERIX.BLL
                         //查询到的满足子表的订单字符串
                         dtProduct = dal.GetViewDataSetByCustomer(sqlWhere + inner + orderByWhereProduct).Tables[0];
                     }
+                    else
+                    {
+                        dtProduct = dal.GetViewDataSetByCustomer("select Hct_Oddnumber from tb_ErpHospitalClient left join tb_ErpHospitalProduct on Hpt_OrderNumber = Hct_Oddnumber" + orderByWhereProduct).Tables[0];
+                    }
                 }
 
                 List<string> orderByList = new List<string>();
@@ -521,7 +525,7 @@ namespace OBLERIX.BLL
                 isnull((select top 1 dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Hpt_PickupDateTime)) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber Order By Hpt_PickupDateTime DESC),'') AS Hpt_PickupDateTime,
                 isnull((select top 1 dbo.fn_CheckUserIDGetUserName(Hpt_PickupName) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber Order By Hpt_PickupDateTime DESC),'') AS Hpt_PickupName";
                     dt1 = dal.GetViewDataSetByCustomer("select " + cols + " from tb_ErpHospitalClient where " + ods).Tables[0];
-                    foreach (DataRow dr in dt1.Rows)
+                    foreach (DataRow dr in dt1.Rows.Cast<DataRow>().OrderBy(r => newOrderSubList.IndexOf(r["Hct_Oddnumber"].ToString())))
                     {
                         dynamic d = new ExpandoObject();
                         d.ID = dr["ID"].ToString();
