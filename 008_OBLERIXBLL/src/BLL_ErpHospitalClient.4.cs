@@ -42,7 +42,11 @@ namespace OBLERIX.BLL
                 string str = "";
                 foreach (DataRow dr in DtReminder.Rows)
                 {
-                    str = str + dr["Hrs_RemindDays"].ToString().Trim() + ",";
+                    string days = dr["Hrs_RemindDays"].ToString().Trim();
+                    if (days != "")
+                    {
+                        str = str + days + ",";
+                    }
                 }
                 // Guards against rows whose reminder days are all blank, which would leave an
                 // empty "in ()" list.

@@ -243,6 +243,7 @@ namespace OBLERIX.BLL
                 string StrRemindDays = "";
                 foreach (DataRow item in dtRemindContent.Rows)
                 {
+                    if (item["Hrs_RemindDays"].ToString().Trim() == "") continue;
                     StrRemindDays += item["Hrs_RemindDays"] + ",";
                 }
 

@@ -39,6 +39,7 @@ namespace OBLERIX.BLL
                 //遍历需要提醒的条件
                 foreach (DataRow dr in dtsetting.Rows)
                 {
+                    if (dr["Hrs_RemindDays"].ToString().Trim() == "") continue;
                     switch (dr["Hrs_RemindConditions"].ToString().Trim())
                     {
                         case "2"://提醒天数 生日
