@@ -47,10 +47,10 @@ namespace OBLERIX.BLL
                 return new Result() { Status = false, StatusCode = -1, StatusMsg = "[Hcr_CallDuration]不能为空" };
             }
             string selectTerm = "";
-            // The task type is chosen from Hcr_Homeaddress, not Hcr_CallType. Only the exact text
+            // The task type is chosen from Hcr_CallType. Only the exact text
             // "预约上门" selects the pre-sale on-site appointment task. Any other value selects the
             // extra follow-up contact-record task.
-            if(recordDynamic.Hcr_Homeaddress.Equals("预约上门"))
+            if(recordDynamic.Hcr_CallType.Equals("预约上门"))
             {
                 selectTerm = "Cst_TaskModule = '" + EnumPublic.ClientServiceTaskType.售前跟进 + "' And Cst_TaskItem = '" + EnumPublic.ClientServiceTaskItem.售前现场预约 + "'";
             }
