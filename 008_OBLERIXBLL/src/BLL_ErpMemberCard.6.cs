@@ -76,6 +76,13 @@ namespace OBLERIX.BLL
                         StatusMsg = "消费折扣格式错，折扣只能输入小数或整数"
                     };
             }
+            if (!string.IsNullOrEmpty(parameError))
+                return new Result()
+                {
+                    Status = false,
+                    StatusCode = -1,
+                    StatusMsg = "参数" + parameError + "不能为空"
+                };
             decimal rechargeAmount = Convert.ToDecimal(memberDynamic.Mcrr_RechargeAmount); //充值金额
             if (rechargeAmount <= 0)
             {
