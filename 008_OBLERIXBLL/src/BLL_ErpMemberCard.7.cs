@@ -191,13 +191,13 @@ namespace OBLERIX.BLL
                 if (!string.IsNullOrEmpty(dtDianQing.Rows[0]["Company_DianQingDate"].ToString())
                         && !string.IsNullOrEmpty(Command_Validate.DateTimeToString(dtDianQing.Rows[0]["Company_DianQingDate"], "MM-dd", false)))
                 {
-                    int dqdDays = DateTime.DaysInMonth(Convert.ToDateTime(dtDianQing.Rows[0]["Company_DianQingDate"]).Year, Convert.ToDateTime(dtDianQing.Rows[0]["Company_DianQingDate"]).Month);//每个月的总天数
-                    int tDays = DateTime.DaysInMonth(SDateTime.Now.Year, SDateTime.Now.Month);//当月总天
+                    int dqdDays = Convert.ToDateTime(dtDianQing.Rows[0]["Company_DianQingDate"]).Day;//店庆日的日
+                    int tDays = DateTime.DaysInMonth(SDateTime.Now.Year, Convert.ToDateTime(dtDianQing.Rows[0]["Company_DianQingDate"]).Month);//今年店庆月总天数
 
 
-                    // The anniversary's month length is compared with the current month's length.
-                    // If the current month is shorter, the day match is skipped so that building a
-                    // date such as Feb-30 cannot fail, and only the month bonus is checked.
+                    // The anniversary's day is compared with the length of the anniversary month in
+                    // the current year. If that month is shorter, the day match is skipped so that
+                    // building a date such as Feb-29 cannot fail, and only the month bonus is checked.
                     if (tDays >= dqdDays)//点庆日之日可能是29、30、31 
                     {
                         // On the anniversary day itself, the day multiplier replaces the month
