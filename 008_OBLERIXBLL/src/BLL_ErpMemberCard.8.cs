@@ -376,10 +376,10 @@ namespace OBLERIX.BLL
                 {
                     #region
                     // Referral points are paid once per order: an existing type '3' log row for
-                    // this order number skips the award, so re-saving or editing the order does
-                    // not pay twice. Single quotes in the order number are doubled so they cannot
-                    // end the SQL string literal early.
-                    DataTable dtlog = orderBll.GetView_Custom("tb_ErpMemberCardPointsLOG", "MPlg_Type = '3' and MPlg_OrderNumber = '" + (modelOrder.Ord_Number ?? "").Replace("'", "''") + "'", "", "ID", -1, "").Tables[0];
+                    // the order number the log records skips the award, so re-saving or editing
+                    // the order does not pay twice. Single quotes in the order number are doubled
+                    // so they cannot end the SQL string literal early.
+                    DataTable dtlog = orderBll.GetView_Custom("tb_ErpMemberCardPointsLOG", "MPlg_Type = '3' and MPlg_OrderNumber = '" + ((modelOrder.Ord_SinceOrderNumber ?? "").Trim() != "" ? modelOrder.Ord_SinceOrderNumber.Trim() : (modelOrder.Ord_Number ?? "")).Replace("'", "''") + "'", "", "ID", -1, "").Tables[0];
                     if (dtlog.Rows.Count <= 0)
                     {
                         Model_ErpMemberCardPointsLOG modelmlog = new Model_ErpMemberCardPointsLOG();
@@ -438,9 +438,9 @@ namespace OBLERIX.BLL
                             modelmlog.MPlg_UsePoints = intPoints;
                             modelmlog.MPlg_RedeemArticle = "";
                             modelmlog.MPlg_RedeemAmount = 0;
-                            // The log records the since-order number when it is non-blank, but the
-                            // duplicate check searches by Ord_Number. Changing either side changes
-                            // which earlier log row blocks a repeat award.
+                            // The log records the since-order number when it is non-blank, and the
+                            // duplicate check searches by the same number. Changing either side
+                            // changes which earlier log row blocks a repeat award.
                             if (modelOrder.Ord_SinceOrderNumber.Trim() != "")
                             {
                                 modelmlog.MPlg_OrderNumber = modelOrder.Ord_SinceOrderNumber.Trim();
