@@ -15,6 +15,8 @@ namespace OBLERIX.BLL
     /// </summary>
     public class BLL_ErpMemberCardBackCash : BaseBLL_ErpMemberCardBackCash
     {
+        private static readonly object backCashLock = new object();
+
         public BLL_ErpMemberCardBackCash()
         {
 
@@ -67,6 +69,8 @@ namespace OBLERIX.BLL
                 }
             }
 
+            lock (backCashLock)
+            {
             List<CommandInfo> clist = new List<CommandInfo>();
             Model.Model_ErpMemberCardBackCash backCashModel = GetModel("Mcbc_Number", memberModel.Mc_Number);
             if (backCashModel.ID <= 0)
@@ -130,6 +134,7 @@ namespace OBLERIX.BLL
             else
             {
                 return new Result { Status = false, StatusCode = -1, StatusMsg = "失败" };
+            }
             }
         }
 
