@@ -101,7 +101,7 @@ namespace OBLERIX.BLL
 
 
             //更新返现记录信息
-            model.Mcb_IsSpending = 1;
+            model.Mcb_IsSpending = 0;
             model.Mcb_OrderNumber = "";
             model.Mcb_ViceNumber = "";
             model.Mcb_CashBackAmount = 0;
