@@ -220,7 +220,7 @@ namespace OBLERIX.BLL
 
                 list_ci_mscinfo.Add(paymentContentDetailBll.GetAddCommandInfo(paymentsrevicedetailinfo, "ID"));
 
-                totalservicemoney += Convert.ToDecimal(ItemDT.Rows.Find(item["MscPc_MemberServiceNumber"].ToString())["Msc_SalePrice"]);
+                totalservicemoney += Convert.ToDecimal(ItemDT.Rows.Find(item["MscPc_MemberServiceNumber"].ToString())["Msc_SalePrice"]) * paymentsrevicedetailinfo.Mcpcd_Count;
 
                 if (old != null)
                 {
