@@ -23,9 +23,9 @@ namespace OBLERIX.BLL
             string stringWhere = "";
             if (!string.IsNullOrEmpty(searchText))
             {
-                stringWhere = " And MscPs_PackageName like '%" + searchText + "%'";
+                stringWhere = " And MscPs_PackageName like '%" + searchText.Replace("'", "''") + "%'";
             }
-            DataTable taoXiSetTable = GetList("MscPs_PackageStatus = '上架'", "ID desc").Tables[0];
+            DataTable taoXiSetTable = GetList("MscPs_PackageStatus = '上架'" + stringWhere, "ID desc").Tables[0];
             List<dynamic> dynamicList = new List<dynamic>();
             foreach (DataRow row in taoXiSetTable.Rows)
             {
