@@ -11,6 +11,7 @@ namespace OBLERIX.BLL
     /// </summary>
     public partial class BLL_ErpMemberCard : BaseBLL.BaseBLL_ErpMemberCard
     {
+        private static readonly object _withdrawLock = new object();
 
         /// <summary>
         /// 保存储值金额的提现
@@ -52,6 +53,8 @@ namespace OBLERIX.BLL
                 };
             }
 
+            lock (_withdrawLock)
+            {
             List<CommandInfo> listComAll = new List<CommandInfo>();
             var m = GetModel("Mc_Number", (string)memberDynamic.MemberNumber);
             if (m.Mc_Money < Convert.ToDecimal(memberDynamic.Amount))
@@ -99,6 +102,7 @@ namespace OBLERIX.BLL
                     StatusCode = -1,
                     StatusMsg = "失败"
                 };
+            }
             }
         }
 
