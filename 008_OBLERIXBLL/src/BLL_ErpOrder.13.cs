@@ -257,8 +257,18 @@ namespace OBLERIX.BLL
                     if (!string.IsNullOrEmpty(whereAnd)) whereAnd += " and ";
                     whereAnd = whereAnd + "(" + filterM_CardNumber + ") ";
                 }
+                if (!string.IsNullOrEmpty(filterCustomerWhere))
+                {
+                    if (!string.IsNullOrEmpty(whereAnd)) whereAnd += " and ";
+                    whereAnd = whereAnd + "(" + filterCustomerWhere + ") ";
+                }
+                if (!string.IsNullOrEmpty(whereInAnd))
+                {
+                    if (!string.IsNullOrEmpty(whereAnd)) whereAnd += " and ";
+                    whereAnd += whereInAnd;
+                }
                 dt = bll.GetListByPage(whereAnd, "Id desc", pageIndex, pageSize, ref totalCount, ref recordCount).Tables[0];
-                lsOrder_Number.AddRange(dt.AsEnumerable().Select(d => d.Field<string>("Ord_Number")).ToList());
+                lsOrder_Number.AddRange(dt.AsEnumerable().Select(d => d.Field<string>(ls[0])).ToList());
             }
             else
             {
@@ -277,7 +287,7 @@ namespace OBLERIX.BLL
                     }
                     if (!string.IsNullOrEmpty(whereIn))
                     {
-                        filterCI_PATIENT = filterCI_PATIENT + @" left join
+                        filterCI_PATIENT = filterCI_PATIENT + @" inner join
                                     (select distinct  ords_OrdNumber 
                                     from tb_ErpOrderDigitalStatus  where " + whereIn + ") t  on GP_OrderNumber=ords_OrdNumber";
                     }
@@ -356,12 +366,13 @@ namespace OBLERIX.BLL
                     filterWEDDING_DAY = filterWEDDING_DAY + (ls.Count != 1 ? " " + dyInnerLeftTable + " join " + keys + " on " + ls[0] + "=" + ls[ls.Count - 1] : keys);
                 }
 
+                if (string.IsNullOrEmpty(filterWEDDING_DAY)) filterWEDDING_DAY = filterTableName;
                 sb.AppendLine("  " + (string.IsNullOrEmpty(sb.ToString()) ? "with" : ",") + " withData as ");
                 sb.AppendLine(" ( ");
-                sb.AppendLine(" select  row_number()OVER(ORDER BY ID ) as ID ,Ord_Number    from  " + filterWEDDING_DAY);
+                sb.AppendLine(" select  row_number()OVER(ORDER BY ID ) as ID ,Ord_Number    from  " + filterWEDDING_DAY + (string.IsNullOrEmpty(whereInAnd) ? "" : " where " + whereInAnd));
                 sb.AppendLine(@") ");
                 string tempSql = sb.ToString();
-                if (lsOrder_Number.Count == 0)
+                if (lsOrder_Number.Count == 0 && !dicIsDisplay["tempTB_AggregationCustomer"])
                 {
                     var sql = tempSql + " select * from withData  where id  BETWEEN " + ((pageIndex - 1) * pageSize + 1) + " and " + pageIndex * pageSize;
                     dt = bll.GetView_Custom(sql).Tables[0];
@@ -375,13 +386,14 @@ namespace OBLERIX.BLL
                 }
                 else
                 {
+                    int customerCount = lsOrder_Number.Count;
                     var sql = tempSql + " select * from withData ";
                     dt = bll.GetView_Custom(sql).Tables[0];
 
                     lsOrder_Number.AddRange(dt.AsEnumerable().Select(d => d.Field<string>("Ord_Number")).ToList());
 
 
-                    lsOrder_Number = lsOrder_Number.Select(data => data).Distinct().ToList();
+                    lsOrder_Number = lsOrder_Number.Take(customerCount).Intersect(lsOrder_Number.Skip(customerCount)).ToList();
                     recordCount = lsOrder_Number.Count;
                     totalCount = recordCount > 0 ? (recordCount / pageSize) + 1 : 0;
 
