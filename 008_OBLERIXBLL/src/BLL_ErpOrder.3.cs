@@ -108,7 +108,7 @@ namespace OBLERIX.BLL
                 var iList = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "意向");
                 var rList = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "追回");
                 DataRow dataRow = outPutDT.NewRow();
-                dataRow["Ord_TypeText"] = y.Ord_TypeText; dataRow["Count"] = y.Quantity; dataRow["SuccessCount"] = sList == null ? 0 : sList.Quantity;
+                dataRow["Ord_TypeText"] = y.Ord_TypeText; dataRow["Count"] = tList.Where(a => a.Ord_TypeText == y.Ord_TypeText).Sum(a => a.Quantity); dataRow["SuccessCount"] = sList == null ? 0 : sList.Quantity;
                 dataRow["IntentCount"] = iList == null ? 0 : iList.Quantity; dataRow["BackCount"] = rList == null ? 0 : rList.Quantity;
                 if (Convert.ToInt32(dataRow["Count"]) == 0)
                 {
