@@ -184,6 +184,11 @@ namespace OBLERIX.BLL
                 {
                     sZCZC += Convert.ToDecimal(dr2[j]["金额"]);
                 }
+                DataRow[] dr5 = dt2.Select(dss1 + " And 模块 = '会员返现'");
+                for (int j = 0; j < dr5.Length; j++)
+                {
+                    sZCZC += Convert.ToDecimal(dr5[j]["金额"]);
+                }
                 DataRow[] dr3 = dt3.Select(dss1);
                 for (int j = 0; j < dr3.Length; j++)
                 {
