@@ -493,11 +493,18 @@ namespace OBLERIX.BLL
             orderModel.Ord_LovedStyle = erpOrder.strStyle;
             orderModel.Ord_PhotographyCategory = "服务套系";
             orderModel.Ord_SeriesName = "服务套系";//服务单类别
+            decimal seriesPrice;
+            if (erpOrder.strTaoXiPrice == null)
+                return new Result { Status = false, StatusCode = -1, StatusMsg = "套系价格不能为空" };
             if (erpOrder.strTaoXiPrice.Trim() == "")
                 orderModel.Ord_SeriesPrice = new decimal(0);
+            else if (decimal.TryParse(erpOrder.strTaoXiPrice.Trim(), out seriesPrice))
+                orderModel.Ord_SeriesPrice = seriesPrice;
             else
-                orderModel.Ord_SeriesPrice = Convert.ToDecimal(erpOrder.strTaoXiPrice.Trim());
+                return new Result { Status = false, StatusCode = -1, StatusMsg = "套系价格格式不正确" };
 
+            if (erpOrder.strOrderClass == null)
+                return new Result { Status = false, StatusCode = -1, StatusMsg = "订单类别不能为空" };
             orderModel.Ord_OrderClass = erpOrder.strOrderClass.Trim();
             orderModel.Ord_Remark = erpOrder.strRemark;  //订单备注
             orderModel.Ord_HotelInfo = ""; //酒店信息
