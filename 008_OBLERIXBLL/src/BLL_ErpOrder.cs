@@ -550,7 +550,7 @@ namespace OBLERIX.BLL
         {
             if (!string.IsNullOrEmpty(StrStoreWhere) && !(string.IsNullOrEmpty(ConnectWord)))
             {
-                StrStoreWhere = " " + "And" + " " + StrStoreWhere;
+                StrStoreWhere = " " + ConnectWord + " " + StrStoreWhere;
             }
             return StrStoreWhere;
         }
