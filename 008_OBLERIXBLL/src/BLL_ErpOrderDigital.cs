@@ -416,9 +416,9 @@ namespace OBLERIX.BLL
                 {
                     if (Convert.ToString(dyJsonData.Type) == "选片")
                     {
-                        // flag is set when the incoming value equals the stored one. Only then is
+                        // flag is set when the incoming value differs from the stored one. Only then is
                         // a change log row added below.
-                        if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime == Convert.ToDateTime(strDateTime))
+                        if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime != Convert.ToDateTime(strDateTime))
                         {
                             flag = true;
                         }
@@ -426,7 +426,7 @@ namespace OBLERIX.BLL
                     }
                     else if (Convert.ToString(dyJsonData.Type) == "看版")
                     {
-                        if (erpOrderDigitalModel.Ordv_ReservationLookDesignTime == Convert.ToDateTime(strDateTime))
+                        if (erpOrderDigitalModel.Ordv_ReservationLookDesignTime != Convert.ToDateTime(strDateTime))
                         {
                             flag = true;
                         }
@@ -434,7 +434,7 @@ namespace OBLERIX.BLL
                     }
                     else if (Convert.ToString(dyJsonData.Type) == "送礼服")
                     {
-                        if (erpOrderDigitalModel.Ordv_ReservationClothingTime == Convert.ToDateTime(strDateTime))
+                        if (erpOrderDigitalModel.Ordv_ReservationClothingTime != Convert.ToDateTime(strDateTime))
                         {
                             flag = true;
                         }
@@ -446,7 +446,7 @@ namespace OBLERIX.BLL
                 {
                     if (Convert.ToString(dyJsonData.Type) == "选片")
                     {
-                        if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionName == Convert.ToString(dyJsonData.SelectPersonID))
+                        if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
                             flag = true;
                         }
@@ -454,7 +454,7 @@ namespace OBLERIX.BLL
                     }
                     else if (Convert.ToString(dyJsonData.Type) == "看版")
                     {
-                        if (erpOrderDigitalModel.Ordv_ReservationLookDesignName == Convert.ToString(dyJsonData.SelectPersonID))
+                        if (erpOrderDigitalModel.Ordv_ReservationLookDesignName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
                             flag = true;
                         }
@@ -462,7 +462,7 @@ namespace OBLERIX.BLL
                     }
                     else if (Convert.ToString(dyJsonData.Type) == "送礼服")
                     {
-                        if (erpOrderDigitalModel.Ordv_ReservationClothingName == Convert.ToString(dyJsonData.SelectPersonID))
+                        if (erpOrderDigitalModel.Ordv_ReservationClothingName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
                             flag = true;
                         }
@@ -522,14 +522,15 @@ namespace OBLERIX.BLL
                 {
                     if (BaseBllOperate.ExecuteSqlTran(lstCommandinfo) > 0)
                     {
-                        // A text is sent only after the transaction succeeds, and only when a
-                        // selection time formats to a date. Gown changes never send one.
-                        if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime != null && !string.IsNullOrEmpty(Command_Validate.DateTimeToString(erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime, "yyyy-MM-dd", false)))
+                        // A text is sent only after the transaction succeeds, and only when the
+                        // reservation time formats to a date. Gown changes never send one.
+                        var smsTime = Convert.ToString((object)dyJsonData.Type) == "看版" ? erpOrderDigitalModel.Ordv_ReservationLookDesignTime : erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime;
+                        if (smsTime != null && !string.IsNullOrEmpty(Command_Validate.DateTimeToString(smsTime, "yyyy-MM-dd", false)))
                         {
                             SMSParameters tem = new SMSParameters();
                             BLL_SMSTemplates bLL_SMSTemplates = new BLL_SMSTemplates();
                             tem.OrderNumber = dyJsonData.OrdNumber;
-                            tem.AppointmentPhotographingTime = Convert.ToDateTime(erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime);
+                            tem.AppointmentPhotographingTime = Convert.ToDateTime(smsTime);
 
                             // A failure while sending a text is swallowed, so the saved change
                             // stands and success is still returned.
