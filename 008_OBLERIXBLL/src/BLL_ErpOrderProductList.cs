@@ -371,6 +371,7 @@ namespace OBLERIX.BLL
                 // A ProductOrderID means an existing line. No ID means a new line.
                 if (!String.IsNullOrEmpty(ColumnModel.ProductOrderID))// 修改
                 {
+                    model = null;
                     DataRow dr = Old_tbl.Rows.Find(ColumnModel.ProductOrderID.Trim());
                     if (dr != null)
                     {
