@@ -24,7 +24,7 @@ namespace OBLERIX.BLL
             {
                 strCSql += "Ord_Number,";
             }
-            if (listColumns.Contains("Ordv_ViceNumber"))
+            if (listColumns.Contains("Ordv_ViceNumber") && !strCSql.Contains("Ordv_ViceNumber,"))
             {
                 strCSql += "Ordv_ViceNumber,";
             }
@@ -109,11 +109,14 @@ namespace OBLERIX.BLL
             if (listColumns.Contains("加急"))
             {
                 strCSql += "OPlist_IsExpedited,";
-                strlistColumns = strlistColumns.Replace("加急", "OPlist_IsExpedited");
+                strlistColumns = strlistColumns.Replace("加急日期", "OPlist_ReservationTakeTime").Replace("加急", "OPlist_IsExpedited");
             }
             if (listColumns.Contains("加急日期"))
             {
-                strCSql += "OPlist_ReservationTakeTime";
+                if (!strCSql.Contains("OPlist_ReservationTakeTime"))
+                {
+                    strCSql += "OPlist_ReservationTakeTime";
+                }
                 strlistColumns = strlistColumns.Replace("加急日期", "OPlist_ReservationTakeTime");
             }
 
@@ -175,7 +178,7 @@ namespace OBLERIX.BLL
             }
             if (StrOrderBy.IndexOf("加急") != -1)
             {
-                StrOrderBy = StrOrderBy.Replace("加急", "OPlist_IsExpedited");
+                StrOrderBy = StrOrderBy.Replace("加急日期", "OPlist_ReservationTakeTime").Replace("加急", "OPlist_IsExpedited");
             }
             if (StrOrderBy.IndexOf("加急日期") != -1)
             {
@@ -192,7 +195,7 @@ namespace OBLERIX.BLL
             //2.创建查询条件
             strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpOrderProductList Left Join dbo.tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on tb_ErpOrder.Ord_Number = GP_OrderNumber " + StrQueryCondition + " And Ordv_ViceNumber is not null Group By Ordv_ViceNumber," + strlistColumns;
             
-            strCSql = "Declare @OrdersPerson varchar(max);With t AS (" + strCSql + "),t1 AS(select " + strTopSql + " Ordv_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpWeddingService.ID", "").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ordv_ViceNumber as nvarchar(20))+'''' from t1; ";
+            strCSql = "Declare @OrdersPerson varchar(max);With t AS (" + strCSql + "),t1 AS(select " + (strTopSql == "" ? "top 100 percent" : strTopSql) + " Ordv_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpWeddingService.ID", "").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ordv_ViceNumber as nvarchar(20))+'''' from t1; ";
             strCSql += "set @OrdersPerson = 'SELECT tb_ErpOrderProductList.ID AS PPID,Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,";
 
             if (dictColumns.ContainsKey("客户姓名"))
@@ -437,7 +440,7 @@ namespace OBLERIX.BLL
 
             //2.创建查询条件
             strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpWeddingService Left Join tb_ErpOrder on Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ws_ViceNumber " + StrQueryCondition + " And Ws_ViceNumber is not null Group By Ws_ViceNumber," + strlistColumns;
-            strCSql = "Declare @OrdersPerson varchar(max);With t AS (" + strCSql + "),t1 AS(select " + strTopSql + " Ws_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpWeddingService.ID", "").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ws_ViceNumber as nvarchar(20))+'''' from t1; ";
+            strCSql = "Declare @OrdersPerson varchar(max);With t AS (" + strCSql + "),t1 AS(select " + (strTopSql == "" ? "top 100 percent" : strTopSql) + " Ws_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpWeddingService.ID", "").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ws_ViceNumber as nvarchar(20))+'''' from t1; ";
             strCSql += "set @OrdersPerson = 'SELECT tb_ErpWeddingService.ID AS WID,Ord_Number,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,";
 
             if (dictColumns.ContainsKey("客户性别"))
