@@ -1094,8 +1094,8 @@ namespace OBLERIX.BLL
                 + "select Hct_Oddnumber AS 来单批号,"
                 + "Hct_CustomerName AS 客户姓名,"
                 + "Hct_BabyBirthday AS 预产期,"
-                + "DATEDIFF(day,GETDATE() , dateadd(day,Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime))) AS 怀孕天数,"
-                + "DATEDIFF(week,GETDATE() , dateadd(day,Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime))) AS 怀孕周期,"
+                + "DATEDIFF(day,dateadd(day,-Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime)) , GETDATE()) AS 怀孕天数,"
+                + "DATEDIFF(week,dateadd(day,-Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime)) , GETDATE()) AS 怀孕周期,"
                 //客户
                 + "TR_Communicationstatus AS 沟通状态,"
                 + "TR_TracePersonID AS 客服人员,"

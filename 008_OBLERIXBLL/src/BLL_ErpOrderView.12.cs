@@ -209,7 +209,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_CommunicationAssistantClientPregnancyCycle(Dictionary<string, string> dictColumns, string StrQueryCondition, string StrOrderBy)
         {
             if (!(StrOrderBy.Trim().Length > 0)) StrOrderBy = " Order By ID DESC";
-            string StrSqlCmd = GetData_ClientTrackRecord("") + "select Hct_Oddnumber AS 来单批号,Hct_CustomerName AS 客户姓名,Hct_BabyBirthday AS 预产期,DATEDIFF(day,GETDATE() , dateadd(day,Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime))) AS 怀孕天数,DATEDIFF(week,GETDATE() , dateadd(day,Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime))) AS 怀孕周期,TR_Communicationstatus AS 沟通状态,TR_TracePersonID AS 客服人员,TR_TraceDateTime AS 沟通日期,TR_TraceTimeLength AS 沟通时长,TR_Remark AS 沟通备注 " +
+            string StrSqlCmd = GetData_ClientTrackRecord("") + "select Hct_Oddnumber AS 来单批号,Hct_CustomerName AS 客户姓名,Hct_BabyBirthday AS 预产期,DATEDIFF(day,dateadd(day,-Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime)) , GETDATE()) AS 怀孕天数,DATEDIFF(week,dateadd(day,-Hct_PregnantDay,isnull(Hct_SingleDatetime,Hct_CreateDatetime)) , GETDATE()) AS 怀孕周期,TR_Communicationstatus AS 沟通状态,TR_TracePersonID AS 客服人员,TR_TraceDateTime AS 沟通日期,TR_TraceTimeLength AS 沟通时长,TR_Remark AS 沟通备注 " +
                                     "from tb_ErpHospitalClient Left Join tbB on TR_CustomerGroupID = Hct_Oddnumber " +
                                     "where Hct_BirthdayType = 1 and Hct_BabyBirthday >= GETDATE() " + StrQueryCondition + " " + StrOrderBy;
             DataTable para_dt = orbll.GetView_Custom(StrSqlCmd).Tables[0];
