@@ -254,7 +254,7 @@ namespace OBLERIX.BLL
             }
 
             //今日联络医院客户
-            string StrSql = "select Hct_Oddnumber AS 数码编号,Hct_Oddnumber as 订单号,'医院跟踪' AS 订单类型,Hct_CustomerName as 客户姓名,hct_myselfMobile AS 客户电话,'医院今日提醒' AS 工作内容,'' AS 员工姓名,'" + StrSqlDateTime + "' AS 工作时间 from tb_ErpHospitalClient "
+            string StrSql = "select distinct Hct_Oddnumber AS 数码编号,Hct_Oddnumber as 订单号,'医院跟踪' AS 订单类型,Hct_CustomerName as 客户姓名,hct_myselfMobile AS 客户电话,'医院今日提醒' AS 工作内容,'' AS 员工姓名,'" + StrSqlDateTime + "' AS 工作时间 from tb_ErpHospitalClient "
                             + "Left Join tb_ErpHospitalContactRecord on Hct_Oddnumber = Hcr_Number "
                             + "Where " + StrHospitalWhere;
 
