@@ -263,7 +263,7 @@ namespace OBLERIX.BLL
                 strCSql += "OPlist_ReservationTakeTime AS 加急日期";
             }
 
-            strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpOrderProductList Left Join dbo.tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on tb_ErpOrder.Ord_Number = GP_OrderNumber " + StrQueryCondition.Replace("'", "''") + " And Ordv_ViceNumber in ('+ @OrdersPerson +') And Ords_SightsName != '''' Order by " + StrOrderBy + "'; ";
+            strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpOrderProductList Left Join dbo.tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on tb_ErpOrder.Ord_Number = GP_OrderNumber " + StrQueryCondition.Replace("'", "''") + " And Ordv_ViceNumber in ('+ isnull(@OrdersPerson,'''0''') +') And Ords_SightsName != '''' Order by " + StrOrderBy + "'; ";
             //3.执行查询
             strCSql += "exec(@OrdersPerson);";
             strCSql += strSqla;
@@ -500,7 +500,7 @@ namespace OBLERIX.BLL
                 strCSql += "Ws_Remark AS 服务备注";
             }
 
-            strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpWeddingService Left Join tb_ErpOrder on Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ws_ViceNumber " + StrQueryCondition.Replace("'", "''") + " And Ws_ViceNumber in ('+@OrdersPerson+') Order By " + StrOrderBy + "'; ";
+            strCSql = strCSql.TrimEnd(',') + " from dbo.tb_ErpWeddingService Left Join tb_ErpOrder on Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ws_ViceNumber " + StrQueryCondition.Replace("'", "''") + " And Ws_ViceNumber in ('+isnull(@OrdersPerson,'''0''')+') Order By " + StrOrderBy + "'; ";
             //3.执行查询
             strCSql += "exec(@OrdersPerson);";
             strCSql += strSqla;

@@ -27,7 +27,7 @@ namespace OBLERIX.BLL
         {
             listColumns.Remove("tb_ErpOrdersPhotography.ID");
             string strSelectField = string.Join(",", listColumns.ToArray());
-            string StrTop = string.Empty;
+            string StrTop = "top 100 percent";
             if (inTopCount >= 0)
             {
                 StrTop = "top " + inTopCount;
@@ -370,7 +370,7 @@ namespace OBLERIX.BLL
                 Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber 
                 Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber 
                 " + StrQueryCondition.Replace("'", "''") + @"
-                And Ordv_ViceNumber in ('+@OrdersPerson+') Order By " + StrOrderBy + @"'; ";
+                And Ordv_ViceNumber in ('+isnull(@OrdersPerson,'''0''')+') Order By " + StrOrderBy + @"'; ";
 
             strOrdersPersonSql += @"exec(@OrdersPerson);";
 

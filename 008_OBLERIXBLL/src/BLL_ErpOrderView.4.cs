@@ -340,7 +340,7 @@ namespace OBLERIX.BLL
 
             string StrGetView = StrSql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrderProductList ON OPlist_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Group By Ordv_ViceNumber," + StrShowColumns;
 
-            StrGetOrders = "Declare @OrdersPerson varchar(max);With t AS (" + StrGetView + "),t1 AS(select " + StrTopDefinition + " Ordv_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpOrderProductList.ID", "").Replace("(套系金额 + isnull(加挑金额,0) - isnull(收款金额,0))","欠款").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ordv_ViceNumber as nvarchar(20))+'''' from t1; ";
+            StrGetOrders = "Declare @OrdersPerson varchar(max);With t AS (" + StrGetView + "),t1 AS(select " + (StrTopDefinition == "" ? "top 100 percent" : StrTopDefinition) + " Ordv_ViceNumber from t Order By " + StrOrderBy.Replace("tb_ErpOrderProductList.ID", "").Replace("(套系金额 + isnull(加挑金额,0) - isnull(收款金额,0))","欠款").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ordv_ViceNumber as nvarchar(20))+'''' from t1; ";
 
 
 
@@ -453,7 +453,7 @@ namespace OBLERIX.BLL
                 StrSql += "Mc_CradNumber AS 会员卡号,";
             }
 
-            StrSql = StrSql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrderProductList ON OPlist_ViceNumber = Ordv_ViceNumber And OPlist_Type = ''2'' Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition.Replace("'", "''") + " And Ordv_ViceNumber in ('+@OrdersPerson+') Order By " + StrOrderBy + "'; ";
+            StrSql = StrSql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrderProductList ON OPlist_ViceNumber = Ordv_ViceNumber And OPlist_Type = ''2'' Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition.Replace("'", "''") + " And Ordv_ViceNumber in ('+isnull(@OrdersPerson,'''0''')+') Order By " + StrOrderBy + "'; ";
             StrSql += "exec(@OrdersPerson);";
 
 
