@@ -646,7 +646,7 @@ namespace OBLERIX.BLL
             {
                 strsql += "OPlist_PickupRemark AS 商品备注,";
             }
-            strsql += "(datediff(day, Ordv_DesignerTime, getdate())) AS 超出天数,Ordv_ReservationSendPhotoTime,下次提醒时间,Ordv_LookDesignTime,";
+            strsql += "(datediff(day, Ordv_LookDesignTime, getdate())) AS 超出天数,Ordv_ReservationSendPhotoTime,下次提醒时间,Ordv_LookDesignTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital on Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrderProductList on OPlist_ViceNumber = Ordv_ViceNumber And OPlist_Type = '2' And OPlist_SendStatus = '0' And OPlist_PickupStatus = '0' Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已看未发片' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And Ordv_LookDesignStatus = '1' And OPlist_SendStatus = '0' And Ords_ProductPickupStatus = '未取' " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
             DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
