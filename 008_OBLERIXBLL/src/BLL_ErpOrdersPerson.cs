@@ -58,12 +58,32 @@ namespace OBLERIX.BLL
             Result result_isCheck = CheckOrderPerson(erpOrder.strOrderPerson);
             if (result_isCheck.Status == false)
                 return result_isCheck;
-            // The input must hold IDs and types as "id1,id2|type1,type2"; without a '|' the next
-            // line throws an index error.
+            // The input must hold IDs and types as "id1,id2|type1,type2"; without a '|' a
+            // validation result is returned.
+            if (erpOrder.strOrderPerson.Trim().Split('|').Length < 2)
+            {
+                return new Result<Command.EnumReturnMsg>()
+                {
+                    Status = false,
+                    StatusCode = -1,
+                    StatusMsg = "接单人员格式不正确",
+                    Data = Command.EnumReturnMsg.invalid_field
+                };
+            }
             string[] _strPartners = erpOrder.strOrderPerson.Trim().Split('|')[0].Trim().Split(',');//接单人清单，Id格式
             // Types are paired with IDs by position, so this list needs at least as many entries
             // as the ID list.
             string[] _strPartnersType = erpOrder.strOrderPerson.Trim().Split('|')[1].Trim().Split(',');//接单人员类型清单
+            if (_strPartnersType.Length < _strPartners.Length)
+            {
+                return new Result<Command.EnumReturnMsg>()
+                {
+                    Status = false,
+                    StatusCode = -1,
+                    StatusMsg = "接单人员类型数量不足",
+                    Data = Command.EnumReturnMsg.invalid_field
+                };
+            }
 
             // Existing staff rows for the order are loaded once and then matched against the
             // incoming IDs.
