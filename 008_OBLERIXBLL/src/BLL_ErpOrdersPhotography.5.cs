@@ -120,7 +120,7 @@ namespace OBLERIX.BLL
             string serviceWhere = "Cst_ClientGroupNumber = '" + selectNumber.Replace("'", "''") + "'";
             serviceWhere += " And Cst_TaskItem = '" + specificText.Replace("'", "''") + "' And Cst_CompletionIntStatus = 0 And DATEDIFF(day, Cst_TaskTermTime, GETDATE()) <= 7";
 
-            DataTable serviceDt = dal.GetViewDataSetByCustomer("select * from tb_ErpClientServiceTask where" + serviceWhere + " order by Cst_TaskTermTime,ID ").Tables[0];
+            DataTable serviceDt = dal.GetViewDataSetByCustomer("select * from tb_ErpClientServiceTask where " + serviceWhere + " order by Cst_TaskTermTime,ID ").Tables[0];
             //修改回访日期 
             if (!string.IsNullOrEmpty(remindTime))
             {
