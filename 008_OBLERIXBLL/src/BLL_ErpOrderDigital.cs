@@ -410,6 +410,11 @@ namespace OBLERIX.BLL
                 bool flag = false;
                 string strDateTime = dyJsonData.DateTime;
                 Model_ErpOrderDigital erpOrderDigitalModel = GetModel("Ordv_ViceNumber", Convert.ToString(dyJsonData.SelectSignID));
+                var agoPerson = erpOrderDigitalModel.Ordv_FilmSelectionDispatcher;
+                var agoTime = erpOrderDigitalModel.Ordv_FilmSelectionDispatchTime;
+                // The log text always reads the selection time and selection staff fields,
+                // whatever the Type is.
+                string agoData = dyJsonData.Type + "时间：" + OtherCommonModel.DateTimeToString(erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime, "") + "  " + dyJsonData.Type + "师：" + BLL_ErpOrderView.GetUserName(erpOrderDigitalModel.Ordv_ReservationFilmSelectionName);
                 // strDateTime must not be null; Trim is called on it directly. An empty or blank
                 // value leaves the appointment time unchanged.
                 if (!string.IsNullOrEmpty(strDateTime.Trim()))
@@ -508,11 +513,9 @@ namespace OBLERIX.BLL
                     {
                         wapr.Ordwr_UpdateOrderName = "";
                     }
-                    wapr.Ordwr_UpdateAgoPerson = erpOrderDigitalModel.Ordv_FilmSelectionDispatcher;
-                    wapr.Ordwr_UpdateAgoTime = erpOrderDigitalModel.Ordv_FilmSelectionDispatchTime;
-                    // The log text always reads the selection time and selection staff fields,
-                    // whatever the Type is.
-                    wapr.Ordwr_UpdateAgoData = dyJsonData.Type + "时间：" + OtherCommonModel.DateTimeToString(erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime, "") + "  " + dyJsonData.Type + "师：" + BLL_ErpOrderView.GetUserName(erpOrderDigitalModel.Ordv_ReservationFilmSelectionName);
+                    wapr.Ordwr_UpdateAgoPerson = agoPerson;
+                    wapr.Ordwr_UpdateAgoTime = agoTime;
+                    wapr.Ordwr_UpdateAgoData = agoData;
                     wapr.Ordwr_CreateDatetime = DateTime.Now;
                     wapr.Ordwr_CreateName = token.EmployeeID;
                     lstCommandinfo.Add(bll3.GetAddCommandInfo(wapr, "ID"));

@@ -101,6 +101,9 @@ namespace OBLERIX.BLL
                 // audit record is written for this item.
                 bool isUpdateStatus = false; //是否修改安排表
                 Model_ErpOrdersPhotography model = photographyBLL.GetModel(apiPhotography.ID);
+                var agoPerson = model.Ordpg_Dispatcher;
+                var agoTime = model.Ordpg_DispatchTime;
+                string agoData = "拍摄时间：" + model.Ordpg_ReservationPhotographyTime.DateTimeToString() + "  摄影师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationPhotographyName) + "  摄影助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationPhotographyAssistant) + "  化妆师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationMakeupArtist) + "  化妆助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationMakeupAssistant) + "  引导师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationBootDivision) + "  引导助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationBootDivisionAssistant);
                 // A time not later than the null-date sentinel counts as "no time given". The
                 // stored time is then reset to that sentinel instead of keeping the old value.
                 if (apiPhotography.Ordpg_ReservationPhotographyTime > CustomPublicMethod.GetNullDateTime())
@@ -137,6 +140,7 @@ namespace OBLERIX.BLL
                                 // and 14:00 on the same day collapse into one entry.
                                 if (Convert.ToDateTime(item.Key).ToString("yyyy-MM-dd") == apiPhotography.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd"))
                                 {
+                                    isHaveTime = true;
                                     string newMes = item.Value.ToString().Trim();
                                     string[] mesArr = newMes.Split('|');
                                     // The value is "时间|subNumber|yyyy-MM-dd HH:mm", so index 2
@@ -150,7 +154,7 @@ namespace OBLERIX.BLL
                                     }
                                 }
                             }
-                            if (isHaveTime)
+                            if (!isHaveTime)
                             {
                                 htDataSMS[Convert.ToDateTime(apiPhotography.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd"))] = "时间|" + apiPhotography.Ordpg_ViceNumber + "|" + apiPhotography.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd HH:mm");
                             }
@@ -158,7 +162,7 @@ namespace OBLERIX.BLL
                         else {
                             // The first qualifying item always creates an entry. With entries
                             // already present, an entry is written only when the block above
-                            // matched a later time on the same day.
+                            // matched a later time on the same day or no entry exists for that day.
                             htDataSMS[Convert.ToDateTime(apiPhotography.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd"))] = "时间|" + apiPhotography.Ordpg_ViceNumber + "|" + apiPhotography.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd HH:mm");
                         }
                     }
@@ -225,10 +229,10 @@ namespace OBLERIX.BLL
                     logModel.Ordwr_ViceNumber = model.Ordpg_ViceNumber;//订单子编号
                     logModel.Ordwr_ModuleName = EnumPublic.WorkAnPaiChangeLogEnum.拍摄.ToString();//业务模块名称
                     logModel.Ordwr_UpdateOrderName = model.Ordpg_Sights;//修改订单名称
-                    logModel.Ordwr_UpdateAgoPerson = model.Ordpg_Dispatcher;//修改前操作人
-                    logModel.Ordwr_UpdateAgoTime = model.Ordpg_DispatchTime;//修改前操作时间
+                    logModel.Ordwr_UpdateAgoPerson = agoPerson;//修改前操作人
+                    logModel.Ordwr_UpdateAgoTime = agoTime;//修改前操作时间
                     // Staff codes are turned into display names for the readable audit text.
-                    logModel.Ordwr_UpdateAgoData = "拍摄时间：" + model.Ordpg_ReservationPhotographyTime.DateTimeToString() + "  摄影师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationPhotographyName) + "  摄影助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationPhotographyAssistant) + "  化妆师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationMakeupArtist) + "  化妆助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationMakeupAssistant) + "  引导师：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationBootDivision) + "  引导助理：" + BLL_ErpOrderView.GetUserName(model.Ordpg_ReservationBootDivisionAssistant);//修改前数据
+                    logModel.Ordwr_UpdateAgoData = agoData;//修改前数据
                     logModel.Ordwr_CreateDatetime = DateTime.Now;//操作时间
                     logModel.Ordwr_CreateName = token.EmployeeID;//操作人
                     infoList.Add(anPaiRecordBLL.GetAddCommandInfo(logModel));
@@ -248,6 +252,10 @@ namespace OBLERIX.BLL
                     // for template lookups or sending.
                     Thread thread = new Thread(delegate()
                     {
+                        // Any failure inside the thread is logged here. Without this, an exception
+                        // on a background thread would end the process.
+                        try
+                        {
                         // Default text, used when no customer-notice template is configured.
                         string SMSContent = "客户" + order.Ord_Brand + order.Ord_CusName + "您的拍摄安排已更新，请登录网站查收（工号：TA";
                         DataTable dt = BLL_ErpWorkSettings_SendMessage.SelectOnly("Wsm_SetType", ((int)EnumPublic.WorkSetType.客户沟通通知).ToString());
@@ -257,10 +265,6 @@ namespace OBLERIX.BLL
                             SMSContent = dt.Rows[0]["Wsm_Content"].ToString().Replace("【客户姓名】", order.Ord_Brand + order.Ord_CusName).Replace("【工号】", token.EmployeeID);
                         }
                         #region 发送短信
-                        // Any failure inside the thread is logged here. Without this, an exception
-                        // on a background thread would end the process.
-                        try
-                        {
                             foreach (DictionaryEntry item in htDataSMS)
                             {
                                 string mobile = string.Empty;
@@ -340,7 +344,7 @@ namespace OBLERIX.BLL
                                 }
                                 // Per-entry placeholders go into a new string, so the shared
                                 // template keeps them for the next entry.
-                                string SMSContentNew = SMSContent.Replace("【修改人姓名】", employeeName).Replace("【修改内容】", "拍摄安排为:" + mesArr[2]).Replace("【备注】", content);
+                                string SMSContentNew = SMSContent.Replace("【修改人姓名】", employeeName).Replace("【修改内容】", "拍摄安排为:" + mesArr[mesArr.Length - 1]).Replace("【备注】", content);
                                 // This only queues the message. The subject is the entry kind plus
                                 // "通知".
                                 SMSAndMQ.AddMessageInfomation(token.SecondCompID, mesArr[0] + "通知", SMSContentNew, 3, mobile);

@@ -473,11 +473,11 @@ namespace OBLERIX.BLL
                         anPaiRecord.Ordwr_ViceNumber = model.Ws_ViceNumber;
                         anPaiRecord.Ordwr_ModuleName = EnumPublic.WorkAnPaiChangeLogEnum.WeddingService.ToString();
                         anPaiRecord.Ordwr_UpdateOrderName = model.Ws_ProdName;
-                        anPaiRecord.Ordwr_UpdateAgoPerson = model.Ws_WeddingDispatcher;
-                        anPaiRecord.Ordwr_UpdateAgoTime = model.Ws_WeddingDispatchDate;
-                        anPaiRecord.Ordwr_UpdateAgoData = "服务时间：" + OtherCommonModel.DateTimeToString(model.Ws_WeddingDate, "")
-                            + "  服务人员1：" + item.Ws_ServicemanName1
-                            + "  服务人员2：" + item.Ws_ServicemanName2;
+                        anPaiRecord.Ordwr_UpdateAgoPerson = oldModel.Ws_WeddingDispatcher;
+                        anPaiRecord.Ordwr_UpdateAgoTime = oldModel.Ws_WeddingDispatchDate;
+                        anPaiRecord.Ordwr_UpdateAgoData = "服务时间：" + OtherCommonModel.DateTimeToString(oldModel.Ws_WeddingDate, "")
+                            + "  服务人员1：" + BLL_ErpOrderView.GetUserName(oldModel.Ws_Serviceman1)
+                            + "  服务人员2：" + BLL_ErpOrderView.GetUserName(oldModel.Ws_Serviceman2);
                         anPaiRecord.Ordwr_CreateDatetime = BLL_CommunicationToken.GetSington().GetDataTime();
                         anPaiRecord.Ordwr_CreateName = tokenModel.EmployeeID;
                         ClsqlList.Add(bllAnPaiRecord.GetAddCommandInfo(anPaiRecord, "ID"));
