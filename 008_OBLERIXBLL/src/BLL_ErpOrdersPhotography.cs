@@ -120,17 +120,30 @@ namespace OBLERIX.BLL
                 // existing one. For example, with numberIndx 3 and order "A1", the sub-order
                 // number is "A1_004".
                 numberIndx++;
+                model_Digital = null;
                 // The digital row is looked up by the same generated sub-order number. If none
                 // exists, a new service record is built.
                 this.SaveOrderStagesValueData(digitalBll, digitalStatusBll, ref model_Digital, ref modelStatus, erpOrder, modelOrder, dt_oldDigital, i, dt_oldDigital.Rows.Find(modelOrder.Ord_Number + "_" + numberIndx.ToString("d3")), modelOrder.Ord_Number + "_" + numberIndx.ToString("d3"), ref cList);
                 result.clist.AddRange(cList);
+                if (model_Digital == null)
+                {
+                    return new Result
+                    {
+                        StatusCode = -1,
+                        Status = false,
+                        StatusMsg = "服务订单数据绑定失败",
+                    };
+                }
 
                 model_Sights.Ordpg_IDNumber = "JD_" + BLL_ErpCustomer.GetClientNumber();
                 // The order and sub-order numbers come from the service record set just above. So
                 // SaveOrderStagesValueData must run first.
                 model_Sights.Ordpg_Number = model_Digital.Ordv_Number;
                 model_Sights.Ordpg_ViceNumber = model_Digital.Ordv_ViceNumber;
-                model_Sights.Ordpg_CostPrice = Convert.ToDecimal(((Api_SightsModel)erpOrder.OrderSightData[i]).SightsCostPrice);
+                if (!string.IsNullOrEmpty(((Api_SightsModel)erpOrder.OrderSightData[i]).SightsCostPrice))
+                {
+                    model_Sights.Ordpg_CostPrice = Convert.ToDecimal(((Api_SightsModel)erpOrder.OrderSightData[i]).SightsCostPrice);
+                }
                 model_Sights.Ordpg_ApparelQuantity = ((Api_SightsModel)erpOrder.OrderSightData[i]).WearCount;
                 model_Sights.Ordpg_OpenOrderRemark = ((Api_SightsModel)erpOrder.OrderSightData[i]).SightsRemark;
                 model_Sights.Ordpg_OpenOrderSource = ((Api_SightsModel)erpOrder.OrderSightData[i]).Source;
