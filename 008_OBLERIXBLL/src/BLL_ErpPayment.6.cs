@@ -41,7 +41,7 @@ namespace OBLERIX.BLL
                         {
                             return new Result() { Status = false, StatusCode = -3, StatusMsg = "可用余额不足" };
                         }
-                        return new Result() { Status = false, StatusCode = 1, StatusMsg = "成功" };
+                        return new Result() { Status = true, StatusCode = 1, StatusMsg = "成功" };
                     }
                     else
                     {
@@ -117,7 +117,7 @@ namespace OBLERIX.BLL
                     }
                     else
                     {
-                        return new Result() { Status = true, StatusCode = -1, StatusMsg = "失败" };
+                        return new Result() { Status = false, StatusCode = -1, StatusMsg = "失败" };
                     }
                 }
                 else
@@ -202,7 +202,7 @@ namespace OBLERIX.BLL
                     }
                     else
                     {
-                        return new Result() { Status = true, StatusCode = -1, StatusMsg = "失败" };
+                        return new Result() { Status = false, StatusCode = -1, StatusMsg = "失败" };
                     }
                 }
                 else
