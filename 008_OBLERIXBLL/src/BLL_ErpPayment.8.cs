@@ -153,7 +153,7 @@ namespace OBLERIX.BLL
                     searchDBTableDictionary["tb_ErpOrderDigitalStatus"] = true;
                     // A pickup-status sort orders by pickup time, since the status itself is not a
                     // sortable column here.
-                    ErPOrderDigit_OrderBy = " order by Ords_ProductPickupTime " + desc;
+                    ErPOrderDigit_OrderBy = " order by max(Ords_ProductPickupTime) " + desc;
                     break;
             }
 
@@ -161,11 +161,11 @@ namespace OBLERIX.BLL
             if (Convert.ToBoolean(searchDBTableDictionary["tb_ErpOrder"]))
                 erpOrderTable = dal.GetViewDataSetByCustomer("select Ord_Number from tb_ErpOrder where " + winhereText + ErpOder_OrderBy).Tables[0];
             if (Convert.ToBoolean(searchDBTableDictionary["tempTB_AggregationCustomer"]))
-                tempCustomerTable = dal.GetViewDataSetByCustomer("select GP_OrderNumber AS Ord_Number from tempTB_AggregationCustomer where " + wheareTextCustomer + TempTB_OrderBy).Tables[0];
+                tempCustomerTable = dal.GetViewDataSetByCustomer("select GP_OrderNumber AS Ord_Number from tempTB_AggregationCustomer" + (string.IsNullOrEmpty(wheareTextCustomer) ? "" : " where " + wheareTextCustomer) + TempTB_OrderBy).Tables[0];
             if (Convert.ToBoolean(searchDBTableDictionary["BView_OrderAmount"]))
-                amountTable = dal.GetViewDataSetByCustomer("select Order_Number AS Ord_Number from BView_OrderAmount where " + andoTextAmount + BView_OrderBy).Tables[0];
+                amountTable = dal.GetViewDataSetByCustomer("select Order_Number AS Ord_Number from BView_OrderAmount" + (string.IsNullOrEmpty(andoTextAmount) ? "" : " where " + andoTextAmount) + BView_OrderBy).Tables[0];
             if (Convert.ToBoolean(searchDBTableDictionary["tb_ErpOrderDigitalStatus"]))
-                pickupTable = dal.GetViewDataSetByCustomer("select distinct Ords_OrdNumber AS Ord_Number from tb_ErpOrderDigitalStatus where ords_ordNumber not in (select distinct ords_ordNumber from tb_ErpOrderDigitalStatus where Ords_ProductPickupStatus in (" + pickupStatusWhereIn + "))" + ErPOrderDigit_OrderBy).Tables[0];
+                pickupTable = dal.GetViewDataSetByCustomer("select Ords_OrdNumber AS Ord_Number from tb_ErpOrderDigitalStatus" + (string.IsNullOrEmpty(pickupStatusWhereIn) ? "" : " where ords_ordNumber in (select distinct ords_ordNumber from tb_ErpOrderDigitalStatus where Ords_ProductPickupStatus in (" + pickupStatusWhereIn + "))") + " group by Ords_OrdNumber" + ErPOrderDigit_OrderBy).Tables[0];
 
             List<string> ordNumberNameList = new List<string>();
             List<DataTable> ordNumberAllName = new List<DataTable>();
@@ -224,7 +224,7 @@ namespace OBLERIX.BLL
                             {
                                 string findKeyString = tempList.Find(x => x == key);
                                 if (!string.IsNullOrEmpty(findKeyString))
-                                    tempNewList.Add(findKeyString);
+                                    tempNewList.AddRange(tempList.FindAll(x => x == key).Concat(new[] { key }));
                             }
                             tempList = tempNewList;//先判断公共订单号是否满足条件，后查询客户属性条件，减低查询次数
                         }
@@ -254,9 +254,9 @@ namespace OBLERIX.BLL
             foreach (var item in groupLinq)
                 ordNumberNameList.Add(item.orgGroup.Key.ToString());
 
-            // When no number matches every table, the whole concatenated list is used instead, and
+            // When no table was queried, the whole concatenated list is used instead, and
             // it can hold the same number more than once.
-            if (ordNumberNameList.Count == 0 && tempList.Count > 0)
+            if (ordNumberNameList.Count == 0 && tempList.Count > 0 && searchDBTableList.Count == 0)
                 ordNumberNameList = tempList;
 
             totalCount = ordNumberNameList.Count;
