@@ -90,6 +90,15 @@ namespace OBLERIX.BLL
                 {
                     //会员卡结转
                     List<Model_ErpMemberCard> memberCard = (List<Model_ErpMemberCard>)dal.GetModelObjectByEntity<List<Model_ErpMemberCard>>("Mc_Number", paymentDynamic.Pay_McNumber);
+                    if (memberCard.Count == 0)
+                    {
+                        return new Result()
+                        {
+                            Status = false,
+                            StatusCode = -1,
+                            StatusMsg = "会员卡不存在"
+                        };
+                    }
                     Model_ErpCustomer model_ErpCustomer = (Model_ErpCustomer)dal.GetModelObjectByEntity<Model_ErpCustomer>("Cus_CustomerNumber", memberCard[0].Mc_CustomerNumber);
                     Model_ErpMemberCardDiscount model_ErpMemberCardDiscount = (Model_ErpMemberCardDiscount)dal.GetModelObjectByEntity<Model_ErpMemberCardDiscount>("Mcdt_Number", paymentDynamic.Pay_McNumber);
 
@@ -97,14 +106,14 @@ namespace OBLERIX.BLL
                     paymentCard.CardNumber = memberCard[0].Mc_CradNumber;
                     paymentCard.AvailableAmount = memberCard[0].Mc_Money;
                     paymentCard.RechargeDiscount = 0;
-                    paymentCard.PaymentAmount = paymentDynamic.Pay_AmountOf;
+                    paymentCard.PaymentAmount = Convert.ToDecimal(paymentDynamic.Pay_AmountOf);
                     if (model_ErpMemberCardDiscount.ID > 0)
                     {
                         paymentCard.RechargeDiscount = model_ErpMemberCardDiscount.Mcdt_Discount;
-                        paymentCard.PaymentAmount = paymentDynamic.Pay_AmountOf * (Convert.ToDecimal(model_ErpMemberCardDiscount.Mcdt_Discount) / 10);
+                        paymentCard.PaymentAmount = Convert.ToDecimal(paymentDynamic.Pay_AmountOf) * (Convert.ToDecimal(model_ErpMemberCardDiscount.Mcdt_Discount) / 10);
                     }
 
-                    paymentCard.DiscountAmount = paymentDynamic.Pay_AmountOf - paymentCard.PaymentAmount;
+                    paymentCard.DiscountAmount = Convert.ToDecimal(paymentDynamic.Pay_AmountOf) - paymentCard.PaymentAmount;
                     paymentCard.StrCardNumber = paymentDynamic.Pay_McNumber;
                     paymentCard.StrOrdNumber = paymentDynamic.Pay_OrdNumber;
                     paymentCard.StrReturnType = "clist";
@@ -114,7 +123,7 @@ namespace OBLERIX.BLL
                     paymentCard.StrPaymentMethod = "BEBACCAFEGECFBJFD";
                 }
                 //添加会员卡收款并消费功能
-                listSqlTran.AddRange(OrderPayment_Member.LaterPeriodPayment(model_ErpTwoSalesOrder.Tsorder_CustomerNumber, paymentCard, "其他消费", (string)paymentDynamic.Pay_CreateName, (string)paymentDynamic.Pay_DividedShop, new Guid().ToString().Replace("-", "")));
+                listSqlTran.AddRange(OrderPayment_Member.LaterPeriodPayment(model_ErpTwoSalesOrder.Tsorder_CustomerNumber, paymentCard, "其他消费", (string)paymentDynamic.Pay_CreateName, (string)paymentDynamic.Pay_DividedShop, Guid.NewGuid().ToString().Replace("-", "")));
 
                 //开始收款
                 Model_ErpPayment model_ErpPayment = new Model_ErpPayment
