@@ -40,7 +40,7 @@ namespace OBLERIX.BLL
                     ",(case (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',',''))))) " +
 	                "when 0 then 0 else " +
 		                "(case when ((tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',',''))))))) = 0 then 0 else " +
-			                "(cast(((Pay_AmountOf - Pay_DiscountAmount) / (tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',','')))))) ) * tbMainStoreProportion.Cp_Proportion as numeric(9,2))) end) " +
+			                "(cast(((Pay_AmountOf - Pay_DiscountAmount) / (tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',','')))))) ) * tbDeputyStoreProportion.Cp_Proportion as numeric(9,2))) end) " +
 	                " end) as 副门市金额 " +
                     ",(select sum(Pay_AmountOf)  from tb_ErpPayment where  Ord_Number=Pay_OrdNumber and  Pay_Category!='后期收款') as 前期实收金额 " +
                     ",Pay_CreateDatetime as 收款时间 " +
@@ -67,7 +67,7 @@ namespace OBLERIX.BLL
 	                " else '' end) as 未拍个数 " +
                     ",(case Ord_Type " +
 	                " when 0 then (select max(Ordpg_PhotographyTime) from tb_ErpOrdersPhotography where Ordpg_Number=Pay_OrdNumber) " +
-	                " when 1 then (select Ordpg_PhotographyTime from tb_ErpOrdersPhotography where Ordpg_ViceNumber=(select top 1 Ordpg_ViceNumber from tb_ErpOrdersPhotography where Ordpg_Number=Pay_OrdNumber) )" +
+	                " when 1 then (select max(Ordpg_PhotographyTime) from tb_ErpOrdersPhotography where Ordpg_ViceNumber=(select top 1 Ordpg_ViceNumber from tb_ErpOrdersPhotography where Ordpg_Number=Pay_OrdNumber) )" +
 	                " when 2 then (select max(Ordpg_PhotographyTime) from tb_ErpOrdersPhotography where Ordpg_Number=Pay_OrdNumber) " +
 	                " else '' end) as 最后拍摄时间  " +
                     ",(case Ord_Type " +
@@ -112,7 +112,7 @@ namespace OBLERIX.BLL
                     ",(case (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',',''))))) " +
 	                "when 0 then 0 else " +
 		                "(case when ((tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',',''))))))) = 0 then 0 else " +
-			                "(cast(((Pay_AmountOf - Pay_DiscountAmount) / (tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',','')))))) ) * tbMainStoreProportion.Cp_Proportion as numeric(9,2))) end) " +
+			                "(cast(((Pay_AmountOf - Pay_DiscountAmount) / (tbMainStoreProportion.Cp_Proportion + tbDeputyStoreProportion.Cp_Proportion * (len(rtrim(ltrim(Pay_OpenSingle))) - len(rtrim(ltrim(replace(Pay_OpenSingle,',','')))))) ) * tbDeputyStoreProportion.Cp_Proportion as numeric(9,2))) end) " +
 	                " end) as 副门市金额 " +
                     ",(select sum(Pay_AmountOf)  from tb_ErpPayment where  Ord_Number=Pay_OrdNumber and  Pay_Category!='后期收款') as 前期实收金额 " +
                     ",Pay_CreateDatetime as 收款时间 " +
