@@ -35,9 +35,8 @@ namespace OBLERIX.BLL
             // Builds one stock-out row for a product added under other consumption, copying shop,
             // category, product number, time and creator from the order line.
             Model_ErpProductOutStorage pOutModel = new Model_ErpProductOutStorage();
-            // The model is new, so this subtracts the pickup quantity from the model's initial
-            // value rather than from any stored stock figure.
-            pOutModel.Pos_OutQuantity -= orderProductModel.OPlist_PickupQuantity;
+            // The out quantity is the pickup quantity of the order line.
+            pOutModel.Pos_OutQuantity = orderProductModel.OPlist_PickupQuantity;
             pOutModel.Pos_DividedShop = orderProductModel.OPlist_DividedShop;
             pOutModel.Pos_ProductCategory = orderProductModel.OPlist_Class;
             pOutModel.Pos_ProductNumber = orderProductModel.OPlist_ProdNumber;
