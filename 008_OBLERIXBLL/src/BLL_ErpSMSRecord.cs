@@ -126,17 +126,21 @@ namespace OBLERIX.BLL
                         string TelephoneV = tdbCus.Rows[i]["Cus_Telephone"].ToString();
                         // The stored date's month and day are read as a lunar month and day.
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
-                        // Parsing "MM-dd" without a year fills in the current year. That makes asi
-                        // the stored month and day in this year, and this year is what
-                        // FromLunarDate converts.
-                        DateTime asi = Convert.ToDateTime(dt.ToString("MM-dd"));
+                        // asi carries the target year. The stored month and day are tried as a
+                        // lunar date in that lunar year and, if that misses the target, the year before.
+                        DateTime asi = Convert.ToDateTime(time2);
                         int yearv = Convert.ToInt32(asi.Year);
-                        int mouthv = Convert.ToInt32(asi.Month);
-                        int day = Convert.ToInt32(asi.Day);
-                        // The lunar date in the current year is converted to its solar equivalent.
+                        int mouthv = Convert.ToInt32(dt.Month);
+                        int day = Convert.ToInt32(dt.Day);
+                        // The lunar date is converted to its solar equivalent.
                         // That solar date's "MMdd" must equal the lead-adjusted target time1.
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
                         DateTime time3=info.SolarDate;
+                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        {
+                            info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
+                            time3 = info.SolarDate;
+                        }
                         string time4 = time3.ToString("MMdd");
                         if (time1 == time4)
                         {
@@ -145,13 +149,13 @@ namespace OBLERIX.BLL
                             // range query below.
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
                                 // Single quotes are doubled so the phone number stays inside its
-                                // SQL string literal. This check spans all years: any earlier
-                                // birthday record for the number means no new row is queued.
-                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                                // SQL string literal. This check spans the current year: a birthday
+                                // record for the number since January 1 means no new row is queued.
+                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                                 if (tdd.Rows.Count > 0)
                                 {
                                 }
@@ -329,9 +333,9 @@ namespace OBLERIX.BLL
                     }
                 }
                 // Lunar anniversaries are selected by Cus_DayForMarriageLunar=1. The null and
-                // sentinel test in this filter is on Cus_Birthday, yet Cus_DayForMarriage is what
+                // sentinel test in this filter is on Cus_DayForMarriage, which is what
                 // gets read below.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -353,8 +357,8 @@ namespace OBLERIX.BLL
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
                                 // Any anniversary record for this number, from any year,
                                 // suppresses a new one.
@@ -462,25 +466,31 @@ namespace OBLERIX.BLL
                     {
                         string TelephoneV = tdbCus.Rows[i]["Cus_Telephone"].ToString();
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
-                        // Current year plus the stored month and day, then read as a lunar date.
-                        DateTime asi = Convert.ToDateTime(dt.ToString("MM-dd"));
+                        // The target year, then the stored month and day read as a lunar date in
+                        // that lunar year or, if that misses the target, the year before.
+                        DateTime asi = Convert.ToDateTime(time2);
                         int yearv = Convert.ToInt32(asi.Year);
-                        int mouthv = Convert.ToInt32(asi.Month);
-                        int day = Convert.ToInt32(asi.Day);
+                        int mouthv = Convert.ToInt32(dt.Month);
+                        int day = Convert.ToInt32(dt.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
                         DateTime time3 = info.SolarDate;
+                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        {
+                            info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
+                            time3 = info.SolarDate;
+                        }
                         string time4 = time3.ToString("MMdd");
                         if (time1 == time4)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
-                                // Any birthday record for the number, from any year, suppresses
+                                // A birthday record for the number since January 1 suppresses
                                 // the greeting.
-                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                                 if (tdd.Rows.Count > 0)
                                 {
                                 }
@@ -639,9 +649,9 @@ namespace OBLERIX.BLL
                         }
                     }
                 }
-                // The date guard here checks Cus_Birthday while Cus_DayForMarriage is converted,
+                // The date guard here checks Cus_DayForMarriage, which is converted below,
                 // mirroring the wedding-dress method.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -660,8 +670,8 @@ namespace OBLERIX.BLL
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
                                 DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
                                 if (tdd.Rows.Count > 0)
@@ -762,22 +772,27 @@ namespace OBLERIX.BLL
                     {
                         string TelephoneV = tdbCus.Rows[i]["Cus_Telephone"].ToString();
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
-                        DateTime asi = Convert.ToDateTime(dt.ToString("MM-dd"));
+                        DateTime asi = Convert.ToDateTime(time2);
                         int yearv = Convert.ToInt32(asi.Year);
-                        int mouthv = Convert.ToInt32(asi.Month);
-                        int day = Convert.ToInt32(asi.Day);
+                        int mouthv = Convert.ToInt32(dt.Month);
+                        int day = Convert.ToInt32(dt.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
                         DateTime time3 = info.SolarDate;
+                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        {
+                            info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
+                            time3 = info.SolarDate;
+                        }
                         string time4 = time3.ToString("MMdd");
                         if (time1 == time4)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
-                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                                DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                                 if (tdd.Rows.Count > 0)
                                 {
                                 }
@@ -933,9 +948,8 @@ namespace OBLERIX.BLL
                         }
                     }
                 }
-                // Lunar anniversaries; the guard checks Cus_Birthday while Cus_DayForMarriage is
-                // converted.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
+                // Lunar anniversaries; the guard checks Cus_DayForMarriage, which is converted.
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -954,8 +968,8 @@ namespace OBLERIX.BLL
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
-                            if (tdb.Rows.Count > 0)
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            if (tdb.Rows.Count == 0)
                             {
                                 DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
                                 if (tdd.Rows.Count > 0)
