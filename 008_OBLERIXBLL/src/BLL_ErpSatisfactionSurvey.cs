@@ -382,7 +382,7 @@ namespace OBLERIX.BLL
         public dynamic GetGetSatisfactionDegreeDetail(string startTime, string endTime, string employeeId, string employeeName)
         {
             DataTable dtRatingSet = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer(" select * from tb_ErpSatisfactionRatingSet order by ID DESC ").Tables[0];
-            DataTable dtCount = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer("select Sfs_RatingSetID,Sfs_EmployeeID,Count(Sfs_EmployeeID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_EmployeeID = '" + EscapeSql(employeeId) + "'  Group By Sfs_RatingSetID,Sfs_EmployeeID").Tables[0];
+            DataTable dtCount = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer("select Sfs_RatingSetID,Sfs_EmployeeID,Count(Sfs_EmployeeID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_EmployeeID = '" + EscapeSql(employeeId) + "' And (Sfs_CreateTime between '" + EscapeSql(startTime) + " 00:00:00' and '" + EscapeSql(endTime) + " 23:59:59') Group By Sfs_RatingSetID,Sfs_EmployeeID").Tables[0];
 
             dynamic resultObjL = new System.Dynamic.ExpandoObject();
             resultObjL.人员ID = employeeId;
