@@ -150,7 +150,8 @@ namespace OBLERIX.BLL
         {
             // Deletes the bulletin and its visibility row together in one transaction. A result of
             // 0 affected rows is reported as failure.
-            if (BaseBllOperate.ExecuteSqlTran(new List<CommandInfo> { dal.GetDeleteCommandInfo("Bulletin_TheID", "=", Id), new BLL_ErpShopDesignatedAnnounced().GetDeleteCommandInfo("Announced_announcement", "=", Id) }) > 0)
+            Model_ErpShopBulletin model = GetModel("ID", Id.ToString());
+            if (model != null && BaseBllOperate.ExecuteSqlTran(new List<CommandInfo> { dal.GetDeleteCommandInfo("Bulletin_TheID", "=", model.Bulletin_TheID), new BLL_ErpShopDesignatedAnnounced().GetDeleteCommandInfo("Announced_announcement", "=", model.Bulletin_TheID) }) > 0)
             {
                 return new Result() { Status = true,StatusCode = 1, StatusMsg = "成功" };
             }
