@@ -24,7 +24,7 @@ namespace OBLERIX.BLL
             try
             {
                 var bll = new BLL_ErpSystemLogs();
-                bll.Add(GetWriteLogModel(type, contents, userID, userName, ip));
+                bll.Add(GetWriteLogModel(type, contents, userID, userName, "-", ip));
             }
             catch
             {
