@@ -338,6 +338,10 @@ namespace OBLERIX.BLL
                 {
                     clist.AddRange(((Result<dynamic>)orderProductListResult).clist);
                 }
+                else
+                {
+                    return orderProductListResult;
+                }
             }
 
             //如果订单编号不存在则添加订单编号
