@@ -169,6 +169,17 @@ namespace OBLERIX.BLL
                     }
                     ls.Add(Orderitem);
                 }
+                //聚合客户服务任务
+                for (int i = 0; i < dtClient.Rows.Count; i++)
+                {
+                    dynamic Taskitem = new System.Dynamic.ExpandoObject();
+                    var myTdict = (IDictionary<String, object>)Taskitem;
+                    for (int k = 0; k < dtClient.Columns.Count; k++)
+                    {
+                        myTdict.Add(dtClient.Columns[k].ColumnName, dtClient.Rows[i][dtClient.Columns[k].ColumnName]);
+                    }
+                    ls.Add(Taskitem);
+                }
                 //聚合客户数据
                 for (int i = 0; i < dtholidayRemind.Rows.Count; i++)
                 {
@@ -992,7 +1003,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public static Model_ErpPermissionTemplate GetPermissionTemplate(string templateMark)
         {
-            foreach (Model_ErpPermissionTemplate rp in peiTemplateList)
+            foreach (Model_ErpPermissionTemplate rp in PeiTemplateList)
             {
                 if (rp.Pte_TemplateMark.Trim().ToLower().Equals(templateMark.Trim().ToLower()))
                 {
