@@ -152,6 +152,8 @@ namespace OBLERIX.BLL
                 // key here.
                 dicList.Add(model.User_DividedShop + model.User_EmployeeID, wageModel);
             }
+            wageModel.StartDateTime = startTime;
+            wageModel.EndDateTime = endTime;
             wageModel.wQCTable = new BLL_WageQueryConfig().GetAllList("ID,WQC_StatisticalItems,WQC_ProjectContent").Tables[0];
             wageModel.CompanyDt = new BLL_ErpCompanyInfo().GetAllList("ID desc").Tables[0];
             BLL_ErpRewardPunishment bllRp = new BLL_ErpRewardPunishment();
@@ -1689,10 +1691,12 @@ namespace OBLERIX.BLL
                             if (qcIsValid)
                             {
                                 WageDataRow.ReceiptRow = row;
-                                // Always counted as the main share of the opener list, whatever
-                                // the person's position in it. Example: 2 openers with ratios 6/4
-                                // and 1000 paid gives 600.
-                                pcInof.Performance = pcInof.Performance + MainAndDeputyPerformanceSplit(wageModel, ((decimal)Convert.ToDecimal(row["PaidAmount"])), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain: true, cpType: CommissionPercentageType.LaterOtherTwoSales);
+                                // The first ID in the opener list gets the main share, the others
+                                // the deputy share. Example: 2 openers with ratios 6/4 and 1000
+                                // paid gives 600 and 400.
+                                Boolean isMain = row["Pay_OpenSingle"].ToString().ToLower().Trim(',').StartsWith(uEmployeeID.Trim().ToLower());
+                                WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, ((decimal)Convert.ToDecimal(row["PaidAmount"])), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain: isMain, cpType: CommissionPercentageType.LaterOtherTwoSales);
+                                pcInof.Performance = pcInof.Performance + WageDataRow.CurrentPerformance;
                                 pcInof.WageDataRowObjList.Add(WageDataRow);
                             }
                         }
