@@ -432,8 +432,15 @@ namespace OBLERIX.BLL
                 // Passed by ref, so GetLessInventory may change the model before the update
                 // command is built from it.
                 ClsqlList.AddRange(bllOrder.GetLessInventory(tokenModel, ref model, BLL_CommunicationToken.GetSington().GetDataTime(), tokenModel.EmployeeID));
-                // New services also go through the update command here, keyed on ID.
-                ClsqlList.Add(bllService.GetUpdateCommandInfo(model, "ID", "=", "ID"));
+                // Existing services are updated by ID; new services are inserted.
+                if (model.ID > 0)
+                {
+                    ClsqlList.Add(bllService.GetUpdateCommandInfo(model, "ID", "=", "ID"));
+                }
+                else
+                {
+                    ClsqlList.Add(bllService.GetAddCommandInfoByEntity(model, "ID"));
+                }
 
                 // Piece-rate records are added every time a completed service is saved, not only
                 // when it first becomes complete.
@@ -462,9 +469,9 @@ namespace OBLERIX.BLL
                     // The row is reloaded because model is a separate copy that has already been
                     // changed above.
                     Model_ErpWeddingService oldModel = bllService.GetModel(item.ID);
-                    if (oldModel.Ws_Serviceman1.Equals(model.Ws_Serviceman1)
-                        || oldModel.Ws_Serviceman2.Equals(model.Ws_Serviceman2)
-                        || oldModel.Ws_WeddingDate.Equals(model.Ws_WeddingDate))
+                    if (!oldModel.Ws_Serviceman1.Equals(model.Ws_Serviceman1)
+                        || !oldModel.Ws_Serviceman2.Equals(model.Ws_Serviceman2)
+                        || !oldModel.Ws_WeddingDate.Equals(model.Ws_WeddingDate))
                     {
                         Model_ErpOrderWorkAnPaiRecord anPaiRecord = new Model_ErpOrderWorkAnPaiRecord();
                         anPaiRecord.Ordwr_Number = "OWPR_" + BLL_ErpCustomer.GetClientNumber();
@@ -488,7 +495,7 @@ namespace OBLERIX.BLL
                         // The key has to match exactly how the piece-rate record's mark key was
                         // built. The time format includes milliseconds, so any difference in how
                         // the time is kept means no match is found.
-                        string markKey = model.Ws_Number + "_" + model.Ws_ProdName + "_" + model.Ws_UpdateDateTime.ToString("yyyyMMdd HHmmssfff");
+                        string markKey = model.Ws_Number + "_" + model.Ws_ProdName + "_" + item.Ws_UpdateDateTime.ToString("yyyyMMddHHmmssfff");
                         DataTable dtPiece = bllOrder.GetView_Custom("tb_ErpPieceCommissionRecords", "Pcr_MarkKey = '" + markKey.Replace("'", "''") + "'", "", "ID", -1, "").Tables[0];
                         if (dtPiece.Rows.Count > 0)
                         {
