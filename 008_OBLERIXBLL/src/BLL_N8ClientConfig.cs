@@ -47,7 +47,7 @@ namespace OBLERIX.BLL
             {
                 try
                 {
-                    StringBuilder sb = new StringBuilder();
+                    StringBuilder sb = new StringBuilder(255);
                     Win32.GetProfileString("oblerixPlatinumClient", "N8ViewGo", "", sb, 255);
                     return sb.ToString();
                 }
