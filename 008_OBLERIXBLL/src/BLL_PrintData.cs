@@ -128,7 +128,8 @@ namespace OBLERIX.BLL
                             }
                             else
                             {
-                                PayAmount = 0;
+                                //无对应升单项，保留已累加金额
+                                continue;
                             }
                         }
                     }
