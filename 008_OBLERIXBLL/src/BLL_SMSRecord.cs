@@ -148,7 +148,8 @@ namespace OBLERIX.BLL
                                     decimal decBackCashAllAmount = Convert.ToDecimal(dtBackCash.Rows[0]["Mcbc_PackagesMoney"]) * erpOrder.dec_OrderDiscounts;// 计算可返配置金额
                                     // The cash-back notice is sent only when that total is not
                                     // above the order price.
-                                    if (decBackCashAllAmount <= Convert.ToDecimal(erpOrder.strTaoXiPrice))
+                                    decimal decTaoXiPrice;
+                                    if (decimal.TryParse(erpOrder.strTaoXiPrice ?? "0", out decTaoXiPrice) && decBackCashAllAmount <= decTaoXiPrice)
                                     {
                                         // Only set rows with no vice number supply Mcb_Proportion,
                                         // and the first such row is used.
@@ -212,7 +213,9 @@ namespace OBLERIX.BLL
                                     // Points for a points side card are computed from the order
                                     // price, OrderPayment_Member.StrInfoID and the main client
                                     // number.
-                                    int GiveIntegral = BLL_ErpMemberCard.GetPoints_AgoPeriod(EnumPublic.MemberPointsType.享受折扣奖励, Convert.ToDecimal(erpOrder.strTaoXiPrice), OrderPayment_Member.StrInfoID, StrMainClientNumber);
+                                    decimal decTaoXiPrice;
+                                    decimal.TryParse(erpOrder.strTaoXiPrice, out decTaoXiPrice);
+                                    int GiveIntegral = BLL_ErpMemberCard.GetPoints_AgoPeriod(EnumPublic.MemberPointsType.享受折扣奖励, decTaoXiPrice, OrderPayment_Member.StrInfoID, StrMainClientNumber);
                                     parameters = new SMSParameters();
                                     parameters.CurrentSpendingMemberID = dt.Rows[0]["Mc_CustomerNumber"].ToString().Trim(); // 当前会员
                                     parameters.CardNumber = dt.Rows[0]["Mc_CradNumber"].ToString().Trim();               // 会员卡号
