@@ -502,7 +502,7 @@ namespace OBLERIX.BLL
                     // record.
                     m.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sMSParameters.CustomerCallsSex, "XXX").Replace("XXX", sMSParameters.CustomerCallsName).Replace("XXX".ToLower(), sMSParameters.CustomerCallsName);
                     int xm = ConvertSendEventValueToInt32(tModel.ST_SendEventValue);
-                    m.SendDateTime.AddMinutes(xm);
+                    m.SendDateTime = m.SendDateTime.AddMinutes(xm);
                     m.PhoneNumbers = sMSParameters.CallsPhoneNumber;
                     lSMSContent.Add(m);
                     break;
@@ -581,7 +581,7 @@ namespace OBLERIX.BLL
                 Replace("XXX".ToLower(), modelCustomer.Cus_Name);
             int xm = 0;
             xm = ConvertSendEventValueToInt32(tModel.ST_SendEventValue);
-            iSMS.SendDateTime.AddMinutes(xm);
+            iSMS.SendDateTime = iSMS.SendDateTime.AddMinutes(xm);
             iSMS.PhoneNumbers = modelCustomer.Cus_Telephone;
             return iSMS;
         }
