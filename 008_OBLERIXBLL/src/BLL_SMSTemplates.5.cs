@@ -76,7 +76,7 @@ namespace OBLERIX.BLL
                     case EnumPublic.MicroTemplate.售后预约提醒短信:
                         parameters = new
                         {
-                            SType = GetColorAndValue(tMParameters.MessageTitle),
+                            SType = GetColorAndValue(templateTitle),
                             PType = GetColorAndValue(tMParameters.ItemName),
                             DTime = GetColorAndValue(tMParameters.Time),
                             Addr = GetColorAndValue(jsonContent, "#000000")
@@ -85,7 +85,7 @@ namespace OBLERIX.BLL
                     case EnumPublic.MicroTemplate.客户关怀通知:
                         parameters = new
                         {
-                            SType = GetColorAndValue(tMParameters.MessageTitle),
+                            SType = GetColorAndValue(templateTitle),
                             ItemName = GetColorAndValue(tMParameters.ItemName),
                             Time = GetColorAndValue(tMParameters.Time),
                             Addr = GetColorAndValue(tMParameters.Address),
@@ -95,7 +95,7 @@ namespace OBLERIX.BLL
                     case EnumPublic.MicroTemplate.服务完成通知:
                         parameters = new
                         {
-                            SType = GetColorAndValue(tMParameters.MessageTitle),
+                            SType = GetColorAndValue(templateTitle),
                             CL = GetColorAndValue(model.CustomerName, "#000000"),
                             FW = GetColorAndValue(tMParameters.ServicePersonnel),
                             SS = GetColorAndValue(tMParameters.ServiceStatus),
