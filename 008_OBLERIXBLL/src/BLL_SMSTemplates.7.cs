@@ -27,7 +27,7 @@ namespace OBLERIX.BLL
 
             if (page > 0 && rows > 0)
             {
-                strWhere += "and keyid IN(select top " + (page - 1) * rows + " keyid from tb_SMSTemplates WHERE " + strWhere + " order by createtime) order by createtime desc";
+                strWhere += " and keyid IN(select top " + rows + " keyid from tb_SMSTemplates WHERE " + strWhere + " and keyid NOT IN(select top " + (page - 1) * rows + " keyid from tb_SMSTemplates WHERE " + strWhere + " order by createtime desc) order by createtime desc) order by createtime desc";
             }
 
             DataSet ds = dal.GetTemplateList(strWhere);
