@@ -50,7 +50,7 @@ namespace OBLERIX.BLL
         }
         public bool DataValidation()
         {
-            if (string.IsNullOrEmpty(account.Trim()) || string.IsNullOrEmpty(token.Trim()))
+            if (string.IsNullOrEmpty((account ?? string.Empty).Trim()) || string.IsNullOrEmpty((token ?? string.Empty).Trim()))
             {
                 return false;
             }
