@@ -74,7 +74,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public int GetSatisfactionScore() {
             int result = 0;
-            if (_SatisfactionScore != null && _SatisfactionScore["sumScores"] != null) {
+            if (_SatisfactionScore != null && _SatisfactionScore["sumScores"] != null && _SatisfactionScore["sumScores"] != DBNull.Value) {
                 result = Convert.ToInt32(_SatisfactionScore["sumScores"].ToString());
             }
 
