@@ -72,7 +72,11 @@ namespace Json
             foreach (DataRow d in dt.Rows)
             {
                 sb.Append(RowInfo[0]);
-                sb.AppendFormat(col, (d.ItemArray).ToArraybySpecial());
+                object[] items = d.ItemArray;
+                for (int i = 0; i < items.Length; i++)
+                    if (items[i] == DBNull.Value && (dt.Columns[i].DataType == typeof(int) || dt.Columns[i].DataType == typeof(decimal)))
+                        items[i] = "null";
+                sb.AppendFormat(col, items.ToArraybySpecial());
 
                 sb.Append(RowInfo[1].ToString() + RowSplit);
             }
@@ -103,7 +107,7 @@ namespace Json
                 {
                     // Tries an unquoted number first. If none matches, falls back to the quoted
                     // form ending at a quote followed by a separator or close.
-                    string value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:)[\\d\\.]+").Value;
+                    string value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:)-?[\\d\\.]+").Value;
                     if (value == "")
                         value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:\\\")(.|\\n)*?\\\"[" + ColumnSplit + RowInfo[1] + "]").Value;
                     // Every column is typed as string, so numbers come back as text.
@@ -139,7 +143,7 @@ namespace Json
                 DataRow dr = dt.NewRow();
                 foreach (Match matL in mcA)
                 {
-                    string value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:)[\\d\\.]+").Value;
+                    string value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:)-?[\\d\\.]+").Value;
                     if (value == "")
                         value = Regex.Match(m.Value, "(?<=[" + RowInfo[0] + ColumnSplit + "]+" + matL.Value + "\\:\\\")(.|\\n)*?\\\"[" + ColumnSplit + RowInfo[1] + "]").Value;
                     dr[matL.Value] = Regex.Replace(value, "\"[" + ColumnSplit + RowInfo[1] + "]", "").toDesSpecial();
