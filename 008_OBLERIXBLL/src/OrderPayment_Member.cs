@@ -554,16 +554,21 @@ namespace OBLERIX.BLL
                 if (modelList.Count > 0)//有会员卡
                 {
                     modelMc = modelList[0];
-                    // An existing card is assumed to have a points account. Its fields are used
-                    // without checking the ID.
+                    // An existing card without a points account gets a new one here.
                     modelpoints = mcpsbll.GetModel("Mcps_Number", modelMc.Mc_Number);
+                    if (modelpoints.ID <= 0)
+                    {
+                        modelpoints = new Model_ErpMemberCardPoints();
+                        modelpoints.Mcps_Number = modelMc.Mc_Number;
+                        modelpoints.Mcps_OpenCardSource = "储值卡以处的支付办理积分，" + new StackTrace(new StackFrame(true)).ToString();
+                    }
 
                     modelpointslog.MPlg_OriginalPoints = modelpoints.Mcps_AvailablePoints;
                     modelpoints.Mcps_TotalPoints += IntPointsMc;
                     modelpoints.Mcps_AvailablePoints += IntPointsMc;
                     modelpoints.Mcps_UpdateDateTime = Stime;
                     modelpoints.Mcps_UpdateName = StrUserEmployeeID;
-                    list.Add(mcpsbll.GetUpdateCommandInfo(modelpoints, "ID", "=", "ID"));
+                    list.Add(modelpoints.ID > 0 ? mcpsbll.GetUpdateCommandInfo(modelpoints, "ID", "=", "ID") : mcpsbll.GetAddCommandInfo(modelpoints, "ID"));
 
                     // The grade is only rewritten when an upgrade is found. Otherwise the card row
                     // is not touched.
@@ -694,15 +699,21 @@ namespace OBLERIX.BLL
                 if (mcIntrList.Count > 0)
                 {
                     modelMcIntr = mcIntrList[0];
-                    // An existing introducer card is assumed to have a points account.
+                    // An existing introducer card without a points account gets a new one here.
                     modelpointsIntr = mcpsbll.GetModel("Mcps_Number", modelMcIntr.Mc_Number);
+                    if (modelpointsIntr.ID <= 0)
+                    {
+                        modelpointsIntr = new Model_ErpMemberCardPoints();
+                        modelpointsIntr.Mcps_Number = modelMcIntr.Mc_Number;
+                        modelpointsIntr.Mcps_OpenCardSource = "朋友介绍办理积分，" + new StackTrace(new StackFrame(true)).ToString();
+                    }
 
                     modelpointslog.MPlg_OriginalPoints = modelpointsIntr.Mcps_AvailablePoints;
                     modelpointsIntr.Mcps_TotalPoints += IntPointsIntr;
                     modelpointsIntr.Mcps_AvailablePoints += IntPointsIntr;
                     modelpointsIntr.Mcps_UpdateDateTime = Stime;
                     modelpointsIntr.Mcps_UpdateName = StrUserEmployeeID;
-                    lst.Add(mcpsbll.GetUpdateCommandInfo(modelpointsIntr, "ID", "=", "ID"));
+                    lst.Add(modelpointsIntr.ID > 0 ? mcpsbll.GetUpdateCommandInfo(modelpointsIntr, "ID", "=", "ID") : mcpsbll.GetAddCommandInfo(modelpointsIntr, "ID"));
 
                     string strCardType = GetMemberUpgradeData(modelMcIntr.Mc_Number, IntPointsIntr, 0);
                     if (strCardType != "")
@@ -783,7 +794,7 @@ namespace OBLERIX.BLL
                     string strContentText = "您朋友支付订单" + model.StrOrdNumber + "(" + model.PaymentAmount + "元)，您获得介绍积分(" + IntPointsIntr + ")分,当前可用积分(" + modelpointsIntr.Mcps_AvailablePoints + ")分。";//短信内容
                     // Two texts go out from one background thread: one to the introducer that
                     // points were gained, one for the paying customer that a referral applied.
-                    // Neither call is wrapped in try/catch here.
+                    // Each call is wrapped in its own try/catch.
                     Thread thr = new Thread(delegate ()
                     {
                         SMSParameters message = new SMSParameters();
@@ -793,7 +804,11 @@ namespace OBLERIX.BLL
                         message.TEXT = strContentText;
                         message.Referrals = StrOrderClientNumber;
                         message.CardNumber = modelMcIntr.Mc_CradNumber;
-                        smsTemplates.GenerateEventSMS(EnumPublic.SmsSendEvent.MemberGainsCredits, message, string.IsNullOrEmpty(StrStoreNumber) ? "" : StrStoreNumber);//发送短信
+                        try
+                        {
+                            smsTemplates.GenerateEventSMS(EnumPublic.SmsSendEvent.MemberGainsCredits, message, string.IsNullOrEmpty(StrStoreNumber) ? "" : StrStoreNumber);//发送短信
+                        }
+                        catch { }
 
                         message = new SMSParameters();
                         message.CurrentSpendingMemberID = StrOrderClientNumber;
@@ -802,7 +817,11 @@ namespace OBLERIX.BLL
                         message.TEXT = strContentText;
                         message.Referrals = strFriendIntr;
                         message.CardNumber = modelMcIntr.Mc_CradNumber;
-                        smsTemplates.GenerateEventSMS(EnumPublic.SmsSendEvent.IReferrals, message, string.IsNullOrEmpty(StrStoreNumber) ? "" : StrStoreNumber);//发送短信
+                        try
+                        {
+                            smsTemplates.GenerateEventSMS(EnumPublic.SmsSendEvent.IReferrals, message, string.IsNullOrEmpty(StrStoreNumber) ? "" : StrStoreNumber);//发送短信
+                        }
+                        catch { }
                     });
                     thr.Start();
                 }
@@ -1119,9 +1138,9 @@ namespace OBLERIX.BLL
                             string strFriendIntr = dtOP.Rows[0]["GP_IntroducerCustomerID"].ToString().Trim();
                             if (strFriendIntr != "")
                             {
-                                // Compares the main customer with the introducer. The payment path
-                                // compares the payer instead.
-                                if ((MainClientNumber.Trim() != strFriendIntr.Trim()))//付款朋友自已付款不能获返这个积分......
+                                // Compares the card owner, who paid, with the introducer, as the
+                                // payment path does.
+                                if (((mcbll.GetModel("Mc_Number", StrMemberNumber).Mc_CustomerNumber ?? "").Trim() != strFriendIntr.Trim()))//付款朋友自已付款不能获返这个积分......
                                 {
                                     if (IsFriendIntroducedPoints(StrOrderNumber))//如果是有介绍付款，才..
                                     {
@@ -1683,11 +1702,15 @@ namespace OBLERIX.BLL
             decimal decUseAmount, decimal decSurplusAmount, EnumPublic.SmsSendEvent EnumSend,
             string StrStoreNumber, int IntPoints = 0, string StrSource = "")
         {
-            // The customer and store lookup runs outside any try. Only the sends are guarded.
+            // The customer and store lookup and each send are guarded separately.
             Thread thr = new Thread(delegate ()
             {
                 #region 数据源处理...
 
+                DataTable dtDS = null;
+                DataTable dtDS1 = null;
+                try
+                {
                 string sqlDS = orbll.GetView_CustomReturnExecuteSql("tb_ErpCustomer",
 "Cus_CustomerNumber = '" + SqlEscape(StrClientNumber) + "'", "", "Cus_Name,Cus_Telephone", -1, "");//语句集
 
@@ -1695,8 +1718,10 @@ namespace OBLERIX.BLL
     "Company_DividedShop = '" + SqlEscape(StrStoreNumber) + "'", "", "Company_Address", -1, "");//语句集
 
                 DataSet dsDS = orbll.GetView_Custom(sqlDS);//语句集
-                DataTable dtDS = dsDS.Tables["ds"];//第一个..
-                DataTable dtDS1 = dsDS.Tables["ds1"];//第二个..
+                dtDS = dsDS.Tables["ds"];//第一个..
+                dtDS1 = dsDS.Tables["ds1"];//第二个..
+                }
+                catch { }
 
                 #endregion
 
@@ -1803,6 +1828,7 @@ namespace OBLERIX.BLL
 
             DataRow dtMC = null;
             DataRow[] dtRow = null;
+            DataRow[] dtAdvanceRow = null;
             bool blnAdvanceCand = false;
 
             // decRechargeAmount is the amount given here plus the card's total money.
@@ -1825,6 +1851,8 @@ namespace OBLERIX.BLL
             string[] strTypeUS = modelUS.Sconfig_Value.Trim().Split('|');//升级选项...
             for (int i = 0; i < strTypeUS.Length; i++)
             {
+                bool blnPrevAdvance = blnAdvanceCand;
+                blnAdvanceCand = false;
                 switch (strTypeUS[i].Trim())//升级选项
                 {
                     // Picks the highest grade whose start amount is at most the summed total
@@ -1928,17 +1956,22 @@ namespace OBLERIX.BLL
                     default:
                         break;
                 }
+                if (blnAdvanceCand)
+                {
+                    dtAdvanceRow = dtRow;
+                }
+                blnAdvanceCand = blnAdvanceCand || blnPrevAdvance;
             }
 
             // An empty result means no upgrade, and callers keep the existing grade.
             string strReturnMC = "";
             if (blnAdvanceCand)
             {
-                // The name comes from the most recent Select that ran, taken from its highest
-                // threshold row.
-                if (dtRow.Length > 0)
+                // The name comes from the most recent option that qualified, taken from its
+                // highest threshold row.
+                if (dtAdvanceRow != null && dtAdvanceRow.Length > 0)
                 {
-                    strReturnMC = dtRow[0]["Mcgs_GradeName"].ToString().Trim();
+                    strReturnMC = dtAdvanceRow[0]["Mcgs_GradeName"].ToString().Trim();
                 }
             }
 
