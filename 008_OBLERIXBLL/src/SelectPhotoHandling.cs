@@ -210,7 +210,7 @@ namespace OBLERIX.BLL
                 string photoName = Path.GetFileNameWithoutExtension(ServerFileNameToOriginalName(photoPath));
                 string directoryPath = GetFullPath(Path.GetDirectoryName(photoPath));
 
-                if (photoPath.ToLower().IndexOf(GetPhotoPrefixName(SelectPhotoHandling.PhotoType.RawData).ToLower()) != 0)
+                if (Path.GetFileName(photoPath).ToLower().IndexOf(GetPhotoPrefixName(SelectPhotoHandling.PhotoType.RawData).ToLower()) != 0)
                 {
                     if (photoName.Trim().Length <= 0)
                     {
@@ -245,7 +245,7 @@ namespace OBLERIX.BLL
                     }
 
                     //如果不存在原始文件时候则
-                    string[] filexx = Directory.GetFiles(directoryPath, GetPhotoPrefixName(SelectPhotoHandling.PhotoType.Original) + "_*.*", SearchOption.TopDirectoryOnly);
+                    string[] filexx = Directory.GetFiles(directoryPath, GetPhotoPrefixName(SelectPhotoHandling.PhotoType.Original) + "*.*", SearchOption.TopDirectoryOnly);
                     // new.txt is removed once no Original_ files remain directly in the folder. A
                     // failure there is ignored and does not stop the deletion.
                     if (filexx.Length <= 0)
