@@ -1050,6 +1050,10 @@ namespace OBLERIX.BLL
                 if (SelectedPhotoIList.Contains(serverPhotoName.ToUpper()))
                 {
                     SelectedPhotoIList.Remove(serverPhotoName.ToUpper());
+                    foreach (SelectPage _page in this.SelectPageList)
+                    {
+                        _page.RemovePhoto(photoPath);
+                    }
                     //当照片移出去的时候，同时把注释图片详细移除去
                     string _path = belongProductSelectedObject.GetSpecifyPhototNameEffectivePath(photoPath);
                     DelExplainPhoto(_path);
