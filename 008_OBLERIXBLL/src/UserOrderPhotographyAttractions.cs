@@ -33,7 +33,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public int SightsCount {
             get {
-                return _Ordpg_SightsLevel.Trim().Trim(new char[] { ',' }).Length;
+                return _Ordpg_SightsLevel.Trim().Trim(new char[] { ',' }).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length;
             }
         }
     }
