@@ -1311,8 +1311,10 @@ namespace OBLERIX.BLL
                         if (pass)
                         {
                             wModel.ReceiptRow = row;
-                            // The split always credits this employee with the main share.
-                            pcInof.Performance += MainAndDeputyPerformanceSplit(Convert.ToDecimal(row["PaidAmount"]), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, true, CommissionPercentageType.后期二次销售提成比例);
+                            // The first id in Pay_OpenSingle takes the main share and any later id a deputy share.
+                            bool isMain = row["Pay_OpenSingle"].ToString().ToLower().Trim(',').StartsWith(uEmployeeID.Trim().ToLower());
+                            wModel.CurrentPerformance = MainAndDeputyPerformanceSplit(Convert.ToDecimal(row["PaidAmount"]), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.后期二次销售提成比例);
+                            pcInof.Performance += wModel.CurrentPerformance;
                             pcInof.WageDataRowObjList.Add(wModel);
                         }
                     }
@@ -2370,8 +2372,8 @@ namespace OBLERIX.BLL
                 + " from dbo.tb_ErpOrderDigital where Ordv_FilmSelectionTime>0 group by Ordv_Number"
                 + "  UNION select Ordv_Number as ordNumber,max(Ordv_DesignerTime) as RDateTime "
                 + "from dbo.tb_ErpOrderDigital where Ordv_DesignerTime>0 group by Ordv_Number"
-                + "  UNION select Ordv_Number as ordNumber,max(Ordv_FilmSelectionTime) as RDateTime"
-                + " from dbo.tb_ErpOrderDigital where Ordv_FilmSelectionTime>0 group by Ordv_Number"
+                + "  UNION select Ordv_Number as ordNumber,max(Ordv_RefinementTime) as RDateTime"
+                + " from dbo.tb_ErpOrderDigital where Ordv_RefinementTime>0 group by Ordv_Number"
                 + "  UNION select  OPlist_OrderNumber as ordNumber,  max(OPlist_PickupTime) as RDateTime "
                 + " from [tb_ErpOrderProductList]  where OPlist_Type =2 and OPlist_PickupTime>0 " +
                 " group by OPlist_OrderNumber" +
