@@ -465,7 +465,7 @@ namespace OBLERIX.DAL
                     }
                     catch
                     {
-
+                        throw;
                     }
 
                 }
