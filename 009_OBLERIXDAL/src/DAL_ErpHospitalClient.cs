@@ -50,7 +50,7 @@ namespace OBLERIX.DAL
 
             if (StrWhere.Trim().Length > 0)
             {
-                StrWhere = "Where" + StrWhere;
+                StrWhere = "Where " + StrWhere;
             }
 
             string sql = "select " + Column + " from tb_ErpHospitalClient Left Join tb_ErpHospitalContactRecord on Hct_Oddnumber = Hcr_Number " + StrWhere + " order by ID DESC";
