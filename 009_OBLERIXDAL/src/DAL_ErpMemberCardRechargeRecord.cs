@@ -28,7 +28,7 @@ namespace OBLERIX.DAL
             string strSql = "  select sum(Mcrr_RechargeAmount) as Mcrr_RechargeAmount from tb_ErpMemberCardRechargeRecord where 1=1";
             if (!string.IsNullOrEmpty(StrWhere))
             {
-                strSql = strSql + " and" + StrWhere;
+                strSql = strSql + " and " + StrWhere;
 
             }
             return SQLHelper.Query(strSql);

@@ -16,7 +16,7 @@ namespace OBLERIX.DAL
             string strSql = "  select sum(Oiae_Money) as Oiae_Money from tb_ErpOtherIncomeAndExpenses where 1=1";
             if (!string.IsNullOrEmpty(StrWhere))
             {
-                strSql = strSql + " and" + StrWhere;
+                strSql = strSql + " and " + StrWhere;
             }
 
             return SQLHelper.Query(strSql);
