@@ -97,7 +97,7 @@ namespace OBLERIX.BLL
 
             if (StrQueryCondition2.Trim().Length > 0)
             {
-                Strsql = "With t AS ("+ Strsql + "),t1 AS (select row_number() over(order by getdate()) AS AutoID,* from t)select * from t1 Where " + StrQueryCondition2;
+                Strsql = "With t AS ("+ Strsql + "),t1 AS (select row_number() over(order by ID DESC) AS AutoID,* from t)select * from t1 Where " + StrQueryCondition2;
             }
             DataTable dt = orbll.GetView_Custom(Strsql).Tables[0];
             return dt;

@@ -24,7 +24,7 @@ namespace OBLERIX.DAL
         {
             string strUserIdSafe = (strUserId ?? "").Replace("'", "''");
             string StrWhere = @"Agt_CompleteStatus = '" + (strStatus ?? "").Replace("'", "''") + "'" + @" And (Agt_PublishName = '" + strUserIdSafe + "' or Agt_ManageName = '" + strUserIdSafe + "')";
-            string strSql = @"with t AS (select row_number() over(order by getdate()) AS AutoID,ID,Agt_TaskTopic,Agt_Content,Agt_Priority,Agt_PublishName,Agt_PublishTime,Agt_ManageName,Agt_Deadlines,Agt_CompleteStatus,Agt_CompleteTime,Agt_Summary,Agt_Revert from tb_ErpShopAssignmente Where " + StrWhere 
+            string strSql = @"with t AS (select row_number() over(order by ID DESC) AS AutoID,ID,Agt_TaskTopic,Agt_Content,Agt_Priority,Agt_PublishName,Agt_PublishTime,Agt_ManageName,Agt_Deadlines,Agt_CompleteStatus,Agt_CompleteTime,Agt_Summary,Agt_Revert from tb_ErpShopAssignmente Where " + StrWhere 
             + ")select * from t Where " + DAL_Com_Data.GetPageWhere(pageIndex, pageCount, "AutoID") + @" order by ID DESC";
             return GetViewDataSetByCustomer(strSql).Tables[0];
         }
