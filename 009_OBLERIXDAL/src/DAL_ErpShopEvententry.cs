@@ -60,7 +60,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public DataTable GetShopEvententry(string strWhere, int pageIndex, int pageCount)
         {
-            string strSql = @"with t AS (select row_number() over(order by getdate()) AS AutoID,* from tb_ErpShopEvententry Where " + strWhere + ")select * from t Where " + DAL_Com_Data.GetPageWhere(pageIndex, pageCount, "AutoID") + @" order by ID DESC";
+            string strSql = @"with t AS (select row_number() over(order by ID DESC) AS AutoID,* from tb_ErpShopEvententry Where " + strWhere + ")select * from t Where " + DAL_Com_Data.GetPageWhere(pageIndex, pageCount, "AutoID") + @" order by ID DESC";
             return GetViewDataSetByCustomer(strSql).Tables[0];
         }
     }
