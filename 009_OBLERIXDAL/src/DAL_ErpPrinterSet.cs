@@ -33,7 +33,7 @@ namespace OBLERIX.DAL
             {
                 StrWhere = " and " + StrWhere;
             }
-            string strSql = "select " + StrColumnName + " from " + this.TableName + " where 1=1 " + StrWhere + "order by " + filedOrder;
+            string strSql = "select " + StrColumnName + " from " + this.TableName + " where 1=1 " + StrWhere + " order by " + filedOrder;
             return SQLHelper.Query(strSql);
         }
 

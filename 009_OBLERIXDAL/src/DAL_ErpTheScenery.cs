@@ -24,7 +24,7 @@ namespace OBLERIX.DAL
             {
                 sql = sql + "and " + StrWhere;
             }
-            sql += "order by Id desc";
+            sql += " order by Id desc";
             return SQLHelper.Query(sql);
         }
         #endregion
