@@ -431,6 +431,10 @@ namespace OBLERIX.DAL
                 }
             }
 
+            if (strWhere.Length == 0)
+            {
+                return b;
+            }
             string sql = @"UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=Replace([Urt_BelongRoles],@RoleMark,'')+@RoleMark  " + strWhere;
             if (!isAdd)
             {
@@ -503,7 +507,11 @@ namespace OBLERIX.DAL
             paras.Add(new SqlParameter("@User_Competence", competenceValue ?? ""));
 
 
-            string sql = @"UPDATE [tb_ErpUser] SET [User_CreateName]=getdate(),[User_UpdateName]=@User_UpdateName, [User_Competence]=@User_Competence  " + strWhere;
+            if (strWhere.Length == 0)
+            {
+                return b;
+            }
+            string sql = @"UPDATE [tb_ErpUser] SET [User_UpdateDatetime]=getdate(),[User_UpdateName]=@User_UpdateName, [User_Competence]=@User_Competence  " + strWhere;
             int result = SQLHelper.ExecuteSql(sql, paras.ToArray());
             if (result > 0)
             {
@@ -539,6 +547,10 @@ namespace OBLERIX.DAL
             }
 
 
+            if (strWhere.Length == 0)
+            {
+                return b;
+            }
             string sql = @"UPDATE [tb_ErpUser] SET [User_BelongRoles]=''  " + strWhere;
             int result = SQLHelper.ExecuteSql(sql, paras.ToArray());
             if (result > 0)
