@@ -21,7 +21,7 @@ namespace OBLERIX.DAL
             int[] result = new int[2];
             string strSql = " select max(id) as maxID,count(1) as countI from [dbo].[tb_ErpWageCommissionSet] where Wcs_Type='提成点'";
             DataTable dt = SQLHelper.Query(strSql).Tables[0];
-            result[0] = Convert.ToInt32(dt.Rows[0]["maxID"]);//提成点 最大 的 ID
+            result[0] = dt.Rows[0]["maxID"] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0]["maxID"]);//提成点 最大 的 ID
             result[1] = Convert.ToInt32(dt.Rows[0]["countI"]);//提成点 条数
             return result;
         }
@@ -77,7 +77,7 @@ namespace OBLERIX.DAL
         /// <returns>影响行数</returns>
         public int UpdateWcs_Percentage(string Wcs_Percentage, string StrWhere)
         {
-            string StrSql = " update  tb_ErpWageCommissionSet set Wcs_Percentage='" + Wcs_Percentage + "' where " + StrWhere;
+            string StrSql = " update  tb_ErpWageCommissionSet set Wcs_Percentage='" + (Wcs_Percentage ?? "").Replace("'", "''") + "' where " + StrWhere;
             return SQLHelper.ExecuteSql(StrSql);
         }
     }
