@@ -87,6 +87,7 @@ namespace OBLERIX.DAL
             if (File.Exists(mLogFile))
             {
                 File.WriteAllText(mLogFile, "", Encoding.UTF8);
+                isOK = true;
             }
             return isOK;
         }
