@@ -250,7 +250,7 @@ namespace OBLERIX.DAL
                 bool IsVisible = false;
                 // Despite its name, IsVisible marks the three-part format, not a column's
                 // visibility.
-                if (StrColumns.Trim().IndexOf("False")!=-1)
+                if (StrColumns.Trim().IndexOf("False")!=-1 || StrColumns.Trim().IndexOf(":True:")!=-1)
                 {
                     IsVisible = true;
                 }
