@@ -27,13 +27,14 @@ namespace OBLERIX.DAL
             }
             if (orderBy != "")
             {
-                orderBy = "order by " + orderBy;
+                orderBy = " order by " + orderBy;
             }
-            string cmdtext = "select " + ShowColumnName + " from " + StrViewName + " where 1=1 " + StrWhere + orderBy;
+            string cmdtext = "select " + ShowColumnName + " from " + StrViewName + " where 1=1 " + StrWhere;
             if (GroupBy != "")
             {
                 cmdtext += " group by " + GroupBy;
             }
+            cmdtext += orderBy;
             cmdtext += filedOrder;
             return SQLHelper.Query(cmdtext);
         }
