@@ -104,7 +104,7 @@ namespace OBLERIX.DAL
 
         public DataTable GetPhotoImportRecordTable(string ImportStoreID, Model.Model_ErpOrder.DirectoryType dirType)
         {
-            string strWhere = " [ImportStoreID]='" + ImportStoreID + "' ";
+            string strWhere = " [ImportStoreID]='" + (ImportStoreID ?? "").Replace("'", "''") + "' ";
             long lngTime = SDateTime.DateTimeToLong(DateTime.Now.AddMinutes(-60));//给予60分钟的缓冲时间
             switch (dirType)
             {
@@ -126,7 +126,7 @@ namespace OBLERIX.DAL
 
         public DataTable GetPhotoImportOrBackupRecordTable(string ImportStoreID, Model.Model_ErpOrder.DirectoryType dirType)
         {
-            string strWhere = " [ImportStoreID]='" + ImportStoreID + "' ";
+            string strWhere = " [ImportStoreID]='" + (ImportStoreID ?? "").Replace("'", "''") + "' ";
             long lngTime = SDateTime.DateTimeToLong(DateTime.Now.AddHours(-24));//给予24小时的缓冲时间
             switch (dirType)
             {
@@ -148,7 +148,7 @@ namespace OBLERIX.DAL
 
         public DataTable GetPickupDayPhotoImportRecordTable(string ImportStoreID, Model.Model_ErpOrder.DirectoryType dirType, int xDay)
         {
-            string sql = "  select id,ImportStoreID,OrderNumber,PickupTime,dayCount,PickupStatus,PrimitivePictureImportTime,EarlyRetouchImportTime,FineRetouchImportTime,DesignPieceImportTime from dbo.Vw_PhotoImportRecordPickupStatus where ImportStoreID='" + ImportStoreID.Trim() + "' and PickupStatus='OK' and dayCount>" + xDay.ToString();
+            string sql = "  select id,ImportStoreID,OrderNumber,PickupTime,dayCount,PickupStatus,PrimitivePictureImportTime,EarlyRetouchImportTime,FineRetouchImportTime,DesignPieceImportTime from dbo.Vw_PhotoImportRecordPickupStatus where ImportStoreID='" + ImportStoreID.Trim().Replace("'", "''") + "' and PickupStatus='OK' and dayCount>" + xDay.ToString();
             long lngTime = SDateTime.DateTimeToLong(DateTime.Now.AddHours(-12));//给予12小时的缓冲时间
             switch (dirType)
             {
@@ -170,7 +170,7 @@ namespace OBLERIX.DAL
 
         public DataTable GetPickupDayBakPhotoImportRecordTable(string ImportStoreID, Model.Model_ErpOrder.DirectoryType dirType, int xDay)
         {
-            string sql = "  select id,ImportStoreID,OrderNumber,PickupTime,dayCount,PickupStatus,PrimitivePictureImportTime,EarlyRetouchImportTime,FineRetouchImportTime,DesignPieceImportTime from dbo.Vw_PhotoImportRecordPickupStatus where ImportStoreID='" + ImportStoreID.Trim() + "' and PickupStatus='OK' and dayCount>" + xDay.ToString();
+            string sql = "  select id,ImportStoreID,OrderNumber,PickupTime,dayCount,PickupStatus,PrimitivePictureImportTime,EarlyRetouchImportTime,FineRetouchImportTime,DesignPieceImportTime from dbo.Vw_PhotoImportRecordPickupStatus where ImportStoreID='" + ImportStoreID.Trim().Replace("'", "''") + "' and PickupStatus='OK' and dayCount>" + xDay.ToString();
             long lngTime = SDateTime.DateTimeToLong(DateTime.Now.AddHours(-12));//给予12小时的缓冲时间
             switch (dirType)
             {
@@ -192,12 +192,12 @@ namespace OBLERIX.DAL
 
         public bool ExistsImportRecord(string _ImportStoreID, string _OrderNumber)
         {
-            return Exists(" ImportStoreID='" + _ImportStoreID + "' and OrderNumber='" + _OrderNumber + "' ");
+            return Exists(" ImportStoreID='" + (_ImportStoreID ?? "").Replace("'", "''") + "' and OrderNumber='" + (_OrderNumber ?? "").Replace("'", "''") + "' ");
         }
 
         public Model.Model_PhotoImportRecordTable GetImportRecordModel(string _ImportStoreID, string _OrderNumber)
         {
-            return (Model.Model_PhotoImportRecordTable)GetModelObject(" ImportStoreID='" + _ImportStoreID + "' and OrderNumber='" + _OrderNumber + "' ");
+            return (Model.Model_PhotoImportRecordTable)GetModelObject(" ImportStoreID='" + (_ImportStoreID ?? "").Replace("'", "''") + "' and OrderNumber='" + (_OrderNumber ?? "").Replace("'", "''") + "' ");
         }
         #endregion  成员方法
     }
