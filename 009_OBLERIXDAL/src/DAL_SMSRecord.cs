@@ -71,7 +71,7 @@ namespace OBLERIX.DAL
             {
                 // A template tied to another shop yields no rows at all; the comparison ignores
                 // case.
-                if (shopID.ToLower() != tModel.ST_DividedShop.ToLower())
+                if ((string.IsNullOrWhiteSpace(shopID) ? "SSN001" : shopID).ToLower() != tModel.ST_DividedShop.ToLower())
                 {
                     return sqlList;
                 }                
@@ -114,10 +114,10 @@ namespace OBLERIX.DAL
                 if (spModel.Company_Manager == null)
                     spModel.Company_Manager = "";
             }
-            // XXSPDZ is replaced before XXSPDZM, so "XXSPDZM" becomes the address followed by "M"
-            // and the manager name is never inserted; keep this order in mind when adding
+            // XXSPDZM is replaced before XXSPDZ, so the manager name is inserted rather than the
+            // address followed by "M"; keep this order in mind when adding
             // placeholders.
-            smsContent = smsContent.Replace("XXSPDM", spModel.Company_Name).Replace("XXSPDM".ToLower(), spModel.Company_Name).Replace("XXSPTEL", spModel.Company_Telephone).Replace("XXSPTEL".ToLower(), spModel.Company_Telephone).Replace("XXSPDZ", spModel.Company_Address).Replace("XXSPDZ".ToLower(), spModel.Company_Address).Replace("XXSPDZM", spModel.Company_Manager).Replace("XXSPDZM".ToLower(), spModel.Company_Manager);
+            smsContent = smsContent.Replace("XXSPDM", spModel.Company_Name).Replace("XXSPDM".ToLower(), spModel.Company_Name).Replace("XXSPTEL", spModel.Company_Telephone).Replace("XXSPTEL".ToLower(), spModel.Company_Telephone).Replace("XXSPDZM", spModel.Company_Manager).Replace("XXSPDZM".ToLower(), spModel.Company_Manager).Replace("XXSPDZ", spModel.Company_Address).Replace("XXSPDZ".ToLower(), spModel.Company_Address);
             foreach (string tbln in tels)
             {
                 if (tbln.Length < 11)
@@ -271,7 +271,7 @@ namespace OBLERIX.DAL
                     if (spModel.Company_Manager == null)
                         spModel.Company_Manager = "";
                 }
-                smsContent = smsContent.Replace("XXSPDM", spModel.Company_Name).Replace("XXSPDM".ToLower(), spModel.Company_Name).Replace("XXSPTEL", spModel.Company_Telephone).Replace("XXSPTEL".ToLower(), spModel.Company_Telephone).Replace("XXSPDZ", spModel.Company_Address).Replace("XXSPDZ".ToLower(), spModel.Company_Address).Replace("XXSPDZM", spModel.Company_Manager).Replace("XXSPDZM".ToLower(), spModel.Company_Manager);
+                smsContent = smsContent.Replace("XXSPDM", spModel.Company_Name).Replace("XXSPDM".ToLower(), spModel.Company_Name).Replace("XXSPTEL", spModel.Company_Telephone).Replace("XXSPTEL".ToLower(), spModel.Company_Telephone).Replace("XXSPDZM", spModel.Company_Manager).Replace("XXSPDZM".ToLower(), spModel.Company_Manager).Replace("XXSPDZ", spModel.Company_Address).Replace("XXSPDZ".ToLower(), spModel.Company_Address);
 
                 Model_SMSRecord model = new Model_SMSRecord();
                 model.SR_Content = smsContent;
