@@ -46,9 +46,11 @@ namespace OBLERIX.DAL
             // The model must be set before parsing, because GetXmlModelValue fills it from the
             // loaded XML.
             this.XmlModel = model;
-            // Callers that omit the argument get an empty root name, which replaces the
-            // "SystemSetting" default.
-            this._rootNodeName = rootNodeName;
+            // Callers that omit the argument keep the "SystemSetting" default.
+            if (!string.IsNullOrEmpty(rootNodeName))
+            {
+                this._rootNodeName = rootNodeName;
+            }
             SetXmlString(xmlString);
             GetXmlModelValue();
         }
