@@ -59,9 +59,12 @@ namespace OBLERIX.DAL
         /// </summary>
         public void Refresh()
         {
-            // Reloads the file, but the Import, QuickTools and Tools lists are appended to, not
-            // replaced, so each refresh duplicates them. The menu list is replaced.
+            // Reloads the file. The Import, QuickTools and Tools lists are cleared first because
+            // the loaders append to them. The menu list is replaced.
             xmlHr = new XMLHelper(strXmlFile);
+            model.ImportDllList.Clear();
+            model.SystemQuickToolsList.Clear();
+            model.SystemToolsList.Clear();
             GetImportDllList();
             GetDefaultWelcomeForm();
             GetSystemMenuList();
