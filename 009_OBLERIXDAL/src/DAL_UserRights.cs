@@ -99,7 +99,7 @@ namespace OBLERIX.DAL
                     RightsValue mergerRightsValue = (RightsValue)mergerObject.GetPropertyValue(propertyName);
                     if (mergerObjectPriority == false)
                     {
-                        if (mainRightsValue.PivilegeKeyList.Count > 0)
+                        if (mergerRightsValue.PivilegeKeyList.Count > 0)
                         {
                             RoleMergerUserRightsValue(mainRightsValue, mergerRightsValue);
                         }
@@ -175,7 +175,7 @@ namespace OBLERIX.DAL
                                 {
                                     if (mergerObjectPriority == false)
                                     {
-                                        if (mainRightsValue.PivilegeKeyList.Count > 0)
+                                        if (mergerRightsValue.PivilegeKeyList.Count > 0)
                                         {
                                             RoleMergerUserRightsValue(mainRightsValue, mergerRightsValue);
                                         }
