@@ -435,10 +435,10 @@ namespace OBLERIX.DAL
             {
                 return b;
             }
-            string sql = @"UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=Replace([Urt_BelongRoles],@RoleMark,'')+@RoleMark  " + strWhere;
+            string sql = @"UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=STUFF(Replace(','+[Urt_BelongRoles],','+@RoleMark,','),1,1,'')+@RoleMark  " + strWhere;
             if (!isAdd)
             {
-                sql = @"UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=Replace([Urt_BelongRoles],@RoleMark,'')  " + strWhere;
+                sql = @"UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=STUFF(Replace(','+[Urt_BelongRoles],','+@RoleMark,','),1,1,'')  " + strWhere;
             }
 
             int result = SQLHelper.ExecuteSql(sql, paras.ToArray());

@@ -127,9 +127,9 @@ namespace OBLERIX.DAL
             }
             string roleMarkText = EscapeQuotes(roleMark);
             string sidText = EscapeQuotes(_Sid);
-            string sql_UpdateRole = "UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=Replace([Urt_BelongRoles],'" + roleMarkText + ",','')+'" + roleMarkText + ",'  where Urt_SID='" + sidText + "' and (" + setUser + ")";
+            string sql_UpdateRole = "UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=STUFF(Replace(','+[Urt_BelongRoles],'," + roleMarkText + ",',','),1,1,'')+'" + roleMarkText + ",'  where Urt_SID='" + sidText + "' and (" + setUser + ")";
             if (isAdd == false)
-                sql_UpdateRole = "UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=Replace([Urt_BelongRoles],'" + roleMarkText + ",','')    where Urt_SID='" + sidText + "' and (" + setUser + ")";
+                sql_UpdateRole = "UPDATE [tb_UserRightsTable] SET [Urt_BelongRoles]=STUFF(Replace(','+[Urt_BelongRoles],'," + roleMarkText + ",',','),1,1,'')    where Urt_SID='" + sidText + "' and (" + setUser + ")";
             int ResultValue = SQLHelper.ExecuteSql(sql_UpdateRole);
             if (ResultValue > 0)
                 resultState = true;
