@@ -197,7 +197,7 @@ namespace OBLERIX.Model
                     foreach(String s in directoryArray){
                         item = new PhotoDirectoryItem(s);
                         if(item.IsCurrentUsePath){
-                            effectiveDirectoryPath = item.ShareNameOrNetworkPath;
+                            effectiveDirectoryPath = item.IsShareDirectory ? item.ShareNameOrNetworkPath : item.DirectoryPath;
                             EffectiveDirectoryPhysicalPath = item.DirectoryPath;
                         }
                         allternateDirectoryPathList.Add(item);
