@@ -125,7 +125,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                 this.txtImail_Attachment.Text = PhotoFilePath;
 
                 FileInfo fi = new FileInfo(PhotoFilePath);
-                int len = Convert.ToInt32(fi.Length) / Convert.ToInt32(1024);
+                long len = fi.Length / 1024;
                 //大于210M
                 if (len > (3 * 70 * 1024))
                 {

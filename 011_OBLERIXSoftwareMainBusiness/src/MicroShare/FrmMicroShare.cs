@@ -287,7 +287,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 FileInfo filei = new FileInfo(PhotoFilePath);
                 // Integer kilobytes, rounded down. A file of 1,049,599 bytes gives 1024 and
                 // passes. A file of 1,049,600 bytes gives 1025 and is rejected.
-                int ProgressBarFileLength = Convert.ToInt32(filei.Length) / Convert.ToInt32(1024);
+                long ProgressBarFileLength = filei.Length / 1024;
                 if (ProgressBarFileLength > 1024)
                 {
                     MessageBoxCustom.Show("文件过大，不能超过1M！", "提示消息!", MessageBoxButtons.OK);
