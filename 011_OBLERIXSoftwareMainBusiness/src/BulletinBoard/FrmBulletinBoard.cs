@@ -114,18 +114,47 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
 
             if (radInbox.Checked == true)
             {
-                dt = bllbasic.View_ErpInternalMail("Imail_Type='1' and Imail_ToName like '%" + employeeID + "%'").Tables[0];                
+                dt = FilterByEmployeeID(bllbasic.View_ErpInternalMail("Imail_Type='1' and Imail_ToName like '%" + employeeID + "%'").Tables[0], "Imail_ToName", Convert.ToString(SuccessfulLogin.LoginUserModel.User_EmployeeID));
             }
 
             if (radOutbox.Checked == true)
             {
-                dt = bllbasic.View_ErpInternalMail("Imail_Type='1' and Imail_FromName like '%" + employeeID + "%'").Tables[0];  
+                dt = FilterByEmployeeID(bllbasic.View_ErpInternalMail("Imail_Type='1' and Imail_FromName like '%" + employeeID + "%'").Tables[0], "Imail_FromName", Convert.ToString(SuccessfulLogin.LoginUserModel.User_EmployeeID));
             }
 
             this.dgv.AutoGenerateColumns = false;
             this.dgv.DataSource = dt;
 
             this.lblCount.Text = dt.Rows.Count.ToString();
+        }
+
+        //只保留整段匹配员工编号的行
+        private static DataTable FilterByEmployeeID(DataTable dt, string column, string employeeID)
+        {
+            if (string.IsNullOrEmpty(employeeID))
+            {
+                return dt;
+            }
+
+            DataTable result = dt.Clone();
+            foreach (DataRow row in dt.Rows)
+            {
+                string value = Convert.ToString(row[column]);
+                int index = value.IndexOf(employeeID, StringComparison.OrdinalIgnoreCase);
+                while (index >= 0)
+                {
+                    int end = index + employeeID.Length;
+                    bool startOk = index == 0 || !char.IsLetterOrDigit(value[index - 1]);
+                    bool endOk = end == value.Length || !char.IsLetterOrDigit(value[end]);
+                    if (startOk && endOk)
+                    {
+                        result.ImportRow(row);
+                        break;
+                    }
+                    index = value.IndexOf(employeeID, index + 1, StringComparison.OrdinalIgnoreCase);
+                }
+            }
+            return result;
         }
 
         //公告栏
