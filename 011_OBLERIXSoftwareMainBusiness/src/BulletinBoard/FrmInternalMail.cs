@@ -93,17 +93,21 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
 
 
                 this.txtImail_ToName.Text = "";
+                this.lblImail_ToName.Text = "";
                 this.txtCount.Text = "";
                 //用户名
                 if (this.dgv.Rows.Count > 0)
                 {
                     string str = "";
+                    string strEmployeeID = "";
                     for (int i = 0; i < this.dgv.Rows.Count; i++)
                     {
                         str = str + this.dgv.Rows[i].Cells["User_Name"].Value.ToString() + ",";
+                        strEmployeeID = strEmployeeID + this.dgv.Rows[i].Cells["User_EmployeeID"].Value.ToString() + ",";
                     }
 
                     this.txtImail_ToName.Text = str.Substring(0, str.Length - 1);
+                    this.lblImail_ToName.Text = strEmployeeID.Substring(0, strEmployeeID.Length - 1);
 
                     int len = this.txtImail_ToName.Text.Length - this.txtImail_ToName.Text.Replace(",", "").Length;
                     this.txtCount.Text = Convert.ToInt32(len + 1).ToString();
@@ -128,7 +132,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
         //选中
         public void Xz()
         {
-            if (this.dgv.Rows.Count > 0)
+            if (this.dgv.Rows.Count > 0 && this.dgv.SelectedRows.Count > 0)
             {
                 string strName = "";
                 string strEmployeeID = "";
@@ -146,6 +150,8 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
             }
             else
             {
+                this.txtImail_ToName.Text = "";
+                this.lblImail_ToName.Text = "";
                 this.txtCount.Text = "";
             }
         }
