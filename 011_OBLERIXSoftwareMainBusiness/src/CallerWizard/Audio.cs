@@ -139,6 +139,9 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
             }
             catch
             {
+                this.clearUp();
+                mediaStatus = MEDIASTATUS_NONE;
+                throw;
             }
         }
 
