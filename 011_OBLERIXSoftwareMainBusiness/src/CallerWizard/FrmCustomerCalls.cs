@@ -31,9 +31,8 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
             wt.ShowForm(this);
             try
             {
-                bindCustomerCalls();
                 // The delete button is enabled only when the current user's call rights include
-                // DeleteView. It is set each time the form is shown.
+                // DeleteView. It is set each time the form is shown, before the list loads.
                 if (BLL_ErpUser.GetRights(BLL_ErpUser.CurrentUserRights.CustomerCallsCompetence, CustomAttributes.OperatingAuthority.DeleteView))
                 {
                     btndelete.Enabled = true;
@@ -42,13 +41,15 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 {
                     btndelete.Enabled = false;
                 }
+                bindCustomerCalls();
                 wt.CloseForm();
                 wt = null;
             }
-            catch 
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -62,10 +63,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 wt.CloseForm();
                 wt = null;
             }
-            catch 
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -167,10 +169,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 wt.CloseForm();
                 wt = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -243,10 +246,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 wt.CloseForm();
                 wt = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -315,10 +319,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 wt.CloseForm();
                 wt = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -384,10 +389,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 wt.CloseForm();
                 wt = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 wt.CloseForm();
                 wt = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 

@@ -25,8 +25,8 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
         /// <param name="e"></param>
         protected override void FrmMissedCall_Shown(object sender, EventArgs e)
         {
-            // The wait form is closed on both paths, so a failed load still closes it; the error
-            // itself is not shown to the user.
+            // The wait form is closed on both paths, so a failed load still closes it, and the
+            // error is shown to the user.
             WaitForm waitForm = new WaitForm();
             waitForm.ShowForm(this);
             try
@@ -35,10 +35,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 waitForm.CloseForm();
                 waitForm = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 waitForm.CloseForm();
                 waitForm = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -152,10 +153,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 waitForm.CloseForm();
                 waitForm = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 waitForm.CloseForm();
                 waitForm = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 

@@ -32,14 +32,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
        /// </summary>
        protected override void FrmOutgoingCalls_Shown(object sender, EventArgs e)
         {
-            // The wait form is closed on both paths because the catch swallows every error,
-            // including a failed query, leaving the grid empty or partly filled.
+            // The wait form is closed on both paths; a failed query is shown to the user.
             WaitForm foo = new WaitForm();
             foo.ShowForm(this);
             try
             {
-                //绑定客户的拨出电话号码
-                bindCustomerCalls();
                 if (BLL_ErpUser.GetRights(BLL_ErpUser.CurrentUserRights.OutgoingCallsCompetence, OBLERIX.CustomAttributes.OperatingAuthority.DeleteLog))
                 {
                     btndelete.Enabled = true;
@@ -48,13 +45,16 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 {
                     btndelete.Enabled = false;
                 }
+                //绑定客户的拨出电话号码
+                bindCustomerCalls();
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -74,10 +74,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -122,7 +123,7 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 dr.Cells.Add(dc);
                 dc = new DataGridViewTextBoxCell();
                 // A false flag is shown as male and true as female; a value that does not parse as
-                // a boolean throws and is swallowed by the caller's catch.
+                // a boolean throws and is shown by the caller's catch.
                 if (!Convert.ToBoolean(dt.Rows[i]["Cus_Sex"].ToString().Trim()))
                 {
                     dc.Value = "男";
@@ -163,10 +164,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -242,10 +244,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -318,10 +321,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -390,10 +394,11 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                 foo.CloseForm();
                 foo = null;
             }
-            catch
+            catch (System.Exception err)
             {
                 foo.CloseForm();
                 foo = null;
+                MessageBoxCustom.Show(err.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
         /// <summary>
