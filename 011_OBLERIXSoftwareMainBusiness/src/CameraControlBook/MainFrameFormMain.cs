@@ -1158,13 +1158,20 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             {
                 Panel myPanel = (Panel)tblPanel.Controls["panel" + i];
                 if (myPanel == null) continue;
-                // The first pass clears every child, after which Count is 0 and the loop ends. Old
+                // Each child is disposed, which also removes it from the panel, along with its own
+                // font. Old
                 // labels must be removed before PaintingCharts adds a new set, or the cells would
                 // stack up.
-                for (int ind = 0; ind < myPanel.Controls.Count; ind++)
+                for (int ind = myPanel.Controls.Count - 1; ind >= 0; ind--)
                 {
                     //表格清空
-                    myPanel.Controls.Clear();
+                    Control ctl = myPanel.Controls[ind];
+                    Font ctlFont = ctl.Font;
+                    ctl.Dispose();
+                    if (!ReferenceEquals(ctlFont, myPanel.Font))
+                    {
+                        ctlFont.Dispose();
+                    }
                 }
             }
 
@@ -2416,7 +2423,21 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                 // The phone columns depend on the view and version: guest pair for
                                 // wedding, parent for children, and "男/家" plus the female guest
                                 // for the combined view.
-                                if (chkDressVersion.Checked || (EnumPermissions.BusinessType.婚纱版 == OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.GetBusinessType()))
+                                if (chkPortraitVersion.Checked)
+                                {
+                                    if (dgvData.SelectedRows[i].Cells["客户电话"].Value.ToString().Trim().Length == 11)
+                                    {
+                                        if (_Phone == "")
+                                        {
+                                            _Phone = _Phone + dgvData.SelectedRows[i].Cells["客户电话"].Value.ToString().Trim();
+                                        }
+                                        else
+                                        {
+                                            _Phone = _Phone + "," + dgvData.SelectedRows[i].Cells["客户电话"].Value.ToString().Trim();
+                                        }
+                                    }
+                                }
+                                else if (chkDressVersion.Checked || (EnumPermissions.BusinessType.婚纱版 == OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.GetBusinessType()))
                                 {
                                     if (dgvData.SelectedRows[i].Cells["男宾电话"].Value.ToString().Trim().Length == 11)
                                     {
@@ -2683,7 +2704,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                         DataColumn col = new DataColumn(tbl.Columns[i].ColumnName.ToString());
                                         dtNew.Columns.Add(col);
                                     }
-                                    // Keeps one row per order number, the first of each run of
+                                    // Keeps one row per sub-order number, the first of each run of
                                     // equal consecutive numbers. Rows A, A, B become A, B.
                                     for (int i = 0; i < tbl.Rows.Count - 0; i++)
                                     {
@@ -2696,7 +2717,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                             }
                                             dtNew.Rows.Add(dr);
                                         }
-                                        else if (tbl.Rows[i]["Ord_Number"].ToString().Trim() != tbl.Rows[i - 1]["Ord_Number"].ToString().Trim())
+                                        else if (tbl.Rows[i]["Ord_Number"].ToString().Trim() != tbl.Rows[i - 1]["Ord_Number"].ToString().Trim() || tbl.Rows[i]["Ordv_ViceNumber"].ToString().Trim() != tbl.Rows[i - 1]["Ordv_ViceNumber"].ToString().Trim())
                                         {
                                             DataRow dr = dtNew.NewRow();
                                             for (int n = 0; n < tbl.Columns.Count; n++)
@@ -3770,7 +3791,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     // Days from today to this year's birthday, counted by month and day only. A
                     // birthday five days ahead gives 5 and "5天后", today gives 0 and "今天", and one
                     // already passed is negative.
-                    int TheDayTime = (Convert.ToDateTime(DateTime.Now.Year + Convert.ToDateTime(myTime).ToString("-MM-dd")) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+                    int TheDayTime = (GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(myTime)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
                     br_Dt.Rows[n]["天数(含今天)"] = TheDayTime == 0 ? "今天" : TheDayTime + "天后";
                     br_Dt.Rows[n]["StrSort"] = TheDayTime;
                 }
@@ -3791,7 +3812,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 {
                     // Keeps birthdays that fall, in the current year, on or after the selected
                     // date.
-                    if (Convert.ToDateTime(DateTime.Now.Year + Convert.ToDateTime(br_Dt.Rows[i]["生日"]).ToString("-MM-dd")) >= myDate)
+                    if (GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(br_Dt.Rows[i]["生日"])) >= myDate)
                     {
                         DataRow dr = dt.NewRow();
                         for (int n = 0; n < br_Dt.Columns.Count; n++)
@@ -3893,7 +3914,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     }
 
                     //当前时间-婚后时间=当前日期减天数
-                    int TheDayTime = (Convert.ToDateTime(DateTime.Now.Year + Convert.ToDateTime(myTime).ToString("-MM-dd")) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+                    int TheDayTime = (GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(myTime)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
 
                     //当前年-婚期年-周年标识
                     int WeddingAnniversary = DateTime.Now.Year - Convert.ToDateTime(myTime).Year;
@@ -3920,7 +3941,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     // yet. The rest are kept if this year's date is on or after the selected date.
                     if (Convert.ToDateTime(strBirthday.Rows[i]["结婚纪念(公历)"].ToString()).Year != myDate.Year)
                     {
-                        if (Convert.ToDateTime(DateTime.Now.Year + Convert.ToDateTime(strBirthday.Rows[i]["结婚纪念(公历)"]).ToString("-MM-dd")) >= myDate)
+                        if (GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(strBirthday.Rows[i]["结婚纪念(公历)"])) >= myDate)
                         {
                             DataRow dr = dt.NewRow();
                             for (int n = 0; n < strBirthday.Columns.Count; n++)
@@ -4131,6 +4152,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
         }
 
         private delegate void UpdateControl();
+
+        /// <summary>
+        /// 同月同日落到指定年份(2月29日在平年取2月28日)
+        /// </summary>
+        private static DateTime GetDateInYear(int year, DateTime date)
+        {
+            return new DateTime(year, date.Month, Math.Min(date.Day, DateTime.DaysInMonth(year, date.Month)));
+        }
 
     }
 }
