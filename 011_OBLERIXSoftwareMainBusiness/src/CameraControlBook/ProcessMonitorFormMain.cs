@@ -414,8 +414,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         string SelectOKLater_NotTake = "";
                         // Alert thresholds are in days and are read from config rows whose remark
                         // is 'Alert'. A code that is absent leaves its value as "", and
-                        // Convert.ToInt32("") then throws inside this Invoke. The empty catch
-                        // below absorbs that, leaving only the rows added before it.
+                        // Convert.ToInt32("") then throws for each order. The per-row catch
+                        // below leaves such orders out and a message reports how many.
                         DataTable dt2 = sgbll.GetSystemConfigureCustom("Sconfig_Code,Sconfig_Value", "Sconfig_Remark = 'Alert'").Tables[0];
                         for (int i = 0; i < dt2.Rows.Count; i++)
                         {
@@ -445,8 +445,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             }
                         }
                         //增加行
+                        int failed = 0;
                         for (int i = 0; i < tbl.Rows.Count; i++)
                         {
+                            try
+                            {
                             // One grid row per order. Cells are appended in exactly the column
                             // order built above.
                             DataGridViewRow dgvRow = new DataGridViewRow();
@@ -780,8 +783,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             {
                                 cell.ToolTipText = "无";
                             }
-                            // 件齐 is colour-checked with the same dates and the same thresholds as
-                            // 看样. Its own configured value is not read here.
+                            // 件齐 is colour-checked with the same date chain as 看样, using its
+                            // own configured value in place of the 看样 one.
                             if (tbl.Rows[i]["件齐"].ToString().Trim() == "未齐")
                             {
                                 if (rows4.Length > 0)
@@ -799,28 +802,28 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                 {
                                     if (!string.IsNullOrEmpty(tbl.Rows[i]["选片日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["选片日期"])).Days >= Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["选片日期"])).Days >= Convert.ToInt32(SelectOKLater_NotQi))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["拍照日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["拍照日期"])).Days >= Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["拍照日期"])).Days >= Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotQi))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["开拍日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["开拍日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["开拍日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotQi))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["订单日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["订单日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["订单日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotQi))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
@@ -850,7 +853,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             {
                                 cell.ToolTipText = "无";
                             }
-                            // 取走 likewise uses the 看样 thresholds and date chain.
+                            // 取走 likewise uses the 看样 date chain, with its own configured value.
                             if (tbl.Rows[i]["取走"].ToString().Trim() == "未取")
                             {
                                 if (rows5.Length > 0)
@@ -868,28 +871,28 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                 {
                                     if (!string.IsNullOrEmpty(tbl.Rows[i]["选片日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["选片日期"])).Days >= Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["选片日期"])).Days >= Convert.ToInt32(SelectOKLater_NotTake))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["拍照日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["拍照日期"])).Days >= Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["拍照日期"])).Days >= Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotTake))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["开拍日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["开拍日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["开拍日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotTake))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(tbl.Rows[i]["订单日期"].ToString()))
                                     {
-                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["订单日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotLook))
+                                        if ((DateTime.Now - Convert.ToDateTime(tbl.Rows[i]["订单日期"])).Days >= Convert.ToInt32(photographedLater_NotEnd) + Convert.ToInt32(photographOKLater_NotSelect) + Convert.ToInt32(SelectOKLater_NotTake))
                                         {
                                             cell.Style.BackColor = Color.Red;
                                         }
@@ -919,6 +922,15 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             // The row is added only after all its cells exist, so a failure part
                             // way through a row leaves that row out.
                             dgvData.Rows.Add(dgvRow);
+                            }
+                            catch
+                            {
+                                failed++;
+                            }
+                        }
+                        if (failed > 0)
+                        {
+                            MessageBoxCustom.Show("有" + failed + "条订单数据有误，未能显示。", "提示消息!", MessageBoxButtons.OK);
                         }
                     }));
                 }
