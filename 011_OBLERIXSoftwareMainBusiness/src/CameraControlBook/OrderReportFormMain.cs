@@ -698,15 +698,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 {
                     //订单号
                     QueryContion += " ( 订单号 like '%" + CustomerDataTextValue + "%'" +
-                                    " or 男宾姓名 like '%" + CustomerDataTextValue + "%'" +
-                                    " or 女宾姓名 like '%" + CustomerDataTextValue + "%'" +
-                                    " or 男宾电话 like '%" + CustomerDataTextValue + "%'" +
-                                    " or 女宾电话 like '%" + CustomerDataTextValue + "%'" +
+                                    " or 客户姓名 like '%" + CustomerDataTextValue + "%'" +
+                                    " or 客户电话 like '%" + CustomerDataTextValue + "%'" +
                                     " or 接单人 like '%" + CustomerDataTextValue + "%' ";
 
                     //拼音
-                    QueryContion += " or dbo.f_GetPy(男宾姓名) like '%" + CustomerDataTextValue + "%'" +
-                                    " or dbo.f_GetPy(女宾姓名) like '%" + CustomerDataTextValue + "%'" +
+                    QueryContion += " or dbo.f_GetPy(客户姓名) like '%" + CustomerDataTextValue + "%'" +
                                     " or dbo.f_GetPy(接单人) like '%" + CustomerDataTextValue + "%')";
                 }
             }
@@ -732,7 +729,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             {
                 if (CustomerDataTextValue != "")
                 {
-                    if (this.chkKidsVersion.Checked)
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         //订单号
                         QueryContion += " ( 订单号 like '%" + CustomerDataTextValue + "%'" +

@@ -850,11 +850,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (fuzzyQueryParam != "")
                 {
-                    strwhere += " ( 订单号 like '%" + fuzzyQueryParam + "%' or 男宾姓名 like '%" + fuzzyQueryParam + "%' or 女宾姓名 like '%" + fuzzyQueryParam + "%' or 男宾电话 like '%" + fuzzyQueryParam + "%' or 女宾电话 like '%" + fuzzyQueryParam + "%' or 接单人 like '%" + fuzzyQueryParam + "%' ";
+                    strwhere += " ( 订单号 like '%" + fuzzyQueryParam + "%' or 客户姓名 like '%" + fuzzyQueryParam + "%' or 客户电话 like '%" + fuzzyQueryParam + "%' or 接单人 like '%" + fuzzyQueryParam + "%' ";
 
                     // dbo.f_GetPy is applied to the name columns so the typed text is also matched
                     // against the f_GetPy form of each name, not only the stored value.
-                    strwhere += " or dbo.f_GetPy(男宾姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(女宾姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(接单人) like '%" + fuzzyQueryParam + "%')";
+                    strwhere += " or dbo.f_GetPy(客户姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(接单人) like '%" + fuzzyQueryParam + "%')";
                 }
             }
             else if (chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
@@ -870,9 +870,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (fuzzyQueryParam != "")
                 {
-                    // Under the kids business type with no version ticked, the combined view is
-                    // queried. Its shared column names are searched instead of the kids-only ones.
-                    if (chkKidsVersion.Checked)
+                    // Under the kids business type with no version ticked and the retouch module on,
+                    // the combined view is queried. Its shared column names are searched instead.
+                    if (chkKidsVersion.Checked || !IsPortrait)
                     {
                         strwhere += " ( 订单号 like '%" + fuzzyQueryParam + "%' or 家长姓名 like '%" + fuzzyQueryParam + "%' or 宝贝姓名 like '%" + fuzzyQueryParam + "%' or 家长电话 like '%" + fuzzyQueryParam + "%' or 接单人 like '%" + fuzzyQueryParam + "%' ";
 

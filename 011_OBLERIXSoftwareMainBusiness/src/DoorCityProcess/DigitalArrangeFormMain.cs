@@ -386,11 +386,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (cmbText != "")
                 {
-                    strWhere = strWhere + " ( 订单号 like '%" + cmbText + "%'" + " or 男宾姓名 like '%" + cmbText + "%'" +
-                                      " or 女宾姓名 like '%" + cmbText + "%'" + " or 男宾电话 like '%" + cmbText + "%'" +
-                                      " or 女宾电话 like '%" + cmbText + "%'" + " or 接单人 like '%" + cmbText + "%'" + " ";
-                    strWhere = strWhere + " or dbo.f_GetPy(男宾姓名) like '%" + cmbText + "%'" +
-                                     " or dbo.f_GetPy(女宾姓名) like '%" + cmbText + "%'" + " or dbo.f_GetPy(接单人) like '%" + cmbText + "%'" + " )";
+                    strWhere = strWhere + " ( 订单号 like '%" + cmbText + "%'" + " or 客户姓名 like '%" + cmbText + "%'" +
+                                      " or 客户电话 like '%" + cmbText + "%'" + " or 接单人 like '%" + cmbText + "%'" + " ";
+                    strWhere = strWhere + " or dbo.f_GetPy(客户姓名) like '%" + cmbText + "%'" + " or dbo.f_GetPy(接单人) like '%" + cmbText + "%'" + " )";
                 }
             }
             else if (chkDressVersion.Checked || (int)BusinessType.婚纱版 == (int)SuccessfulLogin.GetBusinessType())
@@ -408,7 +406,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (cmbText != "")
                 {
-                    if (chkKidsVersion.Checked)
+                    if (chkKidsVersion.Checked || !IsPortrait)
                     {
                         strWhere = strWhere + " ( 订单号 like '%" + cmbText + "%'" + " or 家长姓名 like '%" + cmbText + "%'" +
                                           " or 宝贝姓名 like '%" + cmbText + "%'" + " or 家长电话 like '%" + cmbText + "%'" + " or 接单人 like '%" + cmbText + "%'" + " ";

@@ -544,10 +544,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (queryText != "")
                 {
-                    whereStr += " ( 订单号 like '%" + queryText + "%' or 男宾姓名 like '%" + queryText + "%' or 女宾姓名 like '%" + queryText + "%' or 男宾电话 like '%" + queryText + "%' or 女宾电话 like '%" + queryText + "%' or 接单人 like '%" + queryText + "%' ";
+                    whereStr += " ( 订单号 like '%" + queryText + "%' or 客户姓名 like '%" + queryText + "%' or 客户电话 like '%" + queryText + "%' or 接单人 like '%" + queryText + "%' ";
                     // f_GetPy is applied to the name columns so the same text also matches against
                     // them when typed as pinyin.
-                    whereStr += " or dbo.f_GetPy(男宾姓名) like '%" + queryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
+                    whereStr += " or dbo.f_GetPy(客户姓名) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
             }
             else if (chkDressVersion.Checked || CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版)
@@ -562,10 +562,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (queryText != "")
                 {
-                    // A kids-only studio with no box ticked reads the Almighty view, which has the
-                    // [男/家…] columns and not 家长姓名, so the column names depend on whether the box
-                    // is ticked.
-                    if (chkKidsVersion.Checked)
+                    // A kids-only studio with portrait on and no box ticked reads the Almighty view,
+                    // which has the [男/家…] columns and not 家长姓名, so the column names depend on
+                    // whether the box is ticked.
+                    if (chkKidsVersion.Checked || !IsPortrait)
                     {
                         whereStr += " ( 订单号 like '%" + queryText + "%' or 家长姓名 like '%" + queryText + "%' or 宝贝姓名 like '%" + queryText + "%' or 家长电话 like '%" + queryText + "%' or 接单人 like '%" + queryText + "%' ";
                         whereStr += " or dbo.f_GetPy(家长姓名) like '%" + queryText + "%' or dbo.f_GetPy(宝贝姓名) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";

@@ -402,13 +402,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 if (s != "")
                 {
                     str = str + " ( 订单号 like '%" + s + "%'" +
-                                                    " or 男宾姓名 like '%" + s + "%'" +
-                                                    " or 女宾姓名 like '%" + s + "%'" +
-                                                    " or 男宾电话 like '%" + s + "%'" +
-                                                    " or 女宾电话 like '%" + s + "%'" +
+                                                    " or 客户姓名 like '%" + s + "%'" +
+                                                    " or 客户电话 like '%" + s + "%'" +
                                                     " or 接单人 like '%" + s + "%' ";
 
-                    str = str + " or dbo.f_GetPy(男宾姓名) like '%" + s + "%' or dbo.f_GetPy(女宾姓名) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
+                    str = str + " or dbo.f_GetPy(客户姓名) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版))
@@ -429,7 +427,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (s != "")
                 {
-                    if (this.chkKidsVersion.Checked)
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         str = str + " ( 订单号 like '%" + s + "%'" +
                                                         " or 家长姓名 like '%" + s + "%'" +

@@ -860,8 +860,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (key != "")
                 {
-                    endWhereStr = endWhereStr + " ( 订单号 like '%" + key + "%' or 男宾姓名 like '%" + key + "%' or 女宾姓名 like '%" + key + "%' or 男宾电话 like '%" + key + "%' or 女宾电话 like '%" + key + "%' or 接单人 like '%" + key + "%' ";
-                    endWhereStr = endWhereStr + " or dbo.f_GetPy(男宾姓名) like '%" + key + "%' or dbo.f_GetPy(女宾姓名) like '%" + key + "%' or dbo.f_GetPy(接单人) like '%" + key + "%')";
+                    endWhereStr = endWhereStr + " ( 订单号 like '%" + key + "%' or 客户姓名 like '%" + key + "%' or 客户电话 like '%" + key + "%' or 接单人 like '%" + key + "%' ";
+                    endWhereStr = endWhereStr + " or dbo.f_GetPy(客户姓名) like '%" + key + "%' or dbo.f_GetPy(接单人) like '%" + key + "%')";
                 }
             }
             else if (chkDressVersion.Checked || SuccessfulLogin.GetBusinessType() == BusinessType.婚纱版)
@@ -876,7 +876,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (key != "")
                 {
-                    if (chkKidsVersion.Checked)
+                    if (chkKidsVersion.Checked || !IsPortrait)
                     {
                         endWhereStr = endWhereStr + " ( 订单号 like '%" + key + "%' or 家长姓名 like '%" + key + "%' or 宝贝姓名 like '%" + key + "%' or 家长电话 like '%" + key + "%' or 接单人 like '%" + key + "%' ";
                         endWhereStr = endWhereStr + " or dbo.f_GetPy(家长姓名) like '%" + key + "%' or dbo.f_GetPy(宝贝姓名) like '%" + key + "%' or dbo.f_GetPy(接单人) like '%" + key + "%')";

@@ -682,10 +682,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (strQueryText != "")
                 {
-                    strResult += " ( 订单号 like '%" + strQueryText + "%' or 男宾姓名 like '%" + strQueryText + "%' or 女宾姓名 like '%" + strQueryText + "%' or 男宾电话 like '%" + strQueryText + "%' or 女宾电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
+                    strResult += " ( 订单号 like '%" + strQueryText + "%' or 客户姓名 like '%" + strQueryText + "%' or 客户电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
                     // dbo.f_GetPy is also matched, so the search text can hit names through that
                     // function's output as well as the raw names.
-                    strResult += " or dbo.f_GetPy(男宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
+                    strResult += " or dbo.f_GetPy(客户姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
@@ -700,9 +700,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (strQueryText != "")
                 {
-                    // Without the kids checkbox, a 儿童版 login queries the combined view, whose
-                    // column names differ, so the search uses the [男/家…] columns instead.
-                    if (chkKidsVersion.Checked == true)
+                    // Without the kids checkbox, a 儿童版 login with the portrait edition queries the
+                    // combined view, whose column names differ, so the search uses the [男/家…] columns instead.
+                    if (chkKidsVersion.Checked == true || !this.IsPortrait)
                     {
                         strResult += " ( 订单号 like '%" + strQueryText + "%' or 家长姓名 like '%" + strQueryText + "%' or 宝贝姓名 like '%" + strQueryText + "%' or 家长电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
                         strResult += " or dbo.f_GetPy(家长姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(宝贝姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";

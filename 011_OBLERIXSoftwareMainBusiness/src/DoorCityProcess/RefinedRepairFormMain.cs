@@ -738,8 +738,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     // Matching also runs through dbo.f_GetPy on the name and taker columns, so a
                     // pinyin search can find Chinese names.
-                    strNumberWhere += " ( 订单号 like '%" + QueryText + "%' or 男宾姓名 like '%" + QueryText + "%' or 女宾姓名 like '%" + QueryText + "%' or 男宾电话 like '%" + QueryText + "%' or 女宾电话 like '%" + QueryText + "%' or 接单人 like '%" + QueryText + "%' ";
-                    strNumberWhere += " or dbo.f_GetPy(男宾姓名) like '%" + QueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";
+                    strNumberWhere += " ( 订单号 like '%" + QueryText + "%' or 客户姓名 like '%" + QueryText + "%' or 客户电话 like '%" + QueryText + "%' or 接单人 like '%" + QueryText + "%' ";
+                    strNumberWhere += " or dbo.f_GetPy(客户姓名) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
@@ -754,7 +754,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (QueryText != "")
                 {
-                    if (this.chkKidsVersion.Checked)
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         strNumberWhere += " ( 订单号 like '%" + QueryText + "%' or 家长姓名 like '%" + QueryText + "%' or 宝贝姓名 like '%" + QueryText + "%' or 家长电话 like '%" + QueryText + "%' or 接单人 like '%" + QueryText + "%' ";
                         strNumberWhere += " or dbo.f_GetPy(家长姓名) like '%" + QueryText + "%' or dbo.f_GetPy(宝贝姓名) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";

@@ -820,8 +820,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // Besides the plain columns, the name and taker columns are matched through
                     // dbo.f_GetPy as well. This lets a search hit the value that function returns
                     // for a name.
-                    strWhere += " ( 订单号 like '%" + strQueryText + "%' or 男宾姓名 like '%" + strQueryText + "%' or 女宾姓名 like '%" + strQueryText + "%' or 男宾电话 like '%" + strQueryText + "%' or 女宾电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
-                    strWhere += " or dbo.f_GetPy(男宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
+                    strWhere += " ( 订单号 like '%" + strQueryText + "%' or 客户姓名 like '%" + strQueryText + "%' or 客户电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
+                    strWhere += " or dbo.f_GetPy(客户姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
@@ -836,9 +836,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (strQueryText != "")
                 {
-                    // Under the children edition with no checkbox ticked, the combined-view column
-                    // names apply, because the query then reads the combined view.
-                    if (this.chkKidsVersion.Checked)
+                    // Under the children edition with no checkbox ticked and the portrait edition on,
+                    // the combined-view column names apply, because the query then reads the combined view.
+                    if (this.chkKidsVersion.Checked || !this.IsPortrait)
                     {
                         strWhere += " ( 订单号 like '%" + strQueryText + "%' or 家长姓名 like '%" + strQueryText + "%' or 宝贝姓名 like '%" + strQueryText + "%' or 家长电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
                         strWhere += " or dbo.f_GetPy(家长姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(宝贝姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";

@@ -724,8 +724,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (StrQueryText != "")
                 {
-                    strWhere += " ( 订单号 like '%" + StrQueryText + "%' or 男宾姓名 like '%" + StrQueryText + "%' or 女宾姓名 like '%" + StrQueryText + "%' or 男宾电话 like '%" + StrQueryText + "%' or 女宾电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
-                    strWhere += " or dbo.f_GetPy(男宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
+                    strWhere += " ( 订单号 like '%" + StrQueryText + "%' or 客户姓名 like '%" + StrQueryText + "%' or 客户电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
+                    strWhere += " or dbo.f_GetPy(客户姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
@@ -741,7 +741,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 if (StrQueryText != "")
                 {
-                    if (this.chkKidsVersion.Checked)
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         strWhere += " ( 订单号 like '%" + StrQueryText + "%' or 家长姓名 like '%" + StrQueryText + "%' or 宝贝姓名 like '%" + StrQueryText + "%' or 家长电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
                         strWhere += " or dbo.f_GetPy(家长姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(宝贝姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";

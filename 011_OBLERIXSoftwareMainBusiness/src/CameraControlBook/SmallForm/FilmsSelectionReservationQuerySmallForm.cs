@@ -516,13 +516,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 if (this.chkPortraitVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.写真版)
                 {
                     WhereStr += " ( 订单号 like '%" + queryText + "%'"
-                        + " or 男宾姓名 like '%" + queryText + "%'"
-                        + " or 女宾姓名 like '%" + queryText + "%'"
-                        + " or 男宾电话 like '%" + queryText + "%'"
-                        + " or 女宾电话 like '%" + queryText + "%'"
+                        + " or 客户姓名 like '%" + queryText + "%'"
+                        + " or 客户电话 like '%" + queryText + "%'"
                         + " or 接单人 like '%" + queryText + "%' ";
-                    WhereStr += " or dbo.f_GetPy(男宾姓名) like '%" + queryText + "%'"
-                         + " or dbo.f_GetPy(女宾姓名) like '%" + queryText + "%'"
+                    WhereStr += " or dbo.f_GetPy(客户姓名) like '%" + queryText + "%'"
                          + " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
                 else if (this.chkDressVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版)
@@ -539,10 +536,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 }
                 else if (this.chkKidsVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)
                 {
-                    // The 儿童版 business type can reach this branch with the kids box unchecked. In
-                    // that case it is reading the combined view, so the generic [男/家姓名] columns
-                    // are searched instead.
-                    if (this.chkKidsVersion.Checked)
+                    // The 儿童版 business type can reach this branch with the kids box unchecked. With
+                    // portrait enabled it is then reading the combined view, so the generic [男/家姓名]
+                    // columns are searched instead.
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         WhereStr += " ( 订单号 like '%" + queryText + "%'"
                         + " or 家长姓名 like '%" + queryText + "%'"
