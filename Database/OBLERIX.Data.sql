@@ -198,10 +198,10 @@ GO
 INSERT INTO tb_ErpReportModel (Rmd_EnglishName, Rmd_StrJion, Rmd_ModelJion, Rmd_PhotoPath, Rmd_ChineseName, Rmd_VersionName) VALUES ('FinancePayment_Wedding', '', '', '', N'收款凭据', N'婚纱版')
 GO
 
--- Order saving: the goods cost ratio; bookings: the daily booking reminder threshold (first part of "n|...")
+-- Order saving: the goods cost ratio; bookings: the daily booking reminder thresholds (photography|film selection|look design)
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('GoodsCostDiscount', N'商品成本比例', '1', 1, 'System', 8, '', '2020-01-01', 'System')
 GO
-INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('DayRemind', N'每日预约提醒', '10', 1, 'System', 9, '', '2020-01-01', 'System')
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('DayRemind', N'每日预约提醒', '10|10|10', 1, 'System', 9, '', '2020-01-01', 'System')
 GO
 
 -- The administrator's lowest order discount (1 = no discount below the package price)

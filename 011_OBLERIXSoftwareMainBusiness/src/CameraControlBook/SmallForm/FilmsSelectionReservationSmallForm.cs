@@ -81,7 +81,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
         {
             CreateTreeViewDgvBink();
 
-            nudFew.Value = Convert.ToDecimal(Convert.ToDecimal(Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|')[0].Trim()));
+            nudFew.Value = Convert.ToDecimal(Convert.ToDecimal(Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|')[1].Trim()));
+            StrNudFew = nudFew.Value;
 
             if (OrdNumber != "")
             {
@@ -703,6 +704,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         {
                             tbl = Dbll.GetListDigital("Ordv_ReservationFilmSelectionTime,Ordv_ReservationFilmSelectionName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationFilmSelectionName) AS Ordv_ReservationFilmSelectionNameS", "Ordv_Number = '" + ers[0]["Ord_Number"].ToString().Trim() + "'", " ID ASC").Tables[0];
 
+                            dgvDate.Rows.Clear();
+
                             panelEx2.Visible = false;
 
                             string StrDate = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationFilmSelectionTime"], "yyyy-MM-dd");
@@ -792,7 +795,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
         protected override void txtTextQuery_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+            if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && lstTextQuery.Items.Count > 0)
             {
                 lstTextQuery.SelectedIndex = 0;
                 lstTextQuery.Focus();
