@@ -115,6 +115,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             CreateTreeViewDgvBink();
             //alue 天数循环项
             nudFew.Value = Convert.ToDecimal(new BLL_ErpSystemConfigure().GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|')[2].Trim());
+            StrNudFew = nudFew.Value;
             //判断是不是由安排反查进来的,有的话刷新查询信息，控件不可用,不是的话，按照天数，查询所有的
             if (this.OrdNumber != "")
             {
@@ -363,9 +364,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
         /// <param name="e"></param>
         protected override void nudFew_Leave(object sender, EventArgs e)
         {
-            // StrNudFew starts at -1, and this is the only line in the file that assigns it, so
-            // the setting is written back only once StrNudFew holds at least 1 and differs from
-            // the box.
+            // StrNudFew holds the limit loaded when the form was shown and is updated after each
+            // save, so the setting is written back only when StrNudFew holds at least 1 and
+            // differs from the box.
             if (StrNudFew >= 1 && StrNudFew != this.nudFew.Value)
             {
                 // DayRemind is a '|'-separated value, and the third field is the daily limit.
@@ -787,7 +788,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 }
                 // Puts the picked customer's name into the search box. This also fires
                 // TextChanged, which reopens the list until the final line hides it.
-                this.txtTextQuery.Text = ((ListItem)lstTextQuery.SelectedItem).Key;
+                if (lstTextQuery.SelectedItem != null)
+                    this.txtTextQuery.Text = ((ListItem)lstTextQuery.SelectedItem).Key;
             }
             lstTextQuery.Visible = false;
         }
