@@ -411,7 +411,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
             else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版))
             {
-                if (s != "")
+                if (s != "" && (this.chkDressVersion.Checked || !IsPortrait))
                 {
                     str = str + " ( 订单号 like '%" + s + "%'" +
                                                     " or 男宾姓名 like '%" + s + "%'" +
@@ -421,6 +421,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                     " or 接单人 like '%" + s + "%' ";
 
                     str = str + " or dbo.f_GetPy(男宾姓名) like '%" + s + "%' or dbo.f_GetPy(女宾姓名) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
+                }
+                else if (s != "")
+                {
+                    str = str + " ( 订单号 like '%" + s + "%'" +
+                                                    " or [男/家姓名] like '%" + s + "%'" +
+                                                    " or [女/宝姓名] like '%" + s + "%'" +
+                                                    " or [男/家电话] like '%" + s + "%'" +
+                                                    " or 女宾电话 like '%" + s + "%'" +
+                                                    " or 接单人 like '%" + s + "%' ";
+
+                    str = str + " or dbo.f_GetPy([男/家姓名]) like '%" + s + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
                 }
             }
             else if (this.chkKidsVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版))

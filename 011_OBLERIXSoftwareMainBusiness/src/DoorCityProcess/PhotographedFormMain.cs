@@ -866,10 +866,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
             else if (chkDressVersion.Checked || SuccessfulLogin.GetBusinessType() == BusinessType.婚纱版)
             {
-                if (key != "")
+                if (key != "" && (chkDressVersion.Checked || !IsPortrait))
                 {
                     endWhereStr = endWhereStr + " ( 订单号 like '%" + key + "%' or 男宾姓名 like '%" + key + "%' or 女宾姓名 like '%" + key + "%' or 男宾电话 like '%" + key + "%' or 女宾电话 like '%" + key + "%' or 接单人 like '%" + key + "%' ";
                     endWhereStr = endWhereStr + " or dbo.f_GetPy(男宾姓名) like '%" + key + "%' or dbo.f_GetPy(女宾姓名) like '%" + key + "%' or dbo.f_GetPy(接单人) like '%" + key + "%')";
+                }
+                else if (key != "")
+                {
+                    endWhereStr = endWhereStr + " ( 订单号 like '%" + key + "%' or [男/家姓名] like '%" + key + "%' or [女/宝姓名] like '%" + key + "%' or [男/家电话] like '%" + key + "%' or 女宾电话 like '%" + key + "%' or 接单人 like '%" + key + "%' ";
+                    endWhereStr = endWhereStr + " or dbo.f_GetPy([男/家姓名]) like '%" + key + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + key + "%' or dbo.f_GetPy(接单人) like '%" + key + "%')";
                 }
             }
             else if (chkKidsVersion.Checked || SuccessfulLogin.GetBusinessType() == BusinessType.儿童版)

@@ -730,10 +730,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
             else if (this.chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
             {
-                if (StrQueryText != "")
+                if (StrQueryText != "" && (this.chkDressVersion.Checked || !IsPortrait))
                 {
                     strWhere += " ( 订单号 like '%" + StrQueryText + "%' or 男宾姓名 like '%" + StrQueryText + "%' or 女宾姓名 like '%" + StrQueryText + "%' or 男宾电话 like '%" + StrQueryText + "%' or 女宾电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
                     strWhere += " or dbo.f_GetPy(男宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
+                }
+                else if (StrQueryText != "")
+                {
+                    strWhere += " ( 订单号 like '%" + StrQueryText + "%' or [男/家姓名] like '%" + StrQueryText + "%' or [女/宝姓名] like '%" + StrQueryText + "%' or [男/家电话] like '%" + StrQueryText + "%' or 女宾电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
+                    strWhere += " or dbo.f_GetPy([男/家姓名]) like '%" + StrQueryText + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
                 }
 
             }

@@ -413,8 +413,18 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 if (I_SaleName != "")
                 {
-                    Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 男宾姓名 like '%" + I_SaleName + "%' or 女宾姓名 like '%" + I_SaleName + "%' or 男宾电话 like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
-                    Select_Where = Select_Where + " or dbo.f_GetPy(男宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(女宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
+                    // With portrait on and no box ticked, the Almighty view is read, so its merged
+                    // column names are needed.
+                    if (chkDressVersion.Checked || !IsPortrait)
+                    {
+                        Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 男宾姓名 like '%" + I_SaleName + "%' or 女宾姓名 like '%" + I_SaleName + "%' or 男宾电话 like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
+                        Select_Where = Select_Where + " or dbo.f_GetPy(男宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(女宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
+                    }
+                    else
+                    {
+                        Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or [男/家姓名] like '%" + I_SaleName + "%' or [女/宝姓名] like '%" + I_SaleName + "%' or [男/家电话] like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
+                        Select_Where = Select_Where + " or dbo.f_GetPy([男/家姓名]) like '%" + I_SaleName + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
+                    }
                 }
             }
             else if (chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
@@ -422,9 +432,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 if (I_SaleName != "")
                 {
                     // The Kids branch is also reached when the business type is 儿童版 with no box
-                    // ticked. In that case the Almighty view's merged column names are needed, not
-                    // the Kids-only names.
-                    if (chkKidsVersion.Checked)
+                    // ticked. With portrait on, that case reads the Almighty view, whose merged
+                    // column names are needed, not the Kids-only names.
+                    if (chkKidsVersion.Checked || !IsPortrait)
                     {
                         Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 家长姓名 like '%" + I_SaleName + "%' or 宝贝姓名 like '%" + I_SaleName + "%' or 家长电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
                         Select_Where = Select_Where + " or dbo.f_GetPy(家长姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(宝贝姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
