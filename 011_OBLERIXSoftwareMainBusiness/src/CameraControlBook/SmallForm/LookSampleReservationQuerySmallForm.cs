@@ -403,10 +403,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 if (I_SaleName != "")
                 {
-                    Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 男宾姓名 like '%" + I_SaleName + "%' or 女宾姓名 like '%" + I_SaleName + "%' or 男宾电话 like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
+                    Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 客户姓名 like '%" + I_SaleName + "%' or 客户电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
                     // dbo.f_GetPy lets staff match names by the letters they type, as well as by
                     // the stored name text.
-                    Select_Where = Select_Where + " or dbo.f_GetPy(男宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(女宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
+                    Select_Where = Select_Where + " or dbo.f_GetPy(客户姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
                 }
             }
             else if (chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())

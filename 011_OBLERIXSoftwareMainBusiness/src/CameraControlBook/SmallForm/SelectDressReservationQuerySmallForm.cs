@@ -467,25 +467,22 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             // Single quotes are doubled because the text is pasted straight into the SQL string
             // literal. For example, O'Neil becomes O''Neil.
             string strWrod = cmbTextQuery.Text.Trim().Replace("'", "''");
-            // 写真版 searches the same 男宾/女宾 columns as the wedding view. GetTableName_Main picks the
+            // 写真版 searches the 客户姓名/客户电话 columns of the Portrait view. GetTableName_Main picks the
             // Portrait view only when chkPortraitVersion is ticked.
             if (this.chkPortraitVersion.Checked || BusinessType.写真版 == SuccessfulLogin.GetBusinessType())
             {
                 if (strWrod != "")
                 {
                     strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                                           " or 男宾姓名 like '%" + strWrod + "%'" +
-                                           " or 女宾姓名 like '%" + strWrod + "%'" +
-                                           " or 男宾电话 like '%" + strWrod + "%'" +
-                                           " or 女宾电话 like '%" + strWrod + "%'" +
+                                           " or 客户姓名 like '%" + strWrod + "%'" +
+                                           " or 客户电话 like '%" + strWrod + "%'" +
                                            " or 接单人 like '%" + strWrod + "%' " +
 
-                                           " or dbo.f_GetPy(男宾姓名) like '%" + strWrod + "%'" +
-                                            " or dbo.f_GetPy(女宾姓名) like '%" + strWrod + "%'" +
+                                           " or dbo.f_GetPy(客户姓名) like '%" + strWrod + "%'" +
                                             " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (this.chkDressVersion.Checked || (BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
                 if (strWrod != "")
                 {
@@ -506,10 +503,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 if (strWrod != "")
                 {
-                    // The 儿童版 business type can reach here with no checkbox ticked. That case
-                    // queries the Almighty view, whose columns are the combined ones, so the
-                    // combined search below is used instead of 家长/宝贝.
-                    if (this.chkKidsVersion.Checked)
+                    // With photo edition on, the 儿童版 business type can reach here with no checkbox
+                    // ticked. That case queries the Almighty view, whose columns are the combined ones,
+                    // so the combined search below is used instead of 家长/宝贝.
+                    if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
                         strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
                                      " or 家长姓名 like '%" + strWrod + "%'" +
