@@ -135,7 +135,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             CreateTreeViewDgvBink();
 
             //设置下方提醒人数
-            nudFew.Value = Convert.ToDecimal(Convert.ToDecimal(Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|')[0].Trim()));
+            nudFew.Value = Convert.ToDecimal(Convert.ToDecimal(Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|')[1].Trim()));
+            StrNudFew = nudFew.Value;
            
 
             //如果有订单信息则加载
@@ -892,6 +893,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             // The session list is hidden, so a save updates the record by order
                             // number.
                             panelEx2.Visible = false;
+                            dgvDate.Rows.Clear();
 
                             //标签日期赋值
                             string StrDate = Command_Validate.DateTimeToString(EntSource.Rows[0]["Ordv_ReservationClothingTime"], "yyyy-MM-dd");
