@@ -681,17 +681,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 if (strCustName != "")
                 {
                     strWhere = strWhere + " ( 订单号 like '%" + strCustName + "%'" +
-                        " or 男宾姓名 like '%" + strCustName + "%'" +
-                        " or 女宾姓名 like '%" + strCustName + "%'" +
-                        " or 男宾电话 like '%" + strCustName + "%'" +
-                        " or 女宾电话 like '%" + strCustName + "%'" +
+                        " or 客户姓名 like '%" + strCustName + "%'" +
+                        " or 客户电话 like '%" + strCustName + "%'" +
                         " or 接单人 like '%" + strCustName + "%' " +
-                        " or dbo.f_GetPy(男宾姓名) like '%" + strCustName + "%'" +
-                        " or dbo.f_GetPy(女宾姓名) like '%" + strCustName + "%'" +
+                        " or dbo.f_GetPy(客户姓名) like '%" + strCustName + "%'" +
                         " or dbo.f_GetPy(接单人) like '%" + strCustName + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked==true || BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (this.chkDressVersion.Checked==true || (BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && IsPortrait == false))
             {
                 if (strCustName != "")
                 {
@@ -710,10 +707,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 if (strCustName != "")
                 {
-                    // A 儿童版 account with no box checked reads the _Almighty view from
+                    // A 儿童版 account with photo edition and no box checked reads the _Almighty view from
                     // GetTableName_Main, so it searches the generic column names instead of 家长姓名
                     // and the other kids names.
-                    if (this.chkKidsVersion.Checked == true)
+                    if (this.chkKidsVersion.Checked == true || IsPortrait == false)
                     {
                         strWhere = strWhere + " ( 订单号 like '%" + strCustName + "%'" +
                               " or 家长姓名 like '%" + strCustName + "%'" +
