@@ -449,9 +449,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStripEx1.Items.Clear();
-                // The menu is shown before its items are added, and the items are rebuilt on each
-                // right click so their visibility matches the panel's current state.
-                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
+                // The items are rebuilt on each right click so their visibility matches the
+                // panel's current state.
                 //------------------------------------------------
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.Text = "展开";
@@ -487,6 +486,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 item.Visible = true;
                 contextMenuStripEx1.Items.Add(item);
 
+                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 
@@ -495,7 +495,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStripEx1.Items.Clear();
-                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 //------------------------------------------------
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.Text = "展开";
@@ -530,6 +529,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 item.Visible = true;
                 contextMenuStripEx1.Items.Add(item);
 
+                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 

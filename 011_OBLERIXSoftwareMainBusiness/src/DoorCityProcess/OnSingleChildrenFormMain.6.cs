@@ -304,9 +304,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (e.Button == MouseButtons.Right)
             {
                 this.contextMenuStripEx1.Items.Clear();
-                // The menu is shown before its items are added, and also when the function returns
-                // early with no current cell. In that case it opens with no items.
-                this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
+                // With no current cell no menu is shown.
                 ToolStripMenuItem tmi = null;
 
                 #region 功能菜单
@@ -365,6 +363,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     this.contextMenuStripEx1.Items.Add(tmi); 
                 } 
                 #endregion
+                this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
             }
         }
     }

@@ -444,7 +444,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // right-click. The item Tags are what the ItemClicked handler uses to choose an
                 // action.
                 contextMenuStripEx1.Items.Clear();
-                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.Text = "展开";
                 item.Tag = "Expand1";
@@ -480,6 +479,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 item.Tag = "AllExpand";
                 item.Visible = true;
                 contextMenuStripEx1.Items.Add(item);
+                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 
@@ -491,7 +491,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStripEx1.Items.Clear();
-                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.Text = "展开";
                 item.Tag = "Expand2";
@@ -525,6 +524,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 item.Tag = "AllExpand";
                 item.Visible = true;
                 contextMenuStripEx1.Items.Add(item);
+                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 

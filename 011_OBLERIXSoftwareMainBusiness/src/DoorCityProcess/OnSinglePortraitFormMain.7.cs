@@ -30,13 +30,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // Clearing first keeps items from an earlier right-click from piling up, because
                 // the same menu instance is reused.
                 this.contextMenuStripEx1.Items.Clear();
-                // The menu is shown before its items are added, so it opens at the pointer and
-                // then fills with this column's actions. A column not matched below leaves it
-                // shown with no items.
-                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
+                // The menu opens at the pointer with this column's actions. A column not matched
+                // below shows no menu.
                 ToolStripMenuItem item = null;
                 // Uses CurrentCell, not the cell under the pointer, so the column must already be
-                // selected. A null CurrentCell, as on an empty grid, throws here.
+                // selected. With no current cell, as on an empty grid, no menu is shown.
+                if (dgvData_T.CurrentCell == null)
+                {
+                    return;
+                }
                 if (dgvData_T.CurrentCell.ColumnIndex == dgvData_T.Columns["T_Column7"].Index)
                 {
                     item = new ToolStripMenuItem();
@@ -88,6 +90,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     this.contextMenuStripEx1.Items.Add(item);
 
                 }
+                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 

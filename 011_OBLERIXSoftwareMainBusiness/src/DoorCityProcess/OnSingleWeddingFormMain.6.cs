@@ -664,7 +664,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 // Items are cleared on each right-click, so the menu never repeats entries.
                 this.contextMenuStripEx1.Items.Clear();
-                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
 
                 ToolStripMenuItem tMenutemp = new ToolStripMenuItem();
                 tMenutemp.Text = "展开";
@@ -699,6 +698,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 tMenutemp.Tag = "AllExpand";
                 tMenutemp.Visible = true;
                 this.contextMenuStripEx1.Items.Add(tMenutemp);
+                this.contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
         #endregion

@@ -28,9 +28,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // so its items are cleared before each rebuild to keep the other source's items
                 // from showing.
                 contextMenuStripEx1.Items.Clear();
-                // The menu is shown before any item is added and fills in while already open; this
-                // relies on ToolStrip adding items to a visible menu.
-                contextMenuStripEx1.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
                 ToolStripMenuItem tstTemp = new ToolStripMenuItem();
                 tstTemp.Text = @"展开";
                 tstTemp.Tag = @"Expand2";
@@ -66,6 +63,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 tstTemp.Tag = "AllExpand";
                 tstTemp.Visible = true;
                 contextMenuStripEx1.Items.Add(tstTemp);
+                contextMenuStripEx1.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
             }
         }
 
@@ -351,9 +349,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStripEx1.Items.Clear();
-                // If no cell is current, the menu stays open with no items; CurrentCell is checked
-                // only after Show.
-                contextMenuStripEx1.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
+                // If no cell is current, no menu is shown.
 
                 if (dgvData_T.CurrentCell == null)
                 {
@@ -420,6 +416,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     contextMenuStripEx1.Items.Add(tstTemp);
                     #endregion
                 }
+                contextMenuStripEx1.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
             }
         }
 

@@ -48,7 +48,6 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStripEx1.Items.Clear();
-                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 ToolStripMenuItem toolStr;
                 toolStr = new ToolStripMenuItem();
                 toolStr.Text = "清空值";
@@ -59,6 +58,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 toolStr.Text = "设置打印机";
                 toolStr.Tag = "StrPrinter";
                 contextMenuStripEx1.Items.Add(toolStr);
+                contextMenuStripEx1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
 

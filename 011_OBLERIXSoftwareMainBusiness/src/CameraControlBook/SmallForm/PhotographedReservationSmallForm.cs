@@ -1245,13 +1245,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 contextMenuStripEx1.Items.Clear();
                 // The menu depends on the current cell's column, not on where the right-click
-                // landed. This throws if there is no current cell or if one of the named columns
-                // is missing.
+                // landed. This throws if one of the named columns is missing.
+                if (dgvDate.CurrentCell == null) return;
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["拍摄日期"].Index)
                 {
-                    // The menu is shown before its items are added. Items.Clear above removes
-                    // those left from the last click.
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
+                    // Items.Clear above removes those left from the last click.
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1260,10 +1258,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择日期";
                     tsmi2.Tag = "StrDate";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["拍摄时间"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1272,10 +1270,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择时间";
                     tsmi2.Tag = "StrTime";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["摄影师"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1284,10 +1282,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择人员";
                     tsmi2.Tag = "STrCmbTreeV1";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["摄影助理"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1296,10 +1294,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择人员";
                     tsmi2.Tag = "STrCmbTreeV2";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["化妆师"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1308,10 +1306,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择人员";
                     tsmi2.Tag = "STrCmbTreeV3";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["化妆助理"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1320,10 +1318,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择人员";
                     tsmi2.Tag = "STrCmbTreeV4";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["引导师"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1332,10 +1330,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "选择人员";
                     tsmi2.Tag = "STrCmbTreeV6";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
                 if (dgvDate.CurrentCell.ColumnIndex == dgvDate.Columns["备注"].Index)
                 {
-                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                     ToolStripMenuItem tsmi1 = new ToolStripMenuItem();
                     tsmi1.Text = "清空值";
                     tsmi1.Tag = "";
@@ -1344,6 +1342,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     tsmi2.Text = "填写备注";
                     tsmi2.Tag = "StrText";
                     contextMenuStripEx1.Items.Add(tsmi2);
+                    contextMenuStripEx1.Show(Cursor.Position.X, Cursor.Position.Y);
                 }
             }
             #endregion

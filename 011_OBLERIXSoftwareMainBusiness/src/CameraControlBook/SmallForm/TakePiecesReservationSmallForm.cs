@@ -860,9 +860,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 mskdgv.Visible = false; dtpcdgv.Visible = false; cmbtreevdgv.Visible = false;
                 contextMenuStripEx1.Items.Clear();
                 ToolStripMenuItem Bms;
+                if (this.dgvData.CurrentCell == null) return;
                 if (this.dgvData.CurrentCell.ColumnIndex == this.dgvData.Columns["取件日期"].Index)
                 {
-                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     Bms = new ToolStripMenuItem();
                     Bms.Text = "清空值";
                     // An empty Tag stands for "clear". ItemClicked sends every tag other than the
@@ -873,10 +873,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     Bms.Text = "选择日期";
                     Bms.Tag = "StrDate";
                     contextMenuStripEx1.Items.Add(Bms);
+                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                 }
                 if (this.dgvData.CurrentCell.ColumnIndex == this.dgvData.Columns["取件时间"].Index)
                 {
-                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     Bms = new ToolStripMenuItem();
                     Bms.Text = "清空值";
                     Bms.Tag = "";
@@ -885,11 +885,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     Bms.Text = "选择时间";
                     Bms.Tag = "StrTime";
                     contextMenuStripEx1.Items.Add(Bms);
+                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                 }
 
                 if (this.dgvData.CurrentCell.ColumnIndex == this.dgvData.Columns["取件人"].Index)
                 {
-                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     Bms = new ToolStripMenuItem();
                     Bms.Text = "清空值";
                     Bms.Tag = "";
@@ -898,6 +898,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     Bms.Text = "选择人员";
                     Bms.Tag = "STrCmbTreeV";
                     contextMenuStripEx1.Items.Add(Bms);
+                    contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                 }
             }
         }

@@ -1237,9 +1237,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     //点击服务日期
                     if (e.ColumnIndex == this.dgvData.Columns["服务日期"].Index)
                     {
-                        // The menu is shown first and then filled. Items are cleared on every
+                        // The menu is filled and then shown. Items are cleared on every
                         // right-click.
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "StrDate";
@@ -1248,11 +1247,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "日期";
                         tsi.Tag = "StrDate";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                     //点击服务时间
                     if (e.ColumnIndex == this.dgvData.Columns["服务时间"].Index)
                     {
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "StrTime";
@@ -1261,10 +1260,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "时间";
                         tsi.Tag = "StrTime";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                     if (e.ColumnIndex == this.dgvData.Columns["服务状态"].Index)
                     {
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "StrStatus";
@@ -1277,12 +1276,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "OK";
                         tsi.Tag = "StrStatus";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                      
                     if (e.ColumnIndex == this.dgvData.Columns["服务人员1"].Index)
                     {
 
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "STrCmbTreeV1";
@@ -1291,11 +1290,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "选择人员";
                         tsi.Tag = "STrCmbTreeV1";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                     if (e.ColumnIndex == this.dgvData.Columns["服务人员2"].Index)
                     {
 
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "STrCmbTreeV2";
@@ -1304,10 +1303,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "选择人员";
                         tsi.Tag = "STrCmbTreeV2";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                     if (e.ColumnIndex == this.dgvData.Columns["服务备注"].Index)
                     {
-                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                         ToolStripMenuItem tsi = new ToolStripMenuItem();
                         tsi.Text = "清空值";
                         tsi.Tag = "StrText";
@@ -1316,6 +1315,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tsi.Text = "填写备注";
                         tsi.Tag = "StrText";
                         this.contextMenuStripEx1.Items.Add(tsi);
+                        this.contextMenuStripEx1.Show(MousePosition.X, MousePosition.Y);
                     }
                 }
             }

@@ -864,7 +864,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 // The shared menu is rebuilt on every right click. Each item's Tag tells
                 // ItemClicked which grid to act on.
                 this.contextMenuStrip1.Items.Clear();
-                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
                 ToolStripItem addProductListItem = new ToolStripMenuItem();
                 addProductListItem.Text = "取消";
                 addProductListItem.Tag = "S";
@@ -873,6 +872,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 addProductListItem.Text = "选择供应商";
                 addProductListItem.Tag = "S";
                 this.contextMenuStrip1.Items.Add(addProductListItem);
+                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
             }
         }
 
@@ -886,7 +886,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 this.contextMenuStrip1.Items.Clear();
-                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
                 ToolStripItem addProductListItem = new ToolStripMenuItem();
                 // The text "未返" is written into the rework cell as is when this item is chosen.
                 addProductListItem.Text = "未返";
@@ -896,6 +895,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 addProductListItem.Text = "返工";
                 addProductListItem.Tag = "R";
                 this.contextMenuStrip1.Items.Add(addProductListItem);
+                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
             }
         }
 
@@ -909,7 +909,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 this.contextMenuStrip1.Items.Clear();
-                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
                 ToolStripItem addProductListItem = new ToolStripMenuItem();
                 // The non-OK completion item is "未完" here, while the drop-down offers "未完成". Both
                 // save as status "0".
@@ -920,6 +919,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 addProductListItem.Text = "OK";
                 addProductListItem.Tag = "C";
                 this.contextMenuStrip1.Items.Add(addProductListItem);
+                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
             }
         }
 
@@ -933,7 +933,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 this.contextMenuStrip1.Items.Clear();
-                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
                 ToolStripItem addProductListItem = new ToolStripMenuItem();
                 addProductListItem.Text = "未取";
                 addProductListItem.Tag = "P";
@@ -942,6 +941,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 addProductListItem.Text = "OK";
                 addProductListItem.Tag = "P";
                 this.contextMenuStrip1.Items.Add(addProductListItem);
+                this.contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
             }
         }
 

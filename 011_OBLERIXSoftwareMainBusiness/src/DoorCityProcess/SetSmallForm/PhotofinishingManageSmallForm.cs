@@ -836,9 +836,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStrip1.Items.Clear();
-                // The menu is shown before its items are added. The items appear because they are
-                // added before the user clicks.
-                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 // The blank item with an empty tag takes the else branch in the click handler,
                 // which clears the vendor.
                 ToolStripMenuItem item = new ToolStripMenuItem();//空白
@@ -851,6 +848,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 item.Tag = "Send";
                 contextMenuStrip1.Items.Add(item);
 
+                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
         /// <summary>
@@ -865,7 +863,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStrip1.Items.Clear();
-                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 // This item's text "未返" is written into the cell directly by the click handler.
                 ToolStripMenuItem item = new ToolStripMenuItem();//空白
                 item.Text = "未返";
@@ -876,6 +873,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 item.Tag = "Rework";
                 contextMenuStrip1.Items.Add(item);
 
+                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
         /// <summary>
@@ -890,7 +888,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             if (e.Button == MouseButtons.Right)
             {
                 contextMenuStrip1.Items.Clear();
-                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 ToolStripMenuItem item = new ToolStripMenuItem();//空白
                 item.Text = "未完";
                 item.Tag = "";
@@ -902,6 +899,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 item.Tag = "Back";
                 contextMenuStrip1.Items.Add(item);
 
+                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
         /// <summary>

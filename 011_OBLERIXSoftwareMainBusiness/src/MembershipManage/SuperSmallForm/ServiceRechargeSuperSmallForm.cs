@@ -417,7 +417,6 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             {
                 // The menu is cleared and rebuilt on each right click, so items never pile up.
                 contextMenuStrip1.Items.Clear();
-                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 ToolStripMenuItem anotherItem = new ToolStripMenuItem();
                 anotherItem.Text = "移除";
                 contextMenuStrip1.Items.Add(anotherItem);
@@ -425,6 +424,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 ToolStripMenuItem strItem = new ToolStripMenuItem();
                 strItem.Text = "次数";
                 contextMenuStrip1.Items.Add(strItem);
+                contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
             }
         }
        
