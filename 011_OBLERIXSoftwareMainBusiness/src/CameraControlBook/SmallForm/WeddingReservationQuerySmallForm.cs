@@ -163,7 +163,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 // Doubling single quotes keeps a service name such as O'Neil inside the SQL
                 // literal, as O''Neil.
-                StrWhere += " and 婚庆内容 ='" + cmbTextQuery.Text.Trim().Replace("'", "''") + "'";
+                StrWhere += " 婚庆内容 ='" + cmbTextQuery.Text.Trim().Replace("'", "''") + "'";
             }
 
             //单据类型
