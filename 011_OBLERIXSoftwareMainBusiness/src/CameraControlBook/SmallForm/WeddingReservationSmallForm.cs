@@ -161,6 +161,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 {
                     //反填加载数据
                     this.txtOrderNumber.Text = tblOnew.Rows[0]["Ord_Number"].ToString().Trim();
+                    OrdNumber = tblOnew.Rows[0]["Ord_Number"].ToString().Trim();
                     this.txtSeriesName.Text = tblOnew.Rows[0]["Ord_SeriesName"].ToString().Trim();
                     this.txtOrdersPerson.Text = tblOnew.Rows[0]["Ord_OrdersPerson"].ToString().Trim();
                     this.txtName1.Text = tblOnew.Rows[0]["Ord_CustomerName1"].ToString().Trim();
@@ -444,9 +445,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
                         if (dgvData.Rows[i].Cells["服务人员2"].Value.ToString().Trim() != "")
                         {
-                            if (models.Ws_Serviceman1 != null)
+                            if (models.Ws_Serviceman2 != null)
                             {
-                                if (dgvData.Rows[i].Cells["服务人员1"].Tag.ToString().Trim() != models.Ws_Serviceman1.ToString().Trim())
+                                if (dgvData.Rows[i].Cells["服务人员2"].Tag.ToString().Trim() != models.Ws_Serviceman2.ToString().Trim())
                                 {
                                     modelS = new Model_ErpSMSRecord();
                                     modelS.Smsr_RecipientNumber = SQLHelper.Query("select User_Telephone from tb_ErpUser where User_EmployeeID='" + SqlValue(dgvData.Rows[i].Cells["服务人员2"].Tag.ToString().Trim()) + "'").Tables[0].Rows[0]["User_Telephone"].ToString().Trim();
@@ -821,8 +822,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
         {
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
             {
-                lstTextQuery.SelectedIndex = 0;
-                lstTextQuery.Focus();
+                if (lstTextQuery.Items.Count > 0)
+                {
+                    lstTextQuery.SelectedIndex = 0;
+                    lstTextQuery.Focus();
+                }
             }
         }
 
