@@ -123,10 +123,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                 }
                 else
                 {
-                    // A single pair with no colon leaves Cus_Relat with one element; it is only
-                    // indexed at [1] when it matches the child number.
+                    // A single pair with no colon, or an empty field, leaves Cus_Relat with one
+                    // element, which sets no relation.
                     string[] Cus_Relat = tbl.Rows[0]["Cus_Relations"].ToString().Trim().Split(':');
-                    if (Cus_Relat[0].Trim() == Customernumber)
+                    if (Cus_Relat.Length > 1 && Cus_Relat[0].Trim() == Customernumber)
                     {
                         Cus_Relatio = Cus_Relat[1].Trim();
                     }
