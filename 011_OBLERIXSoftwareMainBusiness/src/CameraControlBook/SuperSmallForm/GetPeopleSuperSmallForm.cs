@@ -46,6 +46,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 
         protected override void btnOK_Click(object sender, EventArgs e)
         {
+            if (cmbtreev.Tag == null)
+            {
+                return;
+            }
             IsOK = true;
             // Assumes the picker's Tag holds the selected node's employee ID.
             StrValue = cmbtreev.Text.Trim() + ","+cmbtreev.Tag.ToString().Trim();
