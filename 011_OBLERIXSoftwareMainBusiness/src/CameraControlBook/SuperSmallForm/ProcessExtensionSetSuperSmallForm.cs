@@ -66,7 +66,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
         {
             // Due date is now plus the days minus one second, e.g. 3 days typed at 00:00:00 gives
             // the end of the second day.
-            DateTime dtime = DateTime.Now.AddDays(Convert.ToInt32(txtDays.Text)).AddSeconds(-1);
+            int days;
+            if (!int.TryParse(txtDays.Text, out days))
+            {
+                return;
+            }
+            DateTime dtime = DateTime.Now.AddDays(days).AddSeconds(-1);
             txtDate.Text = dtime.ToString("yyyy-MM-dd");
             // Tag keeps the full DateTime that saving reads back.
             txtDate.Tag = dtime;
