@@ -680,6 +680,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                             // pending. A role that is not pending gets an empty satisfaction.
                             if ((string.IsNullOrEmpty(fwry) && !string.IsNullOrEmpty(fwtd)) || (string.IsNullOrEmpty(fwry2) && !string.IsNullOrEmpty(fwtd2)))
                             {
+                                model = new Model_ErpClientSatisfactionRetai();
                                 model.Rcsf_OrdersNumber = Ord_Number;
                                 model.Rcsf_OrdersAttractions = rt;
                                 model.Rcsf_Type = 2;
@@ -761,6 +762,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                             // the makeup artist or the assistant is pending.
                             if ((string.IsNullOrEmpty(fwry) && !string.IsNullOrEmpty(fwtd)) || (string.IsNullOrEmpty(fwry2) && !string.IsNullOrEmpty(fwtd2)))
                             {
+                                model = new Model_ErpClientSatisfactionRetai();
                                 model.Rcsf_OrdersNumber = Ord_Number;
                                 model.Rcsf_OrdersAttractions = rt;
                                 model.Rcsf_Type = 3;
@@ -904,6 +906,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                                     (string.IsNullOrEmpty(Csf_FilmSelectionVisitPeople) && !string.IsNullOrEmpty(Csf_FilmSelectionSatisfaction)) ||
                                     (string.IsNullOrEmpty(Csf_LookDesignVisitPeople) && !string.IsNullOrEmpty(Csf_LookDesignSatisfaction)))
                             {
+                                mCSF = new Model_ErpClientSatisfaction();
                                 mCSF.Csf_OrdersNumber = Ord_Number;
                                 mCSF.Csf_OrdersViceNumber = ddh;
 
@@ -1026,6 +1029,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                             // strings.
                             if (!string.IsNullOrEmpty(Csf_OrderSatisfaction) || !string.IsNullOrEmpty(Csf_ProgressSatisfaction) || !string.IsNullOrEmpty(Csf_ProductSatisfaction))
                             {
+                                mCSF = new Model_ErpClientSatisfaction();
                                 mCSF.Csf_OrdersNumber = Ord_Number;
                                 mCSF.Csf_OrdersViceNumber = ddh;
                                 if (!string.IsNullOrEmpty(Csf_OrderSatisfaction))
