@@ -34,7 +34,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                 { btnExport.Enabled = false; }
                 wf.CloseForm(); wf = null;
             }
-            catch { wf.CloseForm(); wf = null; }
+            catch (Exception ex) { wf.CloseForm(); wf = null; MessageBoxCustom.Show(ex.Message); }
         }
         public void  bind()
         {
@@ -98,7 +98,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
             WaitForm wf = new WaitForm();
             wf.ShowForm(this);
             try { bind(); wf.CloseForm(); wf = null; }
-            catch { wf.CloseForm(); wf = null; }
+            catch (Exception ex) { wf.CloseForm(); wf = null; MessageBoxCustom.Show(ex.Message); }
         }
         protected override void btnClose_Click(object sender, EventArgs e)
         {
