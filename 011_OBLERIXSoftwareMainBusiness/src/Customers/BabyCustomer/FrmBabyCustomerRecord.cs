@@ -217,6 +217,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                 waitForm = null;
                 MessageBoxCustom.Show(ex.Message, "提示消息!");
             }
+            // Moving to another relative with the keys loads it as a click does; hooked once the
+            // grid is filled, so loading selects no relative.
+            this.dgv2.SelectionChanged += dgv2_Click;
         }
 
         /// <summary>
