@@ -442,6 +442,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 catch (Exception ex)
                 {
                     MessageBoxCustom.Show(ex.Message, "提示消息!");
+                    return;
                 }
             }
             //修改
@@ -485,10 +486,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 catch (Exception ex)
                 {
                     MessageBoxCustom.Show(ex.Message, "提示消息!");
+                    return;
                 }
             }
-            // The success message and the OK flag follow even if an update above raised an error
-            // and showed a message.
             bl = true;
             MessageBoxCustom.Show("保存成功", "提示消息!");
             return;
