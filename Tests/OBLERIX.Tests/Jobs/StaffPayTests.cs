@@ -12,7 +12,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Staff pay: 计件提成's records with their names and pay, 工资 counting them and its 查看明细 opening 工资明细, 奖罚 listing as it opens.
+    /// Staff pay: 计件提成's records with their names and pay, 工资 counting them and its 查看明细 opening 工资明细, 提成比重设置 saving each weight typed beside its label, 奖罚 listing as it opens.
     /// </summary>
     [Collection("WinForms")]
     public class StaffPayTests
@@ -87,6 +87,28 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(4m, Convert.ToDecimal(detail.Cells["数量"].Value));
                 Assert.True(wages.Visible && !wages.IsDisposed);
             }
+        }
+
+        [Fact]
+        public void TheWeightsTypedBesideTheStoreAndPhotographyLabelsAreSavedAsThoseWeights()
+        {
+            using (var weights = new OBLERIX.Software.MainBusiness.InitialSet.FrmRatingsProportion())
+            {
+                weights.Show();
+                Application.DoEvents();
+                // What the user sees: the box on the label's row, right of it.
+                Func<string, Control> beside = label =>
+                {
+                    Control l = All(weights).First(c => c.Text == label);
+                    return l.Parent.Controls.Cast<Control>().Where(c => c is TextBox && Math.Abs(c.Top - l.Top) < 10 && c.Left > l.Left).OrderBy(c => c.Left).First();
+                };
+                beside("*主门市比重：").Text = "60";
+                beside("*主摄影师比重：").Text = "30";
+                Driving(() => Click(weights, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Func<string, int> saved = code => Convert.ToInt32(new BLL_ErpCommissionPercentage().GetList("Cp_ProportionCode='" + code + "'", "ID desc").Tables[0].Rows[0]["Cp_Proportion"]);
+            Assert.Equal(60, saved("MainStoreProportion"));
+            Assert.Equal(30, saved("MainPhotography"));
         }
 
         [Fact]
