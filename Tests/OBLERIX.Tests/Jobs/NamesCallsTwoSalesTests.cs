@@ -75,6 +75,22 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AMailToADepartmentGoesToThatDepartmentsStaffOnly()
+        {
+            new BLL_ErpDepartment().Add(new Model_ErpDepartment { Dt_Name = "摄影部" });
+            string photo = new BLL_ErpDepartment().GetList("Dt_Name='摄影部'").Tables[0].Rows[0]["ID"].ToString();
+            new BLL_ErpUser().Add(new Model_ErpUser { User_Account = "E003", User_Name = "王五", User_EmployeeID = "E003", User_Department = photo, User_DividedShop = "SSN001" });
+            using (var mail = new OBLERIX.Software.MainBusiness.BulletinBoard.FrmInternalMail())
+            {
+                mail.Show();
+                Find<ComboBox>(mail, "cmbUser_Department").SelectedIndex = 1;
+                Find<Control>(mail, "txtImail_Content").Text = "下午拍外景";
+                Answering(() => Find<Button>(mail, "btnRelease").PerformClick());
+            }
+            Assert.Equal("E003", new BLL_ErpInternalMail().View_ErpInternalMail("Imail_Type='1'").Tables[0].Rows[0]["Imail_ToName"]);
+        }
+
+        [Fact]
         public void TheCallerWizardListsAnAnsweredCallFromAnOtherNumberAndAMissedCall()
         {
             // What the caller-ID helper outside the program writes for each call.

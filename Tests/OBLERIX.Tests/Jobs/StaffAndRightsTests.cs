@@ -135,5 +135,31 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(new[] { "G103344OnSingleWedding", "GDoorCityProcessPhotographed" }, ToolsShown(panel));
             }
         }
+
+        [Fact]
+        public void AUserInTwoRolesAlsoGetsTheRightsThatOnlyTheSecondRoleGives()
+        {
+            var photo = new DAL_UserRights("");
+            var wedding = new RightsValue();
+            wedding.Add(new PrivilegeKey("G103344OnSingleWedding:1"));
+            photo.Model.SystemInterface.Add(wedding, "G103344");
+            var calls = new DAL_UserRights("");
+            calls.Model.CustomerCallsCompetence.Add(new PrivilegeKey("DeleteView:1"));
+            new BLL_ErpRolePermission().Add(new Model_ErpRolePermission { Rp_RoleMark = "RolePhoto", Rp_RoleName = "摄影师", Rp_PermissionValue = photo.GetPermissionValue(photo.Model) });
+            new BLL_ErpRolePermission().Add(new Model_ErpRolePermission { Rp_RoleMark = "RoleCalls", Rp_RoleName = "客服", Rp_PermissionValue = calls.GetPermissionValue(calls.Model) });
+            BLL_ErpUser.LoadRolePermissionList();
+            AddEmployee("zhang", "男");
+            Model_ErpUser zhang = new BLL_ErpUser().GetModelList("User_Account='zhang'").Single();
+            zhang.User_BelongRoles = "RolePhoto,RoleCalls,";
+            new BLL_ErpUser().Update(zhang);
+
+            LogIn("zhang");
+            using (var screen = new OBLERIX.Software.MainBusiness.CallerWizard.FrmCustomerCalls())
+            {
+                screen.Show();
+                Application.DoEvents();
+                Assert.True(Find<Control>(screen, "btndelete").Enabled);
+            }
+        }
     }
 }
