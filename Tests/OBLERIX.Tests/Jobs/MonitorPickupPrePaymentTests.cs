@@ -47,6 +47,27 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheProcessMonitorColoursPiecesAndPickupByTheirOwnAlertDays()
+        {
+            // Films selected 25 days ago: within the starting alert days of 件齐 (30) and 取走 (45), past 看样's 20.
+            Order("26120100005", "0");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber, Ordv_FilmSelectionTime) values ('26120100005', '26120100005_001', 0, @t)",
+                new SqlParameter("@t", DateTime.Now.AddDays(-25)));
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.ProcessMonitorFormMain())
+            {
+                form.Show();
+                DataGridView grid = Find<DataGridView>(form, "dgvData");
+                OBLERIX.UCPager.ucPagerEx pager = Find<OBLERIX.UCPager.ucPagerEx>(form, "ucPagerEx1");
+                Wait(() => pager.NMax > 0);
+                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("未齐", row.Cells["strPieceQi"].Value.ToString());
+                Assert.NotEqual(System.Drawing.Color.Red, row.Cells["strPieceQi"].Style.BackColor);
+                Assert.Equal("未取", row.Cells["strTakeAway"].Value.ToString());
+                Assert.NotEqual(System.Drawing.Color.Red, row.Cells["strTakeAway"].Style.BackColor);
+            }
+        }
+
+        [Fact]
         public void PickupShowsNoProductsOfOtherOrdersForAnOrderWithoutSubOrder()
         {
             Order("26120100003", "3");
