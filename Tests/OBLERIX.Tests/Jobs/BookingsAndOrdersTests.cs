@@ -245,5 +245,44 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(SightName, booked.Rows[0]["OrdPg_Sights"].ToString());
             Assert.Equal(day, Convert.ToDateTime(booked.Rows[0]["Ordpg_ReservationPhotographyTime"]).Date);
         }
+
+        [Fact]
+        public void AFilmSelectionBookedForAWeddingOrderPickedAfterAChildrensOrderIsStoredOnTheWeddingOrder()
+        {
+            foreach (string[] order in new[] { new[] { "26120200001", "1", "KC0001", "王小宝", "Baby" }, new[] { "26120200002", "0", "WC0001", "赵大伟", "Dress" } })
+            {
+                Sql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_ServiceType) values (@c, @m, '13700000000', @t)",
+                    new SqlParameter("@c", order[2]), new SqlParameter("@m", order[3]), new SqlParameter("@t", order[4]));
+                Sql("insert into tb_ErpOrder (Ord_Number, Ord_SinceOrderNumber, Ord_Type, Ord_CustomerListID, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '', @t, @c, @s, @d, GETDATE())",
+                    new SqlParameter("@n", order[0]), new SqlParameter("@t", order[1]), new SqlParameter("@c", order[2]), new SqlParameter("@s", PackageName), new SqlParameter("@d", SuccessfulLogin.GetCompanyInfoID()));
+            }
+            // The children's order has two sessions, the wedding order one.
+            foreach (string vice in new[] { "26120200001_001", "26120200001_002", "26120200002_001" })
+            {
+                Sql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", vice.Substring(0, 11)), new SqlParameter("@v", vice));
+                Sql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, @s)", new SqlParameter("@n", vice.Substring(0, 11)), new SqlParameter("@v", vice), new SqlParameter("@s", SightName));
+            }
+            DateTime day = DateTime.Today.AddDays(5);
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.FilmsSelectionReservationSmallForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                foreach (string name in new[] { "王小宝", "赵大伟" })
+                {
+                    Find<Control>(form, "txtTextQuery").Text = name;
+                    ListBox found = Find<ListBox>(form, "lstTextQuery");
+                    found.SelectedIndex = 0;
+                    Raise(found, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                }
+                Assert.Equal("26120200002", Find<Control>(form, "txtOrderNumber").Text);
+                Find<DateTimePicker>(form, "dtpcdgv").Value = day;
+                List<string> shown = AnsweringDialogs(() => Find<Button>(form, "btnSave").PerformClick(), AnswerYesOrOk);
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+                form.Close();
+            }
+
+            DataTable booked = Read("select Ordv_ViceNumber from tb_ErpOrderDigital where Ordv_ReservationFilmSelectionTime is not null");
+            Assert.Equal(new[] { "26120200002_001" }, booked.Rows.Cast<DataRow>().Select(r => r["Ordv_ViceNumber"].ToString()).ToArray());
+        }
     }
 }
