@@ -57,5 +57,27 @@ namespace OBLERIX.Tests.Jobs
             using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
                 Assert.Contains(Number, Listed(stage, "btnHasRepairNoSelection"));
         }
+
+        [Fact]
+        public void TheDressReservationsDailyCountIsKeptForTheNextOpening()
+        {
+            using (Form dress = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.SelectDressReservationSmallForm())
+            {
+                dress.Show();
+                Application.DoEvents();
+                NumericUpDown few = Find<NumericUpDown>(dress, "nudFew");
+                few.Value = 12;
+                // Focus leaves the box.
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(few, new object[] { System.EventArgs.Empty });
+                dress.Close();
+            }
+            using (Form dress = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.SelectDressReservationSmallForm())
+            {
+                dress.Show();
+                Application.DoEvents();
+                Assert.Equal(12m, Find<NumericUpDown>(dress, "nudFew").Value);
+                dress.Close();
+            }
+        }
     }
 }
