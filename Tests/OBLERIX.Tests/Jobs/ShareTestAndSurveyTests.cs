@@ -61,5 +61,29 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal("满意", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Csf_OrderSatisfaction"].Value);
             }
         }
+
+        [Fact]
+        public void ASubOrdersFirstSurveyKeepsNoRatingsOfTheOtherSubOrder()
+        {
+            LogInAsAdmin();
+            // Two sub-orders; the first listed (_001) has its survey record with 总体满意度, the other has none yet.
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesPrice, Ord_CreateDatetime) values ('26050100002', '0', '1', 0, GETDATE())");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values ('26050100002', '26050100002_002', 0)");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values ('26050100002', '26050100002_001', 0)");
+            SQLHelper.ExecuteSql("insert into tb_ErpClientSatisfaction (Csf_OrdersNumber, Csf_OrdersViceNumber, Csf_OrderSatisfaction) values ('26050100002', '26050100002_001', '满意')");
+            using (var survey = new OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord.FrmCustomerSatisfactionSurveycs { Ord_Number = "26050100002", type = "0" })
+            {
+                survey.Show();
+                Application.DoEvents();
+                DataGridView roles = Find<DataGridView>(survey, "dgv4");
+                foreach (DataGridViewRow row in roles.Rows)
+                    row.Cells[row.Cells["Csf_OrdersViceNumber"].Value.ToString().EndsWith("_001") ? "Csf_EarlyRepairSatisfaction" : "Csf_RefinementSatisfaction"].Value = "满意";
+                Assert.Contains(Driving(() => Click(survey, "btnSave"), new Dictionary<string, Action<Form>>()), s => s.Contains("保存成功"));
+            }
+            System.Data.DataRow second = SQLHelper.Query("select * from tb_ErpClientSatisfaction where Csf_OrdersViceNumber = '26050100002_002'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("满意", second["Csf_RefinementSatisfaction"].ToString());
+            Assert.Equal("", second["Csf_EarlyRepairVisitPeople"].ToString());
+            Assert.Equal("", second["Csf_OrderSatisfaction"].ToString());
+        }
     }
 }
