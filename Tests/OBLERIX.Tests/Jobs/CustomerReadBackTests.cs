@@ -85,5 +85,26 @@ namespace OBLERIX.Tests.Jobs
                 .Select(r => r.Cells["CusName"].Value + " " + r.Cells["CusSex"].Value + " " + r.Cells["CusTelephone"].Value + " " + r.Cells["CusQQ"].Value).ToArray());
             Assert.Equal(new[] { "陈静 女 13700137000 ", "李伟 男 13800138000 " }, parents);
         }
+
+        [Fact]
+        public void TheChildsRecordSavesTheRelativeMovedToWithTheKeysAsItself()
+        {
+            int child = Convert.ToInt32(SQLHelper.GetSingle("select ID from tb_ErpCustomer where Cus_CustomerNumber = 'C3'"));
+            using (var record = new OBLERIX.Software.MainBusiness.Customers.BabyCustomer.FrmBabyCustomerRecord { ID = child })
+            {
+                record.Show();
+                Application.DoEvents();
+                DataGridView relatives = Find<DataGridView>(record, "dgv2");
+                DataGridViewRow mother = relatives.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Cus_CustomerNumber"].Value.ToString() == "C2");
+                DataGridViewRow father = relatives.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Cus_CustomerNumber"].Value.ToString() == "C4");
+                // The mother's row is clicked, then the arrow key moves to the father's.
+                relatives.CurrentCell = mother.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(relatives, new object[] { EventArgs.Empty });
+                relatives.CurrentCell = father.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Assert.Contains(Driving(() => Click(record, "btnUpdate"), new Dictionary<string, Action<Form>>()), s => s.Contains("保存成功"));
+            }
+            Assert.Equal("李伟", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_CustomerNumber = 'C4'").ToString());
+            Assert.Equal("陈静", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_CustomerNumber = 'C2'").ToString());
+        }
     }
 }
