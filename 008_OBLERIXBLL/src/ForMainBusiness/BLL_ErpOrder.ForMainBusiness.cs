@@ -212,15 +212,14 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
-        /// 婚庆服务的预约安排：订单的服务项目与服务日期、时间、两位服务人员（员工编号）、状态和备注。
-        /// strAndWhere 为以 and 开头的条件（如 Ws_Number）。
+        /// 婚庆服务的预约安排：订单的服务项目（编号、类型、成本价、售价、名称、数量）、状态、服务日期、时间、两位服务人员（员工编号）和备注，
+        /// 列序即婚庆预约窗体添加服务时按位置填的格子。strAndWhere 为以 and 开头的条件（如 Ws_Number）。
         /// </summary>
         public DataSet GetView_CameraControlBookReservationWedding(string strAndWhere)
         {
-            return SQLHelper.Query("select ID, Ws_ProdNumber, Ws_ProdName AS 服务内容, Ws_ProdQuantity AS 数量, Ws_ProdSoldPrice, Ws_ProdCostPrice, Ws_Type,"
-                + " convert(varchar(10), Ws_WeddingDate, 120) AS 服务日期, convert(varchar(5), Ws_WeddingDate, 108) AS 服务时间,"
-                + " Ws_Serviceman1 AS 服务人员1, Ws_Serviceman2 AS 服务人员2,"
-                + " case Ws_Status when '0' then '未开始' when '1' then 'OK' else isnull(Ws_Status, '') end AS 服务状态, Ws_Remark AS 服务备注"
+            return SQLHelper.Query("select ID, Ws_ProdNumber, Ws_Type, Ws_ProdCostPrice, Ws_ProdSoldPrice, Ws_ProdName AS 服务内容, Ws_ProdQuantity AS 数量,"
+                + " dbo.fn_CheckWeddingServiceStatus(Ws_Status) AS 服务状态, convert(varchar(10), Ws_WeddingDate, 120) AS 服务日期, convert(varchar(5), Ws_WeddingDate, 108) AS 服务时间,"
+                + " Ws_Serviceman1 AS 服务人员1, Ws_Serviceman2 AS 服务人员2, Ws_Remark AS 服务备注"
                 + " from tb_ErpWeddingService where 1=1 " + strAndWhere + " order by ID");
         }
 
