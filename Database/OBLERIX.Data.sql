@@ -203,6 +203,9 @@ INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sc
 GO
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('DayRemind', N'每日预约提醒', '10|10|10', 1, 'System', 9, '', '2020-01-01', 'System')
 GO
+-- Bookings (摄控本 婚庆服务): the text of the SMS queued for the staff assigned to a wedding service
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('WeddingServiceNotice', N'婚庆服务通知', '', 1, 'System', 9, N'您有新的婚庆服务安排，请按时到场。', '2020-01-01', 'System')
+GO
 
 -- The administrator's lowest order discount (1 = no discount below the package price)
 UPDATE tb_ErpUser SET User_OrderDiscount = 1 WHERE User_Account = 'admin'
