@@ -247,6 +247,73 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AWeddingServiceAddedInTheCameraControlBookIsStoredWithItsDayAndStaffAndTheStaffIsSentItsNotice()
+        {
+            Sql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_ServiceType) values ('WC0001', @m, '13700000000', 'Dress')", new SqlParameter("@m", "赵大伟"));
+            Sql("insert into tb_ErpOrder (Ord_Number, Ord_SinceOrderNumber, Ord_Type, Ord_CustomerListID, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values ('26120200002', '', '0', 'WC0001', @s, @d, GETDATE())",
+                new SqlParameter("@s", PackageName), new SqlParameter("@d", SuccessfulLogin.GetCompanyInfoID()));
+            Sql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0002', @n, 'BEBADABBEEEGAEGFG', 1500, 600, 0, 1, 0)",
+                new SqlParameter("@n", "婚礼主持"));
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.WeddingReservationSmallForm { OrdNumber = "26120200002" })
+            {
+                form.Show();
+                Application.DoEvents();
+                // 添加服务 takes 婚礼主持 from the toolbox; its day and first staff member are set in the grid's editors.
+                Driving(() => Click(form, "btnAddService"), new Dictionary<string, Action<Form>>
+                {
+                    ["ToolboxSamllForm"] = box =>
+                    {
+                        Find<Control>(box, "txtQueryCriteria").Text = "婚礼主持";
+                        Click(box, "btnQuery");
+                        Click(box, "btnMovedInto");
+                        Click(box, "btnOK");
+                    },
+                });
+                DataGridView grid = Find<DataGridView>(form, "dgvData");
+                foreach (string column in new[] { "服务日期", "服务人员1" })
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells[column];
+                    Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, 0));
+                    Control editor = All(form).First(c => c.Visible && (c.Name == "dtpcdgv" || c.Name == "cmbtreevdgv"));
+                    if (editor is DateTimePicker)
+                    {
+                        ((DateTimePicker)editor).Value = new DateTime(2027, 5, 20);
+                    }
+                    else
+                    {
+                        ComboBoxTreeViewEx staff = (ComboBoxTreeViewEx)editor;
+                        typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(staff, new object[] { staff.TreeView.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "管理员"), TreeViewAction.ByMouse });
+                    }
+                    Raise(editor, "OnLeave", EventArgs.Empty);
+                }
+                // 保存 asks for the charge of the added service.
+                List<string> shown = Driving(() => Click(form, "btnSave"), new Dictionary<string, Action<Form>>
+                {
+                    ["ServicePaymentSuperSmallForm"] = pay =>
+                    {
+                        Find<Control>(pay, "txtName").Text = "婚礼主持";
+                        Find<Control>(pay, "txtAmount").Text = "1500";
+                        Click(pay, "btnOK");
+                    },
+                });
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+            }
+
+            DataTable service = Read("select Ws_ProdName, Ws_ProdCostPrice, Ws_ProdSoldPrice, Ws_WeddingDate, Ws_Serviceman1 from tb_ErpWeddingService where Ws_Number = '26120200002'");
+            Assert.Single(service.Rows);
+            Assert.Equal("婚礼主持", service.Rows[0]["Ws_ProdName"].ToString());
+            Assert.Equal(600m, Convert.ToDecimal(service.Rows[0]["Ws_ProdCostPrice"]));
+            Assert.Equal(1500m, Convert.ToDecimal(service.Rows[0]["Ws_ProdSoldPrice"]));
+            Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(service.Rows[0]["Ws_WeddingDate"]).Date);
+            Assert.Equal(SuccessfulLogin.LoginUserModel.User_EmployeeID, service.Rows[0]["Ws_Serviceman1"].ToString());
+            DataTable notice = Read("select Smsr_Content, Smsr_Status from tb_ErpSMSRecord");
+            Assert.Single(notice.Rows);
+            Assert.NotEqual("", notice.Rows[0]["Smsr_Content"].ToString());
+            Assert.Equal("暂未发送", notice.Rows[0]["Smsr_Status"].ToString());
+        }
+
+        [Fact]
         public void AFilmSelectionBookedForAWeddingOrderPickedAfterAChildrensOrderIsStoredOnTheWeddingOrder()
         {
             foreach (string[] order in new[] { new[] { "26120200001", "1", "KC0001", "王小宝", "Baby" }, new[] { "26120200002", "0", "WC0001", "赵大伟", "Dress" } })
