@@ -206,6 +206,9 @@ GO
 -- Bookings (摄控本 婚庆服务): the text of the SMS queued for the staff assigned to a wedding service
 INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('WeddingServiceNotice', N'婚庆服务通知', '', 1, 'System', 9, N'您有新的婚庆服务安排，请按时到场。', '2020-01-01', 'System')
 GO
+-- Bookings (摄控本): the times that the booking screens' time picker (GetTimeSuperSmallForm) offers, joined by "|"
+INSERT INTO tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Name, Sconfig_Value, Sconfig_IsEnabled, Sconfig_Type, Sconfig_Order, Sconfig_Remark, Sconfig_CreateDatetime, Sconfig_CreateName) VALUES ('SelectTime', N'预约时间', '09:00|10:00|11:00|12:00|13:00|14:00|15:00|16:00|17:00|18:00', 1, 'System', 9, '', '2020-01-01', 'System')
+GO
 
 -- The administrator's lowest order discount (1 = no discount below the package price)
 UPDATE tb_ErpUser SET User_OrderDiscount = 1 WHERE User_Account = 'admin'
