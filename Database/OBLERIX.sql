@@ -9276,50 +9276,33 @@ SELECT b.*
 FROM NewView_Order b
 GO
 
+-- One row per wedding service (tb_ErpWeddingService, Ws_Number = the order) of any order type: VID is the service,
+-- Ord_ViceOrderCount the order's services; the _Vice form gives the same rows for the order's other services.
 CREATE VIEW [dbo].[NewView_CameraControlBookMainWedding_Wedding] AS
-SELECT b.*,
-	NULL AS [服务人员1],
-	NULL AS [电话],
-	NULL AS [服务人员2],
-	NULL AS [安排时间],
-	NULL AS [服务内容],
-	NULL AS [服务日期],
-	NULL AS [安排人],
-	NULL AS [录入备注],
-	NULL AS [是否农历],
-	NULL AS [化妆助理],
-	NULL AS [服务备注],
-	NULL AS [服务状态],
-	NULL AS [性别],
-	NULL AS [客户类型],
-	NULL AS [录入时间],
-	NULL AS [摄影助理],
-	NULL AS [生日]
-FROM NewView_Order b
-WHERE b.Ord_Type = '0'
+SELECT w.ID AS [VID],
+	b.[Ord_Number],
+	b.[订单号],
+	b.[男宾姓名],
+	b.[女宾姓名],
+	b.[男宾电话],
+	b.[女宾电话],
+	b.[婚期],
+	b.[接单人],
+	b.[套系名称],
+	b.[套系价格],
+	w.Ws_ProdName AS [服务内容],
+	dbo.fn_CheckWeddingServiceStatus(w.Ws_Status) AS [服务状态],
+	w.Ws_WeddingDate AS [服务日期],
+	dbo.fn_CheckUserIDGetUserName(w.Ws_Serviceman1) AS [服务人员1],
+	dbo.fn_CheckUserIDGetUserName(w.Ws_Serviceman2) AS [服务人员2],
+	w.Ws_Remark AS [服务备注],
+	(SELECT COUNT(1) FROM tb_ErpWeddingService w2 WHERE w2.Ws_Number = b.Ord_Number) AS [Ord_ViceOrderCount]
+FROM NewView_Order b INNER JOIN tb_ErpWeddingService w ON w.Ws_Number = b.Ord_Number
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainWedding_Wedding_Vice] AS
-SELECT b.*,
-	NULL AS [服务人员1],
-	NULL AS [电话],
-	NULL AS [服务人员2],
-	NULL AS [安排时间],
-	NULL AS [服务内容],
-	NULL AS [服务日期],
-	NULL AS [安排人],
-	NULL AS [录入备注],
-	NULL AS [是否农历],
-	NULL AS [化妆助理],
-	NULL AS [服务备注],
-	NULL AS [服务状态],
-	NULL AS [性别],
-	NULL AS [客户类型],
-	NULL AS [录入时间],
-	NULL AS [摄影助理],
-	NULL AS [生日]
-FROM NewView_Order_Vice b
-WHERE b.Ord_Type = '0'
+SELECT b.*
+FROM NewView_CameraControlBookMainWedding_Wedding b
 GO
 
 CREATE VIEW [dbo].[NewView_DoorCityDesign_Almighty] AS
