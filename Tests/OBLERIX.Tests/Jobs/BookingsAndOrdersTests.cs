@@ -246,12 +246,15 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(day, Convert.ToDateTime(booked.Rows[0]["Ordpg_ReservationPhotographyTime"]).Date);
         }
 
-        [Fact]
-        public void AWeddingServiceAddedInTheCameraControlBookIsStoredWithItsDayAndStaffAndTheStaffIsSentItsNotice()
+        /// <summary>
+        /// 婚庆服务 (WeddingReservationSmallForm) on order 26120200002 of the given type: 添加服务 takes 婚礼主持, dated day
+        /// and served by 管理员, and 保存 charges it; returns what the dialogs of the save showed.
+        /// </summary>
+        private static List<string> BookWeddingService(string orderType, DateTime day)
         {
-            Sql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_ServiceType) values ('WC0001', @m, '13700000000', 'Dress')", new SqlParameter("@m", "赵大伟"));
-            Sql("insert into tb_ErpOrder (Ord_Number, Ord_SinceOrderNumber, Ord_Type, Ord_CustomerListID, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values ('26120200002', '', '0', 'WC0001', @s, @d, GETDATE())",
-                new SqlParameter("@s", PackageName), new SqlParameter("@d", SuccessfulLogin.GetCompanyInfoID()));
+            Sql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType) values ('WC0001', @m, 0, '13700000000', 'Dress')", new SqlParameter("@m", "赵大伟"));
+            Sql("insert into tb_ErpOrder (Ord_Number, Ord_SinceOrderNumber, Ord_Type, Ord_CustomerListID, Ord_MainContact, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values ('26120200002', '', @t, 'WC0001', 'WC0001', @s, @d, GETDATE())",
+                new SqlParameter("@t", orderType), new SqlParameter("@s", PackageName), new SqlParameter("@d", SuccessfulLogin.GetCompanyInfoID()));
             Sql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0002', @n, 'BEBADABBEEEGAEGFG', 1500, 600, 0, 1, 0)",
                 new SqlParameter("@n", "婚礼主持"));
             using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.WeddingReservationSmallForm { OrdNumber = "26120200002" })
@@ -277,7 +280,7 @@ namespace OBLERIX.Tests.Jobs
                     Control editor = All(form).First(c => c.Visible && (c.Name == "dtpcdgv" || c.Name == "cmbtreevdgv"));
                     if (editor is DateTimePicker)
                     {
-                        ((DateTimePicker)editor).Value = new DateTime(2027, 5, 20);
+                        ((DateTimePicker)editor).Value = day;
                     }
                     else
                     {
@@ -297,8 +300,14 @@ namespace OBLERIX.Tests.Jobs
                         Click(pay, "btnOK");
                     },
                 });
-                Assert.Contains(shown, s => s.Contains("保存成功"));
+                return shown;
             }
+        }
+
+        [Fact]
+        public void AWeddingServiceAddedInTheCameraControlBookIsStoredWithItsDayAndStaffAndTheStaffIsSentItsNotice()
+        {
+            Assert.Contains(BookWeddingService("0", new DateTime(2027, 5, 20)), s => s.Contains("保存成功"));
 
             DataTable service = Read("select Ws_ProdName, Ws_ProdCostPrice, Ws_ProdSoldPrice, Ws_WeddingDate, Ws_Serviceman1 from tb_ErpWeddingService where Ws_Number = '26120200002'");
             Assert.Single(service.Rows);
@@ -311,6 +320,27 @@ namespace OBLERIX.Tests.Jobs
             Assert.Single(notice.Rows);
             Assert.NotEqual("", notice.Rows[0]["Smsr_Content"].ToString());
             Assert.Equal("暂未发送", notice.Rows[0]["Smsr_Status"].ToString());
+        }
+
+        [Fact]
+        public void AWeddingServiceBookedForAServiceOrderIsListedUnderTheCameraControlBooksServiceGuestsOnItsDay()
+        {
+            Assert.Contains(BookWeddingService("3", DateTime.Today), s => s.Contains("保存成功"));
+
+            using (var book = new OBLERIX.Software.MainBusiness.CameraControlBook.MainFrameFormMain())
+            {
+                book.Show();
+                Application.DoEvents();
+                // 服务客人 lists the services of the chosen day, today when the book opens.
+                Find<RadioButton>(book, "rdoWeddingGuests").PerformClick();
+                DataGridView list = Find<DataGridView>(book, "dgvData");
+                DataGridViewRow row = Assert.Single(list.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("26120200002", row.Cells["订单号"].Value.ToString());
+                Assert.Equal("婚礼主持", row.Cells["服务内容"].Value.ToString());
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(row.Cells["服务日期"].Value).Date);
+                Assert.Equal("管理员", row.Cells["服务人员1"].Value.ToString());
+                book.Close();
+            }
         }
 
         [Fact]
