@@ -4613,88 +4613,42 @@ SELECT b.*,
 FROM NewView_Order b
 GO
 
+-- 摄控本's 最近生日 lists (the main panel's and 总览's) read these three whole and pick, count and sort the rows
+-- themselves: one row per customer (tb_ErpCustomer, ID its key) with the date set, 是否农历 as 农历/公历.
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLately_Birthday] AS
-SELECT b.*,
-	dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
-	dbo.Fun_GetGregorianCalendar(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_NowYearDayForMarriage],
-	dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Day],
-	dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Year],
-	NULL AS [服务人员1],
-	NULL AS [电话],
-	NULL AS [服务人员2],
-	NULL AS [安排时间],
-	NULL AS [服务内容],
-	NULL AS [服务日期],
-	NULL AS [安排人],
-	NULL AS [录入备注],
-	NULL AS [是否农历],
-	NULL AS [化妆助理],
-	NULL AS [服务备注],
-	NULL AS [服务状态],
-	NULL AS [性别],
-	NULL AS [客户类型],
-	NULL AS [录入时间],
-	NULL AS [摄影助理],
-	NULL AS [生日]
-FROM NewView_Order b
+SELECT c.ID,
+	c.Cus_Name AS [姓名],
+	dbo.fn_CheckSex(c.Cus_Sex) AS [性别],
+	c.Cus_Telephone AS [电话],
+	c.Cus_Birthday AS [生日],
+	dbo.fn_CheckLunar(c.Cus_BirthdayLunar) AS [是否农历],
+	c.Cus_Type AS [客户类型]
+FROM tb_ErpCustomer c
+WHERE c.Cus_Birthday > '1900-01-01'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLately_GetMarried] AS
-SELECT b.*,
-	dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
-	dbo.Fun_GetGregorianCalendar(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_NowYearDayForMarriage],
-	dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Day],
-	dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Year],
-	NULL AS [服务人员1],
-	NULL AS [电话],
-	NULL AS [服务人员2],
-	NULL AS [安排时间],
-	NULL AS [服务内容],
-	NULL AS [服务日期],
-	NULL AS [安排人],
-	NULL AS [录入备注],
-	NULL AS [是否农历],
-	NULL AS [化妆助理],
-	NULL AS [服务备注],
-	NULL AS [服务状态],
-	NULL AS [性别],
-	NULL AS [客户类型],
-	NULL AS [录入时间],
-	NULL AS [摄影助理],
-	NULL AS [生日]
-FROM NewView_Order b
+SELECT c.ID,
+	c.Cus_Name AS [姓名],
+	dbo.fn_CheckSex(c.Cus_Sex) AS [性别],
+	c.Cus_DayForMarriage AS [婚期],
+	dbo.fn_CheckLunar(c.Cus_DayForMarriageLunar) AS [是否农历],
+	c.Cus_Type AS [客户类型],
+	c.Cus_Telephone AS [电话]
+FROM tb_ErpCustomer c
+WHERE c.Cus_DayForMarriage > '1900-01-01'
 GO
 
 CREATE VIEW [dbo].[NewView_CameraControlBookMainLately_MarryAnniversary] AS
-SELECT b.*,
-	dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_Birthday],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar) AS [GregorianCalendar_NowYearBirthday],
-	dbo.Fun_GetGregorianCalendar(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_DayForMarriage],
-	dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_DayForMarriage, b.Cus_DayForMarriageLunar) AS [GregorianCalendar_NowYearDayForMarriage],
-	dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Day],
-	dbo.Fun_GetNowAgeYear(dbo.Fun_GetGregorianCalendar(b.Cus_Birthday, b.Cus_BirthdayLunar), dbo.Fun_GetGregorianCalendarNowYearBirthday(b.Cus_Birthday, b.Cus_BirthdayLunar)) AS [Age_Year],
-	NULL AS [服务人员1],
-	NULL AS [电话],
-	NULL AS [服务人员2],
-	NULL AS [安排时间],
-	NULL AS [服务内容],
-	NULL AS [服务日期],
-	NULL AS [安排人],
-	NULL AS [录入备注],
-	NULL AS [是否农历],
-	NULL AS [化妆助理],
-	NULL AS [服务备注],
-	NULL AS [服务状态],
-	NULL AS [性别],
-	NULL AS [客户类型],
-	NULL AS [录入时间],
-	NULL AS [摄影助理],
-	NULL AS [生日]
-FROM NewView_Order b
+SELECT c.ID,
+	c.Cus_Name AS [姓名],
+	dbo.fn_CheckSex(c.Cus_Sex) AS [性别],
+	c.Cus_Telephone AS [电话],
+	c.Cus_DayForMarriage AS [婚期],
+	dbo.fn_CheckLunar(c.Cus_DayForMarriageLunar) AS [是否农历],
+	c.Cus_Type AS [客户类型]
+FROM tb_ErpCustomer c
+WHERE c.Cus_DayForMarriage > '1900-01-01'
 GO
 
 CREATE VIEW [dbo].[BView_OrderAmount] AS
