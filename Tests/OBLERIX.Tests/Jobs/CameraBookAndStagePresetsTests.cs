@@ -14,7 +14,8 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// A wedding studio's order in 摄控本's photography query and in the film selection's 已修未选 list.
+    /// A wedding studio's order in 摄控本's photography query, its customer in 摄控本 总览's birthday and anniversary lists,
+    /// and the order in the film selection's 已修未选 list.
     /// </summary>
     [Collection("WinForms")]
     public class CameraBookAndStagePresetsTests
@@ -56,6 +57,25 @@ namespace OBLERIX.Tests.Jobs
             SQLHelper.ExecuteSql("update tb_ErpOrderDigital set Ordv_EarlyRepairStatus = '1'");
             using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
                 Assert.Contains(Number, Listed(stage, "btnHasRepairNoSelection"));
+        }
+
+        [Fact]
+        public void TheCameraBookOverviewListsTheOrdersCustomerWhoseBirthdayAndWeddingAnniversaryAreToday()
+        {
+            // The order's customer, born and married on today's day (36 and 4 years ago).
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex, Cus_Telephone, Cus_Birthday, Cus_BirthdayLunar, Cus_DayForMarriage, Cus_DayForMarriageLunar, Cus_Type) values ('KH0001', @n, 0, '13800138000', @b, '0', @w, '0', @t)",
+                new SqlParameter("@n", "张伟"), new SqlParameter("@b", System.DateTime.Today.AddYears(-36)), new SqlParameter("@w", System.DateTime.Today.AddYears(-4)), new SqlParameter("@t", "订单客户"));
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_CustomerListID = 'KH0001', Ord_MainContact = 'KH0001' where Ord_Number = @n", new SqlParameter("@n", Number));
+            using (Form overview = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.CameraControlBookOverviewSmallForm())
+            {
+                overview.Show();
+                Application.DoEvents();
+                DataGridViewRow birthday = Find<DataGridView>(overview, "dgvRaw").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new[] { "张伟", "今天" }, new[] { birthday.Cells["姓名"].Value.ToString(), birthday.Cells["天数(含今天)"].Value.ToString() });
+                DataGridViewRow anniversary = Find<DataGridView>(overview, "dgvAnniversary").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new[] { "张伟", "4周年", "今天" }, new[] { anniversary.Cells["姓名"].Value.ToString(), anniversary.Cells["周年"].Value.ToString(), anniversary.Cells["天数(含今天)"].Value.ToString() });
+                overview.Close();
+            }
         }
 
         [Fact]
