@@ -4156,7 +4156,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
         /// <summary>
         /// 同月同日落到指定年份(2月29日在平年取2月28日)
         /// </summary>
-        private static DateTime GetDateInYear(int year, DateTime date)
+        internal static DateTime GetDateInYear(int year, DateTime date)
         {
             return new DateTime(year, date.Month, Math.Min(date.Day, DateTime.DaysInMonth(year, date.Month)));
         }

@@ -804,7 +804,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 					// current day. Zero shows as 今天. A birthday already past this year gives a
 					// negative number and is not moved to next year. For example, a birthday on
 					// 06-10 seen on 06-01 gives 9, shown as 9天后.
-					int intstra = (GetDateInCurrentYear(Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+					int intstra = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
 					dtTemporary.Rows[i]["天数(含今天)"] = (intstra == 0 ? "今天" : intstra + "天后");
 					dtTemporary.Rows[i]["StrSort"] = intstra;
 				}
@@ -827,7 +827,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 					// Only birthdays falling on or after the chosen date in the current year are
 					// kept. Only the date part of the chosen date is compared, so a birthday on the
 					// chosen day is kept.
-					if (GetDateInCurrentYear(Convert.ToDateTime(dtTemporary.Rows[i]["生日"])) >= dttotay.Date)
+					if (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(dtTemporary.Rows[i]["生日"])) >= dttotay.Date)
 					{
 						DataRow dr = dt.NewRow();
 						for (int j = 0; j < dtTemporary.Columns.Count; j++)
@@ -931,7 +931,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 					}
 					// The day count uses this year's anniversary date, so it goes negative once
 					// the date has passed this year.
-					int intstra = (GetDateInCurrentYear(Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+					int intstra = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
 					int x;
 					// The number of years is the current year minus the wedding year. A wedding
 					// five years before the current year shows 5周年.
@@ -960,7 +960,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 					// anniversary yet.
 					if (!(Convert.ToDateTime(dtTemporary.Rows[i]["结婚纪念(公历)"].ToString()).Year == dttotay.Year))
 					{
-						if (GetDateInCurrentYear(Convert.ToDateTime(dtTemporary.Rows[i]["结婚纪念(公历)"])) >= dttotay)
+						if (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(dtTemporary.Rows[i]["结婚纪念(公历)"])) >= dttotay)
 						{
 							DataRow dr = dt.NewRow();
 							for (int j = 0; j < dtTemporary.Columns.Count; j++)
@@ -997,16 +997,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			// Doubles single quotes so the text stays inside a quoted SQL literal. Null becomes an
 			// empty string.
 			return value == null ? "" : value.Replace("'", "''");
-		}
-
-		/// <summary>
-		/// 取当前年份的同月同日（2月29日在平年取2月28日）
-		/// </summary>
-		private static DateTime GetDateInCurrentYear(DateTime value)
-		{
-			int year = DateTime.Now.Year;
-			int day = Math.Min(value.Day, DateTime.DaysInMonth(year, value.Month));
-			return new DateTime(year, value.Month, day);
 		}
 		#endregion
 
