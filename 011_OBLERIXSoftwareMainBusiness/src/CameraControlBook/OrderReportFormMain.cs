@@ -707,9 +707,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                     " or dbo.f_GetPy(接单人) like '%" + CustomerDataTextValue + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版))
+            else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版 && !IsPortrait))
             {
-                if (CustomerDataTextValue != "" && (this.chkDressVersion.Checked || !IsPortrait))
+                if (CustomerDataTextValue != "")
                 {
                     //订单号
                     QueryContion += " ( 订单号 like '%" + CustomerDataTextValue + "%'" +
@@ -722,20 +722,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                     //拼音
                     QueryContion += " or dbo.f_GetPy(男宾姓名) like '%" + CustomerDataTextValue + "%'" +
                                     " or dbo.f_GetPy(女宾姓名) like '%" + CustomerDataTextValue + "%'" +
-                                    " or dbo.f_GetPy(接单人) like '%" + CustomerDataTextValue + "%')";
-                }
-                else if (CustomerDataTextValue != "")
-                {
-                    //订单号
-                    QueryContion += " ( 订单号 like '%" + CustomerDataTextValue + "%'" +
-                                   " or [男/家姓名] like '%" + CustomerDataTextValue + "%'" +
-                                   " or [女/宝姓名] like '%" + CustomerDataTextValue + "%'" +
-                                   " or [男/家电话] like '%" + CustomerDataTextValue + "%'" +
-                                   " or 女宾电话 like '%" + CustomerDataTextValue + "%'" +
-                                   " or 接单人 like '%" + CustomerDataTextValue + "%' ";
-                    //拼音
-                    QueryContion += " or dbo.f_GetPy([男/家姓名]) like '%" + CustomerDataTextValue + "%'" +
-                                    " or dbo.f_GetPy([女/宝姓名]) like '%" + CustomerDataTextValue + "%'" +
                                     " or dbo.f_GetPy(接单人) like '%" + CustomerDataTextValue + "%')";
                 }
             }

@@ -857,19 +857,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     strwhere += " or dbo.f_GetPy(客户姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(接单人) like '%" + fuzzyQueryParam + "%')";
                 }
             }
-            else if (chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (chkDressVersion.Checked || (EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
-                if (fuzzyQueryParam != "" && (chkDressVersion.Checked || !IsPortrait))
+                if (fuzzyQueryParam != "")
                 {
                     strwhere += " ( 订单号 like '%" + fuzzyQueryParam + "%' or 男宾姓名 like '%" + fuzzyQueryParam + "%' or 女宾姓名 like '%" + fuzzyQueryParam + "%' or 男宾电话 like '%" + fuzzyQueryParam + "%' or 女宾电话 like '%" + fuzzyQueryParam + "%' or 接单人 like '%" + fuzzyQueryParam + "%' ";
 
                     strwhere += " or dbo.f_GetPy(男宾姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(女宾姓名) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(接单人) like '%" + fuzzyQueryParam + "%')";
-                }
-                else if (fuzzyQueryParam != "")
-                {
-                    strwhere += " ( 订单号 like '%" + fuzzyQueryParam + "%' or [男/家姓名] like '%" + fuzzyQueryParam + "%' or [女/宝姓名] like '%" + fuzzyQueryParam + "%' or [男/家电话] like '%" + fuzzyQueryParam + "%' or 女宾电话 like '%" + fuzzyQueryParam + "%' or 接单人 like '%" + fuzzyQueryParam + "%' ";
-
-                    strwhere += " or dbo.f_GetPy([男/家姓名]) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + fuzzyQueryParam + "%' or dbo.f_GetPy(接单人) like '%" + fuzzyQueryParam + "%')";
                 }
             }
             else if (chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())

@@ -391,23 +391,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     strWhere = strWhere + " or dbo.f_GetPy(客户姓名) like '%" + cmbText + "%'" + " or dbo.f_GetPy(接单人) like '%" + cmbText + "%'" + " )";
                 }
             }
-            else if (chkDressVersion.Checked || (int)BusinessType.婚纱版 == (int)SuccessfulLogin.GetBusinessType())
+            else if (chkDressVersion.Checked || ((int)BusinessType.婚纱版 == (int)SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
-                if (cmbText != "" && (chkDressVersion.Checked || !IsPortrait))
+                if (cmbText != "")
                 {
                     strWhere = strWhere + " ( 订单号 like '%" + cmbText + "%'" + " or 男宾姓名 like '%" + cmbText + "%'" +
                                       " or 女宾姓名 like '%" + cmbText + "%'" + " or 男宾电话 like '%" + cmbText + "%'" +
                                       " or 女宾电话 like '%" + cmbText + "%'" + " or 接单人 like '%" + cmbText + "%'" + " ";
                     strWhere = strWhere + " or dbo.f_GetPy(男宾姓名) like '%" + cmbText + "%'" +
                                      " or dbo.f_GetPy(女宾姓名) like '%" + cmbText + "%'" + " or dbo.f_GetPy(接单人) like '%" + cmbText + "%'" + " )";
-                }
-                else if (cmbText != "")
-                {
-                    strWhere = strWhere + " ( 订单号 like '%" + cmbText + "%'" + " or [男/家姓名] like '%" + cmbText + "%'" +
-                                      " or [女/宝姓名] like '%" + cmbText + "%'" + " or [男/家电话] like '%" + cmbText + "%'" +
-                                      " or 女宾电话 like '%" + cmbText + "%'" + " or 接单人 like '%" + cmbText + "%'" + " ";
-                    strWhere = strWhere + " or dbo.f_GetPy([男/家姓名]) like '%" + cmbText + "%'" +
-                                     " or dbo.f_GetPy([女/宝姓名]) like '%" + cmbText + "%'" + " or dbo.f_GetPy(接单人) like '%" + cmbText + "%'" + " )";
                 }
             }
             else if (chkKidsVersion.Checked || (int)BusinessType.儿童版 == (int)SuccessfulLogin.GetBusinessType())

@@ -550,17 +550,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     whereStr += " or dbo.f_GetPy(客户姓名) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
             }
-            else if (chkDressVersion.Checked || CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版)
+            else if (chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版 && !IsPortrait))
             {
-                if (queryText != "" && (chkDressVersion.Checked || !IsPortrait))
+                if (queryText != "")
                 {
                     whereStr += " ( 订单号 like '%" + queryText + "%' or 男宾姓名 like '%" + queryText + "%' or 女宾姓名 like '%" + queryText + "%' or 男宾电话 like '%" + queryText + "%' or 女宾电话 like '%" + queryText + "%' or 接单人 like '%" + queryText + "%' ";
                     whereStr += " or dbo.f_GetPy(男宾姓名) like '%" + queryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
-                }
-                else if (queryText != "")
-                {
-                    whereStr += " ( 订单号 like '%" + queryText + "%' or [男/家姓名] like '%" + queryText + "%' or [女/宝姓名] like '%" + queryText + "%' or [男/家电话] like '%" + queryText + "%' or 女宾电话 like '%" + queryText + "%' or 接单人 like '%" + queryText + "%' ";
-                    whereStr += " or dbo.f_GetPy([男/家姓名]) like '%" + queryText + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + queryText + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
             }
             else if (chkKidsVersion.Checked || CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)

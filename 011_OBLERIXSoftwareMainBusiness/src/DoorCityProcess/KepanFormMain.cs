@@ -409,9 +409,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     str = str + " or dbo.f_GetPy(客户姓名) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版))
+            else if (this.chkDressVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版 && !IsPortrait))
             {
-                if (s != "" && (this.chkDressVersion.Checked || !IsPortrait))
+                if (s != "")
                 {
                     str = str + " ( 订单号 like '%" + s + "%'" +
                                                     " or 男宾姓名 like '%" + s + "%'" +
@@ -421,17 +421,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                     " or 接单人 like '%" + s + "%' ";
 
                     str = str + " or dbo.f_GetPy(男宾姓名) like '%" + s + "%' or dbo.f_GetPy(女宾姓名) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
-                }
-                else if (s != "")
-                {
-                    str = str + " ( 订单号 like '%" + s + "%'" +
-                                                    " or [男/家姓名] like '%" + s + "%'" +
-                                                    " or [女/宝姓名] like '%" + s + "%'" +
-                                                    " or [男/家电话] like '%" + s + "%'" +
-                                                    " or 女宾电话 like '%" + s + "%'" +
-                                                    " or 接单人 like '%" + s + "%' ";
-
-                    str = str + " or dbo.f_GetPy([男/家姓名]) like '%" + s + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + s + "%' or dbo.f_GetPy(接单人) like '%" + s + "%')";
                 }
             }
             else if (this.chkKidsVersion.Checked || (CommonLogical.SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版))

@@ -688,17 +688,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     strResult += " or dbo.f_GetPy(客户姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (this.chkDressVersion.Checked || (OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !this.IsPortrait))
             {
-                if (strQueryText != "" && (this.chkDressVersion.Checked || !this.IsPortrait))
+                if (strQueryText != "")
                 {
                     strResult += " ( 订单号 like '%" + strQueryText + "%' or 男宾姓名 like '%" + strQueryText + "%' or 女宾姓名 like '%" + strQueryText + "%' or 男宾电话 like '%" + strQueryText + "%' or 女宾电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
                     strResult += " or dbo.f_GetPy(男宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
-                }
-                else if (strQueryText != "")
-                {
-                    strResult += " ( 订单号 like '%" + strQueryText + "%' or [男/家姓名] like '%" + strQueryText + "%' or [女/宝姓名] like '%" + strQueryText + "%' or [男/家电话] like '%" + strQueryText + "%' or 女宾电话 like '%" + strQueryText + "%' or 接单人 like '%" + strQueryText + "%' ";
-                    strResult += " or dbo.f_GetPy([男/家姓名]) like '%" + strQueryText + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + strQueryText + "%' or dbo.f_GetPy(接单人) like '%" + strQueryText + "%')";
                 }
             }
             else if (this.chkKidsVersion.Checked || OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())

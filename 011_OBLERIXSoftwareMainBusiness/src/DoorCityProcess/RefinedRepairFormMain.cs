@@ -730,8 +730,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             #region 条件
             // A checked box takes priority over the login business type when the search columns
-            // are picked, in the same order as the column and view choices. The 婚纱版 and 儿童版 branches
-            // check their box again, to tell their own columns apart from the combined 男/家 columns.
+            // are picked, in the same order as the column and view choices. Only the 儿童版 branch
+            // checks its box again, to tell the kids columns apart from the combined 男/家 columns.
             if (this.chkPortraitVersion.Checked || BusinessType.写真版 == SuccessfulLogin.GetBusinessType())
             {
                 if (QueryText != "")
@@ -742,17 +742,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     strNumberWhere += " or dbo.f_GetPy(客户姓名) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (this.chkDressVersion.Checked || (BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
-                if (QueryText != "" && (this.chkDressVersion.Checked || !IsPortrait))
+                if (QueryText != "")
                 {
                     strNumberWhere += " ( 订单号 like '%" + QueryText + "%' or 男宾姓名 like '%" + QueryText + "%' or 女宾姓名 like '%" + QueryText + "%' or 男宾电话 like '%" + QueryText + "%' or 女宾电话 like '%" + QueryText + "%' or 接单人 like '%" + QueryText + "%' ";
                     strNumberWhere += " or dbo.f_GetPy(男宾姓名) like '%" + QueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";
-                }
-                else if (QueryText != "")
-                {
-                    strNumberWhere += " ( 订单号 like '%" + QueryText + "%' or [男/家姓名] like '%" + QueryText + "%' or [女/宝姓名] like '%" + QueryText + "%' or [男/家电话] like '%" + QueryText + "%' or 女宾电话 like '%" + QueryText + "%' or 接单人 like '%" + QueryText + "%' ";
-                    strNumberWhere += " or dbo.f_GetPy([男/家姓名]) like '%" + QueryText + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + QueryText + "%' or dbo.f_GetPy(接单人) like '%" + QueryText + "%')";
                 }
             }
             else if (this.chkKidsVersion.Checked || BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())

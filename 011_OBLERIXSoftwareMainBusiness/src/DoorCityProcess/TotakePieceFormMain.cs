@@ -728,17 +728,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     strWhere += " or dbo.f_GetPy(客户姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
                 }
             }
-            else if (this.chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (this.chkDressVersion.Checked || (EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
-                if (StrQueryText != "" && (this.chkDressVersion.Checked || !IsPortrait))
+                if (StrQueryText != "")
                 {
                     strWhere += " ( 订单号 like '%" + StrQueryText + "%' or 男宾姓名 like '%" + StrQueryText + "%' or 女宾姓名 like '%" + StrQueryText + "%' or 男宾电话 like '%" + StrQueryText + "%' or 女宾电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
                     strWhere += " or dbo.f_GetPy(男宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(女宾姓名) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
-                }
-                else if (StrQueryText != "")
-                {
-                    strWhere += " ( 订单号 like '%" + StrQueryText + "%' or [男/家姓名] like '%" + StrQueryText + "%' or [女/宝姓名] like '%" + StrQueryText + "%' or [男/家电话] like '%" + StrQueryText + "%' or 女宾电话 like '%" + StrQueryText + "%' or 接单人 like '%" + StrQueryText + "%' ";
-                    strWhere += " or dbo.f_GetPy([男/家姓名]) like '%" + StrQueryText + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + StrQueryText + "%' or dbo.f_GetPy(接单人) like '%" + StrQueryText + "%')";
                 }
 
             }

@@ -522,12 +522,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     WhereStr += " or dbo.f_GetPy(客户姓名) like '%" + queryText + "%'"
                          + " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
-                else if (this.chkDressVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版)
+                else if (this.chkDressVersion.Checked || (SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.婚纱版 && !IsPortrait))
                 {
-                    // With portrait enabled and no box checked the combined view is read, so the
-                    // generic [男/家姓名] columns are searched instead.
-                    if (this.chkDressVersion.Checked || !IsPortrait)
-                    {
                     WhereStr += " ( 订单号 like '%" + queryText + "%'"
                         + " or 男宾姓名 like '%" + queryText + "%'"
                         + " or 女宾姓名 like '%" + queryText + "%'"
@@ -537,19 +533,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     WhereStr += " or dbo.f_GetPy(男宾姓名) like '%" + queryText + "%'"
                          + " or dbo.f_GetPy(女宾姓名) like '%" + queryText + "%'"
                          + " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
-                    }
-                    else
-                    {
-                        WhereStr += " ( 订单号 like '%" + queryText + "%'"
-                        + " or [男/家姓名] like '%" + queryText + "%'"
-                        + " or [女/宝姓名] like '%" + queryText + "%'"
-                        + " or [男/家电话] like '%" + queryText + "%'"
-                        + " or 女宾电话 like '%" + queryText + "%'"
-                        + " or 接单人 like '%" + queryText + "%' ";
-                        WhereStr += " or dbo.f_GetPy([男/家姓名]) like '%" + queryText + "%'"
-                         + " or dbo.f_GetPy([女/宝姓名]) like '%" + queryText + "%'"
-                         + " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
-                    }
                 }
                 else if (this.chkKidsVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)
                 {

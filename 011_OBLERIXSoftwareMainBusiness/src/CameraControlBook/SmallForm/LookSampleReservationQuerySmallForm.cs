@@ -409,22 +409,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     Select_Where = Select_Where + " or dbo.f_GetPy(客户姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
                 }
             }
-            else if (chkDressVersion.Checked || EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType())
+            else if (chkDressVersion.Checked || (EnumPermissions.BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
                 if (I_SaleName != "")
                 {
-                    // With portrait on and no box ticked, the Almighty view is read, so its merged
-                    // column names are needed.
-                    if (chkDressVersion.Checked || !IsPortrait)
-                    {
-                        Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 男宾姓名 like '%" + I_SaleName + "%' or 女宾姓名 like '%" + I_SaleName + "%' or 男宾电话 like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
-                        Select_Where = Select_Where + " or dbo.f_GetPy(男宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(女宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
-                    }
-                    else
-                    {
-                        Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or [男/家姓名] like '%" + I_SaleName + "%' or [女/宝姓名] like '%" + I_SaleName + "%' or [男/家电话] like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
-                        Select_Where = Select_Where + " or dbo.f_GetPy([男/家姓名]) like '%" + I_SaleName + "%' or dbo.f_GetPy([女/宝姓名]) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
-                    }
+                    Select_Where = " ( 订单号 like '%" + I_SaleName + "%' or 男宾姓名 like '%" + I_SaleName + "%' or 女宾姓名 like '%" + I_SaleName + "%' or 男宾电话 like '%" + I_SaleName + "%' or 女宾电话 like '%" + I_SaleName + "%' or 接单人 like '%" + I_SaleName + "%' ";
+                    Select_Where = Select_Where + " or dbo.f_GetPy(男宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(女宾姓名) like '%" + I_SaleName + "%' or dbo.f_GetPy(接单人) like '%" + I_SaleName + "%')";
                 }
             }
             else if (chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
