@@ -26,9 +26,17 @@ namespace OBLERIX.Software.MainBusiness.Customers
             // never leaves it on screen.
             WaitForm frmWait = new WaitForm();
             frmWait.ShowForm(this);
+            Exception loadError = null;
             try
             {
-                bind();//绑定控件
+                try
+                {
+                    bind();//绑定控件
+                }
+                catch (Exception ex)
+                {
+                    loadError = ex;
+                }
                 GetCus_Grade();//绑定客户等级
                 #region  管理员组
 				if (BLL.BLL_ErpUser.GetRights(BLL_ErpUser.CurrentUserRights.OrdersCustomerCompetence, CustomAttributes.OperatingAuthority.Modify))
@@ -51,11 +59,14 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 frmWait.CloseForm();
                 frmWait = null;
             }
-            catch
+            catch (Exception ex)
             {
                 frmWait.CloseForm();
                 frmWait = null;
+                loadError = ex;
             }
+            if (loadError != null)
+                MessageBoxCustom.Show(loadError.Message, "提示消息!", MessageBoxButtons.OK, null);
         }
         /// <summary>
         /// 客户查询
