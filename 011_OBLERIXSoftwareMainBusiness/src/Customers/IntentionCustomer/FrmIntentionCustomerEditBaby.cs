@@ -458,6 +458,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 catch (Exception ex)
                 {
                     MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+                    return;
                 }
             }
             //客户儿童数据更新
@@ -507,6 +508,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 catch (Exception ex)
                 {
                     MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+                    return;
                 }
             }
             // Setting bl makes the FormClosed handler return DialogResult.OK to the caller.
