@@ -123,10 +123,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     try
                     {
-                        if (dgvData.CurrentRow.Cells["拍摄状态"].Value.ToString().Trim() != "OK")
+                        foreach (DataGridViewRow selRow in dgvData.SelectedRows)
                         {
-                            MessageBoxCustom.Show("拍照流程未完成", "提示消息!", MessageBoxButtons.OK);
-                            return;
+                            if (selRow.Cells["拍摄状态"].Value.ToString().Trim() != "OK")
+                            {
+                                MessageBoxCustom.Show("拍照流程未完成", "提示消息!", MessageBoxButtons.OK);
+                                return;
+                            }
                         }
                     }
                     catch
@@ -196,7 +199,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
         protected override void dgvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && btnAnPaiWork.Enabled)
             {
                 btnAnPaiWork_Click(null, null);
             }
