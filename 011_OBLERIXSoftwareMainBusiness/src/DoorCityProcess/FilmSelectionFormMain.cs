@@ -227,7 +227,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             catch
             {
             }
-            // Unlike the start button, this step assumes a current row exists.
+            // Like the start button, this step needs a current row.
+            if (dgvData.CurrentRow == null)
+            {
+                MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
             string ord_Number = dgvData.CurrentRow.Cells["Ord_Number"].Value.ToString().Trim();
             string ordv_ViceNumber = dgvData.CurrentRow.Cells["Ordv_ViceNumber"].Value.ToString().Trim();
             Model_ErpOrder erpOrder = obll.GetModel("Ord_Number", ord_Number);
