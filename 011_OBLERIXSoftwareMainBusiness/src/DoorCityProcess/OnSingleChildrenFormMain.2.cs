@@ -53,7 +53,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             if (BitText.Rows.Count > 1)
                             {
-                                DataTable dt = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
+                                DataTable dt = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "'" + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
                                     if (dt.Rows.Count > 1)
@@ -63,7 +63,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                         {
                                             sex = true;
                                         }
-                                        DataTable Bitsex = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + sex + " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
+                                        DataTable Bitsex = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + (sex ? "1" : "0") + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
                                         if (Bitsex.Rows.Count > 0)
                                         {
                                             hs["RCusNumber"] = Bitsex.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
@@ -202,13 +202,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 if (hs.ContainsKey("RCusNumber") && hs["RCusNumber"].ToString().Trim().Length > 0)
                                 {
-                                    if (hs["RCusRelations"].ToString().Trim().Length > 0)
+                                    if (strRelations.Trim().Length > 0)
                                     {
-                                        strRelations = strRelations + "," + CI + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
+                                        strRelations = strRelations + "," + hs["RCusNumber"].ToString().Trim() + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                                     }
                                     else
                                     {
-                                        strRelations = CI + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
+                                        strRelations = hs["RCusNumber"].ToString().Trim() + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                                     }
                                 }
                             }
@@ -377,7 +377,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 int jCount = 0;
                 for (int i = 0; i < dat.Rows.Count; i++)
                 {
-                    if (this.dgvSightsData.Rows.Count > 0)
+                    if (i < NewdgvSights.Rows.Count)
                     {
                         jCount++;
                         hs["Update"] += "update tb_ErpOrdersPhotography set OrdPg_SightsLevel = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_LevelKey"].Value) + "',OrdPg_ApparelQuantity = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Quantity"].Value) + "', Ordpg_Sights ='" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Sights"].Value) + "' ,Ordpg_UpdateDateTime = '" + hs["StrTime"] + "',Ordpg_UpdateName = '" + hs["UserName"] + "' where ID ='" + dat.Rows[i]["JID"] + "' ";
@@ -650,7 +650,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (txtOrd_Mc_Number.Text.Trim() != "")
             {
                 hs["McNumber"] = txtOrd_Mc_Number.Tag.ToString().Trim();
-                hs["IntPoint"] = Convert.ToInt32(Convert.ToDouble(txtTaoXiPrice.Text)) / 100 * Convert.ToInt32(sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
+                hs["IntPoint"] = Convert.ToInt32(Convert.ToDouble(hs["OrdSeriesPrice"])) / 100 * Convert.ToInt32(sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
                 hs["UsePoints"] = hs["IntPoint"];
                 hs["Remark"] = "您的朋友成功下单单号为" + hs["OrdNumber"] + "中消费了" + txtTaoXiPrice.Text + ",使用了你会员卡中的副卡卡号为" + txtOrd_Mc_Number.Text.Trim() + ",你获得介绍积分" + hs["IntPoint"];
             }
