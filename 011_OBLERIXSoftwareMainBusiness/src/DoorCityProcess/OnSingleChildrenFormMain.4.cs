@@ -259,11 +259,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     for (int j = 0; j < this.dgvData_T.Rows.Count; j++)
                     {
                         // Matching is by product number, so picking an item already in the grid
-                        // adds 1 to its quantity instead of adding a second row. Convert.ToInt32
-                        // throws if that quantity text is not an integer.
+                        // adds 1 to its quantity instead of adding a second row. A blank quantity
+                        // counts as 0; Convert.ToInt32 throws if other quantity text is not an integer.
                         if (lsb.Items[i].ToString().Trim() == this.dgvData_T.Rows[j].Cells["T_Column1"].Value.ToString().Trim())
                         {
-                            this.dgvData_T.Rows[j].Cells["T_Column4"].Value = (Convert.ToInt32(dgvData_T.Rows[j].Cells["T_Column4"].Value) + 1).ToString();
+                            string qty_T = Convert.ToString(dgvData_T.Rows[j].Cells["T_Column4"].Value).Trim();
+                            this.dgvData_T.Rows[j].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
                             b1 = false;
                             break;
                         }
@@ -376,20 +377,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             MessageBoxCustom.Show("P数格式输入错误", "提示消息!", MessageBoxButtons.OK, null);
                         }
                     }
-                    // Index 3 is the fourth cell, the price, so the total is recomputed only when
-                    // a price changes. The total adds up the prices without multiplying by
-                    // quantity. For example, prices 20 and 35.5 with quantities 3 and 1 show
-                    // 商品总价(55.5).
-                    if (e.ColumnIndex == 3)         //Only within the price Trashcans was modified, the total price changed
+                    // Index 3 is the fourth cell, the price, and index 4 is the quantity, so the
+                    // total is recomputed when a price or quantity changes. The total adds up
+                    // price times quantity. For example, prices 20 and 35.5 with quantities 3 and
+                    // 1 show 商品总价(95.5).
+                    if (e.ColumnIndex == 3 || e.ColumnIndex == 4)         //Only within the price or quantity Trashcans was modified, the total price changed
                     {
                         decimal cost = 0;
                         for (int i = 0; i < dgvData_T.Rows.Count; i++)
                         {
-                            if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "")
+                            if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                             {
                                 // Convert.ToDecimal uses the current culture. A price that passed
                                 // IsNumeric but does not parse in that culture would throw here.
-                                cost += Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
+                                cost += Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                             }
                         }
                         txt_T.Text = "商品总价(" + cost + ")";
@@ -406,9 +407,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 for (int i = 0; i < dgvData_T.Rows.Count; i++)
                 {
-                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                     {
-                        cost += Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
+                        cost += Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_T.Text = "商品总价(" + cost + ")";
@@ -469,16 +470,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
 
                     // Service rows hold number, name, price, quantity and cost, so index 2 is the
-                    // price cell here. This handler uses the same price-only sum as the product
-                    // total.
-                    if (e.ColumnIndex == 2)         //Only within the price Trashcans was modified, the total price changed
+                    // price cell and index 3 the quantity cell here. This handler uses the same
+                    // price times quantity sum as the product total.
+                    if (e.ColumnIndex == 2 || e.ColumnIndex == 3)         //Only within the price or quantity Trashcans was modified, the total price changed
                     {
                         decimal cost = 0;
                         for (int i = 0; i < dgvData_H.Rows.Count; i++)
                         {
-                            if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "")
+                            if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                             {
-                                cost += Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
+                                cost += Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                             }
                         }
                         txt_H.Text = "服务总价(" + cost + ")";
@@ -488,15 +489,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         }
         protected override void dgvData_H_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            // Same as the product total: the sum runs over H_Column3, and an empty grid shows 0.
+            // Same as the product total: the sum runs over H_Column3 times H_Column4, and an empty grid shows 0.
             decimal cost = 0;
             if (dgvData_H.Rows.Count > 0)
             {
                 for (int i = 0; i < dgvData_H.Rows.Count; i++)
                 {
-                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                     {
-                        cost += Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
+                        cost += Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_H.Text = "服务总价(" + cost + ")";
@@ -531,7 +532,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // adding a row.
                         if (lsb.Items[i].ToString().Trim() == this.dgvData_H.Rows[j].Cells["H_Column1"].Value.ToString().Trim())
                         {
-                            this.dgvData_H.Rows[j].Cells["H_Column4"].Value = (Convert.ToInt32(dgvData_H.Rows[j].Cells["H_Column4"].Value) + 1).ToString();
+                            string qty_H = Convert.ToString(dgvData_H.Rows[j].Cells["H_Column4"].Value).Trim();
+                            this.dgvData_H.Rows[j].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
                             b1 = false;
                             break;
                         }
