@@ -333,14 +333,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // example, 250 × 1.2 = 300, so the entered package price must be at least
                         // 300.
                         float zonge_cost = zonge * costRate;
+                        float inputPrice;
+                        if (!float.TryParse(txtTaoXiPrice.Text, out inputPrice))
+                        {
+                            MessageBoxCustom.Show("套系价格格式不正确", "提示消息!", MessageBoxButtons.OK);
+                            return;
+                        }
                         // The package-cost check runs before the goods-cost check. When both would
                         // fail, only the first message is shown.
-                        if (zhekoujia > float.Parse(txtTaoXiPrice.Text))
+                        if (zhekoujia > inputPrice)
                         {
                             MessageBox.Show("您输入的套系价格低于您的套系成本价，无法保存！");
                             return;
                         }
-                        else if (zonge_cost > float.Parse(txtTaoXiPrice.Text))
+                        else if (zonge_cost > inputPrice)
                         {
                             MessageBox.Show("您输入的套系价格低于商品总成本价，无法保存！");
                             return;

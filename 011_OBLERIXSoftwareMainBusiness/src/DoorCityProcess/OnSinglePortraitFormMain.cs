@@ -310,14 +310,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // throw before any save is attempted.
                 float Cost_Discount = float.Parse(sgbll.GetSystemConfigure("Sconfig_Value", "GoodsCostDiscount").Tables[0].Rows[0]["Sconfig_Value"].ToString());
                 float Cost_Elony = Goods_TotalCost * Cost_Discount;
+                float inputPrice;
+                if (!float.TryParse(this.txtTaoXiPrice.Text, out inputPrice))
+                {
+                    MessageBoxCustom.Show("套系价格格式不正确", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
                 // The package floor is checked before the goods cost. When both fail, only the
                 // package-floor message is shown. Neither branch returns, so the method falls
                 // through to its end without saving.
-                if (Elony > float.Parse(this.txtTaoXiPrice.Text))
+                if (Elony > inputPrice)
                 {
                     MessageBox.Show("您输入的套系价格低于您的套系成本价，无法保存！");
                 }
-                else if (Cost_Elony > float.Parse(this.txtTaoXiPrice.Text))
+                else if (Cost_Elony > inputPrice)
                 {
                     MessageBox.Show("您输入的套系价格低于商品总成本价，无法保存！");
                 }

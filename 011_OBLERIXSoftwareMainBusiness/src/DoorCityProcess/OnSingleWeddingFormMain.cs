@@ -534,12 +534,18 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 float GoodsCostDiscount = float.Parse(sgbll.GetSystemConfigure("Sconfig_Value", "GoodsCostDiscount").Tables[0].Rows[0]["Sconfig_Value"].ToString());//获取系统比例设定
                 float GoodsCostAmount = GoodsTotalAmount * GoodsCostDiscount;//计算商品总成本价的与总折扣价
-                if (CostAmount > float.Parse(txtTaoXiPrice.Text))
+                float inputPrice;
+                if (!float.TryParse(this.txtTaoXiPrice.Text, out inputPrice))
+                {
+                    MessageBoxCustom.Show("套系价格格式不正确", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
+                if (CostAmount > inputPrice)
                 {
                     MessageBox.Show("您输入的套系价格低于您的套系成本价，无法保存！");
                     return;
                 }
-                if (GoodsCostAmount > float.Parse(txtTaoXiPrice.Text))//算出根据系统设定折扣方式
+                if (GoodsCostAmount > inputPrice)//算出根据系统设定折扣方式
                 {
                     MessageBox.Show("您输入的套系价格低于商品总成本价，无法保存！");
                     return;
