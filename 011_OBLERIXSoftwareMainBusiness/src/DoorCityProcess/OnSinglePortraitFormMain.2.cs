@@ -283,12 +283,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                         for (int m = 0; m < cusrelList.Length; m++)
                                         {
                                             // Relations are matched against the main contact's
-                                            // customer number held in txtCus_Name.Tag. That Tag is
-                                            // set only once the main contact's entry in
-                                            // Ord_CustomerListID has been processed, so this
-                                            // lookup depends on the main contact coming earlier in
-                                            // the list.
-                                            if (cusrelList[m].Trim().Split(':')[0].Trim() == txtCus_Name.Tag.ToString().Trim())
+                                            // customer number taken from Ord_MainContact, so the
+                                            // lookup works wherever the main contact appears in
+                                            // Ord_CustomerListID.
+                                            if (cusrelList[m].Trim().Split(':')[0].Trim() == dt.Rows[0]["Ord_MainContact"].ToString().Trim())
                                             {
                                                 // Each relation entry has the form
                                                 // "customerNumber:relation". If several entries name
