@@ -718,7 +718,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ht["McNumber"] = txtOrd_Mc_Number.Tag.ToString().Trim();
 
                 //此段方法是自动增加会员积分
-                ht["IntPoint"] = Convert.ToInt32(Convert.ToDouble(txtTaoXiPrice.Text)) / 100 * Convert.ToInt32(sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
+                ht["IntPoint"] = Convert.ToInt32(Convert.ToDouble(ht["OrdSeriesPrice"])) / 100 * Convert.ToInt32(sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
                 ht["UsePoints"] = ht["IntPoint"];
 
                 ht["Remark"] = "您的朋友成功下单单号为" + ht["OrdNumber"] + "中消费了" + txtTaoXiPrice.Text + ",使用了你会员卡中的副卡卡号为" + txtOrd_Mc_Number.Text.Trim() + ",你获得介绍积分" + ht["IntPoint"];
