@@ -121,9 +121,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // 1.
                         if (list.Items[i].ToString().Trim() == dgvData_T.Rows[q].Cells["T_Column1"].Value.ToString().Trim())
                         {
-                            // Convert.ToInt32 of an empty quantity gives 0 only when the value is
-                            // null; an empty string throws.
-                            dgvData_T.Rows[q].Cells["T_Column4"].Value = (Convert.ToInt32(dgvData_T.Rows[q].Cells["T_Column4"].Value) + 1).ToString();
+                            // An empty quantity, null or blank text, counts as 0.
+                            string qty_T = Convert.ToString(dgvData_T.Rows[q].Cells["T_Column4"].Value).Trim();
+                            dgvData_T.Rows[q].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
                             isState = false;
                             break;
                         }
@@ -243,17 +243,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
 
-                // The total is recomputed only when column index 2 changes. It sums the T_Column3
-                // value of each row and does not multiply by quantity. With prices 30 and 45, the
-                // total is 75 whatever the quantities.
-                if (e.ColumnIndex == 2)
+                // The total is recomputed when the price or quantity column changes. It sums the
+                // T_Column3 value times the T_Column4 quantity of each row. With prices 30 and 45
+                // and quantities 2 and 1, the total is 105.
+                if (e.ColumnIndex == dgvData_T.Columns["T_Column3"].Index || e.ColumnIndex == dgvData_T.Columns["T_Column4"].Index)
                 {
                     decimal p = 0;
                     for (int q = 0; q < dgvData_T.Rows.Count; q++)
                     {
-                        if (dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim() != "")
+                        if (dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[q].Cells["T_Column4"].Value.ToString().Trim() != "")
                         {
-                            p = p + Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim());
+                            p = p + Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column4"].Value.ToString().Trim());
                         }
                     }
                     txt_T.Text = "商品总价(" + p + ")";
@@ -272,9 +272,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 for (int i = 0; i < dgvData_T.Rows.Count; i++)
                 {
-                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                     {
-                        pp = pp + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
+                        pp = pp + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_T.Text = "商品总价(" + pp + ")";
@@ -330,16 +330,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
 
 
-                // Recomputed only on edits to column index 2. Here that is H_Column3, since the
-                // service rows have no batch column.
-                if (e.ColumnIndex == 2)
+                // Recomputed on edits to column index 2 or 3. Here those are H_Column3 and the
+                // H_Column4 quantity, since the service rows have no batch column.
+                if (e.ColumnIndex == 2 || e.ColumnIndex == 3)
                 {
                     decimal p = 0;
                     for (int q = 0; q < dgvData_H.Rows.Count; q++)
                     {
-                        if (dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim() != "")
+                        if (dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[q].Cells["H_Column4"].Value.ToString().Trim() != "")
                         {
-                            p = p + Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim());
+                            p = p + Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column4"].Value.ToString().Trim());
                         }
                     }
                     txt_H.Text = "服务总价(" + p + ")";
@@ -354,9 +354,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 for (int i = 0; i < dgvData_H.Rows.Count; i++)
                 {
-                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                     {
-                        p = p + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
+                        p = p + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_H.Text = "服务总价(" + p + ")";
@@ -386,7 +386,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         if (list.Items[i].ToString().Trim() == dgvData_H.Rows[q].Cells["H_Column1"].Value.ToString().Trim())
                         {
-                            dgvData_H.Rows[q].Cells["H_Column4"].Value = (Convert.ToInt32(dgvData_H.Rows[q].Cells["H_Column4"].Value) + 1).ToString();
+                            string qty_H = Convert.ToString(dgvData_H.Rows[q].Cells["H_Column4"].Value).Trim();
+                            dgvData_H.Rows[q].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
                             isState = false;
                             break;
                         }
