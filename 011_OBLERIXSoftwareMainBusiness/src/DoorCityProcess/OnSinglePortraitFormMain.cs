@@ -498,7 +498,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         #region 新建
         protected override void btnOrdersNew_Click(object sender, EventArgs e)
         {
-            base.ReloadNewForm(new OnSingleChildrenFormMain());
+            base.ReloadNewForm(new OnSinglePortraitFormMain());
         }
         #endregion
 
