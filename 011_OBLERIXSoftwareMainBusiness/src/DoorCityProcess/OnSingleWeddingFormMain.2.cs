@@ -201,6 +201,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                         }
                     }
+                    else
+                    {
+                        if (Ht_Add.ContainsKey("ACusNumber") && Ht_Add["ACusNumber"].ToString().Trim().Length > 0)
+                        {
+                            Ht_Add["BCusRelations"] = Ht_Add["ACusNumber"].ToString().Trim() + ":情侣";
+                        }
+                        else
+                        {
+                            Ht_Add["BCusRelations"] = "";
+                        }
+                    }
                 }
                 else
                 {
@@ -221,7 +232,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     Ht_Add["MainContact"] = Ht_Add["BCusNumber"].ToString().Trim();
                 }
 
-                if (Ht_Add.ContainsKey("BCusNumber") && Ht_Add["BCusNumber"].ToString().Trim().Length > 0)
+                if (Ht_Add.ContainsKey("ACusRelations") && Ht_Add.ContainsKey("BCusNumber") && Ht_Add["BCusNumber"].ToString().Trim().Length > 0)
                 {
                     string[] BL = Ht_Add["ACusRelations"].ToString().Trim().Split(',');
                     bool IsSort = true;
@@ -378,7 +389,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (this.PhotographedOK)
             {
                 #region 拍摄
-                if (this.dgvSightsData.Rows.Count > 0)
+                if (this.dgvSightsData.Rows.Count > 0 || (bool)Ht_Add["CCusBool"])
                 {
                     DataTable DTS = this.phbll.GetList(" Ordpg_ViceNumber='" + this.WeddingOrdNumber + "_001'", "ID desc").Tables[0];
                     DataGridViewEx DGV = new PublicCodeClasses().GetDgvToNewDgv(this.dgvSightsData);
@@ -601,7 +612,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (this.txtOrd_Mc_Number.Text.Trim() != "")
             {
                 Ht_Add["McNumber"] = this.txtOrd_Mc_Number.Tag.ToString().Trim();
-                Ht_Add["IntPoint"] = (Convert.ToInt32(Convert.ToDouble(this.txtTaoXiPrice.Text)) / 100) * Convert.ToInt32(this.sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
+                Ht_Add["IntPoint"] = (Convert.ToInt32(Convert.ToDouble(Ht_Add["OrdSeriesPrice"])) / 100) * Convert.ToInt32(this.sgbll.GetSystemConfigure("Sconfig_Value", "RMBToPoint").Tables[0].Rows[0]["Sconfig_Value"]);
                 Ht_Add["UsePoints"] = Ht_Add["IntPoint"];
                 Ht_Add["Remark"] = "您的朋友成功下单单号为" + Ht_Add["OrdNumber"] + "中消费了" + this.txtTaoXiPrice.Text + ",使用了你会员卡中的副卡卡号为" + this.txtOrd_Mc_Number.Text.Trim() + ",你获得介绍积分" + Ht_Add["IntPoint"];
             }
