@@ -160,7 +160,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     modelM.Cus_ServiceType = sCopy;
 
-                    if (modelM.Cus_Relations.Trim().Length > 0)
+                    if (modelR != null && modelM.Cus_Relations.Trim().Length > 0)
                     {
                         strRelationsArr = modelM.Cus_Relations.Trim().Split(',');
                         iFlag = true;
@@ -191,7 +191,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     modelM.Cus_CustomerNumber = NumberKey + "2";
                 }
 
-                if (modelM.Cus_CustomerNumber.Trim().Length > 0)
+                if (modelR != null && modelM.Cus_CustomerNumber.Trim().Length > 0)
                 {
                     strRelationsArr = modelR.Cus_Relations.Trim().Split(',');
 
@@ -212,6 +212,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
             }
+
+            if (modelR == null) modelR = new OBLERIX.Model.Model_ErpCustomer();
+            if (modelM == null) modelM = new OBLERIX.Model.Model_ErpCustomer();
 
             modelR.Cus_Type = CustomerClass;
             modelM.Cus_Type = CustomerClass;
@@ -281,18 +284,21 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 modelR.Cus_CreateDateTime = StrTime;
                 modelR.Cus_CreateName = this.StrUserID;
 
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelR, "ID", "=", "ID", null));
-            }
-            else
-            {
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetAddCommandInfo(modelR, "ID"));
+                if (modelR.ID > 0)
+                {
+                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelR, "ID", "=", "ID", null));
+                }
+                else
+                {
+                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetAddCommandInfo(modelR, "ID"));
+                }
             }
 
-            if (OBLERIX.Command.Command_Validate.DateTimeToString(this.txtCus_Birthday2.Text, "") != "")
+            if (this.txtCus_Name2.Text.Trim() != "")
             {
                 modelM.Cus_Name = this.txtCus_Name2.Text.Trim();
 
-                if (this.txtCus_Birthday2.Text.Trim() != "")
+                if (OBLERIX.Command.Command_Validate.DateTimeToString(this.txtCus_Birthday2.Text, "") != "")
                 {
                     modelM.Cus_Zodiac = (OBLERIX.Command.Command_CalendarTurnLunar.GetZodiac(this.txtCus_Birthday2.Text.Trim()));
                     modelM.Cus_Birthday = (System.Convert.ToDateTime(this.txtCus_Birthday2.Text));
@@ -314,11 +320,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 modelM.Cus_CreateDateTime = StrTime;
                 modelM.Cus_CreateName = this.StrUserID;
 
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelM, "ID", "=", "ID", null));
-            }
-            else
-            {
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelM, "ID", "=", "ID", null));
+                if (modelM.ID > 0)
+                {
+                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelM, "ID", "=", "ID", null));
+                }
+                else
+                {
+                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetAddCommandInfo(modelM, "ID"));
+                }
             }
 
             #endregion
@@ -405,6 +414,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
 
             WeddingOrdNumber = model.Ord_Number;
+
+            newHashtable["OrdNumber"] = model.Ord_Number;
+            newHashtable["StrTime"] = StrTime.ToString("yyyy-MM-dd HH:mm:ss");
+            newHashtable["UserName"] = this.StrUserID;
 
             #endregion
 
@@ -506,15 +519,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 mtf = false;
                                 //进行修改动作
 
-                                T_Column7 = copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() : "0";
-                                T_Column3 = copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() : "0";
-                                T_Column4 = copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() : "0";
+                                T_Column7 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() : "0");
+                                T_Column3 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() : "0");
+                                T_Column4 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() : "0");
                                 T_Column5 = copyDataT.Rows[ii1T].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
 
                                 T_Column6 = "";
                                 if (copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim() != "")
                                 {
-                                    T_Column6 = ", OPlist_ExpeditedTime='" + copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim() + "'";
+                                    T_Column6 = ", OPlist_ExpeditedTime='" + SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                                 }
 
                                 newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpOrderProductList set OPlist_Batch = '" + T_Column7 + "', OPlist_ProdSoldPrice ='" + T_Column3 + "', OPlist_ProdQuantity = '" + T_Column4 + "', OPlist_IsExpedited = '" + T_Column5 + "'" + T_Column6 + " ,OPlist_UpdateDatetime = '" + newHashtable["StrTime"] + "',OPlist_UpdateName = '" + newHashtable["UserName"] + "' where OPlist_OrderNumber = '" + libllTable.Rows[ii]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + libllTable.Rows[ii]["OPlist_ProdNumber"].ToString().Trim() + "' ";
@@ -535,23 +548,23 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 for (ii = 0; ii < copyDataT.Rows.Count; ii++)
                 {
-                    T_ColumnStr = copyDataT.Rows[ii].Cells["T_Column1"].Value.ToString().Trim();
-                    T_ColumnStr2 = copyDataT.Rows[ii].Cells["T_Column2"].Value.ToString().Trim();
+                    T_ColumnStr = SqlQuote(copyDataT.Rows[ii].Cells["T_Column1"].Value.ToString().Trim());
+                    T_ColumnStr2 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column2"].Value.ToString().Trim());
 
-                    prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + copyDataT.Rows[ii].Cells["T_Column1"].Value.ToString().Trim() + "'").Tables[0];
+                    prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + T_ColumnStr + "'").Tables[0];
 
                     Strprod_Class = prodTable.Rows[0]["Prod_Class"].ToString().Trim();
-                    T_Column7 = copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim();
+                    T_Column7 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim());
                     Strprod_CostPrice = prodTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
-                    T_Column3 = copyDataT.Rows[ii].Cells["T_Column3"].Value.ToString().Trim();
-                    T_Column4 = copyDataT.Rows[ii].Cells["T_Column4"].Value.ToString().Trim();
+                    T_Column3 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column3"].Value.ToString().Trim());
+                    T_Column4 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column4"].Value.ToString().Trim());
                     T_Column5 = copyDataT.Rows[ii].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
                     T_Column6 = "";
                     T_ColumnStr22 = "";
                     if (copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim() != "")
                     {
                         T_ColumnStr22 = ",OPlist_ExpeditedTime";
-                        T_Column6 = ",'" + copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim() + "'";
+                        T_Column6 = ",'" + SqlQuote(copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                     }
 
                     newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + T_ColumnStr22 + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','','" + T_ColumnStr + "','" + T_ColumnStr2 + "','" + Strprod_Class + "','" + T_Column7 + "','" + Strprod_CostPrice + "','" + T_Column3 + "','" + T_Column4 + "','" + T_Column5 + "'" + T_Column6 + ",'1','','','','','','','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','0') ";
@@ -583,8 +596,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 {
                                     isExistS = false;
                                     //进行修改动作
-                                    T_Column3 = copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() : "0";
-                                    T_Column4 = copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() : "0";
+                                    T_Column3 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() : "0");
+                                    T_Column4 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() : "0");
 
                                     newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + T_Column3 + "',Ws_ProdQuantity='" + T_Column4 + "' where ID='" + otherTable.Rows[iA]["ID"].ToString().Trim() + "' ";
 
@@ -603,15 +616,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 for (ii1T = 0; ii1T < copyDataW.Rows.Count; ii1T++)
                 {
-                    T_Column1 = copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim();
-                    T_Column2 = copyDataW.Rows[ii1T].Cells["H_Column2"].Value.ToString().Trim();
+                    T_Column1 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim());
+                    T_Column2 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column2"].Value.ToString().Trim());
 
-                    prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim() + "'").Tables[0];
+                    prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + T_Column1 + "'").Tables[0];
 
                     Strprod_CostPrice = prodTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
 
-                    T_Column3 = copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim();
-                    T_Column4 = copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim();
+                    T_Column3 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim());
+                    T_Column4 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim());
 
                     newHashtable["Update"] = newHashtable["Update"] + "insert into tb_ErpWeddingService(Ws_Number,Ws_Type,Ws_ProdNumber,Ws_ProdName,Ws_ProdCostPrice,Ws_ProdSoldPrice,Ws_ProdQuantity,Ws_Serviceman1,Ws_Serviceman2,Ws_Remark,Ws_WeddingDispatcher,Ws_UpdateDateTime,Ws_UpdateName) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','1','" + T_Column1 + "','" + T_Column2 + "','" + Strprod_CostPrice + "','" + T_Column3 + "','" + T_Column4 + "','','','','','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "') ";
 
@@ -824,6 +837,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
 
             return newHashtable;
+        }
+
+        private static string SqlQuote(string value)
+        {
+            return value.Replace("'", "''");
         }
         #endregion
 
