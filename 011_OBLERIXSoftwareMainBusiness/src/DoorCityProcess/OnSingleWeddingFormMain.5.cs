@@ -110,9 +110,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // so each number appears at most once in the grid.
                         if (lb.Items[i].ToString().Trim() == this.dgvData_T.Rows[j].Cells["T_Column1"].Value.ToString().Trim())
                         {
-                            // The existing quantity must be integer text. For example, "2" becomes
-                            // "3".
-                            this.dgvData_T.Rows[j].Cells["T_Column4"].Value = (Convert.ToInt32(this.dgvData_T.Rows[j].Cells["T_Column4"].Value) + 1).ToString();
+                            // The existing quantity must be integer text or blank. For example, "2"
+                            // becomes "3", and blank becomes "1".
+                            string qty_T = Convert.ToString(this.dgvData_T.Rows[j].Cells["T_Column4"].Value).Trim();
+                            this.dgvData_T.Rows[j].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
                             jc = false;
                             break;
                         }
@@ -253,18 +254,18 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         MessageBoxCustom.Show("P数格式输入错误", "提示消息!", MessageBoxButtons.OK, null);
                     }
                 }
-                // The total is rebuilt only when column index 2 changes. Edits to other columns
-                // leave the label as it is.
-                if (e.ColumnIndex == 2)
+                // The total is rebuilt when the price or the quantity changes. Edits to other
+                // columns leave the label as it is.
+                if (e.ColumnIndex == dgvData_T.Columns["T_Column3"].Index || e.ColumnIndex == dgvData_T.Columns["T_Column4"].Index)
                 {
-                    // The running total sums T_Column3 over all rows and skips blanks. Quantity is
-                    // not multiplied in: rows of 1200, blank and 300 give "商品总价(1500)".
+                    // The running total sums price times quantity over all rows and skips blanks:
+                    // rows of 1200 × 1, blank and 300 × 2 give "商品总价(1800)".
                     decimal sum = 0; int i = 2;
                     for (i = 0; i < dgvData_T.Rows.Count; i++)
                     {
-                        if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "")
+                        if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                         {
-                            sum = sum + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
+                            sum = sum + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                         }
                     }
                     txt_T.Text = "商品总价(" + sum + ")";
@@ -285,9 +286,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 for (int i = 0; i < dgvData_T.Rows.Count; i++)
                 {
-                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                     {
-                        sum = sum + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
+                        sum = sum + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_T.Text = "商品总价(" + sum + ")";
@@ -350,16 +351,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         MessageBoxCustom.Show("数量格式输入错误", "提示消息!", MessageBoxButtons.OK, null);
                     }
                 }
-                // The service total follows the same rule: it is rebuilt only on changes to column
-                // index 2, as the sum of non-blank H_Column3 values.
-                if (e.ColumnIndex == 2)
+                // The service total follows the same rule: it is rebuilt on changes to the price
+                // (index 2) or the quantity (index 3), as the sum of price times quantity.
+                if (e.ColumnIndex == 2 || e.ColumnIndex == 3)
                 {
                     decimal sum = 0; int i = 2;
                     for (i = 0; i < dgvData_H.Rows.Count; i++)
                     {
-                        if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "")
+                        if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                         {
-                            sum = sum + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
+                            sum = sum + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                         }
                     }
                     txt_H.Text = "服务总价(" + sum + ")";
@@ -375,9 +376,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 for (int i = 0; i < dgvData_H.Rows.Count; i++)
                 {
-                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "")
+                    if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                     {
-                        sum = sum + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
+                        sum = sum + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                     }
                 }
                 txt_H.Text = "服务总价(" + sum + ")";
@@ -411,7 +412,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // of being added again.
                         if (lb.Items[i].ToString().Trim() == this.dgvData_H.Rows[j].Cells["H_Column1"].Value.ToString().Trim())
                         {
-                            this.dgvData_H.Rows[j].Cells["H_Column4"].Value = (Convert.ToInt32(this.dgvData_H.Rows[j].Cells["H_Column4"].Value) + 1).ToString();
+                            string qty_H = Convert.ToString(this.dgvData_H.Rows[j].Cells["H_Column4"].Value).Trim();
+                            this.dgvData_H.Rows[j].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
                             jc = false;
                             break;
                         }
