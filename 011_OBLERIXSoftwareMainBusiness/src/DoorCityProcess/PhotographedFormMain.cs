@@ -114,11 +114,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
          
         protected override void btnQuery_Click(object sender, EventArgs e)
         {
+            DictData.Clear();
             PublicFunctionRows();
         }
          
         protected override void btnShootingToday_Click(object sender, EventArgs e)
         {
+            DictData.Clear();
             DictData["PhotographerTime"] = DateTime.Now.ToString("yyyy-MM-dd");
             PublicFunctionRows();
         }
@@ -328,6 +330,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
 
                     int NotAssignsCount = new BLL_ErpOrdersPhotography().GetRecordCount("Ordpg_ViceNumber ='" + this.dgvData.CurrentRow.Cells["Ordv_ViceNumber"].Value.ToString().Trim() + "' and Ordpg_PhotographyStatus = '0' ");
+                    if (htdata["PhotographyStatus"].ToString().Trim() == "AllOK") NotAssignsCount = 0;
+                    else if (strPhotographyStatus == "0" && NotAssignsCount > 0) NotAssignsCount--;
                     if (AllAssigns > 0 && NotAssignsCount == 0)
                     {
                         DataTable dtOrd = new BLL_ErpOrder().GetListOrders("Ord_Type, Ord_CustomerListID", "Ord_Number = '" + OrdNumber + "'", " ID ASC").Tables[0];
@@ -893,15 +897,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
 
-                if (DictData.ContainsKey("") && DictData[""].ToString().Trim().Length > 0)
+                if (DictData.ContainsKey("BootDivision") && DictData["BootDivision"].ToString().Trim().Length > 0)
                 {
                     if (endWhereStr != "")
                     {
-                        endWhereStr = endWhereStr + " and 引导师 = '" + DictData["Photographer"].ToString().Trim().Replace("'", "''") + "'";
+                        endWhereStr = endWhereStr + " and 引导师 = '" + DictData["BootDivision"].ToString().Trim().Replace("'", "''") + "'";
                     }
                     else
                     {
-                        endWhereStr = endWhereStr + " 引导师 = '" + DictData["Photographer"].ToString().Trim().Replace("'", "''") + "'";
+                        endWhereStr = endWhereStr + " 引导师 = '" + DictData["BootDivision"].ToString().Trim().Replace("'", "''") + "'";
                     }
                 }
             }
@@ -1098,8 +1102,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     endWhereStr = endWhereStr + " Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'";
                 }
             }
-            DictData.Clear();
-
             return endWhereStr;
         }
 
