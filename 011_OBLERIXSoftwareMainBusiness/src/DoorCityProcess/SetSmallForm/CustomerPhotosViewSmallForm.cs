@@ -111,7 +111,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     // thumbnail file is not kept locked by the image.
                     FileStream fs = new FileStream(photopath, FileMode.Open, FileAccess.Read);
 
-                    Image img = Image.FromStream(fs);
+                    Image srcImg = Image.FromStream(fs);
+                    Image img = new Bitmap(srcImg);
+                    srcImg.Dispose();
                     ImageList1.Images.Add(photopath, img);
                     listPath.Add(photopath);
                     fs.Close();
@@ -189,10 +191,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         protected override void lstvPictureData_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             System.Drawing.Brush b = System.Drawing.Brushes.White;
-            frmFullScreenPlay PlayForm = new frmFullScreenPlay(OriginalPathList, b);
+            List<string> playPathList = new List<string>();
+            foreach (ListViewItem listItem in this.lstvData.Items)
+            {
+                playPathList.Add(OBLERIX.BLL.SelectPhotoHandling.SmallPathToOriginalPath(listItem.Tag.ToString()));
+            }
+            frmFullScreenPlay PlayForm = new frmFullScreenPlay(playPathList, b);
             PlayForm.IsAutoplayMovie = false;
-            // Opens the viewer at the last selected item's index. This lines up with
-            // OriginalPathList only while nothing has been deleted from the list.
+            // Opens the viewer at the last selected item's index, which lines up with the
+            // path list built from the items currently shown.
             PlayForm.CurrentIndex = this.lstvData.SelectedItems[this.lstvData.SelectedItems.Count - 1].Index;
             PlayForm.ShowDialog();
             PlayForm.Dispose();
