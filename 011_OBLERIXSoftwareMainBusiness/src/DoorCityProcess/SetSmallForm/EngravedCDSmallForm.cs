@@ -66,12 +66,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         /// </summary>
         protected override void EngravedCDSmallForm_Shown(object sender, EventArgs e)
         {
-            //刷新各类照片的张数
-            chkSelectRefinementPhotos_CheckedChanged(this, null);
-            chkDesignAll_CheckedChanged(this, null);
-            chkEarlyRepairAll_CheckedChanged(this, null);
-            chkOriginalPieceAll_CheckedChanged(this, null);
-
             //向缩小照片尺寸的下拉框添加元素
             BLL_ErpSystemCategory bllErpSystemCategory = new BLL_ErpSystemCategory();
             // Takes the first matching row; if no category with this code exists, Rows[0] throws
@@ -101,6 +95,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             DataRow row = bll.GetView_Custom("NewView_DoorCityKePan_Almighty", "VID = '" + (OrdID ?? "").Replace("'", "''") + "'", "", "*").Tables[0].Rows[0];
             MainOrderNumber = row["Ord_Number"].ToString().Trim();
             ViceOrderNumber = row["Ordv_ViceNumber"].ToString().Trim();
+
+            //刷新各类照片的张数
+            chkSelectRefinementPhotos_CheckedChanged(this, null);
+            chkDesignAll_CheckedChanged(this, null);
+            chkEarlyRepairAll_CheckedChanged(this, null);
+            chkOriginalPieceAll_CheckedChanged(this, null);
         }
 
         #region 获取文件图片的张数合计
@@ -550,7 +550,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     MessageBoxCustom.Show("保存刻录信息失败", "提示消息!", MessageBoxButtons.OK);
                 }
-                frm.Close();
+                if (frm.Visible)
+                {
+                    frm.Close();
+                }
                 MessageBoxCustom.Show("导出完毕", "提示消息!", MessageBoxButtons.OK);
             }
         }
@@ -574,10 +577,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     }
                     else
                     {
-                        FileStream fs = new FileStream(StrFilePath + "\\" + fsinfo, FileMode.Open, FileAccess.Read);
-                        // Every file is opened as an image, so a non-image file in the source
-                        // folder throws.
-                        SelectPhotoHandling.SaveIamge((Bitmap)Image.FromStream(fs), StrSavePath + "\\" + fsinfo);
+                        using (FileStream fs = new FileStream(StrFilePath + "\\" + fsinfo, FileMode.Open, FileAccess.Read))
+                        using (Bitmap bmp = (Bitmap)Image.FromStream(fs))
+                        {
+                            // Every file is opened as an image, so a non-image file in the source
+                            // folder throws.
+                            SelectPhotoHandling.SaveIamge(bmp, StrSavePath + "\\" + fsinfo);
+                        }
                     }
                 }
                 else
