@@ -51,9 +51,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 DictDataArray["CardName"] = txtCardMasters.Text.Trim();
                 DictDataArray["CardNumber"] = txtCardNumber.Text.Trim();
                 // Tags are set only by picking a list entry; typing a number by hand leaves them
-                // null and ToString throws.
-                DictDataArray["Number"] = txtCardNumber.Tag.ToString().Trim();
-                DictDataArray["MainVice"] = txtCardType.Tag.ToString().Trim();
+                // null, which is returned as an empty string.
+                DictDataArray["Number"] = Convert.ToString(txtCardNumber.Tag).Trim();
+                DictDataArray["MainVice"] = Convert.ToString(txtCardType.Tag).Trim();
                 this.Close();
             }
         }
@@ -75,6 +75,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         protected override void txtCardNumber_EventTextBoxEx_TextChanged(object sender, EventArgs e)
         {
             lstTextQuery.Items.Clear();
+            if (sender != null)
+            {
+                txtCardNumber.Tag = null;
+                txtCardType.Tag = null;
+            }
             string s = txtCardNumber.Text.Trim();
             if (s != "")
             {
