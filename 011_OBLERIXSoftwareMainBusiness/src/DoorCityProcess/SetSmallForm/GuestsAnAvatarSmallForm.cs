@@ -96,11 +96,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                             {
                                 FileStream fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
-                                // The image is built from the stream and the stream is closed a
-                                // few lines later; ImageList.Images.Add keeps its own bitmap copy,
-                                // which is what lets the form show the picture after the stream is
-                                // closed.
-                                Image img1 = Image.FromStream(fileStream);//把文件流转换成图片
+                                // The image is built from the stream and copied into a separate
+                                // bitmap, so the picture no longer depends on the stream, which is
+                                // closed a few lines later.
+                                Image img1;
+                                using (Image srcImg = Image.FromStream(fileStream))//把文件流转换成图片
+                                {
+                                    img1 = new Bitmap(srcImg);
+                                }
                                 this.ImageList1.Images.Add(dtlist.Rows[0]["Cus_Name"].ToString(), img1);
                                 string strkeys = "姓名：" + dtlist.Rows[0]["Cus_Name"].ToString().Trim() +
                                                  "\r\n性别：" + dtlist.Rows[0]["Cus_Sex"].ToString().Trim();
