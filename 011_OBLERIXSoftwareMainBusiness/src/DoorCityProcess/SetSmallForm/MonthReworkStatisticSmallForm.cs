@@ -532,17 +532,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 
             if (whereStr != "") //时间范围
             {
-                // The month range runs from the first day to DaysInMonth, so February 2024 covers
-                // 2024-2-01 to 2024-2-29. Both ends are midnight, so rework dates with a time on
-                // the last day fall outside the range.
-                whereStr = whereStr + " and (Convert(datetime,返工日期) between '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-01").ToString() + "' and '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-" + DateTime.DaysInMonth(Convert.ToInt32(nudYears.Value), Convert.ToInt32(nudMonth.Value))).ToString() + "')";
+                // The month range runs from the first day up to, but not including, the day after
+                // DaysInMonth, so February 2024 covers 2024-2-01 through all of 2024-2-29.
+                whereStr = whereStr + " and (Convert(datetime,返工日期) >= '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-01").ToString() + "' and Convert(datetime,返工日期) < '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-" + DateTime.DaysInMonth(Convert.ToInt32(nudYears.Value), Convert.ToInt32(nudMonth.Value))).AddDays(1).ToString() + "')";
             }
             else
             {
                 // Same month range as above, without the leading "and" because no earlier filter
                 // exists. The date filter is always added, so whereStr is never empty after this
                 // point and the later "whereStr == \"\"" branches are never taken.
-                whereStr = whereStr + " (Convert(datetime,返工日期) between '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-01").ToString() + "' and '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-" + DateTime.DaysInMonth(Convert.ToInt32(nudYears.Value), Convert.ToInt32(nudMonth.Value))).ToString() + "')";
+                whereStr = whereStr + " (Convert(datetime,返工日期) >= '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-01").ToString() + "' and Convert(datetime,返工日期) < '" + Convert.ToDateTime(nudYears.Value + "-" + nudMonth.Value + "-" + DateTime.DaysInMonth(Convert.ToInt32(nudYears.Value), Convert.ToInt32(nudMonth.Value))).AddDays(1).ToString() + "')";
             }
             //选择全部影楼和业务订单类型的话
             if (!IsChk)
