@@ -57,9 +57,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 
                     dgvc = new DataGridViewTextBoxCell();
                     // One category query runs per row. If no category matches the rating code,
-                    // Rows[0] throws.
-                    dgvc.Value = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName",
-                        "Sc_ClassCode ='" + dtData.Rows[i]["Tsc_Rating"].ToString().Trim().Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
+                    // the cell is left empty.
+                    DataTable dtCategory = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName",
+                        "Sc_ClassCode ='" + dtData.Rows[i]["Tsc_Rating"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+                    dgvc.Value = dtCategory.Rows.Count > 0 ? dtCategory.Rows[0]["Sc_ClassName"].ToString().Trim() : "";
                     dgvr.Cells.Add(dgvc);
 
                     dgvc = new DataGridViewTextBoxCell();
@@ -92,8 +93,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     dgvr.Cells.Add(dgvc);
 
                     dgvc = new DataGridViewTextBoxCell();
-                    dgvc.Value = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName",
-                        "Sc_ClassCode ='" + dtData.Rows[i]["Tsc_Rating"].ToString().Trim().Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
+                    DataTable dtCategory = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName",
+                        "Sc_ClassCode ='" + dtData.Rows[i]["Tsc_Rating"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+                    dgvc.Value = dtCategory.Rows.Count > 0 ? dtCategory.Rows[0]["Sc_ClassName"].ToString().Trim() : "";
                     dgvr.Cells.Add(dgvc);
                     dgvc = new DataGridViewTextBoxCell();
                     dgvc.Value = dtData.Rows[i]["Tsc_Rating"].ToString().Trim();
