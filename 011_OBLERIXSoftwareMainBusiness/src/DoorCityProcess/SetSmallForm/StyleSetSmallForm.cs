@@ -95,7 +95,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         {
             // CurrentRow can still be null when rows exist but none is current. Loading a row
             // switches the next save from add to edit.
-            if (dgvStyleData.Rows.Count > 0)
+            if (dgvStyleData.Rows.Count > 0 && dgvStyleData.CurrentRow != null)
             {
                 StrID = dgvStyleData.Rows[dgvStyleData.CurrentRow.Index].Cells["Column4"].Value.ToString();
                 txtStyleName.Text = dgvStyleData.Rows[dgvStyleData.CurrentRow.Index].Cells["Column2"].Value.ToString();
