@@ -275,9 +275,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         /// <param name="e"></param>
         protected override void dgvErpProduct_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // CurrentRow is null when the grid is empty, so this line throws before the Rows.Count
+            // CurrentRow is null when the grid is empty, so it is checked before the Rows.Count
             // check below is reached.
-            if (dgvErpProduct.CurrentRow.Index != -1 && dgvErpProduct.CurrentCell.ColumnIndex != -1)
+            if (dgvErpProduct.CurrentRow != null && dgvErpProduct.CurrentCell != null && dgvErpProduct.CurrentRow.Index != -1 && dgvErpProduct.CurrentCell.ColumnIndex != -1)
             {
                 if (dgvErpProduct.Rows.Count > 0)
                 {
