@@ -106,6 +106,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     htData_Out["CustomerNumber"] = "";
                     if (txtCus_Name.Tag != null)
                         htData_Out["CustomerNumber"] = txtCus_Name.Tag.ToString().Trim();
+                    if (CustomerNumber != "")
+                        htData_Out["CustomerNumber"] = CustomerNumber;
                     Close();
                 }
             }
@@ -229,7 +231,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         {
             if (txtCus_FixedPhone.Text.Trim() != "")
             {
-                if (!Command_Validate.IsMobilePhone(txtCus_FixedPhone.Text.Trim()))
+                if (!Command_Validate.IsFixedPhone(txtCus_FixedPhone.Text.Trim()))
                 {
                     MessageBoxCustom.Show(" 固定电话只能输入电话格式！ ", "提示消息!", MessageBoxButtons.OK);
                     txtCus_FixedPhone.Text = "";
