@@ -74,11 +74,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                 {
                     FileInfo file = new FileInfo(name);
                     string cname = file.Name;
-                    string cname1 = cname.Replace(file.Extension, "");
                     Process[] currentProcs = Process.GetProcesses();
                     foreach (Process proc in currentProcs)
                     {
-                        if (proc.MainWindowTitle.Contains(cname1))
+                        if (proc.MainWindowTitle.Contains(cname) && name.IndexOf(StrName) != -1 && path.IndexOf(StrCacheLocal) != -1)
                             proc.Kill();
                     }
                     if (name.IndexOf(StrName) != -1)
