@@ -21,6 +21,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         ImageList ImageList1 = new ImageList();//存储照片的剪切板
         List<string> keylist = new List<string>();//存储照片显示名称
         List<string> taglist = new List<string>();//存储照片标记
+        List<Image> originalList = new List<Image>();//存储原始尺寸照片
 
 
         public CamerasPhotographSuperSmallForm() { }
@@ -72,13 +73,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
             // The image key is the list count at capture time, so keys run 0, 1, 2 for the first
             // three shots.
             ImageList1.Images.Add(lstData.Items.Count.ToString(), e.OutputImage);
+            originalList.Add(new Bitmap(e.OutputImage));
             keylist.Add("无");
             taglist.Add("");
             lstData.LargeImageList = ImageList1;
             lstData.View = View.LargeIcon;
-            // Every image is appended again on each capture, so after the third shot the list view
-            // holds 1+2+3 = 6 items.
-            for (int i = 0; i < ImageList1.Images.Count; i++)
+            // Only the newly captured image is appended, so after the third shot the list view
+            // holds 3 items.
+            for (int i = ImageList1.Images.Count - 1; i < ImageList1.Images.Count; i++)
             {
                 ListViewItem item = new ListViewItem();
                 item.ImageIndex = i;
@@ -136,9 +138,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     int s = this.lstData.SelectedItems[0].ImageIndex;
                     // ImageIndex maps the selected item back to its image, which still works after
                     // list items are removed.
-                    Image image = this.ImageList1.Images[s]; //拿出客户选中的那张图片
+                    Image image = this.originalList[s]; //拿出客户选中的那张图片
                     this.lstData.SelectedItems[0].Text = isave.Text;
-                    image.Save(pPath1); //保存图片到文件系统上
+                    image.Save(pPath1, System.Drawing.Imaging.ImageFormat.Jpeg); //保存图片到文件系统上
                     MessageBoxCustom.Show("保存成功", "提示消息!");
                 }
             }
