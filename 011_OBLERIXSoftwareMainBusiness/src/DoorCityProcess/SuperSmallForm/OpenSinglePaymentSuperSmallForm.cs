@@ -234,8 +234,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                 if (StrReturnType == "sql")
                                 {
                                     // strfrmReturn holds the card-deduction SQL only when a card
-                                    // payment succeeded; for other methods it is empty, or left
-                                    // over from an earlier card attempt.
+                                    // payment succeeded; choosing another method empties it.
                                     ReturnStr = txtAmount.Text.Trim() + "|" + cmbPaymentMethod.Tag.ToString().Trim() + "|" + txtRemark.Text.Trim() + "|" + strfrmReturn;
                                     IsSaveed = true;
                                 }
@@ -310,7 +309,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
             // unchanged.
             if (cmbPaymentMethod.Tag.ToString().Trim() == "BEBACCAFEGECFBJFD")
             {
-                if (txtAmount.Text.Trim() == "" || Convert.ToDecimal(txtAmount.Text)<=0)
+                decimal cardAmount;
+                if (txtAmount.Text.Trim() == "" || !decimal.TryParse(txtAmount.Text, out cardAmount) || cardAmount <= 0)
                 {
                     MessageBoxCustom.Show("请输入金额", "提示消息!", MessageBoxButtons.OK);
                     return;
@@ -341,9 +341,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     IsFrmClose = true;
                 }
             }
+            else
+            {
+                strfrmReturn = "";
+                clist = new List<CommandInfo>();
+            }
             // Records the amount this choice was made for. btnOK compares txtAmount against it to
             // detect a change made afterwards.
-            ZFAmount = Convert.ToDecimal(txtAmount.Text);
+            decimal.TryParse(txtAmount.Text, out ZFAmount);
         }
     }
 }
