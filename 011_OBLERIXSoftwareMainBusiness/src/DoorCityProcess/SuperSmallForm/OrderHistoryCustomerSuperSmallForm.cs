@@ -111,11 +111,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         /// <param name="e"></param>
         protected override void dgvHistoryCustomer_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // CurrentRow is the row under the keyboard focus, which is not necessarily the row
-            // that was double-clicked.
-            if (dgvHistoryCustomer.Rows.Count > 0)
+            // The row under the mouse pointer is used, because CurrentRow is the row under the
+            // keyboard focus, which is not necessarily the row that was double-clicked.
+            if (dgvHistoryCustomer.HitTest(e.X, e.Y).RowIndex >= 0)
             {
-                ReturnNumber = dgvHistoryCustomer.CurrentRow.Cells["Column14"].Value.ToString().Trim();
+                ReturnNumber = dgvHistoryCustomer.Rows[dgvHistoryCustomer.HitTest(e.X, e.Y).RowIndex].Cells["Column14"].Value.ToString().Trim();
                 this.Close();
             }
         }
