@@ -126,10 +126,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                         //判断是否有重复员工
                         for (int i = 0; i < dgvData.Rows.Count; i++)
                         {
-                            // Both values are object references, so this compares identity, not
-                            // string equality; a row rebuilt from txtPersonnel will not match its
-                            // tree node.
-                            if (dgvData.Rows[i].Cells["UserNumber"].Value == treevOrdersPersonnel.SelectedNode.Tag)
+                            // Both values are compared as strings, so a row rebuilt from
+                            // txtPersonnel matches its tree node.
+                            if (Convert.ToString(dgvData.Rows[i].Cells["UserNumber"].Value) == Convert.ToString(treevOrdersPersonnel.SelectedNode.Tag))
                             {
                                 isadd = false;
                                 // Leaves the handler at once, so CheckStore is not run for a
@@ -231,7 +230,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                         //判断是否有重复员工
                         for (int i = 0; i < dgvData.Rows.Count; i++)
                         {
-                            if (dgvData.Rows[i].Cells["UserNumber"].Value == treevOrdersPersonnel.SelectedNode.Tag)
+                            if (Convert.ToString(dgvData.Rows[i].Cells["UserNumber"].Value) == Convert.ToString(treevOrdersPersonnel.SelectedNode.Tag))
                             {
                                 isadd = false;
                                 break;
