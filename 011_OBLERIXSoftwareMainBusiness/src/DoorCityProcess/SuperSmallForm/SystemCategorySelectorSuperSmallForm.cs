@@ -47,7 +47,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     tnTreeNode = new TreeNode("              ");
                     treevData.Nodes.Add(tnTreeNode);
                 }
-                tnTreeNode = new TreeNode(sClassName1);
+                tnTreeNode = new TreeNode(sClassName1) { Name = iClassCode.ToString() };
                 treevData.Nodes.Add(tnTreeNode);
                 // Direct children of this top-level category. At this level and the next, the
                 // parent ID is compared as a number.
@@ -59,7 +59,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     {
                         int iNClassCode = Convert.ToInt32(dr[a][sClassCode].ToString());
                         String sNClassName = dr[a][sClassName].ToString();
-                        TreeNode t = new TreeNode(sNClassName);
+                        TreeNode t = new TreeNode(sNClassName) { Name = iNClassCode.ToString() };
                         tnTreeNode.Nodes.Add(t);
 
                         // Collects this level's child codes with a trailing comma, for example
@@ -93,7 +93,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                 int iTreeParentCount1 = Convert.ToInt32(dr1[a1][sClassCode]);
                                 String sClassName1_1 = dr1[a1][sClassName].ToString();
-                                TreeNode t1 = new TreeNode(sClassName1_1);
+                                TreeNode t1 = new TreeNode(sClassName1_1) { Name = iTreeParentCount1.ToString() };
                                 t.Nodes.Add(t1);
 
                                 child1 = child1 + dr1[a1][sClassCode].ToString() + ",";
@@ -118,7 +118,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                         int iTreeParentCount2 = Convert.ToInt32(dr2[a2][sClassCode]);
                                         String sClassName1_2 = dr2[a2][sClassName].ToString();
-                                        TreeNode t2 = new TreeNode(sClassName1_2);
+                                        TreeNode t2 = new TreeNode(sClassName1_2) { Name = iTreeParentCount2.ToString() };
                                         t1.Nodes.Add(t2);
                                         child2 = child2 + dr2[a2][sClassCode].ToString() + ",";
                                         if (a2 == dr2.Length - 1)
@@ -140,7 +140,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                                 int iTreeParentCount3 = Convert.ToInt32(dr3[a3][sClassCode]);
                                                 String sClassName1_3 = dr3[a3][sClassName].ToString();
-                                                TreeNode t3 = new TreeNode(sClassName1_3);
+                                                TreeNode t3 = new TreeNode(sClassName1_3) { Name = iTreeParentCount3.ToString() };
                                                 t2.Nodes.Add(t3);
                                                 child3 = child3 + dr3[a3][sClassCode].ToString() + ",";
                                                 if (a3 == dr3.Length - 1)
@@ -162,7 +162,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                                         int iTreeParentCount4 = Convert.ToInt32(dr4[a4][sClassCode]);
                                                         String sClassName1_4 = dr4[a4][sClassName].ToString();
-                                                        TreeNode t4 = new TreeNode(sClassName1_4);
+                                                        TreeNode t4 = new TreeNode(sClassName1_4) { Name = iTreeParentCount4.ToString() };
                                                         t3.Nodes.Add(t4);
                                                         child4 = child4 + dr4[a4][sClassCode].ToString() + ",";
                                                         if (a4 == dr4.Length - 1)
@@ -185,7 +185,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                                             {
                                                                 int iTreeParentCount5 = Convert.ToInt32(dr5[a5][sClassCode]);
                                                                 String sClassName1_5 = dr5[a5][sClassName].ToString();
-                                                                TreeNode t5 = new TreeNode(sClassName1_5);
+                                                                TreeNode t5 = new TreeNode(sClassName1_5) { Name = iTreeParentCount5.ToString() };
                                                                 t4.Nodes.Add(t5);
                                                                 child5 = child5 + dr5[a5][sClassCode].ToString() + ",";
                                                                 if (a5 == dr5.Length - 1)
