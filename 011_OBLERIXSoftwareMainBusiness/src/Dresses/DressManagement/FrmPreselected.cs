@@ -34,6 +34,10 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// </summary>
         protected override void FrmPreselected_Shown(object sender, EventArgs e)
         {
+            if (type == "0")
+            {
+                btnSelect.Visible = true;
+            }
             OBLERIX.ComponentLibrary.WaitForm bf = new OBLERIX.ComponentLibrary.WaitForm();
             bf.ShowForm(this);
             try
