@@ -373,10 +373,12 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                             else
                             {
 
-                                // With no setting row, an empty maxtime makes
-                                // Convert.ToDateTime(string) throw, and the catch shows that
-                                // message.
-                                ntime = Convert.ToDateTime(maxtime);
+                                // With no setting row, the latest return time is used as is; an
+                                // empty maxtime leaves ntime unset.
+                                if (!string.IsNullOrEmpty(maxtime))
+                                {
+                                    ntime = Convert.ToDateTime(maxtime);
+                                }
 
                             }
                             // When no open rental exists, ntime stays at DateTime.MinValue, so any

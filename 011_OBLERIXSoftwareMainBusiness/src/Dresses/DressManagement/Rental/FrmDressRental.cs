@@ -383,9 +383,9 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                             DataTable dt = objErpSystemConfigure.GetList("Sconfig_Code='AlsoClothesDay'", "ID desc").Tables[0];
                             DateTime dtmax = new DateTime();
 
-                            // If the config row exists but the dress has no open rental, maxtime
-                            // is empty and dtmax stays DateTime.MinValue, so the buffer check
-                            // below lets the pickup through.
+                            // If the dress has no open rental, maxtime is empty and dtmax stays
+                            // DateTime.MinValue, with or without the config row, so the buffer
+                            // check below lets the pickup through.
                             if (dt.Rows.Count > 0)
                             {
                                 if (!string.IsNullOrEmpty(maxtime))
@@ -396,7 +396,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                                     dtmax = Convert.ToDateTime(maxtime).AddDays(Convert.ToDouble(dt.Rows[0]["Sconfig_Value"].ToString()));
                                 }
                             }
-                            else { dtmax = Convert.ToDateTime(maxtime); }
+                            else if (!string.IsNullOrEmpty(maxtime)) { dtmax = Convert.ToDateTime(maxtime); }
 
                             // dtmax is cut to its date part before comparing, so the time of day
                             // of the stored return does not shift the cutoff.
@@ -610,7 +610,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                                     dtmax = Convert.ToDateTime(maxtime).AddDays(Convert.ToDouble(dt.Rows[0]["Sconfig_Value"].ToString()));
                                 }
                             }
-                            else { dtmax = Convert.ToDateTime(maxtime); }
+                            else if (!string.IsNullOrEmpty(maxtime)) { dtmax = Convert.ToDateTime(maxtime); }
 
                             if (Convert.ToDateTime(txtDsro_TakeDressTime.Text) <= Convert.ToDateTime(dtmax.ToString("yyyy-MM-dd")))
                             {
