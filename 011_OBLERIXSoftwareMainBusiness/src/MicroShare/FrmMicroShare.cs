@@ -83,9 +83,14 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                         string ServerFileName = SelectPhotoHandling.ServerFileNameToOriginalName(SelectPhotoHandling.PhotoType.照片, Path.GetFileName(OriginalName));
                         string PhotoBackCenter = Path.GetFileNameWithoutExtension(PathCenter);
 
-                        // The stream is closed after the image is added to the image list.
+                        // The image is copied off the stream, so the stream can be closed after
+                        // the image is added to the image list.
                         FileStream Pio = new FileStream(PathCenter, System.IO.FileMode.Open, FileAccess.Read);
-                        Image pic = Image.FromStream(Pio);
+                        Image pic;
+                        using (Image source = Image.FromStream(Pio))
+                        {
+                            pic = new Bitmap(source);
+                        }
                         ImageList1.Images.Add(PathCenter, pic);
                         listName.Add(SelectPhotoHandling.SmallNameToOriginalName(PhotoBackCenter));
                         listPath.Add(PathCenter);

@@ -80,7 +80,11 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.PictureEditing
                 string filename = this.SPhotoList[k].Trim();
                 string name = System.IO.Path.GetFileNameWithoutExtension(filename);
                 System.IO.FileStream stream = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                Image image = Image.FromStream(stream);
+                Image image;
+                using (Image source = Image.FromStream(stream))
+                {
+                    image = new Bitmap(source);
+                }
                 // The full path is the image key, so the same file listed twice is added twice
                 // under one key.
                 this.ImageList1.Images.Add(filename, image);
