@@ -182,7 +182,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                 System.Drawing.Rectangle cellDisplayRectangle;
                 // Only the back-status column opens the editor. The combo box is placed over the
                 // cell at a fixed offset from its display rectangle and takes that cell's size.
-                if (this.dgv.CurrentCell.ColumnIndex == this.dgv.Columns["Dsrd_BackStatus"].Index)
+                if (e.RowIndex >= 0 && this.dgv.CurrentCell.ColumnIndex == this.dgv.Columns["Dsrd_BackStatus"].Index)
                 {
                     cell = this.dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     cellDisplayRectangle = this.dgv.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, true);
@@ -241,15 +241,15 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                     {
                         // A label outside the three known ones is saved as an empty status string.
                         backDressStatus = "";
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "已还")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "已还")
                         {
                             backDressStatus = "1";
                         }
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "报损")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "报损")
                         {
                             backDressStatus = "2";
                         }
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "未还")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "未还")
                         {
                             backDressStatus = "3";
                         }
@@ -268,15 +268,15 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                     for (index = 0; index < this.dgv.SelectedRows.Count; index++)
                     {
                         backDressStatus = "";
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "已还")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "已还")
                         {
                             backDressStatus = "1";
                         }
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "报损")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "报损")
                         {
                             backDressStatus = "2";
                         }
-                        if (this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value.ToString() == "未还")
+                        if (Convert.ToString(this.dgv.SelectedRows[index].Cells["Dsrd_BackStatus"].Value) == "未还")
                         {
                             backDressStatus = "3";
                         }
