@@ -94,7 +94,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         {
             // Convert.ToDateTime throws when the three spinners form a day that does not exist,
             // e.g. 2024, 2, 30. This happens before Rows.Clear, so the grid keeps the previous
-            // day's rows, and the value-changed handlers swallow the exception.
+            // day's rows, and the value-changed handlers show the error.
             string dtime = Convert.ToDateTime(numYear.Value + "-" + numMonth.Value + "-" + numDay.Value).ToString("yyyy-MM-dd");
             this.dgv.Rows.Clear();
             BLL_ErpOtherIncomeAndExpenses bll = new BLL_ErpOtherIncomeAndExpenses();
@@ -293,15 +293,15 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                 wf.ShowForm(this);
                 try
                 {
-                    // The wait form closes even when bind throws, and the error is not shown.
                     bind();
                     wf.CloseForm();
                     wf = null;
                 }
-                catch
+                catch (Exception ex)
                 {
                     wf.CloseForm();
                     wf = null;
+                    MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
@@ -323,10 +323,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     wf.CloseForm();
                     wf = null;
                 }
-                catch
+                catch (Exception ex)
                 {
                     wf.CloseForm();
                     wf = null;
+                    MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
@@ -348,10 +349,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     wf.CloseForm();
                     wf = null;
                 }
-                catch
+                catch (Exception ex)
                 {
                     wf.CloseForm();
                     wf = null;
+                    MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
                 }
             }
         }
