@@ -36,6 +36,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         this.txtTsorder_OpenSingle.TreeView.Nodes.Add(tn2);
                     }
                     tn2 = new TreeNode(dt.Rows[i]["Dt_Name"].ToString());
+                    tn2.Tag = string.Empty;
                     CreateTreeViewDepartmentUser(tn2.Nodes, dt.Rows[i]["ID"].ToString());
                     this.txtTsorder_OpenSingle.TreeView.Nodes.Add(tn2);
                 }
