@@ -918,6 +918,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
             {
                 dgv4.Rows.Clear();
                 decimal SumPrice = 0;
+                this.Piece = 0;
                 BLL_ErpPieceCommissionRecords bll = new BLL_ErpPieceCommissionRecords();
                 DataTable dt = new DataTable();
                 StringBuilder whereSql = new StringBuilder();
@@ -988,9 +989,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         dgv4.Rows.Add(row);
                         dgv4.ClearSelection();
                         lblPrice.Text = "(总和：" + SumPrice + ")";
-                        // This is set on every row, so it ends up as the full sum. When there are
+                        // This is set after the last row, so it holds the full sum. When there are
                         // no rows, the else branch sets it to 0.
-                        this.Piece = SumPrice;
+                        if (i == dt.Rows.Count - 1)
+                        {
+                            this.Piece = SumPrice;
+                        }
                     }
                 }
                 else
@@ -1254,9 +1258,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                 // shoot gets 375 and the B shoot gets 250.
                                 decimal ErpPhotographyRatioALLCount = AttractionsRatingA * Ld_AttractionsRatingA + AttractionsRatingB * Ld_AttractionsRatingB + AttractionsRatingC * Ld_AttractionsRatingC;
 
-                                PhotographyA = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingA;
-                                PhotographyB = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingB;
-                                PhotographyC = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingC;
+                                if (ErpPhotographyRatioALLCount != 0)
+                                {
+                                    PhotographyA = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingA;
+                                    PhotographyB = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingB;
+                                    PhotographyC = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingC;
+                                }
 
                                 dt = bllErpOrdersPhotography.GetList("Ordpg_Number='" + SqlValue(Pay_OrdNumber) + "'", "ID desc").Tables[0];
                                 if (dt.Rows.Count > 0)
@@ -1440,9 +1447,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                 decimal PhotographyB = 0;
                                 decimal PhotographyC = 0;
                                 decimal ErpPhotographyRatioALLCount = AttractionsRatingA * Ld_AttractionsRatingA + AttractionsRatingB * Ld_AttractionsRatingB + AttractionsRatingC * Ld_AttractionsRatingC;
-                                PhotographyA = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingA;
-                                PhotographyB = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingB;
-                                PhotographyC = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingC;
+                                if (ErpPhotographyRatioALLCount != 0)
+                                {
+                                    PhotographyA = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingA;
+                                    PhotographyB = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingB;
+                                    PhotographyC = Pay_AmountOf / ErpPhotographyRatioALLCount * Ld_AttractionsRatingC;
+                                }
 
                                 dt = bllErpOrdersPhotography.GetList("Ordpg_Number='" + SqlValue(Pay_OrdNumber) + "'", "ID desc").Tables[0];
                                 if (dt.Rows.Count > 0)
@@ -1635,6 +1645,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
             }
             catch (Exception ex)
             {
+                QQYJ_TC = 0;
+                EXYJ_TC = 0;
+                YJTC_TC = 0;
+                S_EXYJ_Tc = 0;
+                QQSK_TC = 0;
+                QQSK_SH_TC = 0;
                 MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
