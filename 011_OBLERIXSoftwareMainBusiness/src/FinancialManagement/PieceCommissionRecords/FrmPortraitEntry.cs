@@ -420,6 +420,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                     tbl_TextQuery = customerBLL.GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Telephone,[dbo].[f_GetPy](Cus_Name) AS Ms_Name", "Cus_Type='订单客户' and Cus_ServiceType like '%Portrait%'").Tables[0];
                 }
                 string queryText = EscapeQuote(txtTextQuery.Text.Trim());
+                // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
+                queryText = System.Text.RegularExpressions.Regex.Replace(queryText, @"[\*%\[\]]", "[$0]");
                 // The filter matches on name, phone, or the Ms_Name column computed by f_GetPy,
                 // with a substring match on each.
                 DataRow[] rows = tbl_TextQuery.Select("Cus_Name like '%" + queryText + "%' or Cus_Telephone like '%" + queryText + "%' or Ms_Name like '%" + queryText + "%'");
