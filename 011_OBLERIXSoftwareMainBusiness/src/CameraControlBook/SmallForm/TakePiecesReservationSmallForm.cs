@@ -504,7 +504,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     }
                     // Matches on name, phone, or the pinyin initials column. Quotes are doubled,
                     // because DataTable.Select uses the same quoting rules as SQL.
-                    DataRow[] Dr = tbl_TextQuery.Select("Cus_Name like '%" + SqlText(txtTextQuery.Text.Trim()) + "%' or Cus_Telephone like '%" + SqlText(txtTextQuery.Text.Trim()) + "%' or Ms_Name like '%" + SqlText(txtTextQuery.Text.Trim()) + "%'");
+                    // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
+                    string StrQuery = System.Text.RegularExpressions.Regex.Replace(SqlText(txtTextQuery.Text.Trim()), @"[\*%\[\]]", "[$0]");
+                    DataRow[] Dr = tbl_TextQuery.Select("Cus_Name like '%" + StrQuery + "%' or Cus_Telephone like '%" + StrQuery + "%' or Ms_Name like '%" + StrQuery + "%'");
                     for (int i = 0; i < Dr.Length; i++)
                     {
                         lstTextQuery.Items.Add(new ListItem(Dr[i]["Cus_Name"].ToString().Trim(), Dr[i]["Cus_CustomerNumber"].ToString().Trim()));

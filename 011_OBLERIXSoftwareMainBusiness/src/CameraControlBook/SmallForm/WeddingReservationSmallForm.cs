@@ -777,10 +777,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     {
                         tbl_TextQuery = new BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Telephone,[dbo].[f_GetPy](Cus_Name) AS Ms_Name", "").Tables[0];
                     }
+                    // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
+                    string StrQuery = System.Text.RegularExpressions.Regex.Replace(this.txtTextQuery.Text.Trim().Replace("'", "''"), @"[\*%\[\]]", "[$0]");
                     DataRow[] dr =
-                        tbl_TextQuery.Select("Cus_Name like '%" + this.txtTextQuery.Text.Trim().Replace("'", "''") + "%' or " +
-                                            "Cus_Telephone like '%" + this.txtTextQuery.Text.Trim().Replace("'", "''") + "%' or " +
-                                            "Ms_Name like '%" + this.txtTextQuery.Text.Trim().Replace("'", "''") + "%'"
+                        tbl_TextQuery.Select("Cus_Name like '%" + StrQuery + "%' or " +
+                                            "Cus_Telephone like '%" + StrQuery + "%' or " +
+                                            "Ms_Name like '%" + StrQuery + "%'"
                                             );
                     for (int i = 0; i < dr.Length; i++)
                     {

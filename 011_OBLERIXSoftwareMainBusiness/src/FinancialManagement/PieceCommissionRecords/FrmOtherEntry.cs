@@ -406,6 +406,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                 // Quotes are doubled so a name containing an apostrophe stays inside the
                 // DataTable.Select string literal instead of ending it early.
                 string keyword = this.txtTextQuery.Text.Trim().Replace("'", "''");
+                // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
+                keyword = System.Text.RegularExpressions.Regex.Replace(keyword, @"[\*%\[\]]", "[$0]");
                 DataRow[] dr = tbl_TextQuery.Select("Cus_Name like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Ms_Name like '%" + keyword + "%'");
                 for (int i = 0; i < dr.Length; i++)
                 {
