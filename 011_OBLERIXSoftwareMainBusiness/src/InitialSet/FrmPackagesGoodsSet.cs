@@ -852,6 +852,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 if (TXJ <= CBJ)
                 {
                     MessageBoxCustom.Show("套系价格必须大于商品成本价！", "提示消息!", MessageBoxButtons.OK);
+                    return;
                 }
                 BLL_ErpPackages CPackages = new BLL_ErpPackages();
                 // The class code and package name are looked up again by package ID, so every new
