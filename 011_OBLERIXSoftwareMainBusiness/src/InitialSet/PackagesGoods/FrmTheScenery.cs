@@ -78,9 +78,9 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
                     for (int i = 0; i < base.lst.Items.Count; i++)
                     {
                         string str = base.lst.Items[i].ToString();
-                        // Takes the text between the first character and the last ')'. A name that
-                        // itself contains ')' would pull part of the name into the ID.
-                        string str2 = str.Substring(1, str.LastIndexOf(")") - 1);
+                        // Takes the text between the first character and the first ')'. The ID is
+                        // numeric, so a ')' inside the name does not reach the ID.
+                        string str2 = str.Substring(1, str.IndexOf(")") - 1);
                         this.ListArray.Add(str2.ToString());
                     }
                 }
