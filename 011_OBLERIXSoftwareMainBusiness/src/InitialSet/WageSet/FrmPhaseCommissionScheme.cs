@@ -274,8 +274,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
                 model.Wcs_PerformanceBeginValue = Convert.ToInt32(txtWcs_PerformanceBeginValue.Text);
                 model.Wcs_PerformanceEndValue = Convert.ToInt32(txtWcs_PerformanceEndValue.Text);
                 model.Wcs_Percentage = Convert.ToDecimal(txtWcs_Percentage.Text);
-                // New tiers are always saved with the flag off, even when the checkbox is checked.
-                model.Wcs_PerformanceHight = false;
+                // New tiers are saved with the flag shown by the checkbox, so all tiers of the code agree.
+                model.Wcs_PerformanceHight = chkWcs_PerformanceHight.Checked;
                 model.Wcs_CreateTime = System.DateTime.Now;
                 bll.Add(model);
                 bind();
