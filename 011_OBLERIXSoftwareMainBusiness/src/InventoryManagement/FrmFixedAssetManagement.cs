@@ -12,6 +12,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
     public class FrmFixedAssetManagement : OBLERIX.Software.UI.InventoryManagement.FrmFixedAssetManagement
     {
         string PhotoFilePath = "";
+        string LoadedId = "";
         #region 构造函数
         /// <summary>
         /// The constructor loads the grid once, and Shown loads it again along with the custodian
@@ -193,7 +194,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                                         // allowed.
                                         if (!string.IsNullOrEmpty(txtFam_Name.Text))
                                         {
-                                            dt = ddc.GetList("ID='" + dgvfax.CurrentRow.Cells["ID"].Value.ToString() + "'", "ID desc").Tables[0];
+                                            dt = ddc.GetList("ID='" + LoadedId + "'", "ID desc").Tables[0];
                                             string name = dt.Rows[0]["Fam_Name"].ToString();
                                             if (name != txtFam_Name.Text)
                                             {
@@ -207,7 +208,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                                                 }
                                             }
                                         }
-                                        dt = ddc.GetList("ID='" + dgvfax.CurrentRow.Cells["ID"].Value.ToString() + "'", "ID desc").Tables[0];
+                                        dt = ddc.GetList("ID='" + LoadedId + "'", "ID desc").Tables[0];
                                         model_ddc.ID = Convert.ToInt32(dt.Rows[0]["ID"]);
                                         model_ddc.Fam_Name = txtFam_Name.Text;
                                         model_ddc.Fam_Specification = txtFam_Specification.Text;
@@ -344,6 +345,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     btnUpload.Enabled = true;
                     BLL.BLL_ErpFixedAssetManagement ddc = new BLL.BLL_ErpFixedAssetManagement();
                     string id = dgvfax.CurrentRow.Cells["ID"].Value.ToString();
+                    LoadedId = id;
                     DataTable dt = ddc.GetList("ID=" + id, "ID desc").Tables[0];
                     txtFam_Name.Text = dt.Rows[0]["Fam_Name"].ToString();
                     txtFam_Quantity.Text = dt.Rows[0]["Fam_Quantity"].ToString();
@@ -367,11 +369,12 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                         picFam_PhotoAlbum.Image = null;
                     }
                 }
-                // Save and the photo buttons follow the Modify right even when no row is selected.
+                // The photo buttons follow the Modify right even when no row is selected; with no
+                // row selected, Save also needs the Increase right.
                 // Any error in this handler is silently ignored.
                 if (BLL.BLL_ErpUser.GetRights(BLL.BLL_ErpUser.CurrentUserRights.FixedAssetManagementCompetence, CustomAttributes.OperatingAuthority.Modify))
                 {
-                    btnSave.Enabled = true;
+                    btnSave.Enabled = dgvfax.SelectedRows.Count > 0 || BLL.BLL_ErpUser.GetRights(BLL.BLL_ErpUser.CurrentUserRights.FixedAssetManagementCompetence, CustomAttributes.OperatingAuthority.Increase);
                     btnPicDelete.Enabled = true;
                     btnUpload.Enabled = true;
                 }
@@ -435,13 +438,21 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     DataTable dt = new DataTable();
                     dt = bll_system.GetList("Id=" + id, "ID desc").Tables[0];
                     // The stored photo value is used as a file name under
-                    // Upload\InventoryManagement. picFam_PhotoAlbum.Image must be non-null here,
-                    // or the Dispose call throws.
+                    // Upload\InventoryManagement, and only deleted when such a file exists.
                     if (!string.IsNullOrEmpty(dt.Rows[0]["Fam_PhotoAlbum"].ToString()))
                     {
                         //删除图片文件
-                        picFam_PhotoAlbum.Image.Dispose();
-                        System.IO.File.Delete(Application.StartupPath + "\\Upload\\InventoryManagement\\" + dt.Rows[0]["Fam_PhotoAlbum"].ToString());
+                        string photoPath = Application.StartupPath + "\\Upload\\InventoryManagement\\" + dt.Rows[0]["Fam_PhotoAlbum"].ToString();
+                        if (System.IO.File.Exists(photoPath))
+                        {
+                            Image shown = picFam_PhotoAlbum.Image;
+                            picFam_PhotoAlbum.Image = null;
+                            if (shown != null)
+                            {
+                                shown.Dispose();
+                            }
+                            System.IO.File.Delete(photoPath);
+                        }
                     }
 
                     //执行删除操作
