@@ -44,9 +44,9 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         }
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            // Only the text is checked, so typed text that matches no vendor leaves SelectedValue
-            // null and the ToString call below throws.
-            if (string.IsNullOrEmpty(cmbFactory.Text))
+            // Both the text and SelectedValue are checked, so typed text that matches no vendor
+            // is refused before the ToString call below.
+            if (string.IsNullOrEmpty(cmbFactory.Text) || cmbFactory.SelectedValue == null)
             {
                 MessageBoxCustom.Show("请选择商品厂商！", "提示消息!", MessageBoxButtons.OK, null);
             }
