@@ -164,6 +164,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
 
         protected override void dgvData_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (dgvData.CurrentRow == null)
+            {
+                return;
+            }
             if (Convert.ToBoolean(dgvData.CurrentRow.Cells["Column6"].Value) == true)
             {
                 dgvData.CurrentRow.Cells["Column6"].Value = false;
@@ -186,7 +190,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                     {
                         dgvData.Rows[i].Cells["Column6"].Value = false;
                     }
-                    if (!(Convert.ToInt32(dgvData.Rows[i].Cells["Column4"].Value) > 0)) //总可使用次数
+                    else if (!(Convert.ToInt32(dgvData.Rows[i].Cells["Column4"].Value) > 0)) //总可使用次数
                     {
                         dgvData.Rows[i].Cells["Column6"].Value = false;
                     }
@@ -258,6 +262,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                             MessageBoxCustom.Show("消费次数只能输入整数", "提示消息!",MessageBoxButtons.OK);
                             return;
                         }
+                        if (Number <= 0)
+                        {
+                            MessageBoxCustom.Show("本次消费次数必须大于0", "提示消息!",MessageBoxButtons.OK);
+                            return;
+                        }
                         if (Convert.ToInt32(ht["ServiceCount"]) < Number)
                         {
                             MessageBoxCustom.Show("本次消费次数大于可消费次数，请重新输入", "提示消息!",MessageBoxButtons.OK);
@@ -274,7 +283,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                         Log.Mcsl_Number = StrNumber;
                         Log.Mcsl_MemberServiceNumber = ht["ServiceNumber"].ToString().Trim();
                         Log.Mcsl_ServiceContent = ht["ServiceName"].ToString().Trim();
-                        Log.Mcsl_ServiceUesNumber = Convert.ToInt32(ht["ServiceCount"]);
+                        Log.Mcsl_ServiceUesNumber = Number;
                         Log.Mcsl_UpdateDateTime = dt;
                         Log.Mcsl_UpdateName = strEmployeeNmber;
                         cmdArray.Add(mcsculog.GetAddCommandInfo(Log, "ID"));//消费记录
@@ -306,7 +315,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                             {
                                 MessageBoxCustom.Show("本次消费" + Number + "次数，扣除成功！", "提示消息!",MessageBoxButtons.OK);
 
-                                dgvData.CurrentRow.Cells["Column4"].Value = Convert.ToInt32(ht["ServiceCount"]) - Number;
+                                foreach (DataGridViewRow r in dgvData.Rows)
+                                {
+                                    if (r.Cells["Column1"].Value.ToString().Trim() == ht["ServiceID"].ToString())
+                                    {
+                                        r.Cells["Column4"].Value = Convert.ToInt32(ht["ServiceCount"]) - Number;
+                                    }
+                                }
                             }
                             else
                             {
