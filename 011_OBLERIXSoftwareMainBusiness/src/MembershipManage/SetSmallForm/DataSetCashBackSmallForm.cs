@@ -244,15 +244,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         /// <param name="e"></param>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-            // A count of 0 or less does nothing: no check, no message and no save. Text that does
+            // A count outside 1 to 10 does nothing: no check, no message and no save. Text that does
             // not parse throws here.
-            if (Convert.ToInt32(this.txtCardsNo.Text.Trim()) > 0)
+            if (Convert.ToInt32(this.txtCardsNo.Text.Trim()) > 0 && Convert.ToInt32(this.txtCardsNo.Text.Trim()) <= 10)
             {
                 // Running total of the percentages for slots 1..count.
                 decimal de = 0;//存储系统套系返现每次消费返现比例总和
                 string str = "";
                 // Only the enabled slots 1..count are summed and joined; slots beyond the count
                 // are left out of the stored string.
+                try
+                {
                 for (int i = 1; i <= Convert.ToInt32(this.txtCardsNo.Text.Trim()); i++)
                 {
                     switch (i)
@@ -302,6 +304,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             str += "," + this.txtTen.Text.Trim();
                             break;
                     }
+                }
+                }
+                catch (FormatException)
+                {
+                    MessageBoxCustom.Show("返现比例必须为数字", "提示消息!", MessageBoxButtons.OK, null);
+                    return;
                 }
                 // The sum is compared as a decimal, so 33.33 + 33.33 + 33.34 equals 100 exactly,
                 // while 33.33 three times (99.99) is rejected.
