@@ -332,7 +332,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 // When a package is chosen, its fixed price held in the combo's Tag is shown
                 // instead of a per-row sum. A null Tag converts to 0.
-                if (cmbtreevClass.Name != "")
+                if (cmbtreevClass.Text.Trim() != "")
                 {
                     txtStatistic.Text = "统计：总价格(" + (Convert.ToDecimal(cmbtreevClass.Tag)).ToString("#.00") + "元)";
                 }
@@ -436,6 +436,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         {
             if (dgvData.Rows.Count > 0)
             {
+                mlist = mcscbll.GetModelList("Mcse_Number = '" + StrNumber.Replace("'", "''") + "'");
                 DateTime dt = DateTime.Now;
                 string update = LoginUserModel.User_EmployeeID;
                 List<CommandInfo> cmdList = new List<CommandInfo>();
@@ -473,9 +474,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             #region 修改
 
                             mcMODEL = mlist[j];
-                            // The list comes from the form's Shown handler, so the same objects
-                            // are changed in memory. The stored rows change only if the
-                            // transaction commits.
+                            // The list is reloaded at the start of each payment, so the objects
+                            // changed in memory hold only this attempt's counts. The stored rows
+                            // change only if the transaction commits.
                             mcMODEL.Mcse_ServiceTotalCount = mcMODEL.Mcse_ServiceTotalCount + Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                             mcMODEL.Mcse_ServiceCount = mcMODEL.Mcse_ServiceCount + Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                             mcMODEL.Mcse_UpdateDateTime = dt;
@@ -667,7 +668,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             mcpslogMODEL.MPlg_ExistingPoints = mcpslogMODEL.MPlg_ExistingPoints + mcptsMODEL.Mcps_AvailablePoints;
                             mcpslogMODEL.MPlg_UsePoints = mcpslogMODEL.MPlg_ExistingPoints + pointValue;
                             mcptsMODEL.Mcps_TotalPoints = mcptsMODEL.Mcps_TotalPoints + pointValue;
-                            mcptsMODEL.Mcps_AvailablePoints = pointValue;
+                            mcptsMODEL.Mcps_AvailablePoints = mcptsMODEL.Mcps_AvailablePoints + pointValue;
                             mcptsMODEL.Mcps_UpdateDateTime = dt;
                             mcptsMODEL.Mcps_UpdateName = update;
                             cmdList.Add(mcptsbll.GetUpdateCommandInfo(mcptsMODEL, "ID", "=", "ID"));
