@@ -62,6 +62,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 MessageBoxCustom.Show("销售价不能空", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
+            decimal parsedPrice;
+            if (!decimal.TryParse(txtCostPrice.Text, out parsedPrice))
+            {
+                MessageBoxCustom.Show("成本价格式不正确", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
+            if (!decimal.TryParse(txtSalePrice.Text, out parsedPrice))
+            {
+                MessageBoxCustom.Show("销售价格式不正确", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
             #endregion
             // One timestamp is used for both the generated number and the create or update time,
             // so they agree.
@@ -78,7 +89,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 modelset.Msc_MemberServiceNumber = number;
                 modelset.Msc_MemberServiceContent = txtName.Text.Trim();
                 modelset.Msc_Type = "";
-                // This runs after the empty check. The text is parsed as entered.
+                // This runs after the empty and format checks. The text is parsed as entered.
                 modelset.Msc_CostPrice = Convert.ToDecimal(txtCostPrice.Text);
                 modelset.Msc_SalePrice = Convert.ToDecimal(txtSalePrice.Text);
                 modelset.Msc_Status = cmbStatus.Text;
