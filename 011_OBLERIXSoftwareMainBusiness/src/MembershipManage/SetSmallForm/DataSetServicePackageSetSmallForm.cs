@@ -33,8 +33,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         public bool IsSave = false;
 
         /// <summary>
-        /// Cache of every category row, filled by the first tree build and reused for each later
-        /// child lookup.
+        /// Cache of every category row, filled at the start of each tree build and reused for each
+        /// child lookup in it.
         /// </summary>
         DataTable ustbl = new DataTable();
 
@@ -120,8 +120,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             TreeNode tNode;
             if (ClassCode != "")
             {
-                // The full category table loads only while the cache is empty, so categories added
-                // after that are not seen by this form.
+                // The full category table loads only while the cache is empty; it is emptied again
+                // before each rebuild so edited categories are seen.
                 if (!(ustbl.Rows.Count > 0))
                 {
                     ustbl = scbll.GetAllList("ID desc").Tables[0];
@@ -241,6 +241,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 // Old nodes are cleared before rebuilding, otherwise every return from the
                 // settings dialog would add the categories again.
                 cmbtreevClass.Nodes.Clear();
+                ustbl = new DataTable();
 
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
@@ -268,7 +269,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 return;
             }
 
-            if (this.txtPrice.Text.Trim() == "")
+            decimal tempPrice;
+            if (!decimal.TryParse(this.txtPrice.Text.Trim(), out tempPrice))
             {
                 MessageBoxCustom.Show("套系价格不能空");
 
@@ -336,8 +338,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 Mcpsmodel = new Model_ErpMemberCardServicePackageSet();
 
-                // The category code comes from the tree combo's Tag, set when a package row was
-                // double-clicked.
+                // The category code comes from the tree combo's Tag, set when a category is picked
+                // in the tree or a package row was double-clicked.
                 Mcpsmodel.MscPs_PackageClass = this.cmbtreevClass.Tag.ToString().Trim();
                 Mcpsmodel.MscPs_PackageClassName = this.cmbtreevClass.Text.Trim();
 
@@ -465,6 +467,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             this.txtRemark.Text = "";
             this.cmbStatus.Text = "";
             this.cmbtreevClass.Text = "";
+            this.cmbtreevClass.Tag = null;
             StrID = 0;
         }
 
