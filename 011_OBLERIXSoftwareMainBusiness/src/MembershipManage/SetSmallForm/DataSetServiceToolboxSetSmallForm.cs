@@ -80,7 +80,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         protected override void dgvData_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // Double-clicking a row adds that service unless its name is already chosen.
-            if (this.dgvData.CurrentRow.Index != -1 && this.dgvData.CurrentCell.ColumnIndex != -1)
+            if (this.dgvData.CurrentRow != null && this.dgvData.CurrentRow.Index != -1 && this.dgvData.CurrentCell.ColumnIndex != -1)
             {
                 if (this.dgvData.Rows.Count > 0)
                 {
