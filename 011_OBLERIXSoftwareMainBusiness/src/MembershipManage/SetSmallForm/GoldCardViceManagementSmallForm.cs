@@ -203,6 +203,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         /// <param name="e"></param>
         protected override void dgvData_SelectionChanged(object sender, EventArgs e)
         {
+            if (dgvData.CurrentRow == null) return;
             switch (dgvData.CurrentRow.Cells["副卡类型"].Value.ToString().Trim())
             {
                 case "积分副卡":
@@ -463,9 +464,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 if (dgvData.CurrentRow.Index >= 0)
                 {
-                    if (Convert.ToDecimal(txtAmount.Text.Trim()) <= 0)
+                    if (Convert.ToDecimal(dgvData.CurrentRow.Cells["金额"].Value) <= 0)
                     {
-                        MessageBoxCustom.Show("主卡金额为0", "提示消息!", MessageBoxButtons.OK, null);
+                        MessageBoxCustom.Show("副卡金额为0", "提示消息!", MessageBoxButtons.OK, null);
                         return;
                     }
                 }
@@ -641,7 +642,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         superForm.ShowDialog();
                         if (superForm.Pwd != "" && superForm.IsSaveed)
                         {
-                            if (model.Mvc_ViceTraderPassword.Trim() != superForm.Pwd)
+                            // Pwd is already the MD5 of what was typed. Opening the card stores that MD5,
+                            // while a password set below stores the MD5 of Pwd, so both are accepted.
+                            if (model.Mvc_ViceTraderPassword.Trim() != superForm.Pwd && model.Mvc_ViceTraderPassword.Trim() != Command_MD5.md5(superForm.Pwd))
                             {
                                 MessageBoxCustom.Show("原密码输入错误", "提示消息!", MessageBoxButtons.OK, null);
                             }
