@@ -70,7 +70,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 dr1.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
-                drc.Value = dr[0]["Msc_SalePrice"].ToString().Trim();
+                drc.Value = dr.Length > 0 ? dr[0]["Msc_SalePrice"].ToString().Trim() : "";
                 dr1.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
