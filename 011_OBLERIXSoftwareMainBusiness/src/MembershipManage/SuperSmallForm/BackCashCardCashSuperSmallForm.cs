@@ -87,7 +87,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
         /// </summary>
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            if (this.txtCashAmount.Text.Trim() == "")
+            decimal cashInput;
+            if (this.txtCashAmount.Text.Trim() == "" || !decimal.TryParse(this.txtCashAmount.Text, out cashInput))
             {
                 MessageBoxCustom.Show("请输入提现金额！", "提示消息!", MessageBoxButtons.OK);
                 return;
@@ -123,6 +124,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             decimal Mctc_CashAmount = Convert.ToDecimal(txtCashAmount.Text);//提现金额
             List<CommandInfo> cmdList = new List<CommandInfo>();
             //会员返现卡返现金额更新
+            model = mcbcbll.GetModel("Mcbc_Number", StrNumber);//reloaded on each save, so a failed save does not add the amount twice
             model.Mcbc_AlreadyWithdrawCash = model.Mcbc_AlreadyWithdrawCash + Mctc_CashAmount;//已提现金额加上要提现的金额
             model.Mcbc_UpdateDateTime = dtime;
             model.Mcbc_UpdateName = userID;

@@ -243,7 +243,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
         protected override void btnOK_Click(object sender, EventArgs e)
         {
             // 判断确认金额是否为空
-            if (txtConfirmAmount.Text.Trim() == "")
+            decimal confirmAmount;
+            if (txtConfirmAmount.Text.Trim() == "" || !decimal.TryParse(txtConfirmAmount.Text, out confirmAmount))
             {
                 MessageBoxCustom.Show("确认金额不能为空", "提示消息!", MessageBoxButtons.OK, null);
                 return;
