@@ -100,35 +100,35 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             this.dgvData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvData.ColumnHeadersHeight = 24;
 
-            DataGridViewColumn dgc = new DataGridViewColumn();
+            DataGridViewColumn dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "序号";
             dgc.Name = "序号";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "比例";
             dgc.Name = "比例";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "是否已消费";
             dgc.Name = "是否已消费";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "消费订单";
             dgc.Name = "消费订单";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "消费日期";
             dgc.Name = "消费日期";
             dgc.ReadOnly = true;
@@ -182,35 +182,35 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             this.dgvData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvData.ColumnHeadersHeight = 24;
 
-            DataGridViewColumn dgc = new DataGridViewColumn();
+            DataGridViewColumn dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "序号";
             dgc.Name = "序号";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "套系金额";
             dgc.Name = "套系金额";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "提现金额";
             dgc.Name = "提现金额";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "提现日期";
             dgc.Name = "提现日期";
             dgc.ReadOnly = true;
             dgc.Width = 120;
             dgvData.Columns.Add(dgc);
 
-            dgc = new DataGridViewColumn();
+            dgc = new DataGridViewTextBoxColumn();
             dgc.HeaderText = "经手人";
             dgc.Name = "经手人";
             dgc.ReadOnly = true;
