@@ -57,10 +57,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     // string.
                     string queryValue = ("" + checkValue.Value).Replace("'", "''");
 
-                    // The picked customer number is matched with LIKE on number, name and the
-                    // name's f_GetPy value, so several rows can match; only the first row fills
-                    // the details below.
-                    DataTable dt = new BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Sex,Cus_Telephone,Cus_Birthday,Cus_QQ,Cus_Address,Cus_MicroSignal", " Cus_CustomerNumber like '%" + queryValue + "%' or Cus_Name like '%" + queryValue + "%' or [dbo].[f_GetPy](Cus_Name) like '%" + queryValue + "%'").Tables[0];
+                    // The picked customer number is matched exactly on the customer number; the
+                    // first row fills the details below.
+                    DataTable dt = new BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Sex,Cus_Telephone,Cus_Birthday,Cus_QQ,Cus_Address,Cus_MicroSignal", " Cus_CustomerNumber = '" + queryValue + "'").Tables[0];
 
                     if (dt.Rows.Count > 0)
                     {
@@ -151,9 +150,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 
         protected override void txtTextQuery_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
+            if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && lstTextQuery.Items.Count > 0)
             {
-                // Up or Down selects the first entry, which throws if the list is empty.
+                // Up or Down selects the first entry when the list has any.
                 lstTextQuery.SelectedIndex = 0;
                 lstTextQuery.Focus();
             }
