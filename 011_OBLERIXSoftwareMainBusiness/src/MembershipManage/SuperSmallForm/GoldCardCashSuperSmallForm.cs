@@ -75,9 +75,15 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 }
                 else
                 {
-                    // Only the withdrawal is checked against the withdrawable amount; the
-                    // write-off is not included in this check.
-                    if (Convert.ToDecimal(txtCashAmount.Text.Trim()) > Convert.ToDecimal(txtDesirableCash.Text.Trim()))
+                    if (txtTouchAccount.Text.Trim() != "" && !Command_Validate.IsNumeric(txtTouchAccount.Text.Trim()))
+                    {
+                        MessageBoxCustom.Show("摸帐金额输入错误，摸帐金额只能输入整数或小数", "提示消息!", MessageBoxButtons.OK);
+                        txtTouchAccount.Text = "";
+                        return;
+                    }
+                    // The withdrawal plus any write-off is checked against the withdrawable amount.
+                    decimal touchAmount = txtTouchAccount.Text.Trim() == "" ? 0 : Convert.ToDecimal(txtTouchAccount.Text.Trim());
+                    if (Convert.ToDecimal(txtCashAmount.Text.Trim()) + touchAmount > Convert.ToDecimal(txtDesirableCash.Text.Trim()))
                     {
                         MessageBoxCustom.Show("可取现金额不足", "提示消息!", MessageBoxButtons.OK);
                         return;
@@ -187,7 +193,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
         }
 
         /// <summary>
-        /// Same key filter as the cash field; the write-off value is not checked with IsNumeric
+        /// Same key filter as the cash field; the write-off value is checked with IsNumeric
         /// before it is parsed on save.
         /// </summary>
         protected override void txtTouchAccount_KeyPress(object sender, KeyPressEventArgs e)
