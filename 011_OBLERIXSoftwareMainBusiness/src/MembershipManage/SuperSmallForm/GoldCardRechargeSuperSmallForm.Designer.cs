@@ -245,6 +245,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             {
                 MessageBoxCustom.Show("请选择支付方式", "提示消息!", MessageBoxButtons.OK, null);
             }
+            else if (txtFeedbackAmount.Visible && (txtFeedbackAmount.Text.Trim() == "" || !Command_Validate.IsNumeric(txtFeedbackAmount.Text.Trim())))
+            {
+                MessageBoxCustom.Show("赠送金额格式错，金额只能输入小数或整数", "提示消息!", MessageBoxButtons.OK, null);
+            }
             else
             {
                 DateTime CurrentTime = DateTime.Now;//获取当前时间
@@ -485,6 +489,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
         }
         private void DiscountOrDonate()
         {
+            decimal inputAmount;
+            if (!decimal.TryParse(cmbRechargeAmount.Text, out inputAmount))
+            {
+                return;
+            }
             if (tblDonate.Rows.Count > 0)
             {
                 DataRow[] row1 = tblDonate.Select("Mcrds_RechargeTypeNumber = '" + ((ListItem)cmbRechargeCategory.SelectedItem).Value + "' and Mcrds_NeedAmount <='" + Convert.ToDecimal(cmbRechargeAmount.Text) + "' and Mcrds_NeedAmountEnd >= '" + Convert.ToDecimal(cmbRechargeAmount.Text) + "'", "Mcrds_NeedAmount Desc");
@@ -492,7 +501,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 {
                     row1 = tblDonate.Select("Mcrds_RechargeTypeNumber = '" + ((ListItem)cmbRechargeCategory.SelectedItem).Value + "' and Mcrds_NeedAmountEnd <= '" + Convert.ToDecimal(cmbRechargeAmount.Text) + "'", "Mcrds_NeedAmount Desc");
                 }
-                if (Convert.ToDecimal(row1[0]["Mcrds_DonateAmount"]) > 0)
+                if (row1.Length > 0 && Convert.ToDecimal(row1[0]["Mcrds_DonateAmount"]) > 0)
                 {
                     txtFeedbackAmount.Text = Convert.ToDecimal(row1[0]["Mcrds_DonateAmount"]).ToString("0.00");
                     labelEx5.Visible = true;
@@ -503,7 +512,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     labelEx5.Visible = false;
                     txtFeedbackAmount.Visible = false;
                 }
-                if (Convert.ToDecimal(row1[0]["Mcrds_DonateDiscount"]) > 0)
+                if (row1.Length > 0 && Convert.ToDecimal(row1[0]["Mcrds_DonateDiscount"]) > 0)
                 {
                     txtDiscount.Text = Convert.ToDecimal(row1[0]["Mcrds_DonateDiscount"]).ToString("0.00");
                     labelEx3.Visible = true;
@@ -579,7 +588,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                                 DataRow[] drGrade = tblGrade.Select("Mcgs_GradeName = '" + txtMemberCardType.Text.Trim() + "'");
                                 if (drGrade.Length > 0)
                                 {
-                                    if (Convert.ToDecimal(drGrade[0]["Mcgs_GradeName"]) < Convert.ToDecimal(drGrade1[0]["Mcgs_GradeName"]))
+                                    if (Convert.ToDecimal(drGrade[0]["Mcgs_AmountStart"]) < Convert.ToDecimal(drGrade1[0]["Mcgs_AmountStart"]))
                                     {
                                         StrGrade = drGrade1[0]["Mcgs_GradeName"].ToString();
                                     }
