@@ -67,8 +67,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         txtCashAmount.Text = "";
                         return;
                     }
+                    if (Convert.ToDecimal(txtCashAmount.Text.Trim()) <= 0)
+                    {
+                        MessageBoxCustom.Show("取现金额必须大于0", "提示消息!", MessageBoxButtons.OK);
+                        return;
+                    }
                     // Taking exactly the full balance is allowed; only more than the balance is
-                    // rejected. Zero or negative amounts are not rejected here.
+                    // rejected. Zero or negative amounts are rejected above.
                     if (Convert.ToDecimal(txtCardViceAmount.Text.Trim()) < Convert.ToDecimal(txtCashAmount.Text.Trim()))
                     {
                         MessageBoxCustom.Show("副卡金额不足", "提示消息!", MessageBoxButtons.OK);
