@@ -57,6 +57,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("充值金额输入格式错误", "提示消息!", MessageBoxButtons.OK);
                     return;
                 }
+                if (Convert.ToDecimal(txtRechargeAmount.Text.Trim()) <= 0)
+                {
+                    MessageBoxCustom.Show("充值金额必须大于0", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
                 // Compares against the main card balance passed in as CardAmount, which must be
                 // numeric or this throws. Equal amounts pass, so the main card can be emptied.
                 if (Convert.ToDecimal(txtCardAmount.Text.Trim()) < Convert.ToDecimal(txtRechargeAmount.Text.Trim()))
