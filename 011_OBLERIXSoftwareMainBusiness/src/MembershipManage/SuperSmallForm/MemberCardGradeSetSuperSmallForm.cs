@@ -73,7 +73,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             if (Convert.ToString(e.KeyChar) == ".")
             {
                 // Allows at most one decimal point. Pasted text bypasses this filter, so the
-                // conversion on save can still fail.
+                // save checks the format again.
                 if (!(txtGradeDiscount.Text.Trim().IndexOf('.') == -1))
                 {
                     e.Handled = true;
@@ -140,6 +140,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             if (txtGradePoints.Text.Trim() == "")
             {
                 MessageBoxCustom.Show("等级积分不能为空", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
+            decimal decCheck;
+            int intCheck;
+            if (!decimal.TryParse(txtGradeAmount.Text, out decCheck) || !int.TryParse(txtGradePoints.Text, out intCheck) || !decimal.TryParse(txtGradeDiscount.Text, out decCheck))
+            {
+                MessageBoxCustom.Show("等级金额、积分或折扣格式不正确", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
 
