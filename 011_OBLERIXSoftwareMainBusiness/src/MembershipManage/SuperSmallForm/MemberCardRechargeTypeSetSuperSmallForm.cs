@@ -184,6 +184,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         // back in that form.
                         dtpStart.DateValue = dgvData.CurrentRow.Cells["Column3"].Value.ToString().Trim();
                     }
+                    else
+                    {
+                        // The start picker has no check box to show an empty date, so it goes back
+                        // to today's date as on a fresh form rather than keeping the last record's.
+                        dtpStart.Value = DateTime.Now;
+                    }
                     // 结束日期
                     if (dgvData.CurrentRow.Cells["Column4"].Value.ToString().Trim() != "")
                     {
