@@ -81,9 +81,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             DataTable dt = mcbcbll.GetList("Mcbc_Number = '" + (StrNumber ?? "").Replace("'", "''") + "'", "ID desc").Tables[0];
             // An existing cashback record with a positive package amount fixes the amount, stage
             // count and rates, so they are shown read-only and the package picker is hidden.
-            if (dt.Rows.Count > 0)//已经开过了
+            if (dt.Rows.Count > 0 && Convert.ToDecimal(dt.Rows[0]["Mcbc_PackagesMoney"]) > 0)//已经开过了，为购买套系
             {
-                if (Convert.ToDecimal(dt.Rows[0]["Mcbc_PackagesMoney"]) > 0)//为购买套系
                 {
                     txtPackagesNumber.Text = dt.Rows[0]["Mcbc_CashBackNumber"].ToString().Trim();
                     txtPackagesAmount.Text = dt.Rows[0]["Mcbc_PackagesMoney"].ToString().Trim();
@@ -96,7 +95,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             else
             {
 
-                // A new setup takes its defaults from the Proportion setting in the form
+                // A new or unpriced setup takes its defaults from the Proportion setting in the form
                 // "count|rate,rate,...", for example "3|0.1,0.2,0.3" gives three stages.
                 dt = sbll.GetSystemConfigureCustom("Sconfig_Value", "Sconfig_Code = 'Proportion' ").Tables[0];
                 if (dt.Rows.Count > 0)
@@ -217,6 +216,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mmcvc.Mvc_ViceNumber = GetNewViceCardNumber(StrMcardNumber);
                 mmcvc.Mvc_Number = StrNumber;
                 mmcvc.Mvc_ViceCardNumber = txtviceCardNumber1.Text.Trim();
+                AddUsedViceCardNumber(dt, mmcvc.Mvc_ViceCardNumber);
                 mmcvc.Mvc_ViceCardType = "返现副卡";
                 mmcvc.Mvc_ViceMoney = 0;
                 mmcvc.Mvc_ViceTraderPassword = "";
@@ -239,6 +239,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mmcvc.Mvc_ViceNumber = GetNewViceCardNumber(StrMcardNumber);
                 mmcvc.Mvc_Number = StrNumber;
                 mmcvc.Mvc_ViceCardNumber = txtviceCardNumber2.Text.Trim();
+                AddUsedViceCardNumber(dt, mmcvc.Mvc_ViceCardNumber);
                 mmcvc.Mvc_ViceCardType = "返现副卡";
                 mmcvc.Mvc_ViceMoney = 0;
                 mmcvc.Mvc_ViceTraderPassword = "";
@@ -261,6 +262,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mmcvc.Mvc_ViceNumber = GetNewViceCardNumber(StrMcardNumber);
                 mmcvc.Mvc_Number = StrNumber;
                 mmcvc.Mvc_ViceCardNumber = txtviceCardNumber3.Text.Trim();
+                AddUsedViceCardNumber(dt, mmcvc.Mvc_ViceCardNumber);
                 mmcvc.Mvc_ViceCardType = "返现副卡";
                 mmcvc.Mvc_ViceMoney = 0;
                 mmcvc.Mvc_ViceTraderPassword = "";
@@ -283,6 +285,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mmcvc.Mvc_ViceNumber = GetNewViceCardNumber(StrMcardNumber);
                 mmcvc.Mvc_Number = StrNumber;
                 mmcvc.Mvc_ViceCardNumber = txtviceCardNumber4.Text.Trim();
+                AddUsedViceCardNumber(dt, mmcvc.Mvc_ViceCardNumber);
                 mmcvc.Mvc_ViceCardType = "返现副卡";
                 mmcvc.Mvc_ViceMoney = 0;
                 mmcvc.Mvc_ViceTraderPassword = "";
@@ -305,6 +308,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mmcvc.Mvc_ViceNumber = GetNewViceCardNumber(StrMcardNumber);
                 mmcvc.Mvc_Number = StrNumber;
                 mmcvc.Mvc_ViceCardNumber = txtviceCardNumber5.Text.Trim();
+                AddUsedViceCardNumber(dt, mmcvc.Mvc_ViceCardNumber);
                 mmcvc.Mvc_ViceCardType = "返现副卡";
                 mmcvc.Mvc_ViceMoney = 0;
                 mmcvc.Mvc_ViceTraderPassword = "";
@@ -337,13 +341,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 }
                 else if (mbackcash.Mcbc_PackagesMoney <= 0)
                 {
-                    mbackcash = new Model_ErpMemberCardBackCash();
+                    // The stored record is updated in place, so its ID and the amounts already
+                    // paid back and withdrawn stay as they are.
                     mbackcash.Mcbc_Number = StrNumber;
                     mbackcash.Mcbc_PackagesMoney = Convert.ToDecimal(txtPackagesAmount.Text);
                     mbackcash.Mcbc_CashBackNumber = Convert.ToInt32(txtPackagesNumber.Text);
                     mbackcash.Mcbc_CashBackProportion = BackCashProportion;
-                    mbackcash.Mcbc_AlreadyCashBack = 0;
-                    mbackcash.Mcbc_AlreadyWithdrawCash = 0;
                     mbackcash.Mcbc_UpdateDateTime = creattime;
                     mbackcash.Mcbc_UpdateName = userID;
                     cmdlist.Add(mcbcbll.GetUpdateCommandInfo(mbackcash, "ID", "=", "ID", null));
@@ -414,6 +417,15 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 StrMcNumber = "0" + StrMcNumber;
             }
             return "V" + StrMcNumber;
+        }
+        /// <summary>
+        /// 记录本次已使用的副卡号
+        /// </summary>
+        private void AddUsedViceCardNumber(DataTable dt, string number)
+        {
+            DataRow row = dt.NewRow();
+            row["Mvc_ViceCardNumber"] = number;
+            dt.Rows.Add(row);
         }
         /// <summary>
         /// 取消保存

@@ -113,6 +113,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 }
                 else
                 {
+                    for (int k = 0; k < i; k++)
+                    {
+                        if (dgvData.Rows[k].Cells["副卡号"].Value.ToString().Trim() == dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim())
+                        {
+                            MessageBoxCustom.Show("副卡号" + dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
+                            return;
+                        }
+                    }
                     if (mcvcbll.GetMemberViceCard("Mvc_ViceCardNumber", "Mvc_ViceCardNumber = '" + EscapeSqlValue(dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim()) + "' and Mvc_Status='1'", " ID asc").Tables[0].Rows.Count > 0)
                     {
                         MessageBoxCustom.Show("副卡号" + dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);

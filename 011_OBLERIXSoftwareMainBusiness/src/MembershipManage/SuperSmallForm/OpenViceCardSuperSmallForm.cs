@@ -104,6 +104,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("副卡号" + txtviceCardNumber1.Text.Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
                     return;
                 }
+                tbl.Rows.Add(txtviceCardNumber1.Text.Trim());
             }
             if (txtviceCardNumber2.Text.Trim() != "")
             {
@@ -124,6 +125,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("副卡号" + txtviceCardNumber2.Text.Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
                     return;
                 }
+                tbl.Rows.Add(txtviceCardNumber2.Text.Trim());
             }
             if (txtviceCardNumber3.Text.Trim() != "")
             {
@@ -144,6 +146,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("副卡号" + txtviceCardNumber3.Text.Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
                     return;
                 }
+                tbl.Rows.Add(txtviceCardNumber3.Text.Trim());
             }
             if (txtviceCardNumber4.Text.Trim() != "")
             {
@@ -164,6 +167,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("副卡号" + txtviceCardNumber4.Text.Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
                     return;
                 }
+                tbl.Rows.Add(txtviceCardNumber4.Text.Trim());
             }
             if (txtviceCardNumber5.Text.Trim() != "")
             {
@@ -184,6 +188,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     MessageBoxCustom.Show("副卡号" + txtviceCardNumber5.Text.Trim() + "已被其他人占用，并正在使用！\r\n请换个卡号！", "提示消息!", MessageBoxButtons.OK, null);
                     return;
                 }
+                tbl.Rows.Add(txtviceCardNumber5.Text.Trim());
             }
             if (cmds.Count > 0)
             {
