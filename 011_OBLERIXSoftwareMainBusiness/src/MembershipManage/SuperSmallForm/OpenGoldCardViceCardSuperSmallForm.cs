@@ -209,6 +209,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         mcacl.Mcacl_OriginalAmount = Amount;
                         UtilAmount = Amount - Convert.ToDecimal(dgvData.Rows[i].Cells["金额"].Value);
                         mcacl.Mcacl_ExistingAmount = UtilAmount;
+                        Amount = UtilAmount;
                         mcacl.Mcacl_UseAmount = Convert.ToDecimal(dgvData.Rows[i].Cells["金额"].Value);
                         mcacl.Mcacl_GiveAmount = 0;
                         mcacl.Mcacl_Remark = "主卡" + txtMainCardNumber.Text.Trim() + "发放副卡" + dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim() + "成功，并为副卡充值" + dgvData.Rows[i].Cells["金额"].Value.ToString().Trim() + "元";
