@@ -96,6 +96,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 MessageBoxCustom.Show("请输入卡号", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
+            int points;
+            if (!int.TryParse(this.txtPoints.Text.Trim(), out points))
+            {
+                MessageBoxCustom.Show("请输入积分", "提示消息!", MessageBoxButtons.OK);
+                return;
+            }
 
             DateTime udt = System.DateTime.Now;
             String UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
@@ -158,7 +164,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 
             //更改积分的信息
             mcpinfo.Mcps_AvailablePoints = mcpinfo.Mcps_AvailablePoints + Convert.ToInt32(this.txtPoints.Text.Trim());
-            // Convert.ToInt32 throws on an empty or non-numeric points box; nothing has been
+            // The points box was checked as a whole number above; nothing has been
             // written yet at that point, because all changes are only queued.
             mcpinfo.Mcps_TotalPoints = mcpinfo.Mcps_TotalPoints + Convert.ToInt32(this.txtPoints.Text.Trim());
             mcpinfo.Mcps_UpdateDateTime = udt;
@@ -225,8 +231,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     // The customer number is matched with LIKE, so an order whose customer list
                     // merely contains this number is returned too.
                     DataTable tbl_Order = orbll.GetListOrders("Ord_DividedShop,Ord_SeriesPrice,Ord_Number,CASE [Ord_SinceOrderNumber] WHEN '' THEN Ord_Number ELSE Ord_SinceOrderNumber END AS 订单号,dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 2, 1) AS 女宾姓名,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,dbo.tb_ErpOrder.Ord_SeriesName AS 套系名称,dbo.fn_GetUserName(dbo.tb_ErpOrder.Ord_Number) AS 接单人", "Ord_CustomerListID like'%" + SqlLiteral(((DoorCityProcess.ListItem)lstTextQuery.SelectedItem).Value) + "%'", "Ord_Number DESC").Tables[0];
-                    // With several orders the user picks one; the requery for the picked order
-                    // omits Ord_SeriesPrice, so that column is then absent when read below.
+                    // With several orders the user picks one; the picked order is then queried
+                    // again with the same columns.
                     if (tbl_Order.Rows.Count > 1)
                     {
                         //隐藏客户选择列表
@@ -240,7 +246,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         }
                         else
                         {
-                            tbl_Order = orbll.GetListOrders("Ord_DividedShop,Ord_Number,CASE [Ord_SinceOrderNumber] WHEN '' THEN Ord_Number ELSE Ord_SinceOrderNumber END AS 订单号,dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 2, 1) AS 女宾姓名,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,dbo.tb_ErpOrder.Ord_SeriesName AS 套系名称,dbo.fn_GetUserName(dbo.tb_ErpOrder.Ord_Number) AS 接单人", "Ord_Number = '" + SqlLiteral(fom.OutOrdNumber) + "'", "Ord_Number DESC").Tables[0];
+                            tbl_Order = orbll.GetListOrders("Ord_DividedShop,Ord_SeriesPrice,Ord_Number,CASE [Ord_SinceOrderNumber] WHEN '' THEN Ord_Number ELSE Ord_SinceOrderNumber END AS 订单号,dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 2, 1) AS 女宾姓名,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,dbo.tb_ErpOrder.Ord_SeriesName AS 套系名称,dbo.fn_GetUserName(dbo.tb_ErpOrder.Ord_Number) AS 接单人", "Ord_Number = '" + SqlLiteral(fom.OutOrdNumber) + "'", "Ord_Number DESC").Tables[0];
                         }
                     }
 
@@ -310,6 +316,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         this.txtOrderNumber.Text = "";
                         this.txtOrdersPerson.Text = "";
                         this.txtPackagesName.Text = "";
+                        StrOrdNumber = "";
                     }
                 }
                 if (lstTextQuery.SelectedItem != null)
@@ -426,8 +433,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
         {
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
             {
-                // Assumes the list has items; on an empty list setting index 0 throws.
-                lstTextQuery.SelectedIndex = 0;
+                // Selects the first item when the list has any.
+                if (lstTextQuery.Items.Count > 0)
+                    lstTextQuery.SelectedIndex = 0;
                 lstTextQuery.Focus();
             }
         }
