@@ -61,14 +61,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             }
             DataTable temptablePrime;
             // A new number in use by an active main card or active sub-card is refused.
-            temptablePrime = mcbll.GetList("Mc_Number='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mc_Status='1'", "ID desc").Tables[0];
+            temptablePrime = mcbll.GetList("Mc_CradNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mc_Status='1'", "ID desc").Tables[0];
             if (temptablePrime.Rows.Count > 0)
             {
                 MessageBoxCustom.Show("此卡有在使用，请核对后再保存", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
 
-            temptablePrime = mcvcbll.GetList("Mvc_Number='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mvc_Status='1'", "ID desc").Tables[0];
+            temptablePrime = mcvcbll.GetList("Mvc_ViceCardNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mvc_Status='1'", "ID desc").Tables[0];
             if (temptablePrime.Rows.Count > 0)
             {
                 MessageBoxCustom.Show("此卡有在使用，请核对后再保存", "提示消息!", MessageBoxButtons.OK);
