@@ -145,7 +145,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 // writes nothing back to the grid.
                 if (txtCount.Tag.ToString().Trim() == "A")
                 {
-                    dgvData.CurrentRow.Cells["Column3"].Value = txtCount.Text.Trim();
+                    dgvData.CurrentRow.Cells["Column3"].Value = txtCount.Text.Trim() == "" ? cellValue.ToString() : txtCount.Text.Trim();
                     // The row tag "1" marks the row as edited by hand.
                     dgvData.CurrentRow.Tag = "1";
                 }
@@ -215,11 +215,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     {
                         mcscmodel = mcsclist[j];
 
+                        if (Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) > mcscmodel.Mcse_ServiceCount)
+                        {
+                            MessageBoxCustom.Show(dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim() + "剩余可使用次数不足", "提示消息!", MessageBoxButtons.OK);
+                            return;
+                        }
+
                         //消费记录处理
                         strConsumerRecord += "使用" + dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim() + Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) + "次，剩余可使用次数" + (mcscmodel.Mcse_ServiceCount - Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value)) + "次；";
 
-                        // Nothing checks that the count is positive or no larger than the
-                        // remaining uses, so the stored remainder can go negative.
+                        // Nothing checks that the count is positive; counts above the
+                        // remaining uses are refused above.
                         mcscmodel.Mcse_ServiceCount = mcscmodel.Mcse_ServiceCount - Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                         mcscmodel.Mcse_UpdateDateTime = dateTimeNow;
                         mcscmodel.Mcse_UpdateName = strLoginName;
