@@ -347,9 +347,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         {
                             cplModel.MPlg_OriginalPoints = cpModel.Mcps_AvailablePoints;
                             cplModel.MPlg_ExistingPoints = cplModel.MPlg_ExistingPoints + cpModel.Mcps_AvailablePoints;
-                            // This adds the new points a second time on top of the existing total
-                            // already held in ExistingPoints.
-                            cplModel.MPlg_UsePoints = cplModel.MPlg_ExistingPoints + decPoints;
+                            // The log records only the points added by this payment.
+                            cplModel.MPlg_UsePoints = decPoints;
 
                             cpModel.Mcps_TotalPoints = cpModel.Mcps_TotalPoints + decPoints;
                             cpModel.Mcps_AvailablePoints = cpModel.Mcps_AvailablePoints + decPoints;
@@ -377,6 +376,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         // If payment is cancelled, nothing is saved and the dialog stays open.
                         return;
                     }
+            }
 
                 if (commandInfo.Count > 0)
                 {
@@ -398,7 +398,6 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         MessageBoxCustom.Show(@"充值失败", "提示消息!", MessageBoxButtons.OK);
                     }
                 }
-            }
         }
       
         /// <summary>
