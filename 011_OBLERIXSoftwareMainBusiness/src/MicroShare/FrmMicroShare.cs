@@ -411,6 +411,11 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 }, null, 500);
                 //创建
                 string[] pp = UpLoadName.Split('|');
+                if (Array.IndexOf(pp, "") < pp.Length - 1)
+                {
+                    MessageBoxCustom.Show("图片上传失败！", "提示消息!", MessageBoxButtons.OK);
+                    return;
+                }
                 FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=add";
                 string Title = this.txtAlbumTitle.Text.Trim();//标题
                 string Customer_Name = this.txtCustomerName.Text.Trim();//客户姓名
