@@ -378,6 +378,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
         protected override void btnSave_Click(object sender, EventArgs e)
         {
             var item = (ListItem)this.cmbQueryText.SelectedItem;
+            if (item == null) return;
             var key = item.Key;
             var strValue = item.Value;
 
@@ -481,7 +482,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     #region 删除之前的报表背景图
                     // Removes the previously stored background file before the new one is copied
                     // in. A failed delete is ignored, so the save still goes ahead.
-                    if (System.IO.File.Exists(ds.Tables[0].Rows[0]["Rmd_PhotoPath"].ToString().Trim()))
+                    if (System.IO.File.Exists(ds.Tables[0].Rows[0]["Rmd_PhotoPath"].ToString().Trim()) && File.Exists(PicturePath))
                     {
                         FileInfo f = new FileInfo(ds.Tables[0].Rows[0]["Rmd_PhotoPath"].ToString().Trim());
 
@@ -656,6 +657,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 if (htData_Pitch.ContainsKey(this.pulb.Name) == false)
                 {
                     ws.OldSpacing = 0;
+                    htData_Pitch[this.pulb.Name] = 0;
                 }
                 else
                 {
@@ -664,7 +666,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 ws.ShowDialog();
 
-                // The new spacing is stored and applied only to labels that already have a pitch
+                // The new spacing is stored and applied to the label, which now always has a pitch
                 // entry.
                 if (htData_Pitch.ContainsKey(this.pulb.Name))
                 {
@@ -686,6 +688,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             {
                 DateSetSuperSmallForm ds = new DateSetSuperSmallForm();
                 ds.ShowDialog();
+                if (!string.IsNullOrEmpty(ds.SetDateTime))
+                {
+                    htData_Date[this.pulb.Name] = ds.SetDateTime;
+                }
 
                 try
                 {
@@ -795,8 +801,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 tsItem.Name = "ModelSet";
                 contxtMenu.Items.Add(tsItem);
 
-                // Resets the running counter used in new label names.
-                lbAddCount = 0;
+                // Resets the running counter used in new label names when the panel holds no labels.
+                if (this.panlModel.Controls.Count == 0) lbAddCount = 0;
             }
         }
 
