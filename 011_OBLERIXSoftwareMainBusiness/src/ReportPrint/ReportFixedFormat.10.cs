@@ -417,6 +417,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         // Products flagged IsEndorBook get no row on this sheet.
                         if (Ord.IsEndorBook)
                         {
+                            productIndex++;
                             continue;
                         }
                         int RowHeight = 0;
@@ -494,7 +495,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             hearerLabelSize = g.MeasureString(row30BornLabelxcxc, Header_Info);
                             hearerH = Convert.ToInt32(hearerLabelSize.Height);
                             hearerW = Convert.ToInt32(hearerLabelSize.Width);
-                            RowHeight = row30BornLabelRowH;
+                            RowHeight = Math.Max(row30BornLabelRowH, row30BornLabelRowH2);
                         }
                         #endregion
                         // hearerH is the line height of the last text measured. Example: a 40 px
@@ -502,6 +503,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         // row is 154 px tall.
                         int hearH = hearerH * RowHeight + hearerH / 2;
                         int totleH = hearH + spacing14;
+                        if (rowHeightTotal > 0 && rowEOpTop + totleH > resultBitmap.Height)
+                        {
+                            isDuoFen = true;
+                            indexZhiDingValue++;
+                            break;
+                        }
                         rowHeightTotal += totleH;
                         Rectangle row31HourForEachLabel = new Rectangle(third, rowEOpTop, tabletotalWidth127mm, totleH);
                         g.DrawRectangle(p, row31HourForEachLabel);
@@ -550,8 +557,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         resultImageRowTop = rowEOpTop;
                         productIndex++;
 
-                        // The page is checked only after a row is drawn, so the last row may
-                        // extend past PageHeight. That is why the limits sit well above the 2917
+                        // PageHeight is checked after a row is drawn, so the last row may extend
+                        // past PageHeight; a row that would pass the bitmap bottom is moved to the
+                        // next page before drawing. That is why the limits sit well above the 2917
                         // px bitmap height.
                         if (resultImageRowTop >= PageHeight)
                         {
@@ -563,7 +571,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                     // Only full pages are stored here. The page holding the last rows stays open
                     // in resultBitmap for the blocks that follow.
-                    if (isDuoFen)
+                    if (isDuoFen && productIndex < passList.Count)
                     {
                         imglist.Add(resultBitmap);
                     }
@@ -612,10 +620,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Point resultPoint = new Point(resultRectangle.X + SceneNumber, resultRectangle.Y);
                 Point resultPoint2 = new Point(resultRectangle.X + SceneNumber, resultRectangle.Y + resultRectangle.Height);
                 g.DrawLine(p, resultPoint, resultPoint2);
-                // The value width is SceneNumber's label width minus SceneNumber, which is 0 here.
-                // Its layout rectangle therefore gives DrawString no width limit, and the text
-                // runs on one line to the right.
-                Rectangle resutlValueRectangle = new Rectangle(resultPoint.X + x_Between_20, resultPoint.Y + spacing14, resultLabelRectangle.Width - SceneNumber, resultLabelRectangle.Height);
+                // The value takes the rest of the row to the right of the divider, so DrawString
+                // wraps the text within the frame.
+                Rectangle resutlValueRectangle = new Rectangle(resultPoint.X + x_Between_20, resultPoint.Y + spacing14, tabletotalWidth127mm - SceneNumber - x_Between_20 * 2, resultLabelRectangle.Height);
                 g.DrawString(CustomerRequest, Header_Info, b, resutlValueRectangle);
 
                 resultImageRowTop += resultRectangle.Height;
