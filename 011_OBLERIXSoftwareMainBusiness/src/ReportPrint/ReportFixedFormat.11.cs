@@ -646,7 +646,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Rhidth = Rhidth - 100 * Pscale;
             }
             Rectangle rectCell_1_8_1_1 = new Rectangle(rectCell_1_8_1.X, rectCell_1_8_1.Y + 50 * Pscale, Convert.ToInt32(Rwedith), Rhidth);
-            Pgra.DrawString(strShowNumber, font_Remark, Pbru, rectCell_1_8_1_1);
+            Pgra.DrawString(strShowNumber.Replace("‖", "\r\n"), font_Remark, Pbru, rectCell_1_8_1_1);
 
             //选片信息
             Rectangle rectRow_1_9 = new Rectangle(rectRow_1_7_4.X, rectRow_1_7_4.Y + rectRow_1_7_4.Height, imgRec.Width, rowHeight);
