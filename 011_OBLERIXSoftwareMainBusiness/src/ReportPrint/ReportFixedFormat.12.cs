@@ -625,7 +625,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // 40 pixels are taken at the top for the heading and 80 pixels off the height, so the
             // text ends 40 pixels above the box bottom.
             Rectangle rectNoticeText2 = new Rectangle(rectNoticeText1.X, rectNoticeText1.Y + 40 * num, Convert.ToInt32(noticeWidth), rectNotice.Height - 80 * num);
-            po.DrawString(strShowNumber, fNoticeimgOne, z1, rectNoticeText2);
+            po.DrawString(dtComInfo.Rows[0]["Company_ReservationExplanation"].ToString().Trim(), fNoticeimgOne, z1, rectNoticeText2);
 
             //详细内容框四
             Rectangle rectFisrtRectDefaultFive = new Rectangle(rectFisrtRectDefaultFour.X, rectFisrtRectDefaultFour.Y + rectFisrtRectDefaultFour.Height, rectPsDest.Width, rectSecondHight);
