@@ -105,9 +105,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             #region 拍照明细表
 
             #region 数据处理
-            // The photo sheet is drawn first and always onto the initial bitmap, with its title at
-            // y = 0. Unlike the later sheets, it never checks currentHeight and never makes a new
-            // bitmap at the start of a page.
+            // The photo sheet is drawn first, starting on the initial bitmap, with its title at
+            // y = 0. Unlike the later sheets, it never checks currentHeight; each later page of it
+            // gets a new bitmap.
             if (dgvPat.Rows.Count > 0)
             {
                 //总行数
@@ -129,6 +129,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 for (int i = 0; i < pagecount; i++)
                 {
                     #region 画表头
+                    if (i > 0)
+                    {
+                        image = new Bitmap(2008 * xsd, 2917 * xsd);
+                        image.SetResolution(300f, 300f);
+                        g = Graphics.FromImage(image);
+                        g.PixelOffsetMode = PixelOffsetMode.HighQuality;
+                    }
                     //画表头
                     string tableTitle = dt.Rows[0]["Company_Name"].ToString().Trim() + "拍照明细表";
                     //画标题
@@ -449,10 +456,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                     #region 写制作人员
 
-                    // The page is closed only when the last row's bottom plus one title height
-                    // reaches 2900. A page that stops short stays open, and the next sheet is
-                    // drawn below it on the same bitmap.
-                    if ((currentHeight - 0 + headRect.Height) >= pageHeight)
+                    // The page is closed when the last row's bottom plus one title height
+                    // reaches 2900, or when rows are left for a later page. A sheet that ends
+                    // short stays open, and the next sheet is drawn below it on the same bitmap.
+                    if ((currentHeight - 0 + headRect.Height) >= pageHeight || rows < dgvPat.Rows.Count)
                     {
                         // Resetting to 0 is the signal for the next page or sheet to create a
                         // fresh bitmap.
@@ -616,6 +623,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             printEnd = true;
                             break;
                         }
+                        if (rowTop + tableContentHeight + headRect.Height > pageHeight)
+                        {
+                            break;
+                        }
 
                         //姓名电话
                         Rectangle customerRectangle = new Rectangle(customerRect.X, rowTop, tableWidth, tableContentHeight);
@@ -751,9 +762,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     #endregion
 
                     #region 写制作人员
+                    if (rows < dgvSelect.Rows.Count && i == pagecount - 1)
+                    {
+                        pagecount++;
+                    }
                     // The same close rule as the photo sheet applies: last row bottom plus title
                     // height against 2900.
-                    if ((currentHeight - 0 + headRect.Height) >= pageHeight)
+                    if ((currentHeight - 0 + headRect.Height) >= pageHeight || rows < dgvSelect.Rows.Count)
                     {
                         currentHeight = 0;
                         //画页码
@@ -895,6 +910,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             printEnd = true;
                             break;
                         }
+                        if (rowTop + tableContentHeight + headRect.Height > pageHeight)
+                        {
+                            break;
+                        }
 
                         //姓名电话
                         Rectangle customerRectangle = new Rectangle(customerRect.X, rowTop, tableWidth, tableContentHeight);
@@ -1021,7 +1040,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     #endregion
 
                     #region 写制作人员
-                    if ((currentHeight - 0 + headRect.Height) >= pageHeight)
+                    if (rows < dgvLook.Rows.Count && i == pagecount - 1)
+                    {
+                        pagecount++;
+                    }
+                    if ((currentHeight - 0 + headRect.Height) >= pageHeight || rows < dgvLook.Rows.Count)
                     {
                         currentHeight = 0;
                         //画页码
@@ -1172,6 +1195,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             printEnd = true;
                             break;
                         }
+                        if (rowTop + tableContentHeight + headRect.Height > pageHeight)
+                        {
+                            break;
+                        }
 
                         //字段1-4          
                         Rectangle shopnameRect = new Rectangle(customerRect.X, rowTop, customerRect.Width, tableContentHeight);
@@ -1300,9 +1327,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     #endregion
 
                     #region 写制作人员
+                    if (rows < dgvTake.Rows.Count && i == pagecount - 1)
+                    {
+                        pagecount++;
+                    }
                     // The page-close rule is shared with the other sheets, so a short pick-up
                     // sheet can share a page with the next sheet.
-                    if ((currentHeight - 0 + headRect.Height) >= pageHeight)
+                    if ((currentHeight - 0 + headRect.Height) >= pageHeight || rows < dgvTake.Rows.Count)
                     {
                         currentHeight = 0;
                         //画页码
@@ -1475,6 +1506,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             printEnd = true;
                             break;
                         }
+                        if (rowTop + tableContentHeight + headRect.Height > pageHeight)
+                        {
+                            break;
+                        }
 
                         //姓名
                         Rectangle shopnameRect = new Rectangle(customerRect.X, rowTop, customerRect.Width, tableContentHeight);
@@ -1572,9 +1607,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     #endregion
 
                     #region 写制作人员
+                    if (rows < dgvMarry.Rows.Count && i == pagecount - 1)
+                    {
+                        pagecount++;
+                    }
                     // The same close rule applies: last row bottom plus title height against 2900.
                     // A closed page is handed to imglist with its footer.
-                    if ((currentHeight - 0 + headRect.Height) >= pageHeight)
+                    if ((currentHeight - 0 + headRect.Height) >= pageHeight || rows < dgvMarry.Rows.Count)
                     {
                         currentHeight = 0;
                         //画页码
