@@ -49,9 +49,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 				}
 				else
 				{
-					// Rows[0] of this table is read below without a count check, so the order's
-					// customer number needs a matching customer row.
+					// Rows[0] of this table is read below, so an order whose customer number has
+					// no matching customer row shows a message and produces no page.
 					DataTable dataTable3 = new BLL_ErpCustomer().GetListCustomer("Cus_Name,Cus_Telephone,Cus_DayForMarriage,Cus_Address", "Cus_CustomerNumber = '" + dataTable2.Rows[0]["Dsro_CustomerNumber"].ToString().Replace("'", "''") + "'").Tables[0];
+					if (dataTable3.Rows.Count <= 0)
+					{
+						MessageBoxCustom.Show("订单" + objValue.ToString().Trim() + "的客户信息不存在", "提示消息!", MessageBoxButtons.OK, null);
+						return;
+					}
 					DataTable dataTable4 = new BLL_ErpDressSaleRentalDetail().GetList("Dsrd_Number = '" + objValue.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
 					// At 300 dpi this is about 6.69 x 9.72 inches (2008/300, 2917/300).
 					Bitmap bitmap = new Bitmap(2008 * num, 2917 * num);
@@ -246,7 +251,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 					}
 					else
 					{
-						num9 = num7;
+						num9 = Convert.ToInt32(sizeF.Height);
 						num10 = 420 * num;
 					}
 					num8 = Convert.ToInt32(sizeF.Width) + 5;
