@@ -78,6 +78,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             DataTable dtErpCustomer = bllErpCustomer.GetListCustomer("Cus_Name,Cus_Telephone,Cus_DayForMarriage,Cus_Address",
                "Cus_CustomerNumber = '" + dtErpDressSaleRentalOrder.Rows[0]["Dsro_CustomerNumber"].ToString().Replace("'", "''") + "'").Tables[0];
 
+            // An order whose customer number has no matching customer row gets a message and no
+            // page.
+            if (dtErpCustomer.Rows.Count <= 0)
+            {
+                MessageBoxCustom.Show("订单" + objValue.ToString().Trim() + "的客户信息不存在", "提示消息!", MessageBoxButtons.OK, null);
+                return;
+            }
+
             OBLERIX.BLL.BLL_ErpDressSaleRentalDetail bllErpDressSaleRentalDetail = new BLL_ErpDressSaleRentalDetail();
 
             // Detail rows come newest first ("ID desc"), so the dress list prints in that order.
@@ -295,9 +303,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             }
             else
             {
-                // For 8 items or fewer the text rectangle is only one pick-up-date line high,
+                // For 8 items or fewer the text rectangle is the measured text height,
                 // while the box keeps its fixed 420.
-                strContentntIntHeight = strFetchDateIntHeight;
+                strContentntIntHeight = Convert.ToInt32(strContentSizeF.Height);
                 strTempHeight = 420 * num;
             }
 
