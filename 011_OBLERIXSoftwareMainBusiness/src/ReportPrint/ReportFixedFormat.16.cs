@@ -133,14 +133,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             for (int jd = 0; jd < pagenum; jd++)
             {
                 // The first page reuses the bitmap that already holds the title and header. Later
-                // pages get a blank bitmap of a different size and resolution, with no title or
+                // pages get a blank bitmap of the same size and resolution, with no title or
                 // header drawn on it. Their table is still placed using the first page's header
                 // coordinates.
                 if (jd > 0)
                 {
-                    bmp = new Bitmap(4016 * DW, 5834 * DW);
+                    bmp = new Bitmap(2008 * DW, 2917 * DW);
                     //设置图纸像素
-                    bmp.SetResolution(600, 600);
+                    bmp.SetResolution(300, 300);
                     g = Graphics.FromImage(bmp);
                     g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
                 }
@@ -255,10 +255,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     // goes below the last drawn row.
                     jgheight += drawInfojgRectangle.Height;
                     onenum1++;
-                    // Compares the absolute row index with onenum, not the number of rows drawn on
-                    // this page. The break can therefore happen only once, at row index 25. On any
-                    // other page the loop runs until the rows are used up.
-                    if (i == onenum)
+                    // Breaks after every onenum rows drawn, so each page holds at most onenum rows.
+                    if (onenum1 % onenum == 0)
                     {
                         // Marks the page as already added, so the block after the loop does not
                         // add the same bitmap a second time.
@@ -549,9 +547,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     g.DrawString(dgvData.Rows[i].Cells["Ppt_PurchaseTime"].Value.ToString().Trim(), drawFont1, bsh, drawInfojgRectanglejg5);
                     jgheight += drawInfojgRectangle.Height;
                     page++;
-                    // As in the requisition, the absolute row index is compared with onenum, so
-                    // only the row at index 25 ends a page early.
-                    if (i == onenum)
+                    // As in the requisition, a page ends after every onenum rows drawn.
+                    if (page % onenum == 0)
                     {
                         jgwancheng = false;
                         imglist.Add(bmp);
