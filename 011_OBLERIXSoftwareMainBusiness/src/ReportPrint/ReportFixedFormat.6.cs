@@ -167,7 +167,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 int x1 = r2.X;
                 int y1 = r2.Y + r2.Height;
                 bool b1 = false;
-                for (; z < list.Count; z++)
+                for (; z < list.Count && z < (y + 1) * zlen; z++)
                 {
                     // The order number has its quotes doubled for the SQL literal. Only the first
                     // matching row of the view is printed.
