@@ -408,8 +408,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int mDetailListCount = 0;
 
             //计算页数
-            var mShowItemCount = 37;
-            // This is a ceiling division: 75 numbers give 75/37 = 2 with remainder 1, so 3 pages.
+            var mShowItemCount = 36;
+            // This is a ceiling division: 75 numbers give 75/36 = 2 with remainder 3, so 3 pages.
             // An empty list gives 0 pages.
             var mPageCount = mViceNumber.Count/mShowItemCount;
 
@@ -420,8 +420,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             for (int mPageIndex = 0; mPageIndex < mPageCount; mPageIndex++)
             {
-                // The same 2008 x 2917 pixel page at 300 dpi is used. The header (80) plus 37 rows
-                // of 75 take 2855 pixels, so fewer rows fit than on the design sheet.
+                // The same 2008 x 2917 pixel page at 300 dpi is used. The header (80) plus 36 rows
+                // of 75 take 2780 pixels, leaving room for the title and footer, so fewer rows fit
+                // than on the design sheet.
                 var mBitmap = new Bitmap(2008*mRatio, 2917*mRatio);
                 mBitmap.SetResolution(300, 300);
                 Graphics mGraphics = Graphics.FromImage(mBitmap);
