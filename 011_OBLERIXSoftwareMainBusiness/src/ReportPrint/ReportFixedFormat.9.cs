@@ -107,7 +107,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //小-》大
                 int k = startIndex;
-                while (k < m_arrayList.Count)
+                while (k < m_arrayList.Count && k < bom_Number * (permission + 1))
                 {
                     // The view returns one row per service item of the order. Header fields are
                     // read from row 0, and the service table below iterates every row.
@@ -381,10 +381,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         var photoName = GetPhotoInProductName(biggerServerFilaNameNoDir, model.CurrentSelectPhotoInfo);
 
                         FileStream fsSmail = new FileStream(smailSourceFilePath, FileMode.Open, FileAccess.Read); //小节点文件
-                        Image.FromStream(fsSmail);
+                        Image smallImage = Image.FromStream(fsSmail);
                         // The key stored with each image is the label printed under it. Key order
                         // matches image order, so Keys[index] pairs with Images[index].
-                        imageList.Images.Add(photoName, Image.FromStream(fsSmail));
+                        imageList.Images.Add(photoName, smallImage);
                     }
 
                     int ratio = 1;
