@@ -424,7 +424,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 g.DrawString(strCompanyAddress, fontSmall, bush, objAddr);
 
                 //客户姓名
-                string strCustomerName = dgvData.Rows[0].Cells["Oiae_ThePayer"].Value.ToString().Trim();
+                string strCustomerName = dgvData.SelectedRows[i].Cells["Oiae_ThePayer"].Value.ToString().Trim();
                 intStrLength = g.MeasureString(strCustomerName, fontInfo);
                 int intCustomerName = Convert.ToInt32(intStrLength.Width) + 10 * intZoom;
                 intStrHeight = Convert.ToInt32(intStrLength.Height);
