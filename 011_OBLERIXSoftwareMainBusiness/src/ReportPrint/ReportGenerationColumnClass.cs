@@ -46,7 +46,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     "Ord_FilmSelectionName|Ord_RefinementName|Ord_DesignerName|Ord_LookDesignName|Ord_ClothingName|Ord_OrdersPerson|Ord_SeriesName|Ord_SeriesPrice|" +
                     "Ord_EntryClerkName|Ord_Discount|Ord_Authorize|Ord_AfterDiscount|Ord_AfterAuthorize|Ord_Remark|Ord_NowDatetime|Ord_DetailsName";
                 StrColumnType += "|NvarChar|Decimal|NvarChar|Decimal|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|DateTime|DateTime|DateTime|DateTime|DateTime|" +
-                    "NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|Decimal|NvarChar|Decimal|Decimal|Decimal|Decimal|NvarChar|DateTime|NvarChar";
+                    "NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|Decimal|NvarChar|Decimal|Decimal|Decimal|Decimal|NvarChar|DateTime|NvarChar";
                 //自动生成列
                 GenerationColumn(StrColumnText, StrColumnName, StrColumnType, treeview);
             }
