@@ -221,7 +221,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
         /// </summary>
         protected override void btnReduce_Click(object sender, EventArgs e)
         {
-            ptPreview.Zoom -= 0.05;
+            if (ptPreview.Zoom > 0.05)
+            {
+                ptPreview.Zoom -= 0.05;
+            }
         }
         /// <summary>
         /// 合适按钮事件
@@ -291,7 +294,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
                     {
                         MessageBoxCustom.Show("修改票据序号失败，不能进行打印", "提示消息!", MessageBoxButtons.OK);
                         // On a failed update this page draws nothing and HasMorePages keeps its
-                        // default of false, so printing stops here; nowpage is not reset.
+                        // default of false, so printing stops here; nowpage is reset to 0.
+                        nowpage = 0;
                         return;
                     }
 
