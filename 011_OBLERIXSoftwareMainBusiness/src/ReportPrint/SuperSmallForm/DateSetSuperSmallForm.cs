@@ -81,9 +81,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
         /// </summary>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-            // Text typed into the box that matches no item leaves SelectedItem null, and the cast
-            // item is then null.
-            if (cmbText.Text.Trim() != "")
+            // Text typed into the box that matches no item leaves SelectedItem null; OK then does
+            // nothing.
+            if (cmbText.Text.Trim() != "" && cmbText.SelectedItem != null)
             {
                 DoorCityProcess.ListItem item = (DoorCityProcess.ListItem)cmbText.SelectedItem;
                 string Key = item.Key;
