@@ -63,6 +63,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
                 // Setting Text selects a matching item only when that text equals an item's
                 // display text; the stored format string alone may not match one.
                 cmbText.Text = OldDecimal;
+                foreach (object o in cmbText.Items)
+                {
+                    if (((DoorCityProcess.ListItem)o).Value == OldDecimal)
+                    {
+                        cmbText.SelectedItem = o;
+                        break;
+                    }
+                }
             }
         }
 
@@ -74,10 +82,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
             if (cmbText.Text.Trim() != "")
             {
                 DoorCityProcess.ListItem item = (DoorCityProcess.ListItem)cmbText.SelectedItem;
-                string Key = item.Key;
-                string Value = item.Value;
-                // SetDecimal stays empty unless OK is clicked with a selection.
-                SetDecimal = Value;
+                if (item != null)
+                {
+                    string Key = item.Key;
+                    string Value = item.Value;
+                    // SetDecimal stays empty unless OK is clicked with a selection.
+                    SetDecimal = Value;
+                }
                 Close();
             }
         }
