@@ -117,11 +117,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
         {
             if (cmbText.Text.Trim() != "")
             {
-                // Text that matches no item leaves SelectedItem null, and the cast item is then
-                // null.
+                // Text that matches no item leaves SelectedItem null; the typed text is then taken
+                // as the size.
                 DoorCityProcess.ListItem item = (DoorCityProcess.ListItem)cmbText.SelectedItem;
-                string Key = item.Key;
-                string Value = item.Value;
+                string Key = item != null ? item.Key : cmbText.Text.Trim();
+                string Value = item != null ? item.Value : cmbText.Text.Trim();
                 // Returned as a string; the caller must parse it itself.
                 NewFontSize = Value;
                 Close();
