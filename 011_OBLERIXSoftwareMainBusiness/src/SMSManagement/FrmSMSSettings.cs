@@ -276,13 +276,17 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 string ComId = SuccessfulLogin.GetCompanyInfoID();
                 //12、店名
                 var bllCompanyInfo = new BLL_ErpCompanyInfo();
-                // The shop name shown here comes from the company record. The save writes the box
-                // to the configuration code ShopName instead, so on reload this box shows the
-                // company name, not the saved value.
+                // The shop name defaults to the company record. A non-empty value saved under the
+                // configuration code ShopName takes its place.
                 dt = bllCompanyInfo.GetList("Company_DividedShop='" + (ComId ?? "").Replace("'", "''") + "'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     txtShopName.Text = dt.Rows[0]["Company_Name"].ToString();
+                }
+                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName'", "ID desc").Tables[0];
+                if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
+                {
+                    txtShopName.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
 
 
@@ -457,6 +461,11 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 {
                     txtShopName2.Text = dt.Rows[0]["Company_Name"].ToString();
                 }
+                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName2'", "ID desc").Tables[0];
+                if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
+                {
+                    txtShopName2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
+                }
 
 
                 dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSMembershipCard2'", "ID desc").Tables[0];
@@ -627,6 +636,11 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 if (dt.Rows.Count > 0)
                 {
                     txtShopName3.Text = dt.Rows[0]["Company_Name"].ToString();
+                }
+                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName3'", "ID desc").Tables[0];
+                if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
+                {
+                    txtShopName3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
 
 
@@ -951,8 +965,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
 
                 //12、店名
                 var bll12Remark = txtShopName.Text.Replace("'", "''");
-                // Written to the configuration code ShopName, while BindHs reads the shop name
-                // from the company record.
+                // Written to the configuration code ShopName, which BindHs reads back.
                 bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName");
 
@@ -1295,7 +1308,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
 
                 //12、店名
                 var bll12Remark = txtShopName2.Text.Replace("'", "''");
-                // Written to ShopName2, while BindEt reads the shop name from the company record.
+                // Written to ShopName2, which BindEt reads back.
                 bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName2");
 
@@ -1633,7 +1646,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
 
                 //12、店名
                 var bll12Remark = txtShopName3.Text.Replace("'", "''");
-                // Written to ShopName3, while BindXz reads the shop name from the company record.
+                // Written to ShopName3, which BindXz reads back.
                 bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName3");
 
