@@ -73,9 +73,10 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                 string id = dgv.CurrentRow.Cells["ID"].Value.ToString();
                 // Single quotes are doubled so the ID stays inside the SQL string literal.
                 DataTable table = bll.GetList("ID='" + id.Replace("'", "''") + "'", "ID desc").Tables[0];
-                // Assumes the clicked ID still exists in the table. If another user deleted it,
-                // Rows[0] throws.
-                richNr.Text = table.Rows[0]["Smst_Content"].ToString();
+                // The clicked ID may no longer exist in the table. If another user deleted it,
+                // no row comes back and the text is left as it was.
+                if (table.Rows.Count > 0)
+                    richNr.Text = table.Rows[0]["Smst_Content"].ToString();
                 
             }
         }
