@@ -23,6 +23,12 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
             
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            dgv.ClearSelection();
+        }
+
         protected override void FrmSMSTemplates_Load(object sender, EventArgs e)
         {
             try
