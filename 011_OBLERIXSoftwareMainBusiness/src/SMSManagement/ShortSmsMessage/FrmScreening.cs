@@ -184,6 +184,15 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
         }
 
         /// <summary>
+        /// 取得某日期列落在时间范围内的筛选条件，范围跨年时按两段判断
+        /// </summary>
+        private string RangeCondition(string field, string startDate, string endDate)
+        {
+            string op = string.CompareOrdinal(endDate, startDate) < 0 ? " or " : " and ";
+            return "(" + field + "<>'' and (" + field + ">='" + startDate + "'" + op + field + "<='" + endDate + "'))";
+        }
+
+        /// <summary>
         /// 将筛选出的行重新显示到列表中
         /// </summary>
         private void ShowSelectedRows(DataRow[] dr)
@@ -320,7 +329,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                     // calendar order within one year. For example, on 03-28 with 近五天 the end is
                     // "04-02", and "03-30" matches because "03-28" <= "03-30" <= "04-02". A row
                     // qualifies when either partner's birthday falls in the window, ends included.
-                    DataRow[] rangeRows = tbl_View.Select("(Cus_Birthday1>='" + startDate + "' and Cus_Birthday1<='" + endDate + "') or (Cus_Birthday2>='" + startDate + "' and Cus_Birthday2<='" + endDate + "')");
+                    DataRow[] rangeRows = tbl_View.Select(RangeCondition("Cus_Birthday1", startDate, endDate) + " or " + RangeCondition("Cus_Birthday2", startDate, endDate));
                     ShowSelectedRows(rangeRows);
                 }
             }
@@ -427,7 +436,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                     string startDate = DateTime.Now.ToString("MM-dd");
                     // Same text-range rule as the birthday range, applied to either partner's
                     // wedding anniversary.
-                    DataRow[] rangeRows = tbl_View.Select("(Cus_DayForMarriage1>='" + startDate + "' and Cus_DayForMarriage1<='" + endDate + "') or (Cus_DayForMarriage2>='" + startDate + "' and Cus_DayForMarriage2<='" + endDate + "')");
+                    DataRow[] rangeRows = tbl_View.Select(RangeCondition("Cus_DayForMarriage1", startDate, endDate) + " or " + RangeCondition("Cus_DayForMarriage2", startDate, endDate));
                     ShowSelectedRows(rangeRows);
                 }
             }
@@ -534,7 +543,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                     string startDate = DateTime.Now.ToString("MM-dd");
                     // Here the anniversary and the birthday each only need to fall inside the
                     // window. They need not fall on the same day.
-                    DataRow[] rangeRows = tbl_View.Select("((Cus_DayForMarriage1>='" + startDate + "' and Cus_DayForMarriage1<='" + endDate + "') or (Cus_DayForMarriage2>='" + startDate + "' and Cus_DayForMarriage2<='" + endDate + "')) and ((Cus_Birthday1>='" + startDate + "' and Cus_Birthday1<='" + endDate + "') or (Cus_Birthday2>='" + startDate + "' and Cus_Birthday2<='" + endDate + "'))");
+                    DataRow[] rangeRows = tbl_View.Select("(" + RangeCondition("Cus_DayForMarriage1", startDate, endDate) + " or " + RangeCondition("Cus_DayForMarriage2", startDate, endDate) + ") and (" + RangeCondition("Cus_Birthday1", startDate, endDate) + " or " + RangeCondition("Cus_Birthday2", startDate, endDate) + ")");
                     ShowSelectedRows(rangeRows);
                 }
             }
