@@ -182,7 +182,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
                 }
                 else
                 {
-                    count = 1;
+                    if (count == 0 && nTxetmsg > 0) count = 1;
                 }
             }
             return count;
