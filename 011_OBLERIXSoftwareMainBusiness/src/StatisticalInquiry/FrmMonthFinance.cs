@@ -1215,24 +1215,25 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
         /// <param name="e"></param>
         protected override void btnPrint_Click(object sender, EventArgs e) {
             try {
-                // Labels the month with 年 and 月. The same string is also used in the three sum
-                // conditions below.
+                // Labels the month with 年 and 月. The three sum conditions below use the
+                // "yyyy-MM" form instead.
                 string time = Convert.ToDateTime(this.numYear.Value + "-" + this.numMonth.Value).ToString("yyyy年MM月");
+                string month = Convert.ToDateTime(this.numYear.Value + "-" + this.numMonth.Value).ToString("yyyy-MM");
                 BLL_ErpPayment bll = new BLL_ErpPayment();
                 string s_cout = "0";
                 string s_cout1 = "0";
                 string s_cout2 = "0";
                 // Each sum is for one payment-method code and keeps "0" when the SUM is empty. The
                 // results appear below as the POS, stored-value and counter-cash figures.
-                DataTable result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + time + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
+                DataTable result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
                 if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
                     s_cout = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + time + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
+                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
                 if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
                     s_cout1 = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + time + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
+                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
                 if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
                     s_cout2 = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
