@@ -1006,6 +1006,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             }
             catch (Exception exce)
             {
+                Piece = 0;
                 MessageBoxCustom.Show(exce.Message, "提示消息!", MessageBoxButtons.OK);
             }
 
@@ -1024,6 +1025,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
         {
             try
             {
+                S_EXYJ_Tc = 0;
                 BLL_ErpSystemCategory systemcategory = new BLL_ErpSystemCategory();
                 BLL_ErpWagesSet wagesObj = new BLL_ErpWagesSet();
                 BLL_ErpCommissionPercentage bLL_ErpCommission = new BLL_ErpCommissionPercentage();
@@ -1258,9 +1260,9 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                                 decimal Count = mainCount * Photo1Zoom + deputyCount * Photo2Zoom + lateshootingCount * Photo3Zoom;//(Attraction_Count * Storeroom_Rate + Attraction_Count * Storeroom_Rate + Attraction_Count * Storeroom_Rate)
 
 
-                                M_Count = Pay_AmountOf / Count * Photo1Zoom;
-                                D_Count = Pay_AmountOf / Count * Photo2Zoom;
-                                L_Count = Pay_AmountOf / Count * Photo3Zoom;
+                                M_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo1Zoom;
+                                D_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo2Zoom;
+                                L_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo3Zoom;
 
                                 dtc = orderspgObj.GetList("Ordpg_Number='" + SqlText(Pay_OrdNumber) + "'", "ID desc").Tables[0];
                                 if (dtc.Rows.Count > 0)
@@ -1450,9 +1452,9 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                                 decimal Count = mainCount * Photo1Zoom + deputyCount * Photo2Zoom + lateshootingCount * Photo3Zoom;//(Attraction_Count * Storeroom_Rate + Attraction_Count * Storeroom_Rate + Attraction_Count * Storeroom_Rate)
 
 
-                                M_Count = Pay_AmountOf / Count * Photo1Zoom;
-                                D_Count = Pay_AmountOf / Count * Photo2Zoom;
-                                L_Count = Pay_AmountOf / Count * Photo3Zoom;
+                                M_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo1Zoom;
+                                D_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo2Zoom;
+                                L_Count = Count == 0 ? 0 : Pay_AmountOf / Count * Photo3Zoom;
 
                                 dtc = orderspgObj.GetList("Ordpg_Number='" + SqlText(Pay_OrdNumber) + "'", "ID desc").Tables[0];
                                 if (dtc.Rows.Count > 0)
@@ -1646,6 +1648,12 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             }
             catch (Exception exce)
             {
+                QQYJ_TC = 0;
+                EXYJ_TC = 0;
+                YJTC_TC = 0;
+                S_EXYJ_Tc = 0;
+                QQSK_TC = 0;
+                QQSK_SH_TC = 0;
                 MessageBoxCustom.Show(exce.Message, "提示消息!", MessageBoxButtons.OK);
             }
 
