@@ -1391,17 +1391,17 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                 string counter = "0";
                 // Each of the three sums filters on one payment method code. A null sum leaves its
                 // display value at "0".
-                DataTable dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + mondending + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
+                DataTable dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + numYear.Value.ToString().Trim() + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
                 if (!string.IsNullOrEmpty(dt.Rows[0]["Pay_AmountOf"].ToString()))
                 {
                     posactual = Command_Validate.RemoveLastExcessZero(dt.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                 dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + mondending + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
+                 dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + numYear.Value.ToString().Trim() + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
                 if (!string.IsNullOrEmpty(dt.Rows[0]["Pay_AmountOf"].ToString()))
                 {
                     DepositCard = Command_Validate.RemoveLastExcessZero(dt.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + mondending + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
+                dt = eebll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '" + numYear.Value.ToString().Trim() + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
                 if (!string.IsNullOrEmpty(dt.Rows[0]["Pay_AmountOf"].ToString()))
                 {
                     counter = Command_Validate.RemoveLastExcessZero(dt.Rows[0]["Pay_AmountOf"].ToString().Trim());
