@@ -198,7 +198,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
                     FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictDimCode.Image = Image.FromStream(fs1);
+                    pictDimCode.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
                     fs1.Close();
                 }
             }
@@ -215,7 +215,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
                     FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictWeddingLOG.Image = Image.FromStream(fs1);
+                    pictWeddingLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
                     fs1.Close();
                 }
             }
@@ -232,7 +232,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
                     FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictChildLOG.Image = Image.FromStream(fs1);
+                    pictChildLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
                     fs1.Close();
                 }
             }
@@ -267,6 +267,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 if (!bll.Update(md, "ID", "=", "ID"))
                 {
                     MessageBoxCustom.Show("保存失败");
+                    return;
                 }
             }
             else
@@ -300,6 +301,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 if (!bll.Add(md))
                 {
                     MessageBoxCustom.Show("保存失败");
+                    return;
                 }
             }
             IsSaveed = true;
