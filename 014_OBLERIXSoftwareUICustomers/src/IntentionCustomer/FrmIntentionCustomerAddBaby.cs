@@ -47,7 +47,6 @@ namespace OBLERIX.Software.UI.Customers.IntentionCustomer
             this.btnSetGrade.Click += new EventHandler(btnSetGrade_Click);
             this.btnRegion.Click += new EventHandler(btnRegion_Click);
             this.btnCustomerSource.Click += new EventHandler(btnCustomerSource_Click);
-            this.btnClose2.Click += new EventHandler(btnClose2_Click);
             this.txtCus_QQ.KeyPress += txtCus_QQ_KeyPress;
 
         }
