@@ -133,7 +133,7 @@ namespace OBLERIX.Software.UI.MembershipManage.SuperSmallForm
             this.txtPassWord.Ico = null;
             this.txtPassWord.IcoPadding = new System.Windows.Forms.Padding(3, 3, 0, 0);
             this.txtPassWord.Isico = false;
-            this.txtPassWord.IsPass = false;
+            this.txtPassWord.IsPass = true;
             this.txtPassWord.lines = new string[0];
             this.txtPassWord.Location = new System.Drawing.Point(36, 40);
             this.txtPassWord.MaxLength = 32767;
