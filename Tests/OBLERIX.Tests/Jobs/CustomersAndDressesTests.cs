@@ -165,5 +165,18 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(0, new BLL_ErpDressSaleRentalOrder().GetList(" Dsro_Number='" + second + "'", "ID desc").Tables[0].Rows.Count);
             Assert.Equal(1, new BLL_ErpDressSaleRentalDetail().GetList(" Dsrd_DressNumber='" + dressNumber + "'", "ID desc").Tables[0].Rows.Count);
         }
+
+        [Fact]
+        public void ADressIsRentedWhenNoReturnDaysSettingIsStored()
+        {
+            OBLERIX.Helper.SQLHelper.ExecuteSql("delete from tb_ErpSystemConfigure where Sconfig_Code='AlsoClothesDay'");
+            string dressNumber = EnterDress("象牙白齐地婚纱");
+
+            var shown = new List<string>();
+            string orderNumber = RentOnTheScreen(dressNumber, "陈晓", "13700003333", 5, 7, shown);
+
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            Assert.Equal(1, new BLL_ErpDressSaleRentalOrder().GetList(" Dsro_Number='" + orderNumber + "'", "ID desc").Tables[0].Rows.Count);
+        }
     }
 }

@@ -174,5 +174,47 @@ namespace OBLERIX.Tests.Jobs
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AFixedAssetSavedAfterMovingToAnotherRowWithTheKeyboardUpdatesTheRecordShown()
+        {
+            BLL_ErpFixedAssetManagement assets = new BLL_ErpFixedAssetManagement();
+            foreach (string name in new[] { "投影仪", "打印机" })
+            {
+                Assert.True(assets.Add(new Model_ErpFixedAssetManagement
+                {
+                    Fam_Name = name, Fam_Specification = "", Fam_Quantity = 1, Fam_PurchasePrice = 800m, Fam_BuyDatetime = new DateTime(2024, 3, 1),
+                    Fam_Custodian = "admin", Fam_Remark = "", Fam_PhotoAlbum = "", Fam_CreateDatetime = DateTime.Now, Fam_UpdateDatetime = DateTime.Now
+                }));
+            }
+
+            List<string> shown;
+            using (var form = new OBLERIX.Software.MainBusiness.InventoryManagement.FrmFixedAssetManagement())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(form, "dgvfax");
+                DataGridViewRow projector = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Fam_Name"].Value.ToString() == "投影仪");
+                DataGridViewRow printer = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Fam_Name"].Value.ToString() == "打印机");
+                grid.CurrentCell = projector.Cells["Fam_Name"];
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Find<Control>(form, "txtFam_Name").Text = "投影仪（会议室）";
+                // Mono's date picker refuses the stored date text, so the click stops loading before the price and the date.
+                Find<Control>(form, "txtFam_PurchasePrice").Text = "800";
+                ((DateTimePicker)Find<Control>(form, "txtUser_EntryTime")).Checked = true;
+
+                shown = WhileAnswering<FrmMessageBox>(() =>
+                {
+                    grid.CurrentCell = printer.Cells["Fam_Name"];
+                    Find<Button>(form, "btnSave").PerformClick();
+                }, box => { });
+                form.Close();
+            }
+
+            Assert.Contains("更新成功！", Assert.Single(shown));
+            DataTable stored = assets.GetList("1=1", "ID desc").Tables[0];
+            Assert.Equal(new[] { "投影仪（会议室）", "打印机" }.OrderBy(n => n), stored.Rows.Cast<DataRow>().Select(r => r["Fam_Name"].ToString()).OrderBy(n => n));
+        }
     }
 }
