@@ -430,7 +430,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The order panel joins its title with no gap, unlike the 20-pixel gaps between
                 // sections.
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Height);
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 20);
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 20) : new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 20);
             }
             else//展开/收缩按钮原来是按下的
             {
@@ -440,7 +440,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 this.panelOtherExpand.Visible = false;
                 panelOrderTitle.Location = new System.Drawing.Point(panelOtherTitle.Location.X, panelOtherTitle.Location.Y + panelOtherTitle.Size.Height + 20);
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height);
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 20);
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 20) : new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 20);
             }
         }
 

@@ -71,9 +71,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 this.panelOrderTitle.Location = new Point(this.panelOtherExpand.Location.X, this.panelOtherExpand.Location.Y + this.panelOtherExpand.Size.Height + 20);
                 // The order details panel sits directly under its title bar, with no gap.
                 this.panelOrderExpand.Location = new Point(this.panelOrderTitle.Location.X, this.panelOrderTitle.Location.Y + this.panelOrderTitle.Height);
-                // panelOrderExpand is positioned here even when it is hidden, so the bottom panel
-                // may keep a gap sized for hidden order details.
-                this.panelBottom.Location = new Point(this.panelOrderExpand.Location.X, this.panelOrderExpand.Location.Y + this.panelOrderExpand.Size.Height + 20);
+                // panelOrderExpand is positioned here even when it is hidden; the bottom panel is
+                // placed from it only when it is visible, and from the order title otherwise.
+                this.panelBottom.Location = this.panelOrderExpand.Visible ? new Point(this.panelOrderExpand.Location.X, this.panelOrderExpand.Location.Y + this.panelOrderExpand.Size.Height + 20) : new Point(this.panelOrderTitle.Location.X, this.panelOrderTitle.Location.Y + this.panelOrderTitle.Size.Height + 20);
             }
             else if (tsi.Tag.ToString().Trim() == "Shrink2")
             {
@@ -84,7 +84,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The panels below it are then re-stacked in the same top-down order.
                 this.panelOrderTitle.Location = new Point(this.panelOtherTitle.Location.X, this.panelOtherTitle.Location.Y + this.panelOtherTitle.Size.Height + 20);
                 this.panelOrderExpand.Location = new Point(this.panelOrderTitle.Location.X, this.panelOrderTitle.Location.Y + this.panelOrderTitle.Size.Height);
-                this.panelBottom.Location = new Point(this.panelOrderExpand.Location.X, this.panelOrderExpand.Location.Y + this.panelOrderExpand.Size.Height + 20);
+                this.panelBottom.Location = this.panelOrderExpand.Visible ? new Point(this.panelOrderExpand.Location.X, this.panelOrderExpand.Location.Y + this.panelOrderExpand.Size.Height + 20) : new Point(this.panelOrderTitle.Location.X, this.panelOrderTitle.Location.Y + this.panelOrderTitle.Size.Height + 20);
             }
             else if (tsi.Tag.ToString().Trim() == "AllExpand")
             {

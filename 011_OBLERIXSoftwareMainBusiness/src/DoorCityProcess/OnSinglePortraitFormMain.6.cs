@@ -421,7 +421,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The order panel is repositioned even while it is hidden, so it appears in the
                 // right place if it is expanded later.
                 panelOrderExpand.Location = new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Height);
-                panelBottom.Location = new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);
+                panelBottom.Location = panelOrderExpand.Visible ? new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);
             }
             else
             {
@@ -429,7 +429,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 panelOtherExpand.Visible = false;
                 panelOrderTitle.Location = new Point(panelOtherTitle.Location.X, panelOtherTitle.Location.Y + panelOtherTitle.Size.Height + 30);
                 panelOrderExpand.Location = new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height);
-                panelBottom.Location = new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);
+                panelBottom.Location = panelOrderExpand.Visible ? new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);
             }
         }
 
@@ -555,7 +555,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 panelOtherExpand.Visible = true;
                 panelOrderTitle.Location = new Point(panelOtherExpand.Location.X, panelOtherExpand.Location.Y + panelOtherExpand.Size.Height + 30);
                 panelOrderExpand.Location = new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Height);
-                panelBottom.Location = new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);
+                panelBottom.Location = panelOrderExpand.Visible ? new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);
             }
             else if (item.Tag.ToString().Trim() == "Shrink2")
             {
@@ -563,7 +563,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 panelOtherExpand.Visible = false;
                 panelOrderTitle.Location = new Point(panelOtherTitle.Location.X, panelOtherTitle.Location.Y + panelOtherTitle.Size.Height + 30);
                 panelOrderExpand.Location = new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height);
-                panelBottom.Location = new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);
+                panelBottom.Location = panelOrderExpand.Visible ? new Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);
             }
             else if (item.Tag.ToString().Trim() == "AllExpand")
             {

@@ -644,7 +644,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // the order uses stale positions.
                 panelOrderTitle.Location = new System.Drawing.Point(panelOtherExpand.Location.X, (panelOtherExpand.Location.Y + panelOtherExpand.Size.Height + 30));
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, (panelOrderTitle.Location.Y + panelOrderTitle.Height));
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, (panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30));
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, (panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30)) : new System.Drawing.Point(panelOrderTitle.Location.X, (panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30));
             }
             else
             {
@@ -654,7 +654,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // title, and the rest follows in the same order.
                 panelOrderTitle.Location = new System.Drawing.Point(panelOtherTitle.Location.X, (panelOtherTitle.Location.Y + panelOtherTitle.Size.Height + 30));
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, (panelOrderTitle.Location.Y + panelOrderTitle.Size.Height));
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, (panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30));
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, (panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30)) : new System.Drawing.Point(panelOrderTitle.Location.X, (panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30));
             }
         }
 

@@ -107,7 +107,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // right under the title. The 30-pixel gap appears only above a title and above
                 // panelBottom.
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Height);//订单区
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);//图片区重置
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);//图片区重置
             }
             else if (myTsmObj.Tag.ToString().Trim() == "Shrink2")
             {
@@ -117,10 +117,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // the hidden panelOtherExpand, so the hidden panel's stale size and position no
                 // longer count.
                 panelOrderTitle.Location = new System.Drawing.Point(panelOtherTitle.Location.X, panelOtherTitle.Location.Y + panelOtherTitle.Size.Height + 30);//订单区
-                // panelOrderExpand is moved even when it is hidden, so panelBottom is placed from
-                // its location and size whether it is visible or not.
+                // panelOrderExpand is moved even when it is hidden; panelBottom is placed from it
+                // only when it is visible, and from the order title otherwise.
                 panelOrderExpand.Location = new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Height);//订单区
-                panelBottom.Location = new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30);//图片区重置
+                panelBottom.Location = panelOrderExpand.Visible ? new System.Drawing.Point(panelOrderExpand.Location.X, panelOrderExpand.Location.Y + panelOrderExpand.Size.Height + 30) : new System.Drawing.Point(panelOrderTitle.Location.X, panelOrderTitle.Location.Y + panelOrderTitle.Size.Height + 30);//图片区重置
             }
             else if (myTsmObj.Tag.ToString().Trim() == "AllExpand")
             {
