@@ -636,7 +636,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 else if (chkKidsVersion.Checked || SuccessfulLogin.GetBusinessType() == EnumPermissions.BusinessType.儿童版)//儿童版
                 {
-                    strResult = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝长姓名,家长电话,接单人,套系名称,套系价格,加急,加急日期,拍摄状态,设计状态,设计师,设计日期,看设计状态,看设计师,看设计日期,拍摄名称";
+                    strResult = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,加急,加急日期,拍摄状态,设计状态,设计师,设计日期,看设计状态,看设计师,看设计日期,拍摄名称";
                 }
                 else//全能、旗舰版
                 {
