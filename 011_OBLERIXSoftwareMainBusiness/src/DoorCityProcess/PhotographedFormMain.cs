@@ -97,7 +97,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         protected override void dgvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             #region 双击查看原片
-            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && btnReviewPicture.Enabled)
             {
                 btnReviewPicture_Click(this, null);
             }

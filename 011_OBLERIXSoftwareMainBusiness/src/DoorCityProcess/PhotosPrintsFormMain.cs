@@ -136,7 +136,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         protected override void dgvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Header clicks report index -1 and must not open the dialog.
-            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && this.btnPhotoPrints.Enabled)
             {
                 this.btnPhotoPrints_Click(null, null);
             }

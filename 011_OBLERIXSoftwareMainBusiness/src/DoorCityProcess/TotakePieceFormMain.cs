@@ -194,7 +194,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         /// <param name="e"></param>
         protected override void dgvData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1 && e.ColumnIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && this.btnHairPiecePickData.Enabled)
             {
                 btnHairPiecePickData_Click(null, null);
             }
