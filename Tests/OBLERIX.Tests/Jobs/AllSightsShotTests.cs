@@ -70,5 +70,19 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(new[] { "1", "1" }, SQLHelper.Query("select Ordpg_PhotographyStatus from tb_ErpOrdersPhotography where Ordpg_ViceNumber = @v", new SqlParameter("@v", Vice))
                 .Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["Ordpg_PhotographyStatus"].ToString()));
         }
+
+        /// <summary>
+        /// With the wedding 拍摄完成 SMS enabled, shooting the order's last sights queues that SMS to the order's customer.
+        /// </summary>
+        [Fact]
+        public void ShootingTheLastSightsQueuesTheShotSmsToTheOrdersCustomer()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_Sex) values ('KH0001', @n, '13800138000', 0)", new SqlParameter("@n", "张伟"));
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_CustomerListID = 'KH0001' where Ord_Number = @n", new SqlParameter("@n", Number));
+            SQLHelper.ExecuteSql("insert into tb_ErpSystemConfigure (Sconfig_Code, Sconfig_Type, Sconfig_IsEnabled, Sconfig_Remark) values ('ClientShotting', '0', 1, @r)", new SqlParameter("@r", "xxx先生/女士，您的婚纱照已拍完"));
+
+            Assert.Equal("OK", Shoot("全部拍完"));
+            Assert.Equal("张伟先生，您的婚纱照已拍完", SQLHelper.GetSingle("select Smsr_Content from tb_ErpSMSRecord where Smsr_RecipientNumber = '13800138000'")?.ToString());
+        }
     }
 }

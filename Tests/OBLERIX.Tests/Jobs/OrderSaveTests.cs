@@ -116,5 +116,17 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("赵敏", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second)).ToString());
             Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(SQLHelper.GetSingle("select 婚期 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second))).Date);
         }
+
+        /// <summary>
+        /// An order given only the bride's name is saved with her as its customer.
+        /// </summary>
+        [Fact]
+        public void AnOrderWithOnlyTheBridesNameIsSavedWithHerAsItsCustomer()
+        {
+            string number = SaveWeddingOrder("", "", "王芳", "13900000001");
+
+            Assert.NotEqual("", number);
+            Assert.Equal("王芳", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_Telephone = '13900000001'")?.ToString());
+        }
     }
 }
