@@ -122,5 +122,30 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Single(Find<DataGridView>(awards, "dgv").Rows.Cast<DataGridViewRow>());
             }
         }
+
+        [Fact]
+        public void WageStatisticsCountEachEmployeesOwnLaterSalesCommissionOnly()
+        {
+            // 相册加修 later sales pay 10 % (a one-tier scheme); admin and 李四 each took one of 1000 this month.
+            string album = AddCategory("BEBACDAJDFDDEACGJ", "相册加修", "TwoPinsAlbum");
+            SQLHelper.ExecuteSql("insert into tb_ErpWageCommissionSet (Wcs_Type, Wcs_TypeCode, Wcs_TypeName, Wcs_Percentage, Wcs_PerformanceBeginValue, Wcs_PerformanceEndValue, Wcs_PerformanceHight) values ('提成点', @c, '相册加修', 10, 0, 100000, 0)", new SqlParameter("@c", album));
+            SQLHelper.ExecuteSql("insert into tb_ErpUser (User_Account, User_Name, User_EmployeeID, User_Department, User_Status, User_IsDisable, User_DividedShop) values ('lisi', '李四', '20141125111449999', '1', '在职', 0, 'SSN001')");
+            foreach (string employee in new[] { admin.User_EmployeeID, "20141125111449999" })
+            {
+                SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", employee));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class) values (@n, '0', '1')", new SqlParameter("@n", "O" + employee));
+                SQLHelper.ExecuteSql("insert into tb_ErpPayment (Pay_OrdNumber, Pay_AmountOf, Pay_Category, Pay_TwoPinsCategory, Pay_OpenSingle, Pay_CreateDatetime) values (@n, 1000, '后期收款', @c, @e, @d)",
+                    new SqlParameter("@n", "O" + employee), new SqlParameter("@c", album), new SqlParameter("@e", employee), new SqlParameter("@d", DateTime.Now));
+            }
+
+            OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryAllWages wages = null;
+            Driving(() => wages = new OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryAllWages(), new Dictionary<string, Action<Form>>());
+            using (wages)
+            {
+                DataGridViewRow[] rows = Find<DataGridView>(wages, "dgv").Rows.Cast<DataGridViewRow>().Where(r => r.Cells["User_EmployeeID"].Value != null).ToArray();
+                Assert.Equal(2, rows.Length);
+                Assert.All(rows, r => Assert.Equal("3,100.00", r.Cells["TotalWages"].Value));
+            }
+        }
     }
 }
