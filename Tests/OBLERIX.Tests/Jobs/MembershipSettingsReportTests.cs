@@ -226,5 +226,158 @@ namespace OBLERIX.Tests.Jobs
             Assert.Contains("相册   数量：1", printed["lblOrd_TakenStages"]);
             Assert.Contains("摆台   数量：2", printed["lblOrd_TakenStages"]);
         }
+
+        /// <summary>Opens card VIP0001 for 林小雨 as the 开卡 screen does and returns its member number.</summary>
+        private static string OpenGoldCard(List<string> shown)
+        {
+            var open = new OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.AddGoldCardMemberSmallForm();
+            open.Show();
+            Find<Control>(open, "txtCradNO").Text = "VIP0001";
+            Find<Control>(open, "txtCradName").Text = "林小雨";
+            Find<Control>(open, "txtTelephone").Text = "13800138000";
+            Find<CheckBox>(open, "chkStoredValue").Checked = true;
+            Find<Button>(open, "btnSave").PerformClick();
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            return new BLL_ErpMemberCard().GetList("Mc_CradNumber='VIP0001' and Mc_Status='1'", "ID desc").Tables[0].Rows[0]["Mc_Number"].ToString().Trim();
+        }
+
+        [Fact]
+        public void ARechargeUnderTheMaximumAmountSchemeRaisesTheCardToTheGradeItReaches()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown, text => text.Contains("确定要充值吗") ? "是" : text.Contains("是否打印收款单据") ? "否" : null))
+            {
+                string number = OpenGoldCard(shown);
+                DateTime now = DateTime.Now;
+                string user = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                // Two grades as 会员等级设置 saves them, and the upgrade scheme as 积分设置 saves it
+                foreach (var grade in new[] { Tuple.Create("GS_1", "普通卡", 0m), Tuple.Create("GS_2", "金卡", 1000m) })
+                {
+                    Assert.True(new BLL_ErpMemberCardGradeSet().Add(new Model_ErpMemberCardGradeSet
+                    {
+                        Mcgs_Number = grade.Item1, Mcgs_GradeName = grade.Item2, Mcgs_AmountStart = grade.Item3, Mcgs_PointsStart = 0,
+                        Mcgs_Discount = 10m, Mcgs_Remark = "", Mcgs_CreateDatetime = now, Mcgs_CreateName = user
+                    }));
+                }
+                Assert.True(new BLL_ErpSystemConfigure().Add(new Model_ErpSystemConfigure
+                {
+                    Sconfig_Code = "MemberUpgradeScheme", Sconfig_Name = "会员升级方案", Sconfig_Value = "MaximumAmount", Sconfig_IsEnabled = true,
+                    Sconfig_Remark = "", Sconfig_Type = "", Sconfig_Order = 1, Sconfig_CreateDatetime = now, Sconfig_CreateName = user
+                }));
+                Assert.True(new BLL_ErpMemberCardRechargeTypeSet().Add(new Model_ErpMemberCardRechargeTypeSet
+                {
+                    Mcrts_Number = "RT_1", Mcrts_RechargeName = "普通充值", Mcrts_DateStart = now.Date, Mcrts_DateEnd = now.Date.AddYears(1),
+                    Mcrts_Status = 1, Mcrts_StatusChange = "", Mcrts_ParentNumber = "0", Mcrts_Remark = "", Mcrts_CreateDatetime = now, Mcrts_CreateName = user
+                }));
+                Assert.True(new BLL_ErpMemberCardRechargeDonateSet().Add(new Model_ErpMemberCardRechargeDonateSet
+                {
+                    Mcrds_DividedShop = SuccessfulLogin.GetCompanyInfoID(), Mcrds_Number = "MCRDS1", Mcrds_RechargeTypeNumber = "RT_1", Mcrds_DonateName = "充1000送100",
+                    Mcrds_NeedAmount = 1000m, Mcrds_NeedAmountEnd = 1999m, Mcrds_DonateAmount = 100m, Mcrds_Status = 1, Mcrds_CreateDatetime = now, Mcrds_CreateName = user
+                }));
+
+                using (var recharge = new OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.GoldCardRechargeSuperSmallForm
+                {
+                    StrNumber = number, CardNumber = "VIP0001", CardName = "林小雨", CardType = "普通卡"
+                })
+                {
+                    recharge.Show();
+                    var category = Find<OBLERIX.ComponentLibrary.ComboBoxEx>(recharge, "cmbRechargeCategory");
+                    category.SelectedIndex = 0;
+                    Find<OBLERIX.ComponentLibrary.ComboBoxTreeViewEx>(recharge, "cmbPaymentMethod").TextFindTag("现金");
+                    Find<Control>(recharge, "cmbRechargeAmount").Text = "1200";
+                    Find<Button>(recharge, "btnRecharge").PerformClick();
+
+                    Assert.Contains(shown, s => s.Contains("充值成功"));
+                    Model_ErpMemberCard card = new BLL_ErpMemberCard().GetModel("Mc_Number", number);
+                    Assert.Equal("金卡", card.Mc_CardType.Trim());
+                    Assert.Equal(1300m, card.Mc_Money);
+                }
+            }
+        }
+
+        [Fact]
+        public void CashbackCardsIssuedAfterARoundEndedStoreTheNewPackageAndKeepWhatWasPaidBack()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown, text => text.Contains("确定要发放副卡吗") ? "是" : null))
+            {
+                string number = OpenGoldCard(shown);
+                DateTime now = DateTime.Now;
+                string user = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                Assert.True(new BLL_ErpSystemConfigure().Add(new Model_ErpSystemConfigure
+                {
+                    Sconfig_Code = "Proportion", Sconfig_Name = "返现比例", Sconfig_Value = "2|40,60", Sconfig_IsEnabled = true,
+                    Sconfig_Remark = "", Sconfig_Type = "", Sconfig_Order = 1, Sconfig_CreateDatetime = now, Sconfig_CreateName = user
+                }));
+                // The record as the last payout of a round leaves it: package cleared, 300 paid back, 100 of it withdrawn
+                Assert.True(new BLL_ErpMemberCardBackCash().Add(new Model_ErpMemberCardBackCash
+                {
+                    Mcbc_Number = number, Mcbc_PackagesMoney = 0m, Mcbc_CashBackNumber = 0, Mcbc_CashBackProportion = "",
+                    Mcbc_AlreadyCashBack = 300m, Mcbc_AlreadyWithdrawCash = 100m, Mcbc_UpdateDateTime = now, Mcbc_UpdateName = user
+                }));
+
+                using (var issue = new OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.OpenBackCashViceCardSuperSmallForm
+                {
+                    StrNumber = number, CardNumber = "VIP0001", CardName = "林小雨"
+                })
+                {
+                    issue.Show();
+                    Application.DoEvents();
+                    Find<Control>(issue, "txtPackagesAmount").Text = "5000";
+                    Find<Control>(issue, "txtviceCardNumber1").Text = "F0001";
+                    Find<Button>(issue, "btnOK").PerformClick();
+                }
+
+                Assert.Equal(2, shown.Count(s => s.Contains("保存成功")));
+                Model_ErpMemberCardBackCash stored = new BLL_ErpMemberCardBackCash().GetModel("Mcbc_Number", number);
+                Assert.Equal(5000m, stored.Mcbc_PackagesMoney);
+                Assert.Equal(2, stored.Mcbc_CashBackNumber);
+                Assert.Equal("40,60", stored.Mcbc_CashBackProportion.Trim());
+                Assert.Equal(300m, stored.Mcbc_AlreadyCashBack);
+                Assert.Equal(100m, stored.Mcbc_AlreadyWithdrawCash);
+                Assert.Equal(2, new BLL_ErpMemberCardBackCashSet().GetModelList("Mcb_Number = '" + number + "'").Count);
+            }
+        }
+
+        [Fact]
+        public void ServiceUsesAboveWhatIsLeftAreRefusedAndTheCountStays()
+        {
+            // Two services as 服务充值 leaves them on card M0000000001: 2 uses of 精修 left, 5 of 化妆
+            BLL_ErpMemberCardServiceContent contents = new BLL_ErpMemberCardServiceContent();
+            foreach (var service in new[] { Tuple.Create("MS1", "精修", 2), Tuple.Create("MS2", "化妆", 5) })
+            {
+                Assert.True(contents.Add(new Model_ErpMemberCardServiceContent
+                {
+                    Mcse_Number = "M0000000001", Mcse_MemberServiceNumber = service.Item1, Mcse_ServiceContent = service.Item2,
+                    Mcse_ServiceTotalCount = service.Item3, Mcse_ServiceCount = service.Item3, Mcse_UpdateDateTime = DateTime.Now, Mcse_UpdateName = "admin"
+                }));
+            }
+            List<Model_ErpMemberCardServiceContent> stored = contents.GetModelList("Mcse_Number = 'M0000000001'");
+
+            // What 服务消费 hands the deduction dialog for the two ticked services
+            var form = new OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.ServiceKoufeiSuperSmallForm();
+            foreach (Model_ErpMemberCardServiceContent content in stored)
+            {
+                form.Servicelist.Add(new System.Collections.Hashtable
+                {
+                    ["MemberNumber"] = "M0000000001", ["MemberCardNumber"] = "VIP0001", ["ServiceID"] = content.ID.ToString(),
+                    ["ServiceNumber"] = content.Mcse_MemberServiceNumber, ["ServiceName"] = content.Mcse_ServiceContent, ["strTelephone"] = "13800138000"
+                });
+            }
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown, text => text.Contains("确定要消费吗") || text.Contains("确定要关闭吗") ? "是" : null))
+            using (form)
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(form, "dgvData");
+                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Column2"].Value.ToString() == "精修").Cells["Column3"].Value = "3";
+                Find<Button>(form, "btnOK").PerformClick();
+
+                Assert.Contains(shown, s => s.Contains("精修剩余可使用次数不足"));
+                Assert.Equal(2, contents.GetModel("Mcse_MemberServiceNumber", "MS1").Mcse_ServiceCount);
+                Assert.Equal(5, contents.GetModel("Mcse_MemberServiceNumber", "MS2").Mcse_ServiceCount);
+            }
+        }
     }
 }
