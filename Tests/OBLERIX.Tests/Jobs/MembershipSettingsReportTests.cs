@@ -379,5 +379,97 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(5, contents.GetModel("Mcse_MemberServiceNumber", "MS2").Mcse_ServiceCount);
             }
         }
+
+        [Fact]
+        public void AWithdrawalWhoseWriteOffTakesItPastTheCashAccountIsRefused()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown))
+            {
+                string number = OpenGoldCard(shown);
+                BLL_ErpMemberCard cards = new BLL_ErpMemberCard();
+                Model_ErpMemberCard card = cards.GetModel("Mc_Number", number);
+                card.Mc_Money = 500m;
+                Assert.True(cards.Update(card, "ID", "=", "ID"));
+
+                // 提现 on the card's management screen: all 500 in cash plus a write-off (摸帐) of 50.
+                using (var manage = new OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.GoldManagementSmallForm { StrNumber = number })
+                {
+                    manage.Show();
+                    Find<Button>(manage, "btnCash").PerformClick();
+                    var cash = Application.OpenForms.OfType<OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.GoldCardCashSuperSmallForm>().Single(f => f.Visible);
+                    Find<Control>(cash, "txtCashAmount").Text = "500";
+                    Find<Control>(cash, "txtTouchAccount").Text = "50";
+                    shown.Clear();
+                    Find<Button>(cash, "btnSave").PerformClick();
+
+                    Assert.Contains(shown, s => s.Contains("可取现金额不足"));
+                    Assert.Equal(500m, cards.GetModel("Mc_Number", number).Mc_Money);
+                    cash.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void ConsumingOneOfFiveServiceUsesLogsOneUse()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown, text => text.Contains("确定要消费吗") ? "是" : null))
+            {
+                string number = OpenGoldCard(shown);
+                Assert.True(new BLL_ErpMemberCardServiceContentSet().Add(new Model_ErpMemberCardServiceContentSet
+                {
+                    Msc_MemberServiceNumber = "F_20260001",
+                    Msc_MemberServiceContent = "儿童写真",
+                    Msc_Type = "",
+                    Msc_CostPrice = 50m,
+                    Msc_SalePrice = 100m,
+                    Msc_Status = "上架",
+                    Msc_ServiceRemark = "",
+                    Msc_CreateDatetime = DateTime.Now,
+                    Msc_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
+                }));
+                Assert.True(new BLL_ErpMemberCardServiceContent().Add(new Model_ErpMemberCardServiceContent
+                {
+                    Mcse_Number = number,
+                    Mcse_MemberServiceNumber = "F_20260001",
+                    Mcse_ServiceContent = "儿童写真",
+                    Mcse_ServiceTotalCount = 5,
+                    Mcse_ServiceCount = 5,
+                    Mcse_UpdateDateTime = DateTime.Now,
+                    Mcse_UpdateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
+                }));
+
+                // 会员服务消费: the card number and Enter, the service ticked, 扣费 and one use typed in.
+                using (var consume = new OBLERIX.Software.MainBusiness.MembershipManage.ServiceConsumeHomeSmallForm())
+                {
+                    consume.Show();
+                    Control cardNumber = Find<Control>(consume, "txtMemberCardNumber");
+                    cardNumber.Text = "VIP0001";
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cardNumber, new object[] { new KeyEventArgs(Keys.Enter) });
+                    DataGridView grid = Find<DataGridView>(consume, "dgvData");
+                    Assert.Equal("5", grid.Rows.Cast<DataGridViewRow>().Single().Cells["Column4"].Value);
+                    grid.Rows[0].Cells["Column6"].Value = true;
+
+                    Timer count = new Timer { Interval = 50 };
+                    count.Tick += delegate
+                    {
+                        Form text = Application.OpenForms.OfType<OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm.GetTextSuperSmallForm>().FirstOrDefault(f => f.Visible);
+                        if (text == null) return;
+                        count.Stop();
+                        Find<Control>(text, "txtText").Text = "1";
+                        Find<Button>(text, "btnOK").PerformClick();
+                    };
+                    count.Start();
+                    Find<Button>(consume, "btnKoufei").PerformClick();
+                    count.Dispose();
+                }
+
+                Assert.Contains(shown, s => s.Contains("扣除成功"));
+                Assert.Equal(4, new BLL_ErpMemberCardServiceContent().GetModel("Mcse_MemberServiceNumber", "F_20260001").Mcse_ServiceCount);
+                DataTable log = new BLL_ErpMemberCardServiceContentUseLog().GetList("Mcsl_Number='" + number + "'", "ID desc").Tables[0];
+                Assert.Equal(1, Convert.ToInt32(log.Rows.Cast<DataRow>().Single()["Mcsl_ServiceUesNumber"]));
+            }
+        }
     }
 }
