@@ -471,5 +471,53 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(1, Convert.ToInt32(log.Rows.Cast<DataRow>().Single()["Mcsl_ServiceUesNumber"]));
             }
         }
+
+        [Fact]
+        public void AViceCardPasswordCanBeChangedTwice()
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = Answer(shown))
+            {
+                string number = OpenGoldCard(shown);
+                // A cash vice card as 开副卡 stores it when no password is typed: the MD5 of 123456.
+                Assert.True(new BLL_ErpMemberCardViceCard().Add(new Model_ErpMemberCardViceCard
+                {
+                    Mvc_ViceNumber = "V20260001",
+                    Mvc_Number = number,
+                    Mvc_ViceCardNumber = "VIP0001-1",
+                    Mvc_ViceCardType = "现金副卡",
+                    Mvc_ViceMoney = 0m,
+                    Mvc_ViceTraderPassword = OBLERIX.Command.Command_MD5.md5("123456"),
+                    Mvc_Status = "1",
+                    Mvc_CreateDatetime = DateTime.Now,
+                    Mvc_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID
+                }));
+
+                // 副卡密码设置 twice: the old password, then the new one typed twice.
+                Queue<string> typed = new Queue<string>(new[] { "123456", "111111", "111111", "111111", "222222", "222222" });
+                using (var vice = new OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.GoldCardViceManagementSmallForm { StrNumber = number })
+                using (Timer passwords = new Timer { Interval = 50 })
+                {
+                    passwords.Tick += delegate
+                    {
+                        Form entry = Application.OpenForms.OfType<OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm.EnterPasswordSuperSmallForm>().FirstOrDefault(f => f.Visible);
+                        if (entry == null || Application.OpenForms.OfType<FrmMessageBox>().Any(f => f.Visible)) return;
+                        // Once the old password is refused, the dialog asks for it again: it is cancelled.
+                        if (typed.Count == 0 || shown.Any(m => m.Contains("原密码输入错误"))) { Find<Button>(entry, "btnCancel").PerformClick(); return; }
+                        Find<Control>(entry, "txtPassWord").Text = typed.Dequeue();
+                        Find<Button>(entry, "btnOK").PerformClick();
+                    };
+                    passwords.Start();
+                    vice.Show();
+                    DataGridView grid = Find<DataGridView>(vice, "dgvData");
+                    grid.CurrentCell = grid.Rows[0].Cells["副卡号"];
+                    Find<Button>(vice, "btnViceCardPasswordSet").PerformClick();
+                    Find<Button>(vice, "btnViceCardPasswordSet").PerformClick();
+                }
+
+                Assert.DoesNotContain(shown, m => m.Contains("原密码输入错误"));
+                Assert.Equal(2, shown.Count(m => m.Contains("密码设置成功")));
+            }
+        }
     }
 }
