@@ -128,5 +128,42 @@ namespace OBLERIX.Tests.Jobs
             Assert.Contains(number, text);
             Assert.Contains("3999.00", text);
         }
+
+        [Fact]
+        public void AReportSavedWithoutAPictureKeepsTheBackgroundStoredBeforeIt()
+        {
+            // The report's background picture stored by an earlier save.
+            string stored = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "oblerix-background-" + Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(20, 20))
+                picture.Save(stored, System.Drawing.Imaging.ImageFormat.Png);
+            SQLHelper.ExecuteSql("update tb_ErpReportModel set Rmd_PhotoPath = @p where Rmd_EnglishName = 'OrderReport_Wedding'", new SqlParameter("@p", stored));
+            try
+            {
+                using (var form = new OBLERIX.Software.MainBusiness.ReportPrint.OrdersReportPrintFormMain())
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += delegate
+                    {
+                        FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().FirstOrDefault(f => f.Visible);
+                        if (box != null) All(box).OfType<Button>().First().PerformClick();
+                    };
+                    timer.Start();
+                    form.Show();
+                    Find<ComboBox>(form, "cmbQueryText").SelectedIndex = 0;
+                    TreeView fields = Find<TreeView>(form, "treevListData");
+                    TreeNode number = fields.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "订单号");
+                    fields.SelectedNode = number;
+                    typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(fields, new object[] { new TreeNodeMouseClickEventArgs(number, MouseButtons.Left, 2, 0, 0) });
+                    Find<Button>(form, "btnSave").PerformClick();
+                }
+
+                Assert.True(System.IO.File.Exists(stored));
+            }
+            finally
+            {
+                System.IO.File.Delete(stored);
+            }
+        }
     }
 }
