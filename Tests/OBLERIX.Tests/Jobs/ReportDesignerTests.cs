@@ -165,5 +165,18 @@ namespace OBLERIX.Tests.Jobs
                 System.IO.File.Delete(stored);
             }
         }
+
+        [Fact]
+        public void SavingBeforeAnyReportIsChosenLeavesTheDesignerOpen()
+        {
+            using (var form = new OBLERIX.Software.MainBusiness.ReportPrint.OrdersReportPrintFormMain())
+            {
+                form.Show();
+                Assert.Equal(-1, Find<ComboBox>(form, "cmbQueryText").SelectedIndex);
+
+                Assert.Null(Record.Exception(() => Find<Button>(form, "btnSave").PerformClick()));
+                Assert.True(form.Visible);
+            }
+        }
     }
 }
