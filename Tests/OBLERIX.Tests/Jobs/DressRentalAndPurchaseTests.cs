@@ -168,5 +168,33 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("1", line["Ppt_PurchaseStatus"]);
             Assert.Equal(10, new BLL_ErpProduct().GetModel(product.ID).Prod_Quantity);
         }
+
+        [Fact]
+        public void ARentalOfTwoDressesPrintsBothOnItsList()
+        {
+            // A rental of two dresses to a customer, as 礼服管理's 出租 stores it.
+            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone) values ('KH7300', @n, '13700007300')", new System.Data.SqlClient.SqlParameter("@n", "陈晓"));
+            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpDressSaleRentalOrder (Dsro_Number, Dsro_CustomerNumber, Dsro_Type, Dsro_Amount, Dsro_MortgageAmount, Dsro_TakeDressTime, Dsro_ReservationBackTime, Dsro_CreateDateTime) values ('CZ7300', 'KH7300', '0', 600, 1000, GETDATE(), GETDATE(), GETDATE())");
+            foreach (string dress in new[] { "LF7301", "LF7302" })
+                OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpDressSaleRentalDetail (Dsrd_Number, Dsrd_DressNumber, Dsrd_DressName, Dsrd_SaleRentalQuantity) values ('CZ7300', @d, @n, 1)",
+                    new System.Data.SqlClient.SqlParameter("@d", dress), new System.Data.SqlClient.SqlParameter("@n", "白色拖尾婚纱"));
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            using (var rentals = new OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental.FrmRentalManagement())
+            {
+                rentals.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(rentals, "dgv");
+                grid.CurrentCell = grid.Rows[0].Cells["Dsro_Number"];
+                grid.Rows[0].Selected = true;
+                // The preview's 打印 sends the list to the default printer.
+                Driving(() => Click(rentals, "btnPrint"), new Dictionary<string, Action<Form>> { { "PrintPreviewSmallForm", preview => Click(preview, "btnPrint") } });
+                rentals.Close();
+            }
+
+            string text = ReportPrintingTests.PrintedText(start, "CZ7300");
+            Assert.Contains("LF7301", text);
+            Assert.Contains("LF7302", text);
+        }
     }
 }
