@@ -137,5 +137,31 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(150m, Convert.ToDecimal(plusPicks.Rows.Cast<DataRow>().Single()["Plu_Amount"]));
             Assert.Equal(BLL_ErpSystemCategory.GetSysTemCategoryCode(SysTemCategoryCodeType.选片二销), plusPicks.Rows[0]["Plu_TwoPinsCategory"].ToString());
         }
+    
+
+        [Fact]
+        public void ArrangingWorkForSeveralSelectedOrdersIsRefusedWhileOneOfThemIsStillBeingShot()
+        {
+            // The listed order is photographed; a second order has one sight shot and one not, so it is 拍摄中.
+            const string Other = "26010100002";
+            SQLHelper.ExecuteSql("update tb_ErpOrdersPhotography set Ordpg_PhotographyStatus = '1'");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 2999, 'SSN001', GETDATE())",
+                new SqlParameter("@n", Other), new SqlParameter("@s", "浪漫套系"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Other), new SqlParameter("@v", Other + "_001"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights, Ordpg_PhotographyStatus) values (@n, @v, '海景', '1'), (@n, @v, '内景', '0')",
+                new SqlParameter("@n", Other), new SqlParameter("@v", Other + "_001"));
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.DigitalArrangeFormMain())
+            {
+                DataGridViewRow other = OpenStageRow(stage, Other);
+                Assert.Equal("拍摄中", other.Cells["拍摄状态"].Value.ToString());
+                DataGridViewRow current = OpenStageRow(stage, Number);
+                Assert.Equal("OK", current.Cells["拍摄状态"].Value.ToString());
+                other.Selected = true;
+                List<string> shown = Driving(() => Click(stage, "btnAnPaiWork"), new Dictionary<string, Action<Form>> { { "AnPaiWorkSmallForm", f => { } } });
+                stage.Close();
+                Assert.Contains(shown, s => s.Contains("拍照流程未完成"));
+                Assert.DoesNotContain("AnPaiWorkSmallForm", shown);
+            }
+        }
     }
 }
