@@ -163,5 +163,20 @@ namespace OBLERIX.Tests.Jobs
                 Assert.DoesNotContain("AnPaiWorkSmallForm", shown);
             }
         }
+    
+
+        [Fact]
+        public void CachingOriginalsOnTheFilmSelectionStageWithNoOrderChosenAsksForAnOrder()
+        {
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.FilmSelectionFormMain())
+            {
+                stage.Show();
+                Application.DoEvents();
+                Find<DataGridView>(stage, "dgvData").CurrentCell = null;
+                List<string> shown = Driving(() => Click(stage, "btnCacheNative"), new Dictionary<string, Action<Form>>());
+                stage.Close();
+                Assert.Contains(shown, s => s.Contains("请选择订单"));
+            }
+        }
     }
 }
