@@ -55,5 +55,27 @@ namespace OBLERIX.Tests.Jobs
             // Short of the order's 2000, the deposit is a 预约收款, not a 全款.
             Assert.Equal("预约收款", payment["Pay_Category"]);
         }
+
+        [Fact]
+        public void PickingTheListedTakerAgainInTheStaffDialogKeepsHimOnce()
+        {
+            Model_ErpUser user = LogInAsAdmin();
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                ShowServiceOrder(form, user);
+                // The dialog lists the taker from the order's box; the same employee is picked in the tree and moved right.
+                Driving(() => Click(form, "btnOrdersPersonnelSelection"), new Dictionary<string, Action<Form>>
+                {
+                    ["OrdersPersonnelSelectionSuperSmallForm"] = staff =>
+                    {
+                        TreeView tree = Find<TreeView>(staff, "treevOrdersPersonnel");
+                        tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(d => d.Nodes.Cast<TreeNode>()).First(n => (string)n.Tag == user.User_EmployeeID);
+                        Click(staff, "btnRight");
+                        Click(staff, "btnOK");
+                    },
+                });
+                Assert.Equal(user.User_EmployeeID + "|0", Find<Control>(form, "txtOrdPerson").Tag);
+            }
+        }
     }
 }
