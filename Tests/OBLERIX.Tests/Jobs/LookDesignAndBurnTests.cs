@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.Helper;
@@ -117,6 +118,49 @@ namespace OBLERIX.Tests.Jobs
             finally
             {
                 Directory.Delete(disc, true);
+            }
+        }
+
+        [Fact]
+        public void BurningAfterExportingToAUsbDiskStillOpensTheBurner()
+        {
+            string usb = pages + "-usb";
+            Directory.CreateDirectory(usb);
+            string discs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Disc");
+            List<string> before = Directory.Exists(discs) ? Directory.GetDirectories(discs).ToList() : new List<string>();
+            List<string> shown;
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.KepanFormMain())
+            {
+                OpenStageRow(stage, Number);
+                // 导出U盘 puts the design pages into the chosen folder; 开始 then burns them.
+                shown = Driving(() => Click(stage, "btnCDBurning"), new Dictionary<string, Action<Form>>
+                {
+                    { "EngravedCDSmallForm", burn =>
+                        {
+                            Click(burn, "rdoSoftwareSelect");
+                            foreach (string other in new[] { "chkSelectRefinementPhotos", "chkEarlyRepairAll", "chkOriginalPieceAll" }) Find<CheckBox>(burn, other).Checked = false;
+                            Click(burn, "btnExportUDisk");
+                            Click(burn, "btnStart");
+                        } },
+                    { "DialogForm", folder =>
+                        {
+                            FolderBrowserDialog dialog = (FolderBrowserDialog)folder.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(folder);
+                            typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, usb);
+                            folder.DialogResult = DialogResult.OK;
+                        } },
+                    { "MainForm", burner => All(burner).OfType<Button>().Single(b => b.Text == "刻录").PerformClick() },
+                });
+                stage.Close();
+            }
+            try
+            {
+                Assert.Contains(shown, s => s.Contains("导出完毕"));
+                Assert.Contains("MainForm", shown);
+            }
+            finally
+            {
+                Directory.Delete(usb, true);
+                foreach (string disc in Directory.Exists(discs) ? Directory.GetDirectories(discs).Except(before) : new string[0]) Directory.Delete(disc, true);
             }
         }
     }
