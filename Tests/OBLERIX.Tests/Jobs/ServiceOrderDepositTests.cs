@@ -77,5 +77,48 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(user.User_EmployeeID + "|0", Find<Control>(form, "txtOrdPerson").Tag);
             }
         }
+
+        [Fact]
+        public void AServiceOrderPaidByStoredValueCardTakesThePaymentFromTheCard()
+        {
+            Model_ErpUser user = LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0001', @n, 'BEBADABBEEEGAEGFG', 2000, 800, 0, 1, 0)",
+                new SqlParameter("@n", "婚车"));
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_Sex) values ('KH0001', @n, '13800138000', 0)", new SqlParameter("@n", "林小雨"));
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCard (Mc_Number, Mc_CradNumber, Mc_Money, Mc_Status, Mc_CustomerNumber, Mc_CardType, Mc_CreateDatetime) values ('MC0001', 'VIP0001', 2000, '1', 'KH0001', @t, getdate())", new SqlParameter("@t", "普通卡"));
+            MethodInfo selectNode = typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> shown;
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                ShowServiceOrder(form, user);
+                // 保存 pays 500 with the stored-value card: picking the method asks for the card number.
+                shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
+                {
+                    ["ToolboxSamllForm"] = box =>
+                    {
+                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
+                        Click(box, "btnQuery");
+                        Click(box, "btnMovedInto");
+                        Click(box, "btnOK");
+                    },
+                    ["OpenSinglePaymentSuperSmallForm"] = pay =>
+                    {
+                        Find<Control>(pay, "txtAmount").Text = "500";
+                        ComboBoxTreeViewEx method = Find<ComboBoxTreeViewEx>(pay, "cmbPaymentMethod");
+                        selectNode.Invoke(method, new object[] { method.TreeView.Nodes.Cast<TreeNode>().First(n => n.Text.Trim() == "储值卡扣款"), TreeViewAction.ByMouse });
+                        Click(pay, "btnOK");
+                    },
+                    ["MemberCardDeductAmountSuperSmallForm"] = card =>
+                    {
+                        Find<Control>(card, "txtCardNumber").Text = "VIP0001";
+                        Assert.Equal("林小雨", Find<Control>(card, "txtHolder").Text);
+                        Click(card, "btnOK");
+                    },
+                });
+            }
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            Assert.Equal(1500m, Convert.ToDecimal(SQLHelper.GetSingle("select Mc_Money from tb_ErpMemberCard where Mc_Number = 'MC0001'")));
+            Assert.Equal(500m, Convert.ToDecimal(SQLHelper.GetSingle("select Mcacl_UseAmount from tb_ErpMemberCardAmountChangeLOG where Mcacl_Number = 'MC0001'")));
+        }
     }
 }

@@ -204,9 +204,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
             }
             if (StrReturnType == "sql")
             {
-                // The balance is read again from the card table rather than taken from the cached
-                // view. The update and the log therefore start from the stored Mc_Money.
-                DataTable tblMemberCard = mcbll.GetList("Mc_Number ='" + EscapeSql(StrCardNumber) + "'", "ID desc").Tables[0];
+                // The balance is read again from the card view rather than taken from the cached
+                // table. The update and the log therefore start from the stored Mc_Money, and the
+                // message goes to the holder's phone (电话), which the card table does not hold.
+                DataTable tblMemberCard = mcbll.GetView_Custom("NewView_MemberMain_GoldMember", "Mc_Number ='" + EscapeSql(StrCardNumber) + "'", "ID desc").Tables[0];
                 decimal ExistingMoney = Convert.ToDecimal(tblMemberCard.Rows[0]["Mc_Money"]);
                 decimal MembershipCardAmountConsumption = Convert.ToDecimal(tblMemberCard.Rows[0]["Mc_Money"]) - PaymentAmount;
                 string remark = "支付订单(" + strOrdNumber + "), 支付金额" + PaymentAmount + "元,充值折扣："+this.txtRechargeDiscount.Text.Trim()+",等级折扣："+this.txtRatingDiscount.Text.Trim();
@@ -268,7 +269,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                 Model_ErpMemberCardAmountChangeLOG.Mcacl_CreateName = StrEmployeeID;
                 clist.Add(mcclogbll.GetAddCommandInfo(Model_ErpMemberCardAmountChangeLOG, "ID"));
                 // A text-message record is queued only when the masked telephone box has text. The
-                // "sql" branch always inserts one, using the card table's phone.
+                // "sql" branch always inserts one, using the holder's phone.
                 string StrTelephone = PublicCodeClasses.MaskedTextBoxExGetText(txtTelephone);
                 if (StrTelephone != "")
                 {
