@@ -156,5 +156,35 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal("2", Find<Control>(form, "txtPhoneCount").Text);
             }
         }
+
+        [Fact]
+        public void SmsSettingsSavedOnAFreshDatabaseAreShownAgain()
+        {
+            LogInAsAdmin();
+            using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.FrmSMSSettings())
+            {
+                form.Show();
+                Application.DoEvents();
+                Find<Control>(form, "txtSmsa_AccountNumber").Text = "studio";
+                Find<Control>(form, "txtSmsa_Password").Text = "secret";
+                Find<Control>(form, "txtSmsa_MoneyBalances").Text = "0";
+                Find<RadioButton>(form, "radSmsa_SendTypes0").Checked = true;
+                Find<CheckBox>(form, "chkCustomersBirthday").Checked = true;
+                Find<NumericUpDown>(form, "numCustomersBirthday").Value = 3;
+                Find<Control>(form, "txtCustomersBirthday").Text = "生日快乐";
+                Find<Control>(form, "txtShopName").Text = "婚纱馆";
+                List<string> shown = Driving(() => Find<Button>(form, "btnSave").PerformClick(), new Dictionary<string, Action<Form>>());
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+            }
+            using (var again = new OBLERIX.Software.MainBusiness.SMSManagement.FrmSMSSettings())
+            {
+                again.Show();
+                Application.DoEvents();
+                Assert.True(Find<CheckBox>(again, "chkCustomersBirthday").Checked);
+                Assert.Equal(3, Find<NumericUpDown>(again, "numCustomersBirthday").Value);
+                Assert.Equal("生日快乐", Find<Control>(again, "txtCustomersBirthday").Text);
+                Assert.Equal("婚纱馆", Find<Control>(again, "txtShopName").Text);
+            }
+        }
     }
 }
