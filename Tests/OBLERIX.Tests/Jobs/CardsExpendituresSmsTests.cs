@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.ComponentLibrary.MessageBox;
+using OBLERIX.Helper;
 using OBLERIX.Model;
 using OBLERIX.Software.MainBusiness.CommonLogical;
 using OBLERIX.Tests.Database;
@@ -184,6 +186,28 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal(3, Find<NumericUpDown>(again, "numCustomersBirthday").Value);
                 Assert.Equal("生日快乐", Find<Control>(again, "txtCustomersBirthday").Text);
                 Assert.Equal("婚纱馆", Find<Control>(again, "txtShopName").Text);
+            }
+        }
+
+        [Fact]
+        public void PickingAServicePackageForACardListsThePackagesServices()
+        {
+            LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'FWLB0001', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'BFAFADBEEJBAADDFE'", new SqlParameter("@n", "儿童服务"));
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCardServiceContentSet (Msc_MemberServiceNumber, Msc_MemberServiceContent, Msc_CostPrice, Msc_SalePrice) values ('FW0001', @n, 20, 100)", new SqlParameter("@n", "精修"));
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCardServicePackageSet (MscPs_PackageNumber, MscPs_PackageName, MscPs_PackagePrice, MscPs_PackageClass, MscPs_PackageStatus) values ('TX0001', @n, 300, 'FWLB0001', @s)", new SqlParameter("@n", "精修套餐"), new SqlParameter("@s", "上架"));
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCardServicePackageContent (MscPc_PackageNumber, MscPc_MemberServiceNumber, MscPc_MemberServiceContent, MscPc_MemberServiceCount) values ('TX0001', 'FW0001', @n, 3)", new SqlParameter("@n", "精修"));
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCard (Mc_Number, Mc_CradNumber, Mc_Money, Mc_Status, Mc_CardType) values ('MC0001', 'VIP0001', 0, '1', 'S')");
+            using (var form = new OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm.DataSetServiceBoxSetSmallForm { StrNumber = "MC0001" })
+            {
+                form.Show();
+                Application.DoEvents();
+                ComboBoxTreeViewEx packages = Find<ComboBoxTreeViewEx>(form, "cmbtreevClass");
+                TreeNode package = packages.TreeView.Nodes.Cast<TreeNode>().Single(n => n.Text == "儿童服务").Nodes.Cast<TreeNode>().Single();
+                typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(packages, new object[] { package, TreeViewAction.ByMouse });
+                DataGridViewRow row = Find<DataGridView>(form, "dgvData").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Contains(row.Cells.Cast<DataGridViewCell>(), c => Convert.ToString(c.Value) == "精修");
             }
         }
     }

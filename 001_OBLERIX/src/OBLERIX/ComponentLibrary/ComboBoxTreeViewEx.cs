@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace OBLERIX.ComponentLibrary
 {
     /// <summary>
-    /// 树形下拉框：下拉时显示一棵树，选中节点后 Text 为节点文字，Tag 为节点的 Tag
+    /// 树形下拉框：下拉时显示一棵树，选中节点后 Text 为节点文字，Tag 为节点的 Tag，节点有 Name 时 Name 为节点的 Name
     /// </summary>
     public class ComboBoxTreeViewEx : ComboBoxEx
     {
@@ -234,6 +234,11 @@ namespace OBLERIX.ComponentLibrary
             }
             treeView.SelectedNode = node;
             this.Tag = node.Tag;
+            // A node that carries a Name (a package number, for example) hands it on too.
+            if (!string.IsNullOrEmpty(node.Name))
+            {
+                this.Name = node.Name;
+            }
             this.Text = node.Text;
             dropDown.Close();
             if (ComboBoxTreeViewEx_TextChanged != null)
