@@ -120,6 +120,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         }
 
         /// <summary>
+        /// 模糊匹配通配符转义：* % [ ] 各自包进方括号，DataTable.Select 与 SQL 的 LIKE 把它们当普通字符
+        /// </summary>
+        public static string EscapeLikeWildcards(string value)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(value, @"[\*%\[\]]", "[$0]");
+        }
+
+        /// <summary>
         /// 弹出接单人员选择，选定后写回文本框：Text 为姓名，Tag 为 "编号|门市类型"
         /// </summary>
         public void txtOrdersPerson(TextBoxEx txtPersonnel)

@@ -761,7 +761,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
                     string StrQuery = txtTextQuery.Text.Trim().Replace("'", "''");
                     // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                    StrQuery = System.Text.RegularExpressions.Regex.Replace(StrQuery, @"[\*%\[\]]", "[$0]");
+                    StrQuery = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(StrQuery);
 
                     //根据名称查询
                     DataRow[] drs = tbl_TextQuery.Select("Cus_Name like '%" + StrQuery + "%' or Cus_Telephone like '%" + StrQuery + "%' or Ms_Name like '%" + StrQuery + "%'");

@@ -826,7 +826,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     // matched as substrings.
                     string StrText = this.txtTextQuery.Text.Trim().Replace("'", "''");
                     // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                    StrText = System.Text.RegularExpressions.Regex.Replace(StrText, @"[\*%\[\]]", "[$0]");
+                    StrText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(StrText);
                     DataRow[] Rows = tbl_TextQuery.Select("Cus_Name like '%" + StrText + "%' or Cus_Telephone like '%" + StrText + "%' or Ms_Name like '%" + StrText + "%'");
                     for (int i = 0; i < Rows.Length; i++)
                     {

@@ -696,7 +696,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     // filter string.
                     string StrText = txtTextQuery.Text.Trim().Replace("'", "''");
                     // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                    StrText = System.Text.RegularExpressions.Regex.Replace(StrText, @"[\*%\[\]]", "[$0]");
+                    StrText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(StrText);
                     // The text matches the name, the phone number, or Ms_Name, which the query
                     // fills from dbo.f_GetPy(Cus_Name).
                     RowData = tbl_TextQuery.Select("Cus_Name like '%" + StrText + "%' or Cus_Telephone like '%" + StrText + "%' or Ms_Name like '%" + StrText + "%'");

@@ -505,7 +505,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     // Matches on name, phone, or the pinyin initials column. Quotes are doubled,
                     // because DataTable.Select uses the same quoting rules as SQL.
                     // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                    string StrQuery = System.Text.RegularExpressions.Regex.Replace(SqlText(txtTextQuery.Text.Trim()), @"[\*%\[\]]", "[$0]");
+                    string StrQuery = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(SqlText(txtTextQuery.Text.Trim()));
                     DataRow[] Dr = tbl_TextQuery.Select("Cus_Name like '%" + StrQuery + "%' or Cus_Telephone like '%" + StrQuery + "%' or Ms_Name like '%" + StrQuery + "%'");
                     for (int i = 0; i < Dr.Length; i++)
                     {

@@ -778,7 +778,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tbl_TextQuery = new BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Telephone,[dbo].[f_GetPy](Cus_Name) AS Ms_Name", "").Tables[0];
                     }
                     // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                    string StrQuery = System.Text.RegularExpressions.Regex.Replace(this.txtTextQuery.Text.Trim().Replace("'", "''"), @"[\*%\[\]]", "[$0]");
+                    string StrQuery = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(this.txtTextQuery.Text.Trim().Replace("'", "''"));
                     DataRow[] dr =
                         tbl_TextQuery.Select("Cus_Name like '%" + StrQuery + "%' or " +
                                             "Cus_Telephone like '%" + StrQuery + "%' or " +

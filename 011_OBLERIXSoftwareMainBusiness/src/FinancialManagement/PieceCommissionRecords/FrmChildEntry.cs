@@ -325,27 +325,6 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
             return value == null ? null : value.Replace("'", "''");
         }
         /// <summary>
-        /// 模糊匹配通配符转义
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeLikeWildcards(string value)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                {
-                    sb.Append('[').Append(c).Append(']');
-                }
-                else
-                {
-                    sb.Append(c);
-                }
-            }
-            return sb.ToString();
-        }
-        /// <summary>
         /// 客户名称列表框双击选中操作
         /// </summary>
         /// <param name="sender"></param>
@@ -437,7 +416,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                     BLL.BLL_ErpCustomer customerBLL = new BLL_ErpCustomer();
                     tbl_TextQuery = customerBLL.GetListCustomer("Cus_CustomerNumber,Cus_Name,Cus_Telephone,[dbo].[f_GetPy](Cus_Name) AS Ms_Name", "Cus_Type='订单客户' and Cus_ServiceType like '%Baby%'").Tables[0];
                 }
-                string queryText = EscapeLikeWildcards(EscapeQuote(txtTextQuery.Text.Trim()));
+                string queryText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(EscapeQuote(txtTextQuery.Text.Trim()));
                 // The filter matches on name, phone, or the Ms_Name column computed by f_GetPy,
                 // with a substring match on each.
                 DataRow[] rows = tbl_TextQuery.Select("Cus_Name like '%" + queryText + "%' or Cus_Telephone like '%" + queryText + "%' or Ms_Name like '%" + queryText + "%'");

@@ -407,7 +407,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                 // DataTable.Select string literal instead of ending it early.
                 string keyword = this.txtTextQuery.Text.Trim().Replace("'", "''");
                 // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                keyword = System.Text.RegularExpressions.Regex.Replace(keyword, @"[\*%\[\]]", "[$0]");
+                keyword = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(keyword);
                 DataRow[] dr = tbl_TextQuery.Select("Cus_Name like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Ms_Name like '%" + keyword + "%'");
                 for (int i = 0; i < dr.Length; i++)
                 {

@@ -423,7 +423,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                 }
                 string queryText = EscapeQuote(txtTextQuery.Text.Trim());
                 // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                queryText = System.Text.RegularExpressions.Regex.Replace(queryText, @"[\*%\[\]]", "[$0]");
+                queryText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(queryText);
                 // The filter matches on name, phone, or the Ms_Name column computed by f_GetPy,
                 // with a substring match on each.
                 DataRow[] rows = tbl_TextQuery.Select("Cus_Name like '%" + queryText + "%' or Cus_Telephone like '%" + queryText + "%' or Ms_Name like '%" + queryText + "%'");

@@ -116,7 +116,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 // Quotes are doubled for the DataTable.Select expression syntax.
                 string filterText = txtTextQuery.Text.Trim().Replace("'", "''");
                 // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                filterText = System.Text.RegularExpressions.Regex.Replace(filterText, @"[\*%\[\]]", "[$0]");
+                filterText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(filterText);
                 DataRow[] drSelect = tbl_TextQuery.Select("Cus_Name like '%" + filterText + "%' or Cus_Telephone like '%" + filterText + "%' or Ms_Name like '%" + filterText + "%'");
                 for (int i = 0; i < drSelect.Length; i++)
                 {

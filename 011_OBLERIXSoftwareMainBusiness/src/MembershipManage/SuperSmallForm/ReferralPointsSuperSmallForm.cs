@@ -399,7 +399,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 
                 string queryText = txtTextQuery.Text.Trim().Replace("'", "''");
                 // Wildcards and brackets are wrapped in brackets so LIKE treats them as literal characters.
-                queryText = System.Text.RegularExpressions.Regex.Replace(queryText, @"[\*%\[\]]", "[$0]");
+                queryText = DoorCityProcess.PublicCodeClasses.EscapeLikeWildcards(queryText);
                 // Ms_Name holds the database's pinyin form of the name, letting typed initials
                 // match.
                 DataRow[] Result = tbl_TextQuery.Select("Cus_Name like '%" + queryText + "%' or Cus_Telephone like '%" + queryText + "%' or Ms_Name like '%" + queryText + "%'");
