@@ -42,7 +42,7 @@ namespace OBLERIX.DAL
                 _strColumn = "Ord_PackageName";
 
             }
-            DataTable dt = this.GetList(1, _strColumn + " = '" + EscapeSqlText(strSeriesName) + "'", "ID asc").Tables[0];
+            DataTable dt = this.GetList(1, _strColumn + " = '" + SqlText.Escape(strSeriesName) + "'", "ID asc").Tables[0];
             if (dt.Rows.Count > 0)
             {
 
@@ -364,7 +364,7 @@ namespace OBLERIX.DAL
         public bool UpdateOrd_PhotoPath(string orderNumber, string ord_PhotoPath)
         {
             bool flag = false;
-            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoPath]='" + EscapeSqlText(ord_PhotoPath) + "'  where Ord_Number= '" + orderNumber + "'  ";
+            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoPath]='" + SqlText.Escape(ord_PhotoPath) + "'  where Ord_Number= '" + orderNumber + "'  ";
             int result = OBLERIX.Helper.SQLHelper.ExecuteSql(ExecuteSql);
             if (result > 0) { flag = true; }
             return flag;
@@ -393,7 +393,7 @@ namespace OBLERIX.DAL
         public bool SavePhotoCategoryTheme(string orderNumber, string PhotoCategoryTheme)
         {
             bool flag = false;
-            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoCategoryTheme]='" + EscapeSqlText(PhotoCategoryTheme) + "'  where Ord_Number= '" + orderNumber + "'  ";
+            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoCategoryTheme]='" + SqlText.Escape(PhotoCategoryTheme) + "'  where Ord_Number= '" + orderNumber + "'  ";
             int result = OBLERIX.Helper.SQLHelper.ExecuteSql(ExecuteSql);
             if (result > 0) { flag = true; }
             return flag;
@@ -414,7 +414,7 @@ namespace OBLERIX.DAL
                     {
                         _ExpeditedTime = "'" + modelOrderProduct.OPlist_ExpeditedTime.ToString("yyyy-MM-dd") + "'";
                     }
-                    string SQLString = @"UPDATE  [dbo].[tb_ErpOrderProductList] set [OPlist_ViceNumber]='" + viceNumber + "', [OPlist_Batch]=" + modelOrderProduct.OPlist_Batch + ",[OPlist_ProdQuantity]=" + modelOrderProduct.OPlist_ProdQuantity + ",[OPlist_IsExpedited]='" + modelOrderProduct.OPlist_IsExpedited + "',[OPlist_ExpeditedTime]=" + _ExpeditedTime + ",OPlist_ReservationTakeTime=" + _ExpeditedTime + ",OPlist_ReservationTakeDividedShop ='" + CurrentCompanyInfoID + "',[OPlist_Remark]='" + EscapeSqlText(modelOrderProduct.OPlist_Remark) + "' ,[OPlist_OrderByNumber]=" + modelOrderProduct.OPlist_OrderByNumber.ToString() + " ";
+                    string SQLString = @"UPDATE  [dbo].[tb_ErpOrderProductList] set [OPlist_ViceNumber]='" + viceNumber + "', [OPlist_Batch]=" + modelOrderProduct.OPlist_Batch + ",[OPlist_ProdQuantity]=" + modelOrderProduct.OPlist_ProdQuantity + ",[OPlist_IsExpedited]='" + modelOrderProduct.OPlist_IsExpedited + "',[OPlist_ExpeditedTime]=" + _ExpeditedTime + ",OPlist_ReservationTakeTime=" + _ExpeditedTime + ",OPlist_ReservationTakeDividedShop ='" + CurrentCompanyInfoID + "',[OPlist_Remark]='" + SqlText.Escape(modelOrderProduct.OPlist_Remark) + "' ,[OPlist_OrderByNumber]=" + modelOrderProduct.OPlist_OrderByNumber.ToString() + " ";
                     if (modelOrderProduct.ID > 0)
                     {
                         SQLString += " where [OPlist_Type]=2 and id=" + modelOrderProduct.ID.ToString() + " ";
@@ -455,7 +455,7 @@ namespace OBLERIX.DAL
                     " ,[Ordv_LookDesignStatus]=" + orderDigitalModel.Ordv_LookDesignStatus + "" +
                     ",[Ordv_LookDesignName]='" + orderDigitalModel.Ordv_LookDesignName + @"'" +
                      ",[Ordv_LookDesignTime]=" + GetDatetimeToString(orderDigitalModel.Ordv_LookDesignTime) + "" +
-                    " ,[Ordv_LookDesignClaim]='" + EscapeSqlText(orderDigitalModel.Ordv_LookDesignClaim) + "' " +
+                    " ,[Ordv_LookDesignClaim]='" + SqlText.Escape(orderDigitalModel.Ordv_LookDesignClaim) + "' " +
                      ",[Ordv_CloudLookStatus]=" + orderDigitalModel.Ordv_CloudLookStatus + "" +
                       ",[Ordv_LookDesignDispatchTime]=" + GetDatetimeToString(orderDigitalModel.Ordv_LookDesignDispatchTime) + " ";
             }
@@ -475,10 +475,6 @@ namespace OBLERIX.DAL
             int result = OBLERIX.Helper.SQLHelper.ExecuteSqlTran(_cmdList);
             if (result > 0) { flag = true; }
             return flag;
-        }
-        private static string EscapeSqlText(string s)
-        {
-            return s == null ? "" : s.Replace("'", "''");
         }
         private string GetDatetimeToString(DateTime t)
         {

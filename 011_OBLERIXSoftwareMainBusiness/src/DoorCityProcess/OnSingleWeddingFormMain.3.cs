@@ -519,15 +519,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 mtf = false;
                                 //进行修改动作
 
-                                T_Column7 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() : "0");
-                                T_Column3 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() : "0");
-                                T_Column4 = SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() : "0");
+                                T_Column7 = SqlText(copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() : "0");
+                                T_Column3 = SqlText(copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column3"].Value.ToString().Trim() : "0");
+                                T_Column4 = SqlText(copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column4"].Value.ToString().Trim() : "0");
                                 T_Column5 = copyDataT.Rows[ii1T].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
 
                                 T_Column6 = "";
                                 if (copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim() != "")
                                 {
-                                    T_Column6 = ", OPlist_ExpeditedTime='" + SqlQuote(copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim()) + "'";
+                                    T_Column6 = ", OPlist_ExpeditedTime='" + SqlText(copyDataT.Rows[ii1T].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                                 }
 
                                 newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpOrderProductList set OPlist_Batch = '" + T_Column7 + "', OPlist_ProdSoldPrice ='" + T_Column3 + "', OPlist_ProdQuantity = '" + T_Column4 + "', OPlist_IsExpedited = '" + T_Column5 + "'" + T_Column6 + " ,OPlist_UpdateDatetime = '" + newHashtable["StrTime"] + "',OPlist_UpdateName = '" + newHashtable["UserName"] + "' where OPlist_OrderNumber = '" + libllTable.Rows[ii]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + libllTable.Rows[ii]["OPlist_ProdNumber"].ToString().Trim() + "' ";
@@ -548,23 +548,23 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 for (ii = 0; ii < copyDataT.Rows.Count; ii++)
                 {
-                    T_ColumnStr = SqlQuote(copyDataT.Rows[ii].Cells["T_Column1"].Value.ToString().Trim());
-                    T_ColumnStr2 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column2"].Value.ToString().Trim());
+                    T_ColumnStr = SqlText(copyDataT.Rows[ii].Cells["T_Column1"].Value.ToString().Trim());
+                    T_ColumnStr2 = SqlText(copyDataT.Rows[ii].Cells["T_Column2"].Value.ToString().Trim());
 
                     prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + T_ColumnStr + "'").Tables[0];
 
                     Strprod_Class = prodTable.Rows[0]["Prod_Class"].ToString().Trim();
-                    T_Column7 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim());
+                    T_Column7 = SqlText(copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : copyDataT.Rows[ii].Cells["T_Column7"].Value.ToString().Trim());
                     Strprod_CostPrice = prodTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
-                    T_Column3 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column3"].Value.ToString().Trim());
-                    T_Column4 = SqlQuote(copyDataT.Rows[ii].Cells["T_Column4"].Value.ToString().Trim());
+                    T_Column3 = SqlText(copyDataT.Rows[ii].Cells["T_Column3"].Value.ToString().Trim());
+                    T_Column4 = SqlText(copyDataT.Rows[ii].Cells["T_Column4"].Value.ToString().Trim());
                     T_Column5 = copyDataT.Rows[ii].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
                     T_Column6 = "";
                     T_ColumnStr22 = "";
                     if (copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim() != "")
                     {
                         T_ColumnStr22 = ",OPlist_ExpeditedTime";
-                        T_Column6 = ",'" + SqlQuote(copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim()) + "'";
+                        T_Column6 = ",'" + SqlText(copyDataT.Rows[ii].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                     }
 
                     newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + T_ColumnStr22 + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','','" + T_ColumnStr + "','" + T_ColumnStr2 + "','" + Strprod_Class + "','" + T_Column7 + "','" + Strprod_CostPrice + "','" + T_Column3 + "','" + T_Column4 + "','" + T_Column5 + "'" + T_Column6 + ",'1','','','','','','','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','0') ";
@@ -596,8 +596,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 {
                                     isExistS = false;
                                     //进行修改动作
-                                    T_Column3 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() : "0");
-                                    T_Column4 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() : "0");
+                                    T_Column3 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() : "0");
+                                    T_Column4 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() : "0");
 
                                     newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + T_Column3 + "',Ws_ProdQuantity='" + T_Column4 + "' where ID='" + otherTable.Rows[iA]["ID"].ToString().Trim() + "' ";
 
@@ -616,15 +616,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 for (ii1T = 0; ii1T < copyDataW.Rows.Count; ii1T++)
                 {
-                    T_Column1 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim());
-                    T_Column2 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column2"].Value.ToString().Trim());
+                    T_Column1 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim());
+                    T_Column2 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column2"].Value.ToString().Trim());
 
                     prodTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + T_Column1 + "'").Tables[0];
 
                     Strprod_CostPrice = prodTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
 
-                    T_Column3 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim());
-                    T_Column4 = SqlQuote(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim());
+                    T_Column3 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim());
+                    T_Column4 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim());
 
                     newHashtable["Update"] = newHashtable["Update"] + "insert into tb_ErpWeddingService(Ws_Number,Ws_Type,Ws_ProdNumber,Ws_ProdName,Ws_ProdCostPrice,Ws_ProdSoldPrice,Ws_ProdQuantity,Ws_Serviceman1,Ws_Serviceman2,Ws_Remark,Ws_WeddingDispatcher,Ws_UpdateDateTime,Ws_UpdateName) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','1','" + T_Column1 + "','" + T_Column2 + "','" + Strprod_CostPrice + "','" + T_Column3 + "','" + T_Column4 + "','','','','','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "') ";
 
@@ -837,11 +837,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
 
             return newHashtable;
-        }
-
-        private static string SqlQuote(string value)
-        {
-            return value.Replace("'", "''");
         }
         #endregion
 
