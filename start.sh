@@ -4,8 +4,8 @@
 # there is no desktop).
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 012_OBLERIXSoftwarePhotoStudio/OBLERIX.Software.PhotoStudio.csproj -c Release -nologo -v q
-bin=012_OBLERIXSoftwarePhotoStudio/bin/Release/net48
+dotnet build OBLERIX.Software.PhotoStudio/OBLERIX.Software.PhotoStudio.csproj -c Release -nologo -v q
+bin=OBLERIX.Software.PhotoStudio/bin/Release/net48
 export MONO_IOMAP=all
 # the Windows fonts the screens name, found among Debian's fonts-noto-cjk
 export FONTCONFIG_FILE="$PWD/$bin/Config/fonts.conf"
