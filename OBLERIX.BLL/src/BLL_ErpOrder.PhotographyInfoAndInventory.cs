@@ -122,19 +122,16 @@ namespace OBLERIX.BLL
                         x.Add(dtOrder.Columns[i].ColumnName, dtOrder.Rows[0][dtOrder.Columns[i].ColumnName]);
                     }
 
-                    var ResultNew = new Result<object>() { Status = true, StatusCode = 1, StatusMsg = "完成", Data = result };
-                    return ResultNew;
+                    return new Result<object>() { Status = true, StatusCode = 1, StatusMsg = "完成", Data = result };
                 }
                 else
                 {
-                    var Result = new Result() { Status = false, StatusCode = -1, StatusMsg = "未查询到相应数据" };
-                    return Result;
+                    return new Result() { Status = false, StatusCode = -1, StatusMsg = "未查询到相应数据" };
                 }
             }
             else
             {
-                var Result = new Result() { Status = false, StatusCode = -1, StatusMsg = "单号不能为空" };
-                return Result;
+                return new Result() { Status = false, StatusCode = -1, StatusMsg = "单号不能为空" };
             }
         }
 

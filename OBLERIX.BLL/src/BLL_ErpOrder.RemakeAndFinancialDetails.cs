@@ -141,9 +141,7 @@ namespace OBLERIX.BLL
 
             DataSet Ds = GetView_Custom(sqlstr);
 
-            DataTable dt_1 = Ds.Tables[0];
-
-            return dt_1;
+            return Ds.Tables[0];
 
         }
 
@@ -174,9 +172,7 @@ namespace OBLERIX.BLL
 
             DataSet Ds = GetView_Custom(sqlstr);
 
-            DataTable dt_1 = Ds.Tables[0];
-
-            return dt_1;
+            return Ds.Tables[0];
 
         }
 
@@ -200,9 +196,7 @@ namespace OBLERIX.BLL
 
             DataSet Ds = GetView_Custom(sqlstr);
 
-            DataTable dt_1 = Ds.Tables[0];
-
-            return dt_1;
+            return Ds.Tables[0];
 
 
         }
@@ -234,9 +228,7 @@ namespace OBLERIX.BLL
 
             DataSet Ds = GetView_Custom(sqlstr);
 
-            DataTable dt_1 = Ds.Tables[0];
-
-            return dt_1;
+            return Ds.Tables[0];
 
         }
         #endregion

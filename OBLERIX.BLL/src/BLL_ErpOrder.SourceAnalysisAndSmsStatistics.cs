@@ -32,8 +32,7 @@ namespace OBLERIX.BLL
                         ,tD AS (select GP_CustomerSource,Count(tb_ErpOrder.ID) AS RecoverCountID from tb_ErpOrder Left Join tb_ErpCustomerGroup on Ord_Number = GP_OrderNumber Where GP_CustomerStatus = '追回' And GP_CustomerSource != '' " + BLL_Com_Data.GetDateTime("Ord_CreateDateTime", startTime, endTime, 1, "And") + strWhere + @" Group By GP_CustomerSource )
                         select tA.GP_CustomerSource AS Ord_TypeText,isnull(CountID,0) AS CountID,isnull(SucceedCountID,0) AS SucceedCountID,isnull(IntentCountID,0) AS IntentCountID,isnull(RecoverCountID,0) AS RecoverCountID from tA 
                         Left Join tB on tB.GP_CustomerSource = tA.GP_CustomerSource Left Join tC on tC.GP_CustomerSource = tA.GP_CustomerSource Left Join tD on tD.GP_CustomerSource = tA.GP_CustomerSource";
-            DataTable dt = dal.GetViewDataSetByCustomer(sql).Tables[0];
-            return dt;
+            return dal.GetViewDataSetByCustomer(sql).Tables[0];
         }
 
         /// <summary>
@@ -54,8 +53,7 @@ namespace OBLERIX.BLL
                 default: break;
             }
             DataTable dt = dal.GetViewDataSetByCustomer(sql).Tables[0];
-            List<string> personList = (from d in dt.AsEnumerable() select d.Field<string>("User_EmployeeID")).ToList();
-            return personList;
+            return (from d in dt.AsEnumerable() select d.Field<string>("User_EmployeeID")).ToList();
         }
 
         /// <summary>

@@ -441,8 +441,7 @@ namespace OBLERIX.BLL
 				"Ord_IntoRegister,Ord_IntoBottom,Ord_LovedStyle,Ord_RealPickQuantity,Ord_PlusPickNumber,Ord_PhotoCategoryTheme,Ord_SelectionFilm,Ord_SelectionDesign,",
                  "Ord_Remark,Ord_CreateDateTime,Ord_CreateName"});
 
-            CommandInfo ObjCommandInfo = (CommandInfo)this.IDal.GetUpdateCommandInfoObject(model, filterFieldName, operators, overlookFieldList, whereStr);
-            return ObjCommandInfo;
+            return (CommandInfo)this.IDal.GetUpdateCommandInfoObject(model, filterFieldName, operators, overlookFieldList, whereStr);
         }
         #endregion
         #region  GetView_Custom(得到视图中的数据)
