@@ -185,8 +185,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_CameraControlBookFilmSelection_DetailPrint(string StrQueryCondition)
         {
             string sql = "SELECT Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Ord_Type AS 订单类型,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,M_Cus_Name AS 主客户姓名,M_Cus_Telephone AS 主客户电话,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ordv_ReservationFilmSelectionName AS 选片师,Ordv_ReservationFilmSelectionTime AS 选片时间 FROM dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition;
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         /// <summary>
@@ -203,8 +202,7 @@ namespace OBLERIX.BLL
                 strTop = " top " + inTopCount;
             }
             string sql = "SELECT " + strTop + " Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ords_SightsName AS 拍摄名称,dbo.fn_CheckOrderFilmSelectionStatus(Ordv_FilmSelectionStatus) AS 选片状态,Ordv_ReservationFilmSelectionTime AS 选片时间 from tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Where Ordv_ReservationFilmSelectionTime is not null And Ord_Type IN ('0', '1', '2') " + StrQueryCondition + " Order By Ordv_ReservationFilmSelectionTime";
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         /// <summary>
@@ -375,8 +373,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_CameraControlBookLookDesign_DetailPrint(string StrQueryCondition)
         {
             string sql = "SELECT Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Ord_Type AS 订单类型,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,M_Cus_Name AS 主客户姓名,M_Cus_Telephone AS 主客户电话,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ordv_ReservationLookDesignName AS 看版师,Ordv_ReservationLookDesignTime AS 看版时间 FROM dbo.tb_ErpOrderDigital Left Join tb_ErpOrder ON Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition;
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
         /// <summary>
         /// 看板定时提醒:看版
@@ -392,8 +389,7 @@ namespace OBLERIX.BLL
                 strTop = " top " + inTopCount;
             }
             string sql = "SELECT " + strTop + " Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ords_SightsName AS 拍摄名称,dbo.fn_CheckOrderLookDesignStatus(Ordv_LookDesignStatus) AS 看版状态,Ordv_ReservationLookDesignTime AS 看版时间 FROM tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ordv_ReservationLookDesignTime is not null And Ord_Type IN ('0', '1', '2') " + StrQueryCondition + " Order By Ordv_ReservationLookDesignTime";
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         /// <summary>
@@ -568,8 +564,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_CameraControlBookTotakePiece_DetailPrint(string StrQueryCondition)
         {
             string sql = "SELECT Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,M_Cus_Name AS 主客户姓名,M_Cus_Telephone AS 主客户电话,Ord_OrderPersonName AS 接单人,(case when (select count(ID) from dbo.tb_ErpOrderProductList where OPlist_ViceNumber = Ordv_ViceNumber and OPlist_CompletedStatus = '0' and OPlist_Type = '2') = \t(select count(ID) from dbo.tb_ErpOrderProductList where OPlist_ViceNumber = Ordv_ViceNumber and OPlist_CompletedStatus = '1' and OPlist_Type = '2') then 'OK' else '未完成' end) AS 完成状态,(select stuff((select ',' + dbo.fn_CheckUserIDGetUserName(OPlist_ReservationTakeName) from tb_ErpOrderProductList where OPlist_ViceNumber = Ordv_ViceNumber and OPlist_Type='2' and OPlist_ReservationTakeName != '' for xml path('')),1,1,'')) AS 取件人 FROM tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber " + StrQueryCondition;
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         /// <summary>
@@ -727,8 +722,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_CameraControlBookService_DetailPrint(string StrQueryCondition)
         {
             string sql = "SELECT Ord_Number,Ws_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(dbo.tb_ErpOrder.Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,M_Cus_Name AS 主客户姓名,M_Cus_Telephone AS 主客户电话,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ws_ProdName AS 服务内容,Ws_WeddingDate AS 服务时间,Ws_Serviceman1 AS 服务人员1,Ws_Serviceman2 AS 服务人员2 FROM tb_ErpWeddingService Left Join tb_ErpOrder on Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition;
-            DataTable dt = orbll.GetView_Custom(sql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
     }
 }

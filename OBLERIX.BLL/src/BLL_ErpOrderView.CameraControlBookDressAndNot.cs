@@ -187,8 +187,7 @@ namespace OBLERIX.BLL
                 strTop = " top " + inTopCount;
             }
             string sql = "SELECT " + strTop + " Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ords_SightsName AS 拍摄名称,'内景:' + CONVERT(varchar(10),isnull((select Sum(Ordpg_ApparelQuantity) from tb_ErpOrdersPhotography where Ordpg_ViceNumber = Ordv_ViceNumber And Ordpg_SightsType = '0'), 0)) + ' 外景:' + CONVERT(varchar(10),isnull((select Sum(Ordpg_ApparelQuantity) from tb_ErpOrdersPhotography where Ordpg_ViceNumber = Ordv_ViceNumber And Ordpg_SightsType = '1'), 0)) AS 服装套数,dbo.fn_CheckOrderFilmSelectionStatus(Ordv_ClothingStatus) AS 选礼服状态,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationClothingName) AS 选礼服负责人,Ordv_ReservationClothingTime AS 选礼服时间 FROM tb_ErpOrderDigital Left Join tb_ErpOrder ON Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ordv_ReservationClothingTime is not null And Ord_Type IN ('0', '1', '2') " + StrQueryCondition;
-            DataTable TabResult = orbll.GetView_Custom(sql).Tables[0];
-            return TabResult;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         public static DataTable GetData_CameraControlBookUpDoorSendSingle(System.Collections.Generic.Dictionary<string, string> dictColumns, string StrQueryCondition, string StrOrderBy)
@@ -247,8 +246,7 @@ namespace OBLERIX.BLL
                 sql = sql + "沟通备注,";
             }
             sql = sql.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpHospitalDispatchDoor Left Join tb_ErpHospitalClient on Hct_Oddnumber = Hdr_Number Left Join t1 on Hcr_Number = Hct_Oddnumber And Hcr_DispatchDoorID = tb_ErpHospitalDispatchDoor.ID WHERE Hct_Oddnumber is not null And Hdr_DoorTime is not null " + StrQueryCondition + " Order by " + StrOrderBy + " ";
-            DataTable Tab = orbll.GetView_Custom(sql).Tables[0];
-            return Tab;
+            return orbll.GetView_Custom(sql).Tables[0];
         }
 
         public static DataSet GetData_CameraControlBookPhotographedNot(System.Collections.Generic.Dictionary<string, string> dictColumns, string StrQueryCondition, int inTopCount, string StrOrderBy)
@@ -337,8 +335,7 @@ namespace OBLERIX.BLL
             }
             sql = sql.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrdersPhotography Left Join tb_ErpOrder on Ord_Number = Ordpg_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = Ordpg_ViceNumber WHERE Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Order by " + StrOrderBy + ";";
             sql = sql + "with t AS (select Ord_Number from dbo.tb_ErpOrdersPhotography Left Join tb_ErpOrder on Ord_Number = Ordpg_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = Ordpg_ViceNumber WHERE Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t";
-            DataSet ds = orbll.GetView_Custom(sql);
-            return ds;
+            return orbll.GetView_Custom(sql);
         }
 
         public static DataSet GetData_CameraControlBookFilmSelectionNot(System.Collections.Generic.Dictionary<string, string> dictColumns, string StrQueryCondition, int inTopCount, string StrOrderBy)
@@ -415,8 +412,7 @@ namespace OBLERIX.BLL
             }
             sql = sql.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Order by " + StrOrderBy + ";";
             sql = sql + "with t AS (select Ord_Number from dbo.tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t";
-            DataSet ds = orbll.GetView_Custom(sql);
-            return ds;
+            return orbll.GetView_Custom(sql);
         }
 
         public static DataSet GetData_CameraControlBookLookDesignNot(System.Collections.Generic.Dictionary<string, string> dictColumns, string StrQueryCondition, int inTopCount, string StrOrderBy)
@@ -497,8 +493,7 @@ namespace OBLERIX.BLL
             }
             sql = sql.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ordv_FilmSelectionStatus = '1' And Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Order by " + StrOrderBy + ";";
             sql = sql + "with t AS (select Ord_Number from dbo.tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ordv_FilmSelectionStatus = '1' And Ord_Type in ('0', '1', '2') " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t";
-            DataSet ds = orbll.GetView_Custom(sql);
-            return ds;
+            return orbll.GetView_Custom(sql);
         }
     }
 }

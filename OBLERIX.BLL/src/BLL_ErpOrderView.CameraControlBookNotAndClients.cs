@@ -580,24 +580,21 @@ namespace OBLERIX.BLL
             
             strCSql += "with t AS (select Ord_Number from dbo.tb_ErpOrderDigital Left Join tb_ErpOrder on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t";
             //3.执行查询
-            DataSet myds = orbll.GetView_Custom(strCSql);
-            return myds;
+            return orbll.GetView_Custom(strCSql);
         }
 
         public static DataTable GetData_ClientManagementClientOld(string StrQueryCondition)
         {
             string strSql = @"select GP_CustomerGroupID,Cus_Name,Cus_Sex_cs,Cus_Telephone,Cus_Region,GP_CustomerType,Cus_Birthday + (case when Cus_BirthdayLunar = 0 then '' else '(农历)' end) AS Cus_BirthdayText,Cus_DayForMarriage + (case when Cus_DayForMarriageLunar = 0 then '' else '(农历)' end) AS Cus_DayForMarriageText,dbo.fn_CheckDateTime(GP_CreateDatetime) AS GP_CreateDatetime,History_Type,History_Money,dbo.fn_CheckDateTime(History_OrderTime) AS History_OrderTime from tempTB_AggregationCustomer Left Join tb_OldOrderHistory on History_ID = GP_CustomerGroupID where (GP_OrderNumber = '' or GP_OrderNumber is null) And Cus_Name != '' " + StrQueryCondition;
 
-            DataTable mytab = orbll.GetView_Custom(strSql).Tables[0];
-            return mytab;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
 
 
         public static DataTable GetData_ClientManagementClientIntent(string StrColumns, string StrQueryCondition)
         {
             string strSql = @"with t AS (select tb_ErpCustomerGroup.ID as ID,GP_CustomerGroupID as 客户组编号,Cus_CustomerNumber AS 客户编号,GP_OrderNumber as 订单号,GP_CustomerSource AS 客户来源,Cus_Name as 客户姓名,case Cus_Sex when 0 then '男' else '女' end as 性别,Cus_Birthday as 生日,Cus_BirthdayLunar as 生日历类,Cus_Telephone as 电话,GP_CustomerStatus AS 客户状态,GP_LossType AS 流失类型,GP_LossReason AS 流失原因,Cus_Region as 区域,GP_DegreeOfIntent as 意向程度,dbo.fn_CheckClientIntentType(GP_CustomerType) as 意向类型,GP_GroupType as 客户组类型,tb_ErpUser.User_Name AS 跟进人,GP_BelongsPersonID,case when GP_ISIntentionCustomer = 0 then '非意向客户' else (case when GP_ISIntentionCustomer = 1 then '录入意向客户' else '订单意向客户' end) end as 意向来源,dbo.fn_CheckDateTime(Cus_CreateDateTime) as 录入时间,Cus_CreateName,dbo.fn_CheckUserIDGetUserName(Cus_CreateName) as 录入者 from tb_ErpCustomerGroup Left Join tb_ErpCustomerGroupMembers on GP_CustomerGroupID = GM_CustomerGroupID Left Join tb_ErpCustomer on Cus_CustomerNumber = GM_CustomerID Left Join tb_ErpUser on User_EmployeeID = GP_BelongsPersonID where GP_ISIntentionCustomer > 0 and GM_Master = 1 )select " + StrColumns + " from t Where " + StrQueryCondition + " order by 录入时间 DESC";
-            DataTable mytab = orbll.GetView_Custom(strSql).Tables[0];
-            return mytab;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
 
 
@@ -608,8 +605,7 @@ namespace OBLERIX.BLL
             {
                 strSql = "with t as (" + strSql + ")select * from t where " + StrQueryCondition2;
             }
-            DataTable mytab = orbll.GetView_Custom(strSql).Tables[0];
-            return mytab;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
 
         
@@ -617,15 +613,13 @@ namespace OBLERIX.BLL
         public static DataTable GetData_InventoryStorehouseIntoRecord(string StrQueryCondition)
         {
             string strSql = "Select Prod_Number,Prod_Class,Prod_Name,Pis_PurchaseQuantity,Pis_PurchaseVendor,Pis_PurchasePrice,User_Name,Pis_CreateDatetime,Pis_Remark FROM tb_ErpProductIntStorage Left Join tb_ErpProduct on Prod_Number = Pis_ProductNumber Left Join tb_ErpUser on User_EmployeeID = Pis_CreateName " + StrQueryCondition + " Order By Pis_CreateDatetime DESC";
-            DataTable mytab = orbll.GetView_Custom(strSql).Tables[0];
-            return mytab;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
 
         public static DataTable GetData_InventoryStorehouseOutRecord(string StrQueryCondition)
         {
             string strSql = "Select Prod_Number,Prod_Class,Prod_Name,Pos_OutQuantity,User_Name,Pos_OutTime,Pos_Remark FROM tb_ErpProductOutStorage Left Join tb_ErpProduct on Prod_Number = Pos_ProductNumber Left Join tb_ErpUser on User_EmployeeID = Pos_OutName " + StrQueryCondition + " Order By Pos_OutTime DESC";
-            DataTable mytab = orbll.GetView_Custom(strSql).Tables[0];
-            return mytab;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
 
 

@@ -62,9 +62,7 @@ namespace OBLERIX.BLL
                 StrSql += " where " + QueryEmployeeId;
             }
             StrSql += "  Order By 工作时间,工作内容";
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         /// <summary>
@@ -119,9 +117,7 @@ namespace OBLERIX.BLL
                 StrSql += " where " + QueryEmployeeId;
             }
             StrSql += "  Order By 工作时间,工作内容";
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         #endregion 
@@ -139,9 +135,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_MyTask(string StrQueryCondition)
         {
             string StrSql = "select ID,Agt_Priority AS 级别,Agt_PublishName AS 发布人,Agt_PublishTime AS 发布时间,Agt_Content AS 任务内容,Agt_ManageName AS 办理人,Agt_Deadlines AS 完成期限 from tb_ErpShopAssignmente where Agt_CompleteStatus = 0 "+ StrQueryCondition + " Order By Agt_Deadlines";
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         #endregion
@@ -195,9 +189,7 @@ namespace OBLERIX.BLL
                                                 + "Where Cus_Birthday != '' And (GP_OrderNumber is null Or GP_OrderNumber = '') And dateadd(dd,-1,DATEADD(mm, 1, GregorianCalendar_Birthday)) = '" + StrDateTime + "' )";
             StrSql += "select * from t_Marriage UNION select * from t_MarriageDay UNION select * from t_Birthday UNION select * from t_HundredDays UNION select * from t_FullMoon";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         #endregion
@@ -220,9 +212,7 @@ namespace OBLERIX.BLL
                             + "Left Join tb_ErpUser on User_EmployeeID = TR_UpdateDateName "
                             + "Where TR_NextRemindTime is not null And TR_NextRemindTime = '" + StrDateTime + " 00:00:00.000' ";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         /// <summary>
@@ -258,9 +248,7 @@ namespace OBLERIX.BLL
                             + "Left Join tb_ErpHospitalContactRecord on Hct_Oddnumber = Hcr_Number "
                             + "Where " + StrHospitalWhere;
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         #endregion

@@ -115,8 +115,7 @@ namespace OBLERIX.BLL
             }
             strSql = strSql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Order By " + StrOrderBy + ";";
             strSql += "with t AS (select Ord_Number from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t;";
-            var ds = orbll.GetView_Custom(strSql);
-            return ds;
+            return orbll.GetView_Custom(strSql);
         }
         /// <summary>
         /// 获取外发产品统计数据
@@ -132,8 +131,7 @@ namespace OBLERIX.BLL
                 StrOrderBy = "Order By Ord_Number,Ords_DigitalNumber,tb_ErpOrderOutSendDesignList.ID";
             }
             var strSql = "SELECT Ord_Number,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,Odlst_ProdName AS 产品名称,(select Sc_ClassName from tb_ErpSystemCategory where Sc_ClassCode = Odlst_Class) AS 商品类别,Odlst_ProdQuantity AS 数量,Odlst_CostPrice AS 制作费用,Odlst_SendVendor AS 是否发出,dbo.fn_CheckDateTime(Odlst_SendTime) AS 发出日期,dbo.fn_CheckOutDesignCompletedStatus(Odlst_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTime(Odlst_CompletedTime) AS 完成日期 FROM dbo.tb_ErpOrderOutSendDesignList Left Join dbo.tb_ErpOrder on Odlst_OrdNumber = Ord_Number Left Join tempTB_AggregationCustomer on GP_OrderNumber = Odlst_OrdNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Odlst_ViceNumber WHERE Ord_Class = '1' " + StrQueryCondition + " " + StrOrderBy;
-            var dt = orbll.GetView_Custom(strSql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
         #endregion
 
@@ -231,8 +229,7 @@ namespace OBLERIX.BLL
             }
             strSql = strSql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Order By " + StrOrderBy + ";";
             strSql += "with t AS (select Ord_Number from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t;";
-            var ds = orbll.GetView_Custom(strSql);
-            return ds;
+            return orbll.GetView_Custom(strSql);
         }
         #endregion
 
@@ -642,8 +639,7 @@ namespace OBLERIX.BLL
             strSql = "Declare @OrdersPerson varchar(max);With t AS (" + strSql + "),t1 AS(select " + (strTop == "" ? "top 100 percent" : strTop) + " Ordv_ViceNumber from t where Ordv_ViceNumber is not null Order By " + StrOrderBy.Replace("tb_ErpOrderPhotoPrints.ID", "").TrimEnd(',') + ") select @OrdersPerson=isnull(@OrdersPerson,'''0''')+','''+ cast(Ordv_ViceNumber as nvarchar(20))+'''' from t1; ";//查询订单号sql
             strSql += "set @OrdersPerson = '" + strSql2 + "exec(@OrdersPerson);";
             strSql += strSqlTwo;
-            var ds = orbll.GetView_Custom(strSql);
-            return ds;
+            return orbll.GetView_Custom(strSql);
         }
         /// <summary>
         /// 获取相片套色打印统计数据
@@ -651,8 +647,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_OrderPhotosPrintsMonthPrint(string StrQueryCondition, string StrOrderBy)
         {
             var strSql = "SELECT Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,Opps_PhotoName AS 相片名称,Opps_PhotoQuantity AS 数量,Opps_PhotoArea AS 面积m2,Opps_SendVendor AS 是否发出,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_SendTime)) AS 发出日期,dbo.fn_CheckProductCompletedStatus(Opps_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_CompletedTime)) AS 完成日期 FROM dbo.tb_ErpOrderPhotoPrints Left Join dbo.tb_ErpOrderDigital ON Ordv_ViceNumber = Opps_OrderNumber Left Join dbo.tb_ErpOrder ON Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ord_Class = '1' " + StrQueryCondition + " Order by " + StrOrderBy + ", Opps_OrderNumber, tb_ErpOrderPhotoPrints.ID";
-            var dt = orbll.GetView_Custom(strSql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(strSql).Tables[0];
         }
         #endregion
     }

@@ -376,8 +376,7 @@ namespace OBLERIX.BLL
 
             strOrdersPersonSql += strRowsCountCommandStr;
 
-            DataSet ds = orbll.GetView_Custom(strOrdersPersonSql);
-            return ds;
+            return orbll.GetView_Custom(strOrdersPersonSql);
         }
 
         /// <summary>
@@ -501,8 +500,7 @@ namespace OBLERIX.BLL
             //表格数据加上总数
             strSelectCommandStr += strRowsCountCommandStr;
 
-            DataSet ds = orbll.GetView_Custom(strSelectCommandStr);
-            return ds;
+            return orbll.GetView_Custom(strSelectCommandStr);
         }
 
         /// <summary>
@@ -634,8 +632,7 @@ namespace OBLERIX.BLL
             //表格数据加上总数
             strSelectCommandStr += strRowsCountCommandStr;
 
-            DataSet ds = orbll.GetView_Custom(strSelectCommandStr);
-            return ds;
+            return orbll.GetView_Custom(strSelectCommandStr);
         }
 
         /// <summary>
@@ -767,8 +764,7 @@ namespace OBLERIX.BLL
             //表格数据加上总数
             strSelectCommandStr += strRowsCountCommandStr;
 
-            DataSet ds = orbll.GetView_Custom(strSelectCommandStr);
-            return ds;
+            return orbll.GetView_Custom(strSelectCommandStr);
         }
     }
 }

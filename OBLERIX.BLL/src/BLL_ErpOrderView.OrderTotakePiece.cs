@@ -21,9 +21,7 @@ namespace OBLERIX.BLL
 
             string StrSql = @"SELECT tb_ErpOrderPhotoPrints.ID AS PPID,Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,Opps_PhotoName AS 产品名称,Opps_PhotoQuantity AS 数量,Opps_SendVendor AS 是否发出,(dbo.fn_CheckPhotoPrintsReworkStatus(Opps_ReworkStatus) + CASE Opps_ReworkRemark WHEN '' THEN '' ELSE '/[' + Opps_ReworkRemark + ']' END) AS 是否返工,Opps_ReworkRemark2 AS 返工原因,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_ReworkTime)) AS 返工日期,dbo.fn_CheckProductCompletedStatus(Opps_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_CompletedTime)) AS 完成日期,(select Count(ID) from dbo.tb_ErpOrderReworkRecord where Orr_OrderNumber = Ord_Number And Orr_OrderViceNumber = Opps_OrderNumber And Orr_ReworkID = tb_ErpOrderPhotoPrints.ID And Orr_ReworkType = 0) AS 返工次数 FROM dbo.tb_ErpOrderPhotoPrints LEFT JOIN tb_ErpOrderDigital ON Ordv_ViceNumber = Opps_OrderNumber LEFT JOIN tb_ErpOrder ON Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber WHERE Ord_Class = '1' " + StrQueryCondition + " Order by Opps_ReworkTime DESC, Opps_OrderNumber, tb_ErpOrderPhotoPrints.ID";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
 
         }
 
@@ -479,9 +477,7 @@ namespace OBLERIX.BLL
 
             string StrSql = @"Select Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,dbo.fn_CheckUserIDGetUserName(Ordv_DesignerName) AS 设计师,OPlist_ProdName AS 产品名称,Sc_ClassName AS 商品类别,OPlist_ProdQuantity AS 数量,isnull(OPlist_Batch,0) AS P数,isnull(Prod_PurchasePrice,0) AS 制作费用,OPlist_SendVendor AS 是否发出,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_SendTime)) AS 发出日期,dbo.fn_CheckProductCompletedStatus(OPlist_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_CompletedTime)) AS 完成日期 from dbo.tb_ErpOrderProductList Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number Left Join tb_ErpProduct on Prod_Number = OPlist_ProdNumber Left Join tb_ErpSystemCategory on Sc_ClassCode = OPlist_Class Where Ord_Class = '1' AND OPlist_Type = '2' " + StrQueryCondition + " Order by " + StrOrderBy + " DESC, Ord_Number, Ordv_DigitalNumber, tb_ErpOrderProductList.ID";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
 
         }
 
@@ -497,9 +493,7 @@ namespace OBLERIX.BLL
 
             string StrSql = @"Select Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,OPlist_ProdName AS 产品名称,Sc_ClassName AS 商品类别,OPlist_ProdQuantity AS 数量,OPlist_CostPrice AS 制作费用,OPlist_SendVendor AS 是否发出,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_SendTime)) AS 发出日期,dbo.fn_CheckProductCompletedStatus(OPlist_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_CompletedTime)) AS 完成日期 FROM  dbo.tb_ErpOrderProductList Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number Left Join tb_ErpSystemCategory on Sc_ClassCode = OPlist_Class WHERE  Ord_Class = '1' And OPlist_SendTime is not null AND OPlist_Type = '2' " + StrQueryCondition + " Order by OPlist_SendTime,Ord_Number,Ordv_DigitalNumber";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
 
         }
         /// <summary>
@@ -512,9 +506,7 @@ namespace OBLERIX.BLL
 
             string StrSql = @"SELECT tb_ErpOrderProductList.ID AS PPID,Ord_Number,Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Ords_SightsName AS 拍摄名称,OPlist_ProdName AS 产品名称,Sc_ClassName AS 商品类别,OPlist_ProdQuantity AS 数量,OPlist_SendVendor AS 是否发出,dbo.fn_CheckProductReworkStatus(OPlist_ReworkStatus) + CASE OPlist_ReworkRemark WHEN '' THEN '' ELSE '/[' + OPlist_ReworkRemark + ']' END AS 是否返工,OPlist_ReworkRemark2 AS 返工原因,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_ReworkTime)) AS 返工日期,dbo.fn_CheckProductCompletedStatus(OPlist_CompletedStatus) AS 是否完成,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_CompletedTime)) AS 完成日期,(select Count(ID) from dbo.tb_ErpOrderReworkRecord where Orr_OrderViceNumber = OPlist_ViceNumber And Orr_ReworkID = tb_ErpOrderProductList.ID And Orr_ReworkType = 1) AS 返工次数 FROM dbo.tb_ErpOrderProductList Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number Left Join tb_ErpSystemCategory on Sc_ClassCode = OPlist_Class WHERE Ord_Class = '1' AND OPlist_Type = '2' And OPlist_ReworkStatus = '1' " + StrQueryCondition + " Order by OPlist_SendTime,Ord_Number,Ordv_DigitalNumber";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
 
         }
 
@@ -650,9 +642,7 @@ namespace OBLERIX.BLL
 
             StrSql += "with t AS (select Ord_Number from dbo.tb_ErpOrderDigital Left Join dbo.tb_ErpOrder ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t;";
 
-            DataSet ds = orbll.GetView_Custom(StrSql);
-
-            return ds;
+            return orbll.GetView_Custom(StrSql);
 
         }
     }

@@ -39,9 +39,7 @@ namespace OBLERIX.BLL
 "Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber " +
 "WHERE Ord_Class = '1' " + StrQueryCondition;
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
                /// <summary>
@@ -139,9 +137,7 @@ namespace OBLERIX.BLL
 "Left Join dbo.BView_OrderAmount on Order_Number = Ord_Number where Ord_Class = '1' " + StrQueryCondition + " Group By Ord_Number)" +
 "select Count(Ord_Number) AS CountID from t;";
 
-            DataSet ds = orbll.GetView_Custom(StrSql);
-
-            return ds;
+            return orbll.GetView_Custom(StrSql);
         }
 
         /// <summary>
@@ -153,9 +149,7 @@ namespace OBLERIX.BLL
         {
             string StrSql = "with t1 AS (select Ordv_ReservationEarlyRepairName,Count(ID) AS Ord_EarlyRepairCout from tb_ErpOrderDigital Where Ordv_EarlyRepairStatus in ('0','1') And Ordv_ReservationEarlyRepairName != '' And Ordv_ReservationEarlyRepairName is not null Group By Ordv_ReservationEarlyRepairName ),t2 AS (select Ordv_ReservationRefinementName,Count(ID) AS Ord_RefinementCount from tb_ErpOrderDigital Where Ordv_RefinementStatus in ('0','1') And Ordv_ReservationRefinementName != '' And Ordv_ReservationRefinementName is not null Group By Ordv_ReservationRefinementName ),t3 AS (select Ordv_ReservationDesignerName,Count(ID) AS Ord_DesignerCount from tb_ErpOrderDigital Where Ordv_DesignerStatus in ('0','1') And Ordv_ReservationDesignerName != '' And Ordv_ReservationDesignerName is not null Group By Ordv_ReservationDesignerName ),t4 AS (select Ordv_ReservationSendPhotoName,Count(ID) AS Ord_SendPhotoCount from tb_ErpOrderDigital Where Ordv_ReservationSendPhotoStatus in ('0','1') And Ordv_ReservationSendPhotoName != '' And Ordv_ReservationSendPhotoName is not null Group By Ordv_ReservationSendPhotoName )select User_Name,isnull(Ord_EarlyRepairCout,0) AS Ord_EarlyRepairCout,isnull(Ord_RefinementCount,0) AS Ord_RefinementCount,isnull(Ord_DesignerCount,0) AS Ord_DesignerCount,isnull(Ord_SendPhotoCount,0) AS Ord_SendPhotoCount from tb_ErpUser Left Join t1 on Ordv_ReservationEarlyRepairName = User_EmployeeID Left Join t2 on Ordv_ReservationRefinementName = User_EmployeeID Left Join t3 on Ordv_ReservationDesignerName = User_EmployeeID Left Join t4 on Ordv_ReservationSendPhotoName = User_EmployeeID where (Ord_EarlyRepairCout is not null) OR (Ord_RefinementCount is not null) OR (Ord_DesignerCount is not null) OR (Ord_SendPhotoCount is not null) " + StrQueryCondition;
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
 
         /// <summary>
@@ -184,9 +178,7 @@ namespace OBLERIX.BLL
 "Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber " +
 "WHERE " + StrQueryCondition;
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
         public static List<dynamic> GetProcessMonitoring(string strType, string shopSysNo, string keyWord, int day, int pageIndex, int pageSize)
         {
@@ -494,9 +486,7 @@ namespace OBLERIX.BLL
 
             StrSql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + StrSql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
         public static DataTable GetData_ProcessMonitorNotShotIn(Dictionary<string, string> dictColumns, string StrQueryCondition, string StrQueryCondition2, string StrOrderBy)
         {
@@ -612,9 +602,7 @@ namespace OBLERIX.BLL
 
             StrSql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + StrSql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
 
-            DataTable dt = orbll.GetView_Custom(StrSql).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(StrSql).Tables[0];
         }
     }
 }

@@ -101,8 +101,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ords_PhotographMaxTime, getdate())) AS 超出天数,Ordv_ReservationEarlyRepairTime,下次提醒时间,Ords_PhotographMaxTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital ON Ord_Number = Ordv_Number Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已拍未修' Left Join BView_OrderAmount on Order_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ord_Class = '1' And Ordv_EarlyRepairStatus in ('0','1') And Ords_ProductPickupIntStatus in (0,1) And Ords_PhotographIntStatus = 2 " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -191,8 +190,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ords_PhotographMaxTime, getdate())) AS 超出天数,Ordv_ReservationFilmSelectionTime,下次提醒时间,Ords_PhotographMaxTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital ON Ord_Number = Ordv_Number Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已拍未选' Left Join BView_OrderAmount on Order_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ord_Class = '1' And Ordv_FilmSelectionStatus = '0' And Ords_ProductPickupIntStatus in (0,1) And Ords_PhotographIntStatus = 2 " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -281,8 +279,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ordv_EarlyRepairTime, getdate())) AS 超出天数,Ordv_ReservationFilmSelectionTime,下次提醒时间,Ordv_EarlyRepairTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital ON Ord_Number = Ordv_Number Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已修未选' Left Join BView_OrderAmount on Order_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ord_Class = '1' And Ordv_EarlyRepairStatus = '2' And Ords_ProductPickupIntStatus in (0,1) And Ordv_FilmSelectionStatus = '0' " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -371,8 +368,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ordv_FilmSelectionTime, getdate())) AS 超出天数,Ordv_ReservationDesignerTime,下次提醒时间,Ordv_FilmSelectionTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital ON Ord_Number = Ordv_Number Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已选未设计' Left Join BView_OrderAmount on Order_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ord_Class = '1' And Ordv_DesignerStatus in ('0','1') And Ords_ProductPickupIntStatus in (0,1) And Ordv_FilmSelectionStatus = '1' " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -465,8 +461,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ordv_FilmSelectionTime, getdate())) AS 超出天数,OPlist_IsSendOuntRemind,OPlist_FilmSelectionTime,Ordv_FilmSelectionTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital ON Ord_Number = Ordv_Number Left Join tb_ErpOrderProductList on OPlist_ViceNumber = Ordv_ViceNumber And OPlist_Type = '2' Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已选未发片' Left Join BView_OrderAmount on Order_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ord_Class = '1' And Ordv_FilmSelectionStatus = '1' And Ords_ProductSendStatus <> 'OK' And Ords_ProductPickupIntStatus in (0,1) and OPlist_SendStatus = '0' And OPlist_PickupStatus = '0' And OPlist_IsSendOuntRemind in (1,2) " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -555,8 +550,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ordv_DesignerTime, getdate())) AS 超出天数,Ordv_ReservationLookDesignTime,下次提醒时间,Ordv_DesignerTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital on Ord_Number = Ordv_Number Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已设计未看' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And Ordv_DesignerStatus = '2' And Ords_ProductPickupStatus = '未取' And Ordv_LookDesignStatus <> '1' " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
 
         /// <summary>
@@ -649,8 +643,7 @@ namespace OBLERIX.BLL
             strsql += "(datediff(day, Ordv_LookDesignTime, getdate())) AS 超出天数,Ordv_ReservationSendPhotoTime,下次提醒时间,Ordv_LookDesignTime,";
             strsql = strsql.TrimEnd(',') + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital on Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tb_ErpOrderProductList on OPlist_ViceNumber = Ordv_ViceNumber And OPlist_Type = '2' And OPlist_SendStatus = '0' And OPlist_PickupStatus = '0' Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tbB on TR_OrdNumber = Ordv_Number And 注意事项 = '已看未发片' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And Ordv_LookDesignStatus = '1' And OPlist_SendStatus = '0' And Ords_ProductPickupStatus = '未取' " + StrQueryCondition;
             strsql = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strsql + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
-            DataTable dtback = orbll.GetView_Custom(strsql).Tables[0];
-            return dtback;
+            return orbll.GetView_Custom(strsql).Tables[0];
         }
         #endregion
     }

@@ -103,9 +103,7 @@ namespace OBLERIX.BLL
             strSQL = strSQL.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrderProductList Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tbB on TR_OrdNumber = Ordv_Number and 注意事项 = '已发未回件' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And OPlist_Type = '2' And OPlist_SendStatus = '1' And OPlist_CompletedStatus = '0' And OPlist_PickupStatus = '0' " + StrQueryCondition;
             strSQL = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strSQL + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy +" ";
 
-            DataTable dt = orbll.GetView_Custom(strSQL).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
         public static DataTable GetData_ProcessMonitorNotPickup(Dictionary<string, string> dictColumns, string StrQueryCondition, string StrQueryCondition2, string StrOrderBy)
         {
@@ -194,9 +192,7 @@ namespace OBLERIX.BLL
             strSQL = strSQL.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrderProductList Left Join tb_ErpOrder on Ord_Number = OPlist_OrderNumber Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = OPlist_ViceNumber Left Join tb_ErpOrderDigital on Ordv_ViceNumber = OPlist_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tbB on TR_OrdNumber = Ordv_Number and 注意事项 = '部分回件未取' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And OPlist_Type = '2' And OPlist_CompletedStatus = '1' And OPlist_PickupStatus = '0' " + StrQueryCondition;
             strSQL = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strSQL + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
 
-            DataTable dt = orbll.GetView_Custom(strSQL).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
         ///部分回件没取全部回件未取
         public static DataTable GetData_ProcessMonitorNotPickup2(Dictionary<string, string> dictColumns, string StrQueryCondition, string StrQueryCondition2, string StrOrderBy)
@@ -258,9 +254,7 @@ namespace OBLERIX.BLL
             strSQL = strSQL + " from dbo.tb_ErpOrder Left Join tb_ErpOrderDigital on Ordv_Number = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber Left Join tbB on TR_OrdNumber = Ordv_Number and 注意事项 = '全部回件未取' Left Join BView_OrderAmount on Order_Number = Ord_Number WHERE Ord_Class = '1' And Ords_ProductPickupIntStatus in (0,1) " + StrQueryCondition;
             strSQL = GetData_ProcessMonitorCommunicationRecord("") + ", t AS (" + strSQL + ") select * from t where 1=1" + StrQueryCondition2 + " Order by " + StrOrderBy + " ";
 
-            DataTable dt = orbll.GetView_Custom(strSQL).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataTable GetProcessMonitoringHavePass(string type, string keyword)
@@ -486,9 +480,7 @@ namespace OBLERIX.BLL
         {
             string strSQL = "SELECT Ordv_ViceNumber,Ord_SinceOrderNumber AS 订单号,Ord_Type AS 订单类型,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,M_Cus_Name AS 主客户姓名,M_Cus_Telephone AS 主客户电话,Ordv_ReservationClothingName AS 服装师,Ord_OrderPersonName AS 接单人 from tb_ErpOrder Left Join tb_ErpOrderDigital ON Ordv_Number = Ord_Number Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber " + StrQueryCondition + "";
 
-            DataTable Data = orbll.GetView_Custom(strSQL).Tables[0];
-
-            return Data;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -504,9 +496,7 @@ namespace OBLERIX.BLL
 
             string strSQL = "SELECT " + strSelectTop + " Ordpg_ViceNumber,Ord_SinceOrderNumber AS 订单号,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Ord_OrderPersonName AS 接单人,Ord_SeriesName AS 套系名称,Ordpg_Sights AS 拍摄名称,Ordpg_ReservationPhotographyTime AS 拍摄时间 FROM dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital on Ord_Number = Ordv_Number Left Join dbo.tb_ErpOrdersPhotography on Ordv_ViceNumber = Ordpg_ViceNumber Left Join tempTB_AggregationCustomer on Ord_Number = GP_OrderNumber WHERE Ordpg_ReservationPhotographyTime is not null And Ord_Type IN ('0', '1', '2') " + StrQueryCondition;
 
-            DataTable dt = orbll.GetView_Custom(strSQL).Tables[0];
-
-            return dt;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
     }
 }

@@ -81,9 +81,7 @@ namespace OBLERIX.BLL
             {
                 Sqlwhere += "UNION ALL select Cus_CustomerNumber AS 数码编号,'' AS 订单号,'生日提醒' AS 订单类型,Cus_Name as 客户姓名,cus_telephone as 客户电话,'客户结婚纪念日前' + CONVERT(nvarchar(50), DATEDIFF(day, GETDATE(), dbo.Fun_GetGregorianCalendarNowYearBirthday(Cus_DayForMarriage, Cus_DayForMarriageLunar))) + '天提醒' AS 工作内容,'' AS 员工姓名,CONVERT(varchar(12) ,dbo.Fun_GetGregorianCalendarNowYearBirthday(Cus_DayForMarriage, Cus_DayForMarriageLunar) , 23) AS 工作时间 from tb_ErpCustomer left join tb_ErpCustomerGroupMembers on GM_CustomerID = Cus_CustomerNumber left join tb_ErpCustomerGroup on GM_CustomerGroupID = GP_CustomerGroupID where (Gp_groupType is null Or Gp_groupType != 2) And GP_ReminderTime is null And Cus_DayForMarriage is not null And Cus_DayForMarriage != ''" + strC;
             }
-            DataTable dt = orbll.GetView_Custom(Sqlwhere).Tables[0];
-            
-            return dt;
+            return orbll.GetView_Custom(Sqlwhere).Tables[0];
         }
 
 
@@ -99,8 +97,7 @@ namespace OBLERIX.BLL
             {
                 Strsql = "With t AS ("+ Strsql + "),t1 AS (select row_number() over(order by ID DESC) AS AutoID,* from t)select * from t1 Where " + StrQueryCondition2;
             }
-            DataTable dt = orbll.GetView_Custom(Strsql).Tables[0];
-            return dt;
+            return orbll.GetView_Custom(Strsql).Tables[0];
         }
     }
 }

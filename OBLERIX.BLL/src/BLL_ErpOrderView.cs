@@ -54,21 +54,18 @@ namespace OBLERIX.BLL
 
         public static string GetData_ProcessMonitorCommunicationRecord(string StrQueryCondition = "")
         {
-            string strSQL = "with tbA AS (Select Max(ID) AS ID From tb_ErpCustomersTrackRecord Group By TR_TraceInputTypes,TR_CustomerGroupID ),tbB AS (select GP_OrderNumber AS TR_OrdNumber,TR_SpecificMatters AS 注意事项,TR_TracePersonID AS 客服人员,TR_CreateDateTime AS 沟通时间,TR_Communicationstatus AS 沟通状态,TR_Remark AS 沟通备注,dbo.fn_ConvertDate(TR_NextRemindTime) AS 下次提醒时间 from tb_ErpCustomersTrackRecord Left Join tb_ErpCustomerGroup on GP_CustomerGroupID = TR_CustomerGroupID "+ StrQueryCondition + " where tb_ErpCustomersTrackRecord.ID in (select * from tbA) )";
-            return strSQL;
+            return "with tbA AS (Select Max(ID) AS ID From tb_ErpCustomersTrackRecord Group By TR_TraceInputTypes,TR_CustomerGroupID ),tbB AS (select GP_OrderNumber AS TR_OrdNumber,TR_SpecificMatters AS 注意事项,TR_TracePersonID AS 客服人员,TR_CreateDateTime AS 沟通时间,TR_Communicationstatus AS 沟通状态,TR_Remark AS 沟通备注,dbo.fn_ConvertDate(TR_NextRemindTime) AS 下次提醒时间 from tb_ErpCustomersTrackRecord Left Join tb_ErpCustomerGroup on GP_CustomerGroupID = TR_CustomerGroupID "+ StrQueryCondition + " where tb_ErpCustomersTrackRecord.ID in (select * from tbA) )";
         }
 
         public static string GetData_ClientTrackRecord(string StrQueryCondition = "")
         {
-            string strSQL = "with tbA AS (Select Max(ID) AS ID From tb_ErpCustomersTrackRecord Group By TR_TraceInputTypes,TR_CustomerID),tbB AS (select TR_CustomerID,TR_CustomerGroupID,TR_Communicationstatus,TR_TracePersonID,TR_TraceDateTime,TR_TraceTimeLength,TR_SpecificMatters,TR_Remark from tb_ErpCustomersTrackRecord where ID in (select * from tbA))";
-            return strSQL;
+            return "with tbA AS (Select Max(ID) AS ID From tb_ErpCustomersTrackRecord Group By TR_TraceInputTypes,TR_CustomerID),tbB AS (select TR_CustomerID,TR_CustomerGroupID,TR_Communicationstatus,TR_TracePersonID,TR_TraceDateTime,TR_TraceTimeLength,TR_SpecificMatters,TR_Remark from tb_ErpCustomersTrackRecord where ID in (select * from tbA))";
         }
 
         public static DataTable GetData_ClientIntentClientGroup(string StrQueryCondition)
         {
             string strSQL = "SELECT GP_CustomerGroupID,GP_OrderNumber,isnull(Ord_SinceOrderNumber,'') AS 订单号,Cus_Name AS 客户姓名,Cus_Sex_cs AS 客户性别,Cus_Telephone AS 客户电话,dbo.fn_CheckClientIntentType(GP_CustomerType) AS 客户意向类型,dbo.fn_CheckDateTime(GP_CreateDatetime) AS 下单时间 from tempTB_AggregationCustomer Left Join tb_ErpOrder on Ord_Number = GP_OrderNumber Where GP_GroupType = '2' " + StrQueryCondition;
-            DataTable DT = orbll.GetView_Custom(strSQL).Tables[0];
-            return DT;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataTable GetData_MemberMainGoldMember(string StrQueryCondition, int inTopCount)
@@ -78,8 +75,7 @@ namespace OBLERIX.BLL
 
             string strSQL = "with t1 AS (select Mcse_Number,Sum(Mcse_ServiceCount) AS Mcse_ServiceCount from tb_ErpMemberCardServiceContent Group By Mcse_Number),t2 AS (select Mvc_Number,Count(ID) AS Mvc_ViceBCount from tb_ErpMemberCardViceCard Where Mvc_Status = '1' AND Mvc_ViceCardType = '返现副卡' Group By Mvc_Number),t3 AS (select Mvc_Number,Count(ID) AS Mvc_VicePCount from tb_ErpMemberCardViceCard Where Mvc_Status = '1' AND Mvc_ViceCardType = '积分副卡' Group By Mvc_Number),tA AS (select Mcpt_Number,Sum(Mcpt_PaymentAmount) AS Mcpt_PaymentAmount from (select Mcpt_Number,(Mcpt_PaymentAmount + Mcpt_DiscountAmount) AS Mcpt_PaymentAmount from tb_ErpMemberCardPayment) as tb Group By Mcpt_Number),tA2 AS (select Mcpo_Number,sum(Mcpo_OrderAmount) AS Mcpo_OrderAmount from tb_ErpMemberCardPaymentOrder Group By Mcpo_Number ),t4 AS (select Mcpo_Number,Mcpo_OrderAmount - isnull(Mcpt_PaymentAmount,0) AS 欠款 from tA Left Join tA2 on Mcpt_Number = Mcpo_Number),t5 AS (select Mcpo_Number,sum(欠款) AS 欠款 from t4 Group By Mcpo_Number)select " + StrTopCondition + " Mc_Number,Mc_CustomerNumber,Mc_CradNumber AS 会员卡号,(Cus_Name + case when isnull(Mc_SecondQueryName,'') = '' then '' else '/' + Mc_SecondQueryName end) AS 持卡人,Cus_Sex AS 性别,Cus_Telephone AS 电话,'积分卡' AS 类型,Mc_CardType AS 等级,isnull(Mcps_TotalPoints,0) AS 总积分,isnull(Mcps_AvailablePoints,0) AS 积分,isnull(欠款,0) AS 欠款,Mc_TotalMoney AS 总充值金额,Mc_Money AS 金额,isnull(Mcdt_Discount,0) AS 折扣,isnull(Mcbc_PackagesMoney,0) AS 套系金额,isnull(Mcbc_AlreadyCashBack,0) AS 已返金额,isnull(Mcbc_AlreadyWithdrawCash,0) AS 已取出金额,isnull(Mvc_ViceBCount,0) AS 返现副卡,isnull(Mvc_VicePCount,0) AS 积分副卡,isnull(Mcse_ServiceCount,0) AS 服务次数,Mc_Remark AS 备注,Cus_BirthdayLunar,Cus_Birthday AS 客户生日,Mc_CreateDatetime AS 办卡日期 FROM dbo.tb_ErpMemberCard Left Join dbo.tb_ErpCustomer on Cus_CustomerNumber = Mc_CustomerNumber Left Join tb_ErpMemberCardPoints on Mcps_Number = Mc_Number Left Join tb_ErpMemberCardDiscount on Mcdt_Number = Mc_Number Left Join tb_ErpMemberCardBackCash on Mcbc_Number = Mc_Number Left Join t1 on Mcse_Number = Mc_Number Left Join t2 on t2.Mvc_Number = Mc_Number Left Join t3 on t3.Mvc_Number = Mc_Number Left Join t5 on Mcpo_Number = Mc_Number where Mc_CradNumber != '' " + StrQueryCondition + " Order by Mc_CreateDatetime DESC;";
 
-            DataTable DT = orbll.GetView_Custom(strSQL).Tables[0];
-            return DT;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataSet GetData_MemberViceCardAndServiceContent()
@@ -91,8 +87,7 @@ namespace OBLERIX.BLL
         public static DataTable GetData_MemberMainServiceArrears(string StrColumns, string StrQueryCondition, string StrQueryCondition2)
         {
             string strSQL = "With t AS (select Mcpo_Number,Mcpo_OrderNumber,Cus_CustomerNumber,Mc_CradNumber AS 会员卡号,Cus_Name AS 姓名,dbo.fn_CheckSex(Cus_Sex) AS 性别,Cus_Telephone AS 电话,Mc_CardType AS 等级,Mcpo_OrderAmount AS 应付,(select sum(Mcpt_PaymentAmount + Mcpt_DiscountAmount) from tb_ErpMemberCardPayment where Mcpt_PaymentNumber = Mcpo_OrderNumber) AS 已付,Mcpo_OrderAmount - isnull((select sum(Mcpt_PaymentAmount + Mcpt_DiscountAmount) from tb_ErpMemberCardPayment where Mcpt_PaymentNumber = Mcpo_OrderNumber),0) AS 欠款,Mcpo_OrderDiscount AS 折扣 from tb_ErpMemberCardPaymentOrder Left Join tb_ErpMemberCard on Mc_Number = Mcpo_Number Left Join tb_ErpCustomer on Cus_CustomerNumber = Mc_CustomerNumber " + StrQueryCondition + ")select " + StrColumns + " from t " + StrQueryCondition2;
-            DataTable DT = orbll.GetView_Custom(strSQL).Tables[0];
-            return DT;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataSet GetData_OrderOtherConsume(string StrQueryCondition, int inTopCount)
@@ -103,8 +98,7 @@ namespace OBLERIX.BLL
             string strSQL = "SELECT " + StrTopCondition + " Tsorder_Category,Tsorder_Number AS 订单号,Tsorder_Name AS 消费名称,(case when Tsorder_CustomerName = '' then Cus_Name else Tsorder_CustomerName end) AS 客户姓名,(case when Tsorder_CustomerName = '' then Cus_Telephone else Tsorder_Telephone end) AS 客户电话,套系金额 AS 应付金额,isnull(收款金额,0) AS 已付金额,(套系金额 - isnull(收款金额,0)) AS 欠款,Tsorder_Quantity AS 消费数量,Sc_ClassName AS 消费类别,dbo.fn_CheckUserIDGetUserName(Tsorder_OpenSingle) AS 接单人,Tsorder_CreateDatetime AS 订单时间,Tsorder_PersonHandling AS 录单人,Tsorder_Remark AS 消费备注,Tsorder_PhotoNames AS 相片名称,Tsorder_PhotoNames AS 证件照,Tsorder_Photography AS 摄影师,Tsorder_PhotoDateTime AS 拍摄时间,Tsorder_PhotoPickup AS 取件状态,Tsorder_PhotoPickupName AS 取件师,Tsorder_PhotoPickupDateTime AS 取件时间 FROM dbo.tb_ErpTwoSalesOrder Left Join tb_ErpCustomer on Tsorder_CustomerNumber = Cus_CustomerNumber Left Join tb_ErpSystemCategory on Sc_ClassCode = Tsorder_Category Left Join BView_OrderAmount on Order_Number = Tsorder_Number " + StrQueryCondition + " Order By Tsorder_CreateDatetime DESC;";
 
             strSQL += "select Count(Tsorder_Number) AS CountID from dbo.tb_ErpTwoSalesOrder Left Join tb_ErpCustomer on Tsorder_CustomerNumber = Cus_CustomerNumber Left Join tb_ErpSystemCategory on Sc_ClassCode = Tsorder_Category Left Join BView_OrderAmount on Order_Number = Tsorder_Number " + StrQueryCondition + ";";
-            DataSet DS = orbll.GetView_Custom(strSQL);
-            return DS;
+            return orbll.GetView_Custom(strSQL);
         }
 
         public static DataTable GetData_OrderOpenOrderFriendIntroduced(string StrQueryCondition, int inTopCount)
@@ -113,15 +107,13 @@ namespace OBLERIX.BLL
             if (inTopCount >= 0) { StrTopCondition = "top " + inTopCount; }
             string strSQL = "select " + StrTopCondition + " GP_CustomerGroupID,Cus_Name_py,Cus_Telephone,M_Cus_CustomerNumber,GP_OrderNumber AS 订单号,case when Ord_Type is not null then dbo.fn_CheckOrderType(Ord_Type) else dbo.fn_CheckClientIntentType(GP_CustomerType) end AS 客户类型,tempTB_AggregationCustomer.Cus_Name AS 客户姓名组,M_Cus_Name AS 客户姓名,M_Cus_Sex_cs AS 客户性别,M_Cus_Telephone AS 客户电话,Mc_CradNumber AS 会员卡号,(SELECT COUNT(t.ID) AS CountID FROM tb_ErpCustomerGroupMembers AS t Left Join tb_ErpCustomer AS t2 on t.GM_CustomerID = t2.Cus_CustomerNumber WHERE t.GM_CustomerGroupID = tempTB_AggregationCustomer.GP_CustomerGroupID And t2.Cus_Type != '儿童') AS Ord_ViceOrderCount from tempTB_AggregationCustomer Left Join tb_ErpOrder on Ord_Number = GP_OrderNumber " + StrQueryCondition + " Order By GP_CustomerGroupID DESC";
 
-            DataTable DT = orbll.GetView_Custom(strSQL).Tables[0];
-            return DT;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataTable GetData_OrderOpenOrderFriendIntroducedVice(string StrQueryCondition)
         {
             string strSQL = "SELECT Mc_Number,Mvc_ViceCardType,Cus_CustomerNumber AS 客户编号,Cus_Name AS 客户姓名,Cus_Telephone AS 客户电话,case when Cus_Sex = 0 then '男' else ' 女' end AS 客户性别,Mc_CradNumber AS 会员卡号,Mvc_ViceCardNumber AS 副卡号,tb_ErpMemberCardViceCard.ID AS VID FROM dbo.tb_ErpCustomer Left Join dbo.tb_ErpMemberCard on Cus_CustomerNumber = Mc_CustomerNumber Left Join dbo.tb_ErpMemberCardViceCard on Mvc_Number = Mc_Number and (Mvc_ViceCardType = '返现副卡' or Mvc_ViceCardType = '积分副卡') where len(Mc_CradNumber) > 0 and Mc_Status = '1' " + StrQueryCondition + " ";
-            DataTable DT = orbll.GetView_Custom(strSQL).Tables[0];
-            return DT;
+            return orbll.GetView_Custom(strSQL).Tables[0];
         }
 
         public static DataSet GetData_OrderReport(Dictionary<string, string> dictColumns, string StrQueryCondition, int inTopCount, string StrOrderBy, bool IschkWeddingCelebration)
@@ -180,8 +172,7 @@ namespace OBLERIX.BLL
             strSQL = strSQL.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number " + StrQueryCondition + " Order By " + StrOrderBy + ";";
 
             strSQL += "with t AS (select Ord_Number from dbo.tb_ErpOrder Left Join dbo.tb_ErpOrderDigital  ON Ord_Number = Ordv_Number Left Join tb_ErpOrderDigitalStatus on Ords_ViceNumber = Ordv_ViceNumber Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t ;";
-            DataSet DS = orbll.GetView_Custom(strSQL);
-            return DS;
+            return orbll.GetView_Custom(strSQL);
         }
 
         public static DataSet GetData_OrderReportService(Dictionary<string, string> dictColumns, string StrQueryCondition, int inTopCount, string StrOrderBy)
@@ -214,8 +205,7 @@ namespace OBLERIX.BLL
             strSQL = strSQL.TrimEnd(new char[] { ',' }) + " from dbo.tb_ErpOrder Left Join dbo.tb_ErpWeddingService ON Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number " + StrQueryCondition + " Order By " + StrOrderBy + ";";
 
             strSQL += "with t AS (select Ord_Number from dbo.tb_ErpOrder Left Join dbo.tb_ErpWeddingService ON Ord_Number = Ws_Number Left Join tempTB_AggregationCustomer on GP_OrderNumber = Ord_Number " + StrQueryCondition + " Group By Ord_Number)select Count(Ord_Number) AS CountID from t;";
-            DataSet DS = orbll.GetView_Custom(strSQL);
-            return DS;
+            return orbll.GetView_Custom(strSQL);
         }
     }
 }
