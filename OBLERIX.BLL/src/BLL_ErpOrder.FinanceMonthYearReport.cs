@@ -21,22 +21,22 @@ namespace OBLERIX.BLL
         public GetFinancialReportModel Funt_GetFinanceMonthReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsOrderStatistic, string StrStoreWhere)
         {
             //根据菜单条件组合所有查询
-            string ds2 = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string reportWhere = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             string ords = Funt_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Ord_DividedShop"), "") + Funt_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             string pays = Funt_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Pay_DividedShop"), "") + Funt_GetDateTime("Pay_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             //先获取各项统计总数
-            string text = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2, "convert(datetime,convert(varchar(10),日期,120))", "convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2 + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", ds2, "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期, 类别,模块", -1, "convert(datetime,convert(varchar(10),日期,120)), 类别,模块");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", ds2, "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", ds2 + " And 模块 in ('订单套系', '二销加挑')", "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期, 模块", -1, "convert(datetime,convert(varchar(10),日期,120)),模块");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2 + " And 付款方式查询 = '储值卡扣款'", "", "sum(优惠金额) AS 优惠金额,convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
+            string executeSql = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere, "convert(datetime,convert(varchar(10),日期,120))", "convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", reportWhere, "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期, 类别,模块", -1, "convert(datetime,convert(varchar(10),日期,120)), 类别,模块");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", reportWhere, "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", reportWhere + " And 模块 in ('订单套系', '二销加挑')", "", "sum(金额) AS 金额, convert(datetime,convert(varchar(10),日期,120)) AS 日期, 模块", -1, "convert(datetime,convert(varchar(10),日期,120)),模块");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And 付款方式查询 = '储值卡扣款'", "", "sum(优惠金额) AS 优惠金额,convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
             if (IsOrderStatistic)
             {
-                text += ";" + GetView_CustomReturnExecuteSql("tb_ErpOrder", ords, "", "Ord_Type,Ord_Class", -1, "");
-                text += ";" + GetView_CustomReturnExecuteSql("tb_ErpPayment Left Join tb_ErpOrder on Ord_Number = Pay_OrdNumber", pays, "", "sum(Pay_AmountOf) AS 金额,Pay_CreateDatetime AS 日期,Ord_Type", -1, "Ord_Type,Pay_CreateDatetime");
+                executeSql += ";" + GetView_CustomReturnExecuteSql("tb_ErpOrder", ords, "", "Ord_Type,Ord_Class", -1, "");
+                executeSql += ";" + GetView_CustomReturnExecuteSql("tb_ErpPayment Left Join tb_ErpOrder on Ord_Number = Pay_OrdNumber", pays, "", "sum(Pay_AmountOf) AS 金额,Pay_CreateDatetime AS 日期,Ord_Type", -1, "Ord_Type,Pay_CreateDatetime");
             }
-            DataSet dds = GetView_Custom(text);
+            DataSet dds = GetView_Custom(executeSql);
             System.Data.DataTable dt = dds.Tables["ds"];
             System.Data.DataTable dt1 = dds.Tables["ds1"];//ds1：收入
             dt1.PrimaryKey = new DataColumn[] { dt1.Columns["日期"] };
@@ -257,20 +257,20 @@ namespace OBLERIX.BLL
             //根据菜单条件组合所有查询
             string StrDateTimeStart = StrDateYear + "-01-01";
             string StrDateTimeEnd = Convert.ToDateTime(StrDateTimeStart).AddYears(1).AddDays(-1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            string ds2 = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string reportWhere = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             string ords = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             //先获取各项统计总数
-            string text = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2, "日期", "convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2 + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", ds2, "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期, 类别,模块", -1, "convert(varchar(7),日期,120), 类别,模块");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", ds2, "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", ds2 + " And 模块 in ('订单套系', '二销加挑')", "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期, 模块", -1, "convert(varchar(7),日期,120),模块");
-            text += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", ds2 + " And 付款方式查询 = '储值卡扣款'", "", "sum(优惠金额) AS 优惠金额,convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
+            string executeSql = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere, "日期", "convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", reportWhere, "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期, 类别,模块", -1, "convert(varchar(7),日期,120), 类别,模块");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", reportWhere, "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", reportWhere + " And 模块 in ('订单套系', '二销加挑')", "", "sum(金额) AS 金额, convert(varchar(7),日期,120) AS 日期, 模块", -1, "convert(varchar(7),日期,120),模块");
+            executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And 付款方式查询 = '储值卡扣款'", "", "sum(优惠金额) AS 优惠金额,convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
             if (IsOrderStatistic)
             {
-                text += ";" + GetView_CustomReturnExecuteSql("tb_ErpOrder", ords.Replace("分店编号", "Ord_DividedShop"), "", "Ord_Type,Ord_Class", -1, "");
+                executeSql += ";" + GetView_CustomReturnExecuteSql("tb_ErpOrder", ords.Replace("分店编号", "Ord_DividedShop"), "", "Ord_Type,Ord_Class", -1, "");
             }
-            DataSet dds = GetView_Custom(text);
+            DataSet dds = GetView_Custom(executeSql);
             System.Data.DataTable dt = dds.Tables["ds"];
             System.Data.DataTable dt1 = dds.Tables["ds1"];
             dt1.PrimaryKey = new DataColumn[] { dt1.Columns["日期"] };
