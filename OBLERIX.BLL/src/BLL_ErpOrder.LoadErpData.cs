@@ -81,34 +81,34 @@ namespace OBLERIX.BLL
 
                 if (CustomerGroupData.Rows.Count > 0)
                 {
-                    DataTable temp = GetView_Custom("View_CustomerGroupMembersAndErpCustomer", "GM_CustomerGroupID = '" + EscapeSqlText(CustomerGroupData.Rows[0]["GP_CustomerGroupID"].ToString().Trim()) + "'", "", "Cus_CustomerNumber,GM_Master,GM_RelatedPersonID,GM_Relation,GM_ProtagonistCustomer").Tables[0];
+                    DataTable groupMembers = GetView_Custom("View_CustomerGroupMembersAndErpCustomer", "GM_CustomerGroupID = '" + EscapeSqlText(CustomerGroupData.Rows[0]["GP_CustomerGroupID"].ToString().Trim()) + "'", "", "Cus_CustomerNumber,GM_Master,GM_RelatedPersonID,GM_Relation,GM_ProtagonistCustomer").Tables[0];
 
-                    for (int i = 0; i < temp.Rows.Count; i++)
+                    for (int i = 0; i < groupMembers.Rows.Count; i++)
                     {
                         // If several members are flagged as master, the last one read wins; the
                         // same holds for the protagonist number below.
-                        if (temp.Rows[i]["GM_Master"].ToString().Trim() == "1")
+                        if (groupMembers.Rows[i]["GM_Master"].ToString().Trim() == "1")
                         {
-                            StrMasterNumber = temp.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
+                            StrMasterNumber = groupMembers.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
                         }
 
                         // Ord_Type "1" is compared as raw text here; only those orders fill
                         // StrChildNumber from the protagonist member.
                         if (order.Ord_Type == "1")
                         {
-                            if (temp.Rows[i]["GM_ProtagonistCustomer"].ToString().Trim() == "1")
+                            if (groupMembers.Rows[i]["GM_ProtagonistCustomer"].ToString().Trim() == "1")
                             {
-                                StrChildNumber = temp.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
+                                StrChildNumber = groupMembers.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
                             }
                         }
 
                         // A member whose customer record no longer exists is skipped, so
                         // CustomerList and Relation stay the same length and stay paired by index.
-                        Model_ErpCustomer modelCustomer = bllCustomer.GetModel("Cus_CustomerNumber", temp.Rows[i]["Cus_CustomerNumber"].ToString().Trim());
+                        Model_ErpCustomer modelCustomer = bllCustomer.GetModel("Cus_CustomerNumber", groupMembers.Rows[i]["Cus_CustomerNumber"].ToString().Trim());
                         if (modelCustomer.ID > 0)
                         {
                             CustomerList.Add(modelCustomer);
-                            Relation.Add(temp.Rows[i]["GM_Relation"].ToString().Trim());
+                            Relation.Add(groupMembers.Rows[i]["GM_Relation"].ToString().Trim());
                         }
                     }
                 }
@@ -213,11 +213,11 @@ namespace OBLERIX.BLL
                     // and bottom counts unchanged instead of failing the whole load. The counts
                     // are set on the order already stored in data.erpOrder, so the caller sees
                     // them.
-                    DataTable temp = data.OtherDetail.OrderDetail["Digital"] as DataTable;
-                    if (temp.Rows.Count > 0)
+                    DataTable digitalTable = data.OtherDetail.OrderDetail["Digital"] as DataTable;
+                    if (digitalTable.Rows.Count > 0)
                     {
-                        order.Ord_IntoRegister = Convert.ToInt32(temp.Rows[0]["Ordv_IntoRegisterQuantity"]);
-                        order.Ord_IntoBottom = Convert.ToInt32(temp.Rows[0]["Ordv_IntoBottomQuantity"]);
+                        order.Ord_IntoRegister = Convert.ToInt32(digitalTable.Rows[0]["Ordv_IntoRegisterQuantity"]);
+                        order.Ord_IntoBottom = Convert.ToInt32(digitalTable.Rows[0]["Ordv_IntoBottomQuantity"]);
 
                     }
                 }
