@@ -81,10 +81,10 @@ from (select Plu_Amount AS SeriesPrice,Plu_OpenSingle AS OrdersPerson,Plu_Create
                     // and gets the main share, which the SQL sets to the full amount.
                     if (dr[j]["OrdersPerson"].ToString().Trim().Length != dr[j]["OrdersPerson"].ToString().Trim().Replace(",", "").Length)
                     {
-                        var array = dr[j]["OrdersPerson"].ToString().Trim().Split(',');
+                        var orderPersonIds = dr[j]["OrdersPerson"].ToString().Trim().Split(',');
                         // Only the first listed person is the main salesperson. Every other
                         // position, matched or not, takes the deputy share.
-                        if (array[0].Trim() == people_Datatable.Rows[i]["User_EmployeeID"].ToString().Trim())
+                        if (orderPersonIds[0].Trim() == people_Datatable.Rows[i]["User_EmployeeID"].ToString().Trim())
                         {
                             count = count + Convert.ToDecimal(dr[j]["主门市金额"]);
                             count_contrast = count_contrast + Convert.ToDecimal(dr[j]["主门市实收"]);
