@@ -115,11 +115,11 @@ namespace OBLERIX.BLL
 
                     // The order's own columns are copied onto the same object as ChildList, and
                     // only its first row is used. A column named ChildList would make Add throw.
-                    var x = (IDictionary<string, object>)result;
+                    var resultFields = (IDictionary<string, object>)result;
 
                     for (int i = 0; i < dtOrder.Columns.Count; i++)
                     {
-                        x.Add(dtOrder.Columns[i].ColumnName, dtOrder.Rows[0][dtOrder.Columns[i].ColumnName]);
+                        resultFields.Add(dtOrder.Columns[i].ColumnName, dtOrder.Rows[0][dtOrder.Columns[i].ColumnName]);
                     }
 
                     return new Result<object>() { Status = true, StatusCode = 1, StatusMsg = "完成", Data = result };
