@@ -48,55 +48,55 @@ namespace OBLERIX.BLL
                     OBLERIX.Model.Model_ErpSatisfactionSurvey p = null;
                     name = btnType.Trim();
                     DateTime dt = SDateTime.Now;
-                    int x = 0;
+                    int surveyType = 0;
                     // This maps the button name to a stage index from 0 to 7. An unrecognised name
                     // keeps 0, the same index as OrderPerson.
                     switch (name)
                     {
                         case "OrderPerson":
-                            x = 0;
+                            surveyType = 0;
                             break;
                         case "SelectedClothing":
-                            x = 1;
+                            surveyType = 1;
                             break;
                         case "Photograph":
-                            x = 2;
+                            surveyType = 2;
                             break;
                         case "SelectionFilm":
-                            x = 3;
+                            surveyType = 3;
                             break;
                         case "LookDesign":
-                            x = 4;
+                            surveyType = 4;
                             break;
                         case "Pickup":
-                            x = 5;
+                            surveyType = 5;
                             break;
                         case "Service":
-                            x = 6;
+                            surveyType = 6;
                             break;
                         case "Other":
-                            x = 7;
+                            surveyType = 7;
                             break;
                         default:
                             break;
                     }
-                    foreach (var item2 in list)
+                    foreach (var surveyItem in list)
                     {
                         // The returning-matters set ID must convert to an integer; a failure is
                         // caught by the outer handler and ends the loop.
-                        int returningMattersSetId = Convert.ToInt32(item2.Sfs_ReturningMattersSetID);
+                        int returningMattersSetId = Convert.ToInt32(surveyItem.Sfs_ReturningMattersSetID);
                         // The survey set ID comes from the returning-matters set row. Items whose
                         // set row is not found are left unchanged.
                         DataTable dt2 = pobll.GetView_Custom("tb_ErpSatisfactionReturningMattersSet", "ID= '" + returningMattersSetId + "'", "", "Sfrms_SurveySetID", -1, "").Tables[0];
                         if (dt2.Rows.Count > 0)
                         {
                             // The untrimmed order number is stored, not the trimmed OrdId.
-                            item2.Sfs_OrderNumber = Ord_Number;
-                            item2.Sfs_Type = x;
-                            item2.Sfs_SurveySetID = Convert.ToInt32(dt2.Rows[0]["Sfrms_SurveySetID"]);
-                            item2.Sfs_SurveyCount = 0;
-                            item2.Sfs_CreateName = userId;
-                            item2.Sfs_CreateTime = System.DateTime.Now;
+                            surveyItem.Sfs_OrderNumber = Ord_Number;
+                            surveyItem.Sfs_Type = surveyType;
+                            surveyItem.Sfs_SurveySetID = Convert.ToInt32(dt2.Rows[0]["Sfrms_SurveySetID"]);
+                            surveyItem.Sfs_SurveyCount = 0;
+                            surveyItem.Sfs_CreateName = userId;
+                            surveyItem.Sfs_CreateTime = System.DateTime.Now;
                             // The OrderPerson and Other stages are recorded without a vice order
                             // number. Every other stage carries the one passed in.
                             switch (name)
