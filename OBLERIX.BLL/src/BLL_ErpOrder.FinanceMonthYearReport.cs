@@ -459,12 +459,12 @@ namespace OBLERIX.BLL
         }
         public string Funt_GetDayFinanceSMS(GetFinancialReportModel frmodel, GetFinancialReportModel frmodel2)
         {
-            string stemp = "";
-            string stemp2 = "    ";
+            string smsText = "";
+            string separator = "    ";
             if (frmodel2 != null)
             {
-                stemp2 = "；";
-                string stemp4 = "";
+                separator = "；";
+                string statisticText = "";
                 for (int i = 0; i < frmodel2.dtFinance_Statistic.Rows.Count; i++)
                 {
                     for (int j = 0; j < frmodel2.dtFinance_Statistic.Columns.Count; j++)
@@ -473,27 +473,27 @@ namespace OBLERIX.BLL
                         {
                             continue;
                         }
-                        stemp4 += frmodel2.dtFinance_Statistic.Columns[j].ColumnName.Trim() + "：" + OtherCommonModel.RemoveLastExcessZero(frmodel2.dtFinance_Statistic.Rows[i][j]) + "；";
+                        statisticText += frmodel2.dtFinance_Statistic.Columns[j].ColumnName.Trim() + "：" + OtherCommonModel.RemoveLastExcessZero(frmodel2.dtFinance_Statistic.Rows[i][j]) + "；";
                     }
                 }
-                if (!string.IsNullOrEmpty(stemp4))
+                if (!string.IsNullOrEmpty(statisticText))
                 {
-                    stemp += stemp4;
+                    smsText += statisticText;
                 }
             }
             if (!string.IsNullOrEmpty(frmodel.StrFinance_OrderCountStatistic))
             {
-                stemp += frmodel.StrFinance_OrderCountStatistic.TrimEnd('；') + stemp2;
+                smsText += frmodel.StrFinance_OrderCountStatistic.TrimEnd('；') + separator;
             }
             if (!string.IsNullOrEmpty(frmodel.StrFinance_SMSStatistics))
             {
-                stemp += frmodel.StrFinance_SMSStatistics.TrimEnd('；') + stemp2;
+                smsText += frmodel.StrFinance_SMSStatistics.TrimEnd('；') + separator;
             }
             if (!string.IsNullOrEmpty(frmodel.StrFinance_PaymentStatistic))
             {
-                stemp += frmodel.StrFinance_PaymentStatistic.TrimEnd('；') + stemp2;
+                smsText += frmodel.StrFinance_PaymentStatistic.TrimEnd('；') + separator;
             }
-            return stemp;
+            return smsText;
         }
 
         #endregion
