@@ -75,8 +75,8 @@ namespace OBLERIX.BLL
                         for (int r = 0; r < Dr.Count; r++)
                         {
 
-                            dynamic m1 = new System.Dynamic.ExpandoObject();
-                            var pctobj = (IDictionary<string, object>)m1;
+                            dynamic childItem = new System.Dynamic.ExpandoObject();
+                            var childFields = (IDictionary<string, object>)childItem;
 
                             for (int i = 0; i < dtPg.Columns.Count; i++)
                             {
@@ -102,11 +102,11 @@ namespace OBLERIX.BLL
                                     }
                                 }
 
-                                pctobj.Add(dtPg.Columns[i].ColumnName, Dr[r][dtPg.Columns[i].ColumnName].ToString());
+                                childFields.Add(dtPg.Columns[i].ColumnName, Dr[r][dtPg.Columns[i].ColumnName].ToString());
                             }
 
 
-                            childlist.Add(m1);
+                            childlist.Add(childItem);
                         }
 
                         result.ChildList = childlist;
