@@ -556,85 +556,85 @@ namespace OBLERIX.BLL
 
                         expando.Ord_Remark = model.Ord_Remark;
                         expando.Ord_CreateName = model.Ord_CreateName;
-                        List<dynamic> cost = new List<dynamic>();
+                        List<dynamic> childList = new List<dynamic>();
 
                         if ((dicWhereList.ContainsKey("Ord_Type") && dicWhereList["Ord_Type"] != "3") || (!dicWhereList.ContainsKey("Ord_Type")))
                         {
-                            foreach (DataRow dr3 in modelOrder)
+                            foreach (DataRow childRow in modelOrder)
                             {
-                                dynamic expando2 = new ExpandoObject();
+                                dynamic childItem = new ExpandoObject();
                                 if (isOpenOrder)
                                 {
-                                    expando2.Ords_SightsName = dr3["Ordpg_Sights"];
-                                    expando2.RePhotograph = dr3["Retake"];
-                                    expando2.Ords_PhotographStatus = dr3["Ords_PhotographStatus"];
-                                    expando2.Ords_PhotographMinTime = dr3["Ordpg_PhotographyTime"];
+                                    childItem.Ords_SightsName = childRow["Ordpg_Sights"];
+                                    childItem.RePhotograph = childRow["Retake"];
+                                    childItem.Ords_PhotographStatus = childRow["Ords_PhotographStatus"];
+                                    childItem.Ords_PhotographMinTime = childRow["Ordpg_PhotographyTime"];
                                 }
                                 else
                                 {
-                                    expando2.Ords_SightsName = dr3["Ords_SightsName"];
-                                    expando2.Ords_PhotographStatus = dr3["Ords_PhotographStatus"];
-                                    expando2.Ords_PhotographMinTime = dr3["Ords_PhotographMinTime"];
+                                    childItem.Ords_SightsName = childRow["Ords_SightsName"];
+                                    childItem.Ords_PhotographStatus = childRow["Ords_PhotographStatus"];
+                                    childItem.Ords_PhotographMinTime = childRow["Ords_PhotographMinTime"];
                                 }
-                                expando2.Ordv_EarlyRepairStatus = dr3["Ordv_EarlyRepairStatus"];
-                                expando2.Ordv_EarlyRepairName = dr3["Ordv_EarlyRepairName"];
-                                expando2.Ordv_EarlyRepairTime = dr3["Ordv_EarlyRepairTime"];
-                                expando2.Ordv_FilmSelectionName = dr3["Ordv_FilmSelectionName"];
-                                expando2.Ordv_FilmSelectionTime = dr3["Ordv_FilmSelectionTime"];
-                                expando2.Ordv_FilmSelectionStatus = dr3["Ordv_FilmSelectionStatus"];
-                                expando2.Ordv_DesignerName = dr3["Ordv_DesignerName"];
-                                expando2.Ordv_DesignerTime = dr3["Ordv_DesignerTime"];
-                                expando2.Ordv_DesignerStatus = dr3["Ordv_DesignerStatus"];
-                                expando2.Ordv_RefinementName = dr3["Ordv_RefinementName"];
-                                expando2.Ordv_RefinementTime = dr3["Ordv_RefinementTime"];
-                                expando2.Ordv_RefinementStatus = dr3["Ordv_RefinementStatus"];
-                                expando2.Ordv_LookDesignName = dr3["Ordv_LookDesignName"];
-                                expando2.Ordv_LookDesignTime = dr3["Ordv_LookDesignTime"];
-                                expando2.Ordv_LookDesignStatus = dr3["Ordv_LookDesignStatus"];
-                                expando2.Ordv_LookDesignClaim = dr3["Ordv_LookDesignClaim"];
-                                expando2.Ords_Photographer = dr3["Ords_Photographer"];
-                                expando2.Ords_PhotographyAssistant = dr3["Ords_PhotographyAssistant"];
+                                childItem.Ordv_EarlyRepairStatus = childRow["Ordv_EarlyRepairStatus"];
+                                childItem.Ordv_EarlyRepairName = childRow["Ordv_EarlyRepairName"];
+                                childItem.Ordv_EarlyRepairTime = childRow["Ordv_EarlyRepairTime"];
+                                childItem.Ordv_FilmSelectionName = childRow["Ordv_FilmSelectionName"];
+                                childItem.Ordv_FilmSelectionTime = childRow["Ordv_FilmSelectionTime"];
+                                childItem.Ordv_FilmSelectionStatus = childRow["Ordv_FilmSelectionStatus"];
+                                childItem.Ordv_DesignerName = childRow["Ordv_DesignerName"];
+                                childItem.Ordv_DesignerTime = childRow["Ordv_DesignerTime"];
+                                childItem.Ordv_DesignerStatus = childRow["Ordv_DesignerStatus"];
+                                childItem.Ordv_RefinementName = childRow["Ordv_RefinementName"];
+                                childItem.Ordv_RefinementTime = childRow["Ordv_RefinementTime"];
+                                childItem.Ordv_RefinementStatus = childRow["Ordv_RefinementStatus"];
+                                childItem.Ordv_LookDesignName = childRow["Ordv_LookDesignName"];
+                                childItem.Ordv_LookDesignTime = childRow["Ordv_LookDesignTime"];
+                                childItem.Ordv_LookDesignStatus = childRow["Ordv_LookDesignStatus"];
+                                childItem.Ordv_LookDesignClaim = childRow["Ordv_LookDesignClaim"];
+                                childItem.Ords_Photographer = childRow["Ords_Photographer"];
+                                childItem.Ords_PhotographyAssistant = childRow["Ords_PhotographyAssistant"];
 
-                                expando2.Ords_MakeupArtist = dr3["Ords_MakeupArtist"];
-                                expando2.Ords_MakeupAssistant = dr3["Ords_MakeupAssistant"];
-                                expando2.Ords_BootDivision = dr3["Ords_BootDivision"];
-                                expando2.Ords_BootDivisionAssistant = dr3["Ords_BootDivisionAssistant"];
-                                expando2.Ordv_ClothingStatus = dr3["Ordv_ClothingStatus"];
+                                childItem.Ords_MakeupArtist = childRow["Ords_MakeupArtist"];
+                                childItem.Ords_MakeupAssistant = childRow["Ords_MakeupAssistant"];
+                                childItem.Ords_BootDivision = childRow["Ords_BootDivision"];
+                                childItem.Ords_BootDivisionAssistant = childRow["Ords_BootDivisionAssistant"];
+                                childItem.Ordv_ClothingStatus = childRow["Ordv_ClothingStatus"];
 
-                                expando2.Ordv_ViceNumber = dr3["Ordv_ViceNumber"];
-                                expando2.Ords_ProductPickupStatus = dr3["Ords_ProductPickupStatus"];
-                                expando2.Ords_ProductPickupTime = dr3["Ords_ProductPickupTime"];
-                                expando2.Ords_ServiceCount = dr3["Ords_ServiceCount"];
-                                expando2.Ords_ServiceStatus = dr3["Ords_ServiceStatus"];
+                                childItem.Ordv_ViceNumber = childRow["Ordv_ViceNumber"];
+                                childItem.Ords_ProductPickupStatus = childRow["Ords_ProductPickupStatus"];
+                                childItem.Ords_ProductPickupTime = childRow["Ords_ProductPickupTime"];
+                                childItem.Ords_ServiceCount = childRow["Ords_ServiceCount"];
+                                childItem.Ords_ServiceStatus = childRow["Ords_ServiceStatus"];
 
-                                expando.Ord_IntoRegister = dr3["Ordv_IntoRegisterQuantity"];
-                                expando.Ord_IntoBottom = dr3["Ordv_IntoBottomQuantity"];
-                                expando.Ord_IntoPickRegister = dr3["Ordv_IntoRegisterAddPickQuantity"];
-                                expando.Ord_IntoPickBottom = dr3["Ordv_IntoBottomAddPickQuantity"];
+                                expando.Ord_IntoRegister = childRow["Ordv_IntoRegisterQuantity"];
+                                expando.Ord_IntoBottom = childRow["Ordv_IntoBottomQuantity"];
+                                expando.Ord_IntoPickRegister = childRow["Ordv_IntoRegisterAddPickQuantity"];
+                                expando.Ord_IntoPickBottom = childRow["Ordv_IntoBottomAddPickQuantity"];
 
-                                cost.Add(expando2);
+                                childList.Add(childItem);
                             }
                         }
                         else if (dicWhereList.ContainsKey("Ord_Type") && dicWhereList["Ord_Type"] == "3")
                         {
-                            foreach (DataRow dr3 in modelWedding)
+                            foreach (DataRow childRow in modelWedding)
                             {
-                                dynamic expando2 = new ExpandoObject();
+                                dynamic childItem = new ExpandoObject();
 
-                                expando2.Ordv_ViceNumber = dr3["Ws_ViceNumber"];
-                                expando2.Ws_ProdName = dr3["Ws_ProdName"];
-                                expando2.Ws_ProdQuantity = dr3["Ws_ProdQuantity"];
+                                childItem.Ordv_ViceNumber = childRow["Ws_ViceNumber"];
+                                childItem.Ws_ProdName = childRow["Ws_ProdName"];
+                                childItem.Ws_ProdQuantity = childRow["Ws_ProdQuantity"];
 
-                                expando2.Ords_ServiceStatus = dr3["Ws_Status"];
-                                expando2.Ws_WeddingDate = dr3["Ws_WeddingDate"];
-                                expando2.Ws_Serviceman1 = dr3["Ws_Serviceman1"];
-                                expando2.Ws_Serviceman2 = dr3["Ws_Serviceman2"];
+                                childItem.Ords_ServiceStatus = childRow["Ws_Status"];
+                                childItem.Ws_WeddingDate = childRow["Ws_WeddingDate"];
+                                childItem.Ws_Serviceman1 = childRow["Ws_Serviceman1"];
+                                childItem.Ws_Serviceman2 = childRow["Ws_Serviceman2"];
 
-                                cost.Add(expando2);
+                                childList.Add(childItem);
                             }
                         }
 
-                        expando.Child = cost;
+                        expando.Child = childList;
                         list.Add(expando);
                     }
                 }
