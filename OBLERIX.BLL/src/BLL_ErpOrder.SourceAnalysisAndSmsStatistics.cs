@@ -102,12 +102,12 @@ namespace OBLERIX.BLL
             outPutDT.Columns.Add("BackRate");
             foreach (var y in typeDistinctList)
             {
-                var sList = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "正常");
-                var iList = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "意向");
-                var rList = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "追回");
+                var successGroup = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "正常");
+                var intentGroup = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "意向");
+                var backGroup = tList.Find(a => a.Ord_TypeText == y.Ord_TypeText && a.GP_CustomerStatus == "追回");
                 DataRow dataRow = outPutDT.NewRow();
-                dataRow["Ord_TypeText"] = y.Ord_TypeText; dataRow["Count"] = tList.Where(a => a.Ord_TypeText == y.Ord_TypeText).Sum(a => a.Quantity); dataRow["SuccessCount"] = sList == null ? 0 : sList.Quantity;
-                dataRow["IntentCount"] = iList == null ? 0 : iList.Quantity; dataRow["BackCount"] = rList == null ? 0 : rList.Quantity;
+                dataRow["Ord_TypeText"] = y.Ord_TypeText; dataRow["Count"] = tList.Where(a => a.Ord_TypeText == y.Ord_TypeText).Sum(a => a.Quantity); dataRow["SuccessCount"] = successGroup == null ? 0 : successGroup.Quantity;
+                dataRow["IntentCount"] = intentGroup == null ? 0 : intentGroup.Quantity; dataRow["BackCount"] = backGroup == null ? 0 : backGroup.Quantity;
                 if (Convert.ToInt32(dataRow["Count"]) == 0)
                 {
                     dataRow["SuccessRate"] = 0; dataRow["IntentRate"] = 0; dataRow["BackRate"] = 0;
