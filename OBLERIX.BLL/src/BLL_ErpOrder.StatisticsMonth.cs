@@ -78,8 +78,8 @@ namespace OBLERIX.BLL
             //如果是统计订单数
             if (bIsOrderCount)
             {
-                List<string> strList1;
-                List<string> strList2;
+                List<string> segments;
+                List<string> labelAndValue;
 
                 GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceMonthReport(
                     strItemQuery,
@@ -93,28 +93,28 @@ namespace OBLERIX.BLL
                 );
                 // Only the exact "订单数：" prefix is removed, so the rest reads as space-separated
                 // "label：value" pairs. For example, "订单数：已付：3 未付：2" becomes {"已付":"3","未付":"2"}.
-                string strString = strFinanceReportModel.StrFinance_OrderCountStatistic.Replace("订单数：", "");
-                strList1 = new List<string>(strString.Split(' '));
+                string countText = strFinanceReportModel.StrFinance_OrderCountStatistic.Replace("订单数：", "");
+                segments = new List<string>(countText.Split(' '));
 
                 dynamic resultNumber = new System.Dynamic.ExpandoObject();
 
-                Dictionary<string, string> StringList = new Dictionary<string, string>();
-                foreach (string strString2 in strList1)
+                Dictionary<string, string> countByLabel = new Dictionary<string, string>();
+                foreach (string segment in segments)
                 {
                     // Consecutive spaces produce empty segments. Skipping them keeps Split('：')
                     // from ever seeing an empty string.
-                    if (!string.IsNullOrEmpty(strString2))
+                    if (!string.IsNullOrEmpty(segment))
                     {
-                        strList2 = new List<string>(strString2.Split('：'));
+                        labelAndValue = new List<string>(segment.Split('：'));
                         // Each segment is split on the full-width colon '：', not the ASCII one. A
                         // non-empty segment with no '：' has no second element and throws. A label
                         // seen twice throws on Add. Anything after a second '：' is dropped.
-                        StringList.Add(strList2[0], strList2[1]);
+                        countByLabel.Add(labelAndValue[0], labelAndValue[1]);
                     }
                 }
                 // The ExpandoObject is discarded, so Data is the Dictionary itself and keeps the
                 // segment order of the report text.
-                resultNumber = StringList;
+                resultNumber = countByLabel;
                 return new Result<object>()
                 {
                     Status = true,
