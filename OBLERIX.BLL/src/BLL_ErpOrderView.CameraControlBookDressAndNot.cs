@@ -108,20 +108,20 @@ namespace OBLERIX.BLL
                     {
                         case "服装套数":
                             {
-                                string strValue1 = "";
+                                string clothingSetsText = "";
                                 if (Convert.ToInt32(tab.Rows[i]["内景服装套数"]) > 0)
                                 {
-                                    strValue1 = "内景:" + tab.Rows[i]["内景服装套数"].ToString().Trim();
+                                    clothingSetsText = "内景:" + tab.Rows[i]["内景服装套数"].ToString().Trim();
                                 }
                                 if (Convert.ToInt32(tab.Rows[i]["外景服装套数"]) > 0)
                                 {
-                                    if (!String.IsNullOrEmpty(strValue1))
+                                    if (!String.IsNullOrEmpty(clothingSetsText))
                                     {
-                                        strValue1 = strValue1 + " ";
+                                        clothingSetsText = clothingSetsText + " ";
                                     }
-                                    strValue1 = strValue1 + "外景:" + tab.Rows[i]["外景服装套数"].ToString().Trim();
+                                    clothingSetsText = clothingSetsText + "外景:" + tab.Rows[i]["外景服装套数"].ToString().Trim();
                                 }
-                                StrValue = strValue1;
+                                StrValue = clothingSetsText;
                                 break;
                             }
                         case "婚期":
