@@ -118,8 +118,8 @@ namespace OBLERIX.BLL
                     //判断当前订单的自增长值是不是被其他人使用了，如果被使用将自增长值加1后重新生成一个不同的自增长值
                     while (true)
                     {
-                        DataTable duplicateDuplicateDataTable = myBLL.GetView_Custom("tb_ErpDressSendWashOrder", "Dswo_Number = 'SW" + myConfigModel.Sconfig_Value + "'", "", "ID", -1, "").Tables[0];
-                        if (duplicateDuplicateDataTable.Rows.Count > 0)
+                        DataTable duplicateNumberTable = myBLL.GetView_Custom("tb_ErpDressSendWashOrder", "Dswo_Number = 'SW" + myConfigModel.Sconfig_Value + "'", "", "ID", -1, "").Tables[0];
+                        if (duplicateNumberTable.Rows.Count > 0)
                         {
                             if ((Convert.ToInt32(StrDateTime) < Convert.ToInt32(SDateTime.Now.ToString("yyMM"))))
                             {
@@ -166,8 +166,8 @@ namespace OBLERIX.BLL
                     //判断当前订单的自增长值是不是被其他人使用了，如果被使用将自增长值加1后重新生成一个不同的自增长值
                     while (true)
                     {
-                        DataTable duplicateDuplicateDataTable = myBLL.GetView_Custom("tb_ErpDressSaleRentalOrder", "Dsro_Number = 'RS" + myConfigModel.Sconfig_Value + "'", "", "ID", -1, "").Tables[0];
-                        if (duplicateDuplicateDataTable.Rows.Count > 0)
+                        DataTable duplicateNumberTable = myBLL.GetView_Custom("tb_ErpDressSaleRentalOrder", "Dsro_Number = 'RS" + myConfigModel.Sconfig_Value + "'", "", "ID", -1, "").Tables[0];
+                        if (duplicateNumberTable.Rows.Count > 0)
                         {
                             if ((Convert.ToInt32(StrDateTime) < Convert.ToInt32(SDateTime.Now.ToString("yyMM"))))
                             {
