@@ -18,32 +18,32 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 		{
 			// Scale factor for every size, margin and font on the page; at 1 the sizes are raw
 			// pixels of the 300 dpi bitmap.
-			int num = 1;
+			int scale = 1;
 			// Page side margin; the bordered boxes start here.
-			int num2 = 3 * num;
+			int pageMargin = 3 * scale;
 			// Left inset of each box's label from the box edge.
-			int num3 = 20 * num;
+			int labelInset = 20 * scale;
 			// Top padding inside each box, also used as vertical gap between rows.
-			int num4 = 25 * num;
-			Font font = new Font("宋体", (float)(18 * num));
-			Font font2 = new Font("宋体", (float)(10 * num));
-			Font font3 = new Font("宋体", (float)(9 * num));
+			int padding = 25 * scale;
+			Font titleFont = new Font("宋体", (float)(18 * scale));
+			Font textFont = new Font("宋体", (float)(10 * scale));
+			Font orderNumberFont = new Font("宋体", (float)(9 * scale));
 			// The list is reset before any lookup, so the caller gets an empty list when the
 			// studio or order lookup finds nothing.
 			this.imglist = new List<Image>();
 			// The studio lookup doubles each single quote so the ID stays inside its SQL string
 			// literal; the order and customer lookups below do the same.
-			DataTable dataTable = new BLL_ErpCompanyInfo().GetList("Company_DividedShop = '" + Convert.ToString(SuccessfulLogin.GetCompanyInfoID()).Replace("'", "''") + "'", "ID desc").Tables[0];
+			DataTable companyTable = new BLL_ErpCompanyInfo().GetList("Company_DividedShop = '" + Convert.ToString(SuccessfulLogin.GetCompanyInfoID()).Replace("'", "''") + "'", "ID desc").Tables[0];
 			// With no studio row, only a message is shown and the list stays empty.
-			if (dataTable.Rows.Count <= 0)
+			if (companyTable.Rows.Count <= 0)
 			{
 				MessageBoxCustom.Show("未设置影楼信息", "提示消息!", MessageBoxButtons.OK, null);
 			}
 			else
 			{
-				DataTable dataTable2 = new BLL_ErpDressSaleRentalOrder().GetList("Dsro_Number = '" + objValue.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+				DataTable orderTable = new BLL_ErpDressSaleRentalOrder().GetList("Dsro_Number = '" + objValue.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
 				// Same for the order: an unknown number shows a message and produces no page.
-				if (dataTable2.Rows.Count <= 0)
+				if (orderTable.Rows.Count <= 0)
 				{
 					MessageBoxCustom.Show("订单" + objValue.ToString().Trim() + "不存在", "提示消息!", MessageBoxButtons.OK, null);
 				}
@@ -51,312 +51,312 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 				{
 					// Rows[0] of this table is read below, so an order whose customer number has
 					// no matching customer row shows a message and produces no page.
-					DataTable dataTable3 = new BLL_ErpCustomer().GetListCustomer("Cus_Name,Cus_Telephone,Cus_DayForMarriage,Cus_Address", "Cus_CustomerNumber = '" + dataTable2.Rows[0]["Dsro_CustomerNumber"].ToString().Replace("'", "''") + "'").Tables[0];
-					if (dataTable3.Rows.Count <= 0)
+					DataTable customerTable = new BLL_ErpCustomer().GetListCustomer("Cus_Name,Cus_Telephone,Cus_DayForMarriage,Cus_Address", "Cus_CustomerNumber = '" + orderTable.Rows[0]["Dsro_CustomerNumber"].ToString().Replace("'", "''") + "'").Tables[0];
+					if (customerTable.Rows.Count <= 0)
 					{
 						MessageBoxCustom.Show("订单" + objValue.ToString().Trim() + "的客户信息不存在", "提示消息!", MessageBoxButtons.OK, null);
 						return;
 					}
-					DataTable dataTable4 = new BLL_ErpDressSaleRentalDetail().GetList("Dsrd_Number = '" + objValue.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+					DataTable orderDetailTable = new BLL_ErpDressSaleRentalDetail().GetList("Dsrd_Number = '" + objValue.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
 					// At 300 dpi this is about 6.69 x 9.72 inches (2008/300, 2917/300).
-					Bitmap bitmap = new Bitmap(2008 * num, 2917 * num);
+					Bitmap bitmap = new Bitmap(2008 * scale, 2917 * scale);
 					bitmap.SetResolution(300f, 300f);
 					Graphics graphics = Graphics.FromImage(bitmap);
 					Brush black = Brushes.Black;
-					Pen pen = new Pen(black, (float)(2 * num));
+					Pen pen = new Pen(black, (float)(2 * scale));
 					graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
 					// Usable width, also used as the right edge for right-aligned text: 2008 - 3*2
 					// = 2002.
-					int x = bitmap.Width - num2 * 2;
-					string text = dataTable.Rows[0]["Company_Name"].ToString().Trim() + "礼服出租清单";
-					SizeF sizeF = graphics.MeasureString(text, font);
-					int num7 = Convert.ToInt32(sizeF.Height);
+					int contentWidth = bitmap.Width - pageMargin * 2;
+					string text = companyTable.Rows[0]["Company_Name"].ToString().Trim() + "礼服出租清单";
+					SizeF sizeF = graphics.MeasureString(text, titleFont);
+					int textHeight = Convert.ToInt32(sizeF.Height);
 					// The extra 5 pixels of width keep the measured text from wrapping or clipping
 					// in its layout box; every label below uses the same padding.
-					int num8 = Convert.ToInt32(sizeF.Width) + 5;
+					int textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// Title centered horizontally at the top edge: left = width/2 - textWidth/2.
-					Rectangle rectangle = new Rectangle(bitmap.Width / 2 - num8 / 2, 0, num8, num7);
-					graphics.DrawString(text, font, black, rectangle);
+					Rectangle titleRect = new Rectangle(bitmap.Width / 2 - textWidth / 2, 0, textWidth, textHeight);
+					graphics.DrawString(text, titleFont, black, titleRect);
 					text = "出租单号：" + objValue.ToString().Trim();
-					sizeF = graphics.MeasureString(text, font3);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					// Order number is right-aligned to x and starts half its own height above the
+					sizeF = graphics.MeasureString(text, orderNumberFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					// Order number is right-aligned to contentWidth and starts half its own height above the
 					// title's bottom, so it overlaps the title's lower half.
-					Rectangle rectangle2 = new Rectangle(x - num8, rectangle.Y + rectangle.Height - num7 / 2, num8, num7);
-					graphics.DrawString(text, font3, black, rectangle2);
+					Rectangle orderNumberRect = new Rectangle(contentWidth - textWidth, titleRect.Y + titleRect.Height - textHeight / 2, textWidth, textHeight);
+					graphics.DrawString(text, orderNumberFont, black, orderNumberRect);
 					// Customer/fee box, fixed at 180 high, holding two rows of label/value pairs.
-					Rectangle rectangle3 = new Rectangle(num2, rectangle2.Y + rectangle2.Height + 10 * num, x, 180 * num);
-					graphics.DrawRectangle(pen, rectangle3);
+					Rectangle customerBox = new Rectangle(pageMargin, orderNumberRect.Y + orderNumberRect.Height + 10 * scale, contentWidth, 180 * scale);
+					graphics.DrawRectangle(pen, customerBox);
 					text = "客户姓名:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle4 = new Rectangle(rectangle3.X + num3, rectangle3.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle4);
-					text = dataTable3.Rows[0]["Cus_Name"].ToString().Trim();
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle nameLabelRect = new Rectangle(customerBox.X + labelInset, customerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, nameLabelRect);
+					text = customerTable.Rows[0]["Cus_Name"].ToString().Trim();
 					// The third argument works out to an absolute right position rather than a
 					// span; the underline on the next draw uses this Width as its end x.
-					// Rectangles 7, 9 and 11 follow the same pattern, and later rows reuse those
+					// The phone, rent and deposit value rectangles follow the same pattern, and later rows reuse those
 					// Widths as their underline ends.
-					Rectangle rectangle5 = new Rectangle(rectangle4.X + rectangle4.Width, rectangle3.Y + num4, rectangle4.X + rectangle4.Width + 230 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle5);
+					Rectangle nameValueRect = new Rectangle(nameLabelRect.X + nameLabelRect.Width, customerBox.Y + padding, nameLabelRect.X + nameLabelRect.Width + 230 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, nameValueRect);
 					// Underline sits 5 pixels above the label's bottom so it runs under the text
 					// baseline area.
-					graphics.DrawLine(pen, new Point(rectangle4.X + rectangle4.Width, rectangle4.Y + rectangle4.Height - 5 * num), new Point(rectangle5.Width, rectangle4.Y + rectangle4.Height - 5 * num));
+					graphics.DrawLine(pen, new Point(nameLabelRect.X + nameLabelRect.Width, nameLabelRect.Y + nameLabelRect.Height - 5 * scale), new Point(nameValueRect.Width, nameLabelRect.Y + nameLabelRect.Height - 5 * scale));
 					text = "客户电话:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle6 = new Rectangle(rectangle5.X + rectangle5.Y + 120 * num, rectangle3.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle6);
-					text = dataTable3.Rows[0]["Cus_Telephone"].ToString().Trim();
-					Rectangle rectangle7 = new Rectangle(rectangle6.X + rectangle6.Width, rectangle3.Y + num4, rectangle6.X + rectangle6.Width + 250 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle7);
-					graphics.DrawLine(pen, new Point(rectangle6.X + rectangle6.Width, rectangle6.Y + rectangle6.Height - 5 * num), new Point(rectangle7.Width, rectangle6.Y + rectangle6.Height - 5 * num));
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle phoneLabelRect = new Rectangle(nameValueRect.X + nameValueRect.Y + 120 * scale, customerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, phoneLabelRect);
+					text = customerTable.Rows[0]["Cus_Telephone"].ToString().Trim();
+					Rectangle phoneValueRect = new Rectangle(phoneLabelRect.X + phoneLabelRect.Width, customerBox.Y + padding, phoneLabelRect.X + phoneLabelRect.Width + 250 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, phoneValueRect);
+					graphics.DrawLine(pen, new Point(phoneLabelRect.X + phoneLabelRect.Width, phoneLabelRect.Y + phoneLabelRect.Height - 5 * scale), new Point(phoneValueRect.Width, phoneLabelRect.Y + phoneLabelRect.Height - 5 * scale));
 					text = "租    金:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle8 = new Rectangle(rectangle7.X + rectangle7.Y + 130 * num, rectangle3.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle8);
-					text = dataTable2.Rows[0]["Dsro_Amount"].ToString().Trim();
-					Rectangle rectangle9 = new Rectangle(rectangle8.X + rectangle8.Width, rectangle3.Y + num4, rectangle8.X + rectangle8.Width + 250 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle9);
-					graphics.DrawLine(pen, new Point(rectangle8.X + rectangle8.Width, rectangle8.Y + rectangle8.Height - 5 * num), new Point(rectangle9.Width, rectangle8.Y + rectangle8.Height - 5 * num));
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle rentLabelRect = new Rectangle(phoneValueRect.X + phoneValueRect.Y + 130 * scale, customerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, rentLabelRect);
+					text = orderTable.Rows[0]["Dsro_Amount"].ToString().Trim();
+					Rectangle rentValueRect = new Rectangle(rentLabelRect.X + rentLabelRect.Width, customerBox.Y + padding, rentLabelRect.X + rentLabelRect.Width + 250 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, rentValueRect);
+					graphics.DrawLine(pen, new Point(rentLabelRect.X + rentLabelRect.Width, rentLabelRect.Y + rentLabelRect.Height - 5 * scale), new Point(rentValueRect.Width, rentLabelRect.Y + rentLabelRect.Height - 5 * scale));
 					text = "押    金:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle10 = new Rectangle(rectangle9.X + rectangle9.Y + 130 * num, rectangle3.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle10);
-					text = dataTable2.Rows[0]["Dsro_MortgageAmount"].ToString().Trim();
-					Rectangle rectangle11 = new Rectangle(rectangle10.X + rectangle10.Width, rectangle3.Y + num4, rectangle10.X + rectangle10.Width + 250 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle11);
-					graphics.DrawLine(pen, new Point(rectangle10.X + rectangle10.Width, rectangle10.Y + rectangle10.Height - 5 * num), new Point(rectangle11.Width, rectangle10.Y + rectangle10.Height - 5 * num));
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle depositLabelRect = new Rectangle(rentValueRect.X + rentValueRect.Y + 130 * scale, customerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, depositLabelRect);
+					text = orderTable.Rows[0]["Dsro_MortgageAmount"].ToString().Trim();
+					Rectangle depositValueRect = new Rectangle(depositLabelRect.X + depositLabelRect.Width, customerBox.Y + padding, depositLabelRect.X + depositLabelRect.Width + 250 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, depositValueRect);
+					graphics.DrawLine(pen, new Point(depositLabelRect.X + depositLabelRect.Width, depositLabelRect.Y + depositLabelRect.Height - 5 * scale), new Point(depositValueRect.Width, depositLabelRect.Y + depositLabelRect.Height - 5 * scale));
 					text = "结婚日期:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// The second row starts one row height plus padding below the first row's
 					// value rectangle.
-					Rectangle rectangle12 = new Rectangle(rectangle3.X + num3, rectangle5.Y + rectangle5.Height + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle12);
+					Rectangle weddingDateLabelRect = new Rectangle(customerBox.X + labelInset, nameValueRect.Y + nameValueRect.Height + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, weddingDateLabelRect);
 					// Blank dates skip Convert.ToDateTime, which cannot parse an empty string; a
 					// DBNull value also prints as "" here.
-					if (dataTable3.Rows[0]["Cus_DayForMarriage"].ToString().Trim() != "")
+					if (customerTable.Rows[0]["Cus_DayForMarriage"].ToString().Trim() != "")
 					{
-						text = Convert.ToDateTime(dataTable3.Rows[0]["Cus_DayForMarriage"]).ToString("yyyy-MM-dd");
+						text = Convert.ToDateTime(customerTable.Rows[0]["Cus_DayForMarriage"]).ToString("yyyy-MM-dd");
 					}
 					else
 					{
 						text = "";
 					}
-					Rectangle rectangle13 = new Rectangle(rectangle4.X + rectangle4.Width, rectangle12.Y, rectangle4.X + rectangle4.Width + 250 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle13);
-					graphics.DrawLine(pen, new Point(rectangle4.X + rectangle4.Width, rectangle12.Y + rectangle12.Height - 5 * num), new Point(rectangle5.Width, rectangle12.Y + rectangle12.Height - 5 * num));
+					Rectangle weddingDateValueRect = new Rectangle(nameLabelRect.X + nameLabelRect.Width, weddingDateLabelRect.Y, nameLabelRect.X + nameLabelRect.Width + 250 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, weddingDateValueRect);
+					graphics.DrawLine(pen, new Point(nameLabelRect.X + nameLabelRect.Width, weddingDateLabelRect.Y + weddingDateLabelRect.Height - 5 * scale), new Point(nameValueRect.Width, weddingDateLabelRect.Y + weddingDateLabelRect.Height - 5 * scale));
 					text = "预定日期:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// Second-row labels reuse the first row's column X positions so the columns
 					// line up.
-					Rectangle rectangle14 = new Rectangle(rectangle6.X, rectangle12.Y, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle14);
-					if (dataTable2.Rows[0]["Dsro_CreateDateTime"].ToString().Trim() != "")
+					Rectangle bookingDateLabelRect = new Rectangle(phoneLabelRect.X, weddingDateLabelRect.Y, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, bookingDateLabelRect);
+					if (orderTable.Rows[0]["Dsro_CreateDateTime"].ToString().Trim() != "")
 					{
-						text = Convert.ToDateTime(dataTable2.Rows[0]["Dsro_CreateDateTime"]).ToString("yyyy-MM-dd");
+						text = Convert.ToDateTime(orderTable.Rows[0]["Dsro_CreateDateTime"]).ToString("yyyy-MM-dd");
 					}
 					else
 					{
 						text = "";
 					}
-					Rectangle rectangle15 = new Rectangle(rectangle14.X + rectangle14.Width, rectangle13.Y, rectangle7.Width, num7);
-					graphics.DrawString(text, font2, black, rectangle15);
-					graphics.DrawLine(pen, new Point(rectangle14.X + rectangle14.Width, rectangle14.Y + rectangle14.Height - 5 * num), new Point(rectangle15.Width, rectangle14.Y + rectangle14.Height - 5 * num));
+					Rectangle bookingDateValueRect = new Rectangle(bookingDateLabelRect.X + bookingDateLabelRect.Width, weddingDateValueRect.Y, phoneValueRect.Width, textHeight);
+					graphics.DrawString(text, textFont, black, bookingDateValueRect);
+					graphics.DrawLine(pen, new Point(bookingDateLabelRect.X + bookingDateLabelRect.Width, bookingDateLabelRect.Y + bookingDateLabelRect.Height - 5 * scale), new Point(bookingDateValueRect.Width, bookingDateLabelRect.Y + bookingDateLabelRect.Height - 5 * scale));
 					text = "取衣日期:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle16 = new Rectangle(rectangle8.X, rectangle14.Y, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle16);
-					if (dataTable2.Rows[0]["Dsro_TakeDressTime"].ToString().Trim() != "")
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle pickupDateLabelRect = new Rectangle(rentLabelRect.X, bookingDateLabelRect.Y, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, pickupDateLabelRect);
+					if (orderTable.Rows[0]["Dsro_TakeDressTime"].ToString().Trim() != "")
 					{
-						text = Convert.ToDateTime(dataTable2.Rows[0]["Dsro_TakeDressTime"]).ToString("yyyy-MM-dd");
+						text = Convert.ToDateTime(orderTable.Rows[0]["Dsro_TakeDressTime"]).ToString("yyyy-MM-dd");
 					}
 					else
 					{
 						text = "";
 					}
-					Rectangle rectangle17 = new Rectangle(rectangle16.X + rectangle16.Width, rectangle13.Y, rectangle9.Width, num7);
-					graphics.DrawString(text, font2, black, rectangle17);
-					graphics.DrawLine(pen, new Point(rectangle16.X + rectangle16.Width, rectangle16.Y + rectangle16.Height - 5 * num), new Point(rectangle17.Width, rectangle16.Y + rectangle16.Height - 5 * num));
+					Rectangle pickupDateValueRect = new Rectangle(pickupDateLabelRect.X + pickupDateLabelRect.Width, weddingDateValueRect.Y, rentValueRect.Width, textHeight);
+					graphics.DrawString(text, textFont, black, pickupDateValueRect);
+					graphics.DrawLine(pen, new Point(pickupDateLabelRect.X + pickupDateLabelRect.Width, pickupDateLabelRect.Y + pickupDateLabelRect.Height - 5 * scale), new Point(pickupDateValueRect.Width, pickupDateLabelRect.Y + pickupDateLabelRect.Height - 5 * scale));
 					text = "归还日期:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle18 = new Rectangle(rectangle10.X, rectangle16.Y, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle18);
-					if (dataTable2.Rows[0]["Dsro_ReservationBackTime"].ToString().Trim() != "")
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle returnDateLabelRect = new Rectangle(depositLabelRect.X, pickupDateLabelRect.Y, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, returnDateLabelRect);
+					if (orderTable.Rows[0]["Dsro_ReservationBackTime"].ToString().Trim() != "")
 					{
-						text = Convert.ToDateTime(dataTable2.Rows[0]["Dsro_ReservationBackTime"]).ToString("yyyy-MM-dd");
+						text = Convert.ToDateTime(orderTable.Rows[0]["Dsro_ReservationBackTime"]).ToString("yyyy-MM-dd");
 					}
 					else
 					{
 						text = "";
 					}
-					Rectangle rectangle19 = new Rectangle(rectangle18.X + rectangle18.Width, rectangle13.Y, rectangle11.Width, num7);
-					graphics.DrawString(text, font2, black, rectangle19);
-					graphics.DrawLine(pen, new Point(rectangle18.X + rectangle18.Width, rectangle18.Y + rectangle18.Height - 5 * num), new Point(rectangle19.Width, rectangle18.Y + rectangle18.Height - 5 * num));
-					string text2 = "";
+					Rectangle returnDateValueRect = new Rectangle(returnDateLabelRect.X + returnDateLabelRect.Width, weddingDateValueRect.Y, depositValueRect.Width, textHeight);
+					graphics.DrawString(text, textFont, black, returnDateValueRect);
+					graphics.DrawLine(pen, new Point(returnDateLabelRect.X + returnDateLabelRect.Width, returnDateLabelRect.Y + returnDateLabelRect.Height - 5 * scale), new Point(returnDateValueRect.Width, returnDateLabelRect.Y + returnDateLabelRect.Height - 5 * scale));
+					string itemsText = "";
 					// Items are joined with CRLF, the first without a leading break, so the block
 					// has one line per item and no blank first line.
-					for (int i = 0; i < dataTable4.Rows.Count; i++)
+					for (int i = 0; i < orderDetailTable.Rows.Count; i++)
 					{
 						if (i == 0)
 						{
-							text2 += string.Concat(new string[]
+							itemsText += string.Concat(new string[]
 							{
 								"编号：",
-								dataTable4.Rows[i]["Dsrd_DressNumber"].ToString().Trim(),
+								orderDetailTable.Rows[i]["Dsrd_DressNumber"].ToString().Trim(),
 								"   名称：",
-								dataTable4.Rows[i]["Dsrd_DressName"].ToString().Trim(),
+								orderDetailTable.Rows[i]["Dsrd_DressName"].ToString().Trim(),
 								"   数量：",
-								dataTable4.Rows[i]["Dsrd_SaleRentalQuantity"].ToString().Trim()
+								orderDetailTable.Rows[i]["Dsrd_SaleRentalQuantity"].ToString().Trim()
 							});
 						}
 						else
 						{
-							text2 += string.Concat(new string[]
+							itemsText += string.Concat(new string[]
 							{
 								"\r\n编号：",
-								dataTable4.Rows[i]["Dsrd_DressNumber"].ToString().Trim(),
+								orderDetailTable.Rows[i]["Dsrd_DressNumber"].ToString().Trim(),
 								"   名称：",
-								dataTable4.Rows[i]["Dsrd_DressName"].ToString().Trim(),
+								orderDetailTable.Rows[i]["Dsrd_DressName"].ToString().Trim(),
 								"   数量：",
-								dataTable4.Rows[i]["Dsrd_SaleRentalQuantity"].ToString().Trim()
+								orderDetailTable.Rows[i]["Dsrd_SaleRentalQuantity"].ToString().Trim()
 							});
 						}
 					}
-					sizeF = graphics.MeasureString(text2, font2);
-					int num9 = 0;
-					int num10 = 0;
+					sizeF = graphics.MeasureString(itemsText, textFont);
+					int itemsHeight = 0;
+					int itemsBoxHeight = 0;
 					// Up to 8 items fit in the fixed 420-high box. Above that, the box grows to
 					// the measured block height plus top padding, which moves every box below it
 					// down.
-					if (dataTable4.Rows.Count > 8)
+					if (orderDetailTable.Rows.Count > 8)
 					{
-						num9 = Convert.ToInt32(sizeF.Height);
-						num10 = num9 + num4;
+						itemsHeight = Convert.ToInt32(sizeF.Height);
+						itemsBoxHeight = itemsHeight + padding;
 					}
 					else
 					{
-						num9 = Convert.ToInt32(sizeF.Height);
-						num10 = 420 * num;
+						itemsHeight = Convert.ToInt32(sizeF.Height);
+						itemsBoxHeight = 420 * scale;
 					}
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// Item box is stacked directly under the customer box; each later box starts
 					// at the previous one's Y + Height.
-					Rectangle rectangle20 = new Rectangle(num2, rectangle3.Y + rectangle3.Height, x, num10);
-					graphics.DrawRectangle(pen, rectangle20);
+					Rectangle itemsBox = new Rectangle(pageMargin, customerBox.Y + customerBox.Height, contentWidth, itemsBoxHeight);
+					graphics.DrawRectangle(pen, itemsBox);
 					text = "服务项目:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle21 = new Rectangle(rectangle20.X + num3, rectangle20.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle21);
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle itemsLabelRect = new Rectangle(itemsBox.X + labelInset, itemsBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, itemsLabelRect);
 					// The item list's left edge lines up with the customer-name value column
-					// (rectangle4's right edge).
-					Rectangle rectangle22 = new Rectangle(rectangle4.X + rectangle4.Width, rectangle20.Y + num4, x - rectangle21.X - rectangle21.Width - 20 * num, num9);
-					graphics.DrawString(text2, font2, black, rectangle22);
+					// (nameLabelRect's right edge).
+					Rectangle itemsValueRect = new Rectangle(nameLabelRect.X + nameLabelRect.Width, itemsBox.Y + padding, contentWidth - itemsLabelRect.X - itemsLabelRect.Width - 20 * scale, itemsHeight);
+					graphics.DrawString(itemsText, textFont, black, itemsValueRect);
 					text = "测试:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// Remark box height: two text lines plus top padding.
-					Rectangle rectangle23 = new Rectangle(num2, rectangle20.Y + rectangle20.Height, x, num7 * 2 + num4);
-					graphics.DrawRectangle(pen, rectangle23);
+					Rectangle remarkBox = new Rectangle(pageMargin, itemsBox.Y + itemsBox.Height, contentWidth, textHeight * 2 + padding);
+					graphics.DrawRectangle(pen, remarkBox);
 					text = "备    注:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle24 = new Rectangle(rectangle23.X + num3, rectangle23.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle24);
-					text = dataTable2.Rows[0]["Dsro_Remark"].ToString().Trim();
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle remarkLabelRect = new Rectangle(remarkBox.X + labelInset, remarkBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, remarkLabelRect);
+					text = orderTable.Rows[0]["Dsro_Remark"].ToString().Trim();
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// The remark layout box is two lines high, so longer remarks wrap within it.
-					Rectangle rectangle25 = new Rectangle(rectangle4.X + rectangle4.Width, rectangle23.Y + num4, x - rectangle23.X - rectangle21.Width - 20 * num, num7 * 2);
-					graphics.DrawString(text, font2, black, rectangle25);
-					string text3 = dataTable.Rows[0]["Company_DressDescription"].ToString().Trim();
-					sizeF = graphics.MeasureString(text3, font2);
-					int num11 = Convert.ToInt32(sizeF.Height);
-					int num12 = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle remarkValueRect = new Rectangle(nameLabelRect.X + nameLabelRect.Width, remarkBox.Y + padding, contentWidth - remarkBox.X - itemsLabelRect.Width - 20 * scale, textHeight * 2);
+					graphics.DrawString(text, textFont, black, remarkValueRect);
+					string termsText = companyTable.Rows[0]["Company_DressDescription"].ToString().Trim();
+					sizeF = graphics.MeasureString(termsText, textFont);
+					int termsHeight = Convert.ToInt32(sizeF.Height);
+					int termsWidth = Convert.ToInt32(sizeF.Width) + 5;
 					// Terms box height is the measured terms text plus 1.5 times the padding; with
 					// the scale at 1 that is height + 25*3/2 = height + 37 (integer division).
-					Rectangle rectangle26 = new Rectangle(num2, rectangle23.Y + rectangle23.Height, x, num11 + num4 * 3 / 2);
-					graphics.DrawRectangle(pen, rectangle26);
+					Rectangle termsBox = new Rectangle(pageMargin, remarkBox.Y + remarkBox.Height, contentWidth, termsHeight + padding * 3 / 2);
+					graphics.DrawRectangle(pen, termsBox);
 					text = "注意事项:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle27 = new Rectangle(rectangle26.X + num3, rectangle26.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle27);
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle termsLabelRect = new Rectangle(termsBox.X + labelInset, termsBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, termsLabelRect);
 					// The terms text gets its full measured size, so it is drawn unwrapped at its
 					// natural line breaks.
-					Rectangle rectangle28 = new Rectangle(rectangle27.X + rectangle27.Width, rectangle26.Y + num4, num12, num11);
-					graphics.DrawString(text3, font2, black, rectangle28);
+					Rectangle termsValueRect = new Rectangle(termsLabelRect.X + termsLabelRect.Width, termsBox.Y + padding, termsWidth, termsHeight);
+					graphics.DrawString(termsText, textFont, black, termsValueRect);
 					// Footer box, fixed at 180 high, for the studio address/phone and the customer
 					// address/signature.
-					Rectangle rectangle29 = new Rectangle(num2, rectangle26.Y + rectangle26.Height, x, 180 * num);
-					graphics.DrawRectangle(pen, rectangle29);
+					Rectangle footerBox = new Rectangle(pageMargin, termsBox.Y + termsBox.Height, contentWidth, 180 * scale);
+					graphics.DrawRectangle(pen, footerBox);
 					text = "本店地址:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle30 = new Rectangle(rectangle29.X + num3, rectangle29.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle30);
-					text = dataTable.Rows[0]["Company_Address"].ToString().Trim();
-					Rectangle rectangle31 = new Rectangle(rectangle30.X + rectangle30.Width, rectangle29.Y + num4, rectangle30.X + rectangle30.Width + 100 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle31);
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle shopAddressLabelRect = new Rectangle(footerBox.X + labelInset, footerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, shopAddressLabelRect);
+					text = companyTable.Rows[0]["Company_Address"].ToString().Trim();
+					Rectangle shopAddressValueRect = new Rectangle(shopAddressLabelRect.X + shopAddressLabelRect.Width, footerBox.Y + padding, shopAddressLabelRect.X + shopAddressLabelRect.Width + 100 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, shopAddressValueRect);
 					// Integer math: 2002/4 = 500, *3 = 1500, -200 = 1300. The address underline
 					// stops 100 short of the phone label at 1400.
-					graphics.DrawLine(pen, new Point(rectangle30.X + rectangle30.Width, rectangle30.Y + rectangle30.Height - 5 * num), new Point(x / 4 * 3 - 200 * num, rectangle30.Y + rectangle30.Height - 5 * num));
+					graphics.DrawLine(pen, new Point(shopAddressLabelRect.X + shopAddressLabelRect.Width, shopAddressLabelRect.Y + shopAddressLabelRect.Height - 5 * scale), new Point(contentWidth / 4 * 3 - 200 * scale, shopAddressLabelRect.Y + shopAddressLabelRect.Height - 5 * scale));
 					text = "本店电话:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					// The phone and signature column starts at three quarters of x minus 100: 1500
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					// The phone and signature column starts at three quarters of contentWidth minus 100: 1500
 					// - 100 = 1400.
-					Rectangle rectangle32 = new Rectangle(x / 4 * 3 - 100 * num, rectangle29.Y + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle32);
-					text = dataTable.Rows[0]["Company_Telephone"].ToString().Trim();
-					Rectangle rectangle33 = new Rectangle(rectangle32.X + rectangle32.Width, rectangle29.Y + num4, rectangle32.X + rectangle32.Width + 300 * num, num7);
-					graphics.DrawString(text, font2, black, rectangle33);
-					graphics.DrawLine(pen, new Point(rectangle32.X + rectangle32.Width, rectangle32.Y + rectangle32.Height - 5 * num), new Point(rectangle33.Width, rectangle32.Y + rectangle32.Height - 5 * num));
+					Rectangle shopPhoneLabelRect = new Rectangle(contentWidth / 4 * 3 - 100 * scale, footerBox.Y + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, shopPhoneLabelRect);
+					text = companyTable.Rows[0]["Company_Telephone"].ToString().Trim();
+					Rectangle shopPhoneValueRect = new Rectangle(shopPhoneLabelRect.X + shopPhoneLabelRect.Width, footerBox.Y + padding, shopPhoneLabelRect.X + shopPhoneLabelRect.Width + 300 * scale, textHeight);
+					graphics.DrawString(text, textFont, black, shopPhoneValueRect);
+					graphics.DrawLine(pen, new Point(shopPhoneLabelRect.X + shopPhoneLabelRect.Width, shopPhoneLabelRect.Y + shopPhoneLabelRect.Height - 5 * scale), new Point(shopPhoneValueRect.Width, shopPhoneLabelRect.Y + shopPhoneLabelRect.Height - 5 * scale));
 					text = "客户地址:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle34 = new Rectangle(rectangle29.X + num3, rectangle33.Y + rectangle33.Height + num4, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle34);
-					text = dataTable3.Rows[0]["Cus_Address"].ToString().Trim();
-					Rectangle rectangle35 = new Rectangle(rectangle30.X + rectangle30.Width, rectangle34.Y, rectangle33.Width, num7);
-					graphics.DrawString(text, font2, black, rectangle35);
-					graphics.DrawLine(pen, new Point(rectangle30.X + rectangle30.Width, rectangle34.Y + rectangle34.Height - 5 * num), new Point(x / 4 * 3 - 200 * num, rectangle35.Y + rectangle34.Height - 5 * num));
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle customerAddressLabelRect = new Rectangle(footerBox.X + labelInset, shopPhoneValueRect.Y + shopPhoneValueRect.Height + padding, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, customerAddressLabelRect);
+					text = customerTable.Rows[0]["Cus_Address"].ToString().Trim();
+					Rectangle customerAddressValueRect = new Rectangle(shopAddressLabelRect.X + shopAddressLabelRect.Width, customerAddressLabelRect.Y, shopPhoneValueRect.Width, textHeight);
+					graphics.DrawString(text, textFont, black, customerAddressValueRect);
+					graphics.DrawLine(pen, new Point(shopAddressLabelRect.X + shopAddressLabelRect.Width, customerAddressLabelRect.Y + customerAddressLabelRect.Height - 5 * scale), new Point(contentWidth / 4 * 3 - 200 * scale, customerAddressValueRect.Y + customerAddressLabelRect.Height - 5 * scale));
 					text = "客户签名:";
-					sizeF = graphics.MeasureString(text, font2);
-					num7 = Convert.ToInt32(sizeF.Height);
-					num8 = Convert.ToInt32(sizeF.Width) + 5;
-					Rectangle rectangle36 = new Rectangle(rectangle32.X, rectangle34.Y, num8, num7);
-					graphics.DrawString(text, font2, black, rectangle36);
+					sizeF = graphics.MeasureString(text, textFont);
+					textHeight = Convert.ToInt32(sizeF.Height);
+					textWidth = Convert.ToInt32(sizeF.Width) + 5;
+					Rectangle signatureLabelRect = new Rectangle(shopPhoneLabelRect.X, customerAddressLabelRect.Y, textWidth, textHeight);
+					graphics.DrawString(text, textFont, black, signatureLabelRect);
 					// The signature value is left blank so the underline gives the customer a
 					// place to sign by hand.
 					text = "";
-					Rectangle rectangle37 = new Rectangle(rectangle36.X + rectangle36.Width, rectangle35.Y, rectangle33.Width, num7);
-					graphics.DrawString(text, font2, black, rectangle37);
-					graphics.DrawLine(pen, new Point(rectangle36.X + rectangle36.Width, rectangle36.Y + rectangle36.Height - 5 * num), new Point(rectangle37.Width, rectangle36.Y + rectangle36.Height - 5 * num));
+					Rectangle signatureValueRect = new Rectangle(signatureLabelRect.X + signatureLabelRect.Width, customerAddressValueRect.Y, shopPhoneValueRect.Width, textHeight);
+					graphics.DrawString(text, textFont, black, signatureValueRect);
+					graphics.DrawLine(pen, new Point(signatureLabelRect.X + signatureLabelRect.Width, signatureLabelRect.Y + signatureLabelRect.Height - 5 * scale), new Point(signatureValueRect.Width, signatureLabelRect.Y + signatureLabelRect.Height - 5 * scale));
 					// The page is added only after every section is drawn; callers read the result
 					// from imglist.
 					this.imglist.Add(bitmap);
