@@ -28,18 +28,18 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
         /// <param name="objValue">订单号</param>
         private void Dresses_SoldGownsList_Print(object objValue)
         {
-            // num scales every size and font on the page; at 1 all pixel values below are used
+            // scale multiplies every size and font on the page; at 1 all pixel values below are used
             // exactly as written.
-            int num = 1;
-            int intTopBlank = 3 * num;
-            int intLongBlank = 20 * num;
-            int intPrintMargins = 25 * num;
-            int intStandardWidth = 110 * num;
+            int scale = 1;
+            int intTopBlank = 3 * scale;
+            int intLongBlank = 20 * scale;
+            int intPrintMargins = 25 * scale;
+            int intStandardWidth = 110 * scale;
             int intPrintAreaWidth = intStandardWidth - intPrintMargins * 2;
 
-            System.Drawing.Font fontTitle = new System.Drawing.Font("宋体", 18 * num);
-            System.Drawing.Font fontContent = new System.Drawing.Font("宋体", 10 * num);
-            System.Drawing.Font fontContent1 = new System.Drawing.Font("宋体", 9 * num);
+            System.Drawing.Font fontTitle = new System.Drawing.Font("宋体", 18 * scale);
+            System.Drawing.Font fontContent = new System.Drawing.Font("宋体", 10 * scale);
+            System.Drawing.Font fontContent1 = new System.Drawing.Font("宋体", 9 * scale);
             // imglist is reset before any lookup, so each early return leaves an empty list, not
             // the previous call's pages.
             imglist = new List<Image>();
@@ -94,13 +94,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             // 2008 x 2917 pixels at 300 dpi is about 6.69 x 9.72 inches, so every coordinate below
             // is in 300-dpi pixels.
-            Bitmap map = new Bitmap(2008 * num, 2917 * num);
+            Bitmap map = new Bitmap(2008 * scale, 2917 * scale);
             map.SetResolution(300, 300);
 
             Graphics g = Graphics.FromImage(map);
             // 实例化画笔
             SolidBrush brush = (SolidBrush)Brushes.Black;
-            Pen pen = new Pen(brush, 2 * num);
+            Pen pen = new Pen(brush, 2 * scale);
 
             // 消除锯齿
             g.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
@@ -129,7 +129,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             g.DrawString(strTitleValue, fontContent1, brush, strSaleOrder);
 
             //英文列表
-            Rectangle rectEnglishs = new Rectangle(intTopBlank, strSaleOrder.Y + strSaleOrder.Height + 10 * num, intSuitableWidth, 180 * num);
+            Rectangle rectEnglishs = new Rectangle(intTopBlank, strSaleOrder.Y + strSaleOrder.Height + 10 * scale, intSuitableWidth, 180 * scale);
             g.DrawRectangle(pen, rectEnglishs);
             //绘制“客户名”
             string strCustomersName = "客户姓名:";
@@ -146,11 +146,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // The third argument is label right edge + 300, not a plain width; the underline below
             // ends at this Width used as an x coordinate, so changing it moves the line too.
             Rectangle rectCustomersNameValue = new Rectangle(rectCustomersName.X + rectCustomersName.Width, rectEnglishs.Y + intPrintMargins,
-                rectCustomersName.X + rectCustomersName.Width + 300 * num, strCustomersNameIntHeight);
+                rectCustomersName.X + rectCustomersName.Width + 300 * scale, strCustomersNameIntHeight);
             g.DrawString(strCustomersNameValue, fontContent, brush, rectCustomersNameValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectCustomersName.X + rectCustomersName.Width, rectCustomersName.Y + rectCustomersName.Height - 5 * num),
-                new Point(rectCustomersNameValue.Width, rectCustomersName.Y + rectCustomersName.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectCustomersName.X + rectCustomersName.Width, rectCustomersName.Y + rectCustomersName.Height - 5 * scale),
+                new Point(rectCustomersNameValue.Width, rectCustomersName.Y + rectCustomersName.Height - 5 * scale));
 
             //绘制“客户电话”
             string strCustomersPhone = "客户电话:";
@@ -160,35 +160,35 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // The phone column's x adds the name value's X and its Y plus 300, so it depends on
             // how far down the box is; moving the box vertically also shifts this column and the
             // amount column sideways.
-            Rectangle rectCustomersPhone = new Rectangle(rectCustomersNameValue.X + rectCustomersNameValue.Y + 300 * num, rectEnglishs.Y + intPrintMargins,
+            Rectangle rectCustomersPhone = new Rectangle(rectCustomersNameValue.X + rectCustomersNameValue.Y + 300 * scale, rectEnglishs.Y + intPrintMargins,
                 strCustomersPhoneIntWidth, strCustomersPhoneIntHeight);
             g.DrawString(strCustomersPhone, fontContent, brush, rectCustomersPhone);
             //绘制“客户电话”
             string strCustomersPhoneValue = dtErpCustomer.Rows[0]["Cus_Telephone"].ToString().Trim();
             Rectangle rectCustomersPhoneValue = new Rectangle(rectCustomersPhone.X + rectCustomersPhone.Width, rectEnglishs.Y + intPrintMargins,
-                rectCustomersPhone.X + rectCustomersPhone.Width + 300 * num, strCustomersPhoneIntHeight);
+                rectCustomersPhone.X + rectCustomersPhone.Width + 300 * scale, strCustomersPhoneIntHeight);
             g.DrawString(strCustomersPhoneValue, fontContent, brush, rectCustomersPhoneValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectCustomersPhone.X + rectCustomersPhone.Width, rectCustomersPhone.Y + rectCustomersPhone.Height - 5 * num),
-                new Point(rectCustomersPhoneValue.Width, rectCustomersPhone.Y + rectCustomersPhone.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectCustomersPhone.X + rectCustomersPhone.Width, rectCustomersPhone.Y + rectCustomersPhone.Height - 5 * scale),
+                new Point(rectCustomersPhoneValue.Width, rectCustomersPhone.Y + rectCustomersPhone.Height - 5 * scale));
 
             //绘制“租金”
             string strRentalMoney = "租    金:";
             SizeF strRentalMoneySizeF = g.MeasureString(strRentalMoney, fontContent);
             int strRentalMoneyIntHeight = Convert.ToInt32(strRentalMoneySizeF.Height);
             int strRentalMoneyIntWidth = Convert.ToInt32(strRentalMoneySizeF.Width) + 5;
-            Rectangle rectRentalMoney = new Rectangle(rectCustomersPhoneValue.X + rectCustomersPhoneValue.Y + 300 * num, rectEnglishs.Y + intPrintMargins,
+            Rectangle rectRentalMoney = new Rectangle(rectCustomersPhoneValue.X + rectCustomersPhoneValue.Y + 300 * scale, rectEnglishs.Y + intPrintMargins,
                 strRentalMoneyIntWidth, strRentalMoneyIntHeight);
             g.DrawString(strRentalMoney, fontContent, brush, rectRentalMoney);
             //绘制“租金”
             string strRentalMoneyValue = dtErpDressSaleRentalOrder.Rows[0]["Dsro_Amount"].ToString().Trim();
             Rectangle rectRentalMoneyValue = new Rectangle(rectRentalMoney.X + rectRentalMoney.Width, rectEnglishs.Y + intPrintMargins,
-                rectRentalMoney.X + rectRentalMoney.Width + 300 * num, strRentalMoneyIntHeight);
+                rectRentalMoney.X + rectRentalMoney.Width + 300 * scale, strRentalMoneyIntHeight);
 
             g.DrawString(strRentalMoneyValue, fontContent, brush, rectRentalMoneyValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectRentalMoney.X + rectRentalMoney.Width, rectRentalMoney.Y + rectRentalMoney.Height - 5 * num),
-                new Point(rectRentalMoneyValue.Width, rectRentalMoney.Y + rectRentalMoney.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectRentalMoney.X + rectRentalMoney.Width, rectRentalMoney.Y + rectRentalMoney.Height - 5 * scale),
+                new Point(rectRentalMoneyValue.Width, rectRentalMoney.Y + rectRentalMoney.Height - 5 * scale));
 
             //绘制“结婚日期”
             string strWeddingDay = "结婚日期:";
@@ -212,12 +212,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 strWeddingDayValue = "";
             }
             Rectangle rectWeddingDayValue = new Rectangle(rectCustomersName.X + rectCustomersName.Width, rectWeddingDay.Y,
-                rectCustomersName.X + rectCustomersName.Width + 250 * num, strWeddingDayIntHeight);
+                rectCustomersName.X + rectCustomersName.Width + 250 * scale, strWeddingDayIntHeight);
 
             g.DrawString(strWeddingDayValue, fontContent, brush, rectWeddingDayValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectCustomersName.X + rectCustomersName.Width, rectWeddingDay.Y + rectWeddingDay.Height - 5 * num),
-                new Point(rectCustomersNameValue.Width, rectWeddingDay.Y + rectWeddingDay.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectCustomersName.X + rectCustomersName.Width, rectWeddingDay.Y + rectWeddingDay.Height - 5 * scale),
+                new Point(rectCustomersNameValue.Width, rectWeddingDay.Y + rectWeddingDay.Height - 5 * scale));
 
             //绘制“预定日期”
             string strPreOrderDate = "预定日期:";
@@ -245,8 +245,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             g.DrawString(strPreOrderDateValue, fontContent, brush, rectPreOrderDateValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectPreOrderDate.X + rectPreOrderDate.Width, rectPreOrderDate.Y + rectPreOrderDate.Height - 5 * num),
-                new Point(rectPreOrderDateValue.Width, rectPreOrderDate.Y + rectPreOrderDate.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectPreOrderDate.X + rectPreOrderDate.Width, rectPreOrderDate.Y + rectPreOrderDate.Height - 5 * scale),
+                new Point(rectPreOrderDateValue.Width, rectPreOrderDate.Y + rectPreOrderDate.Height - 5 * scale));
 
             //绘制“取衣日期”
             string strFetchDate = "取衣日期:";
@@ -270,8 +270,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             g.DrawString(strFetchDateValue, fontContent, brush, rectFetchDateValue);
             //绘制直线
-            g.DrawLine(pen, new Point(rectFetchDate.X + rectFetchDate.Width, rectFetchDate.Y + rectFetchDate.Height - 5 * num),
-                new Point(rectFetchDateValue.Width, rectFetchDate.Y + rectFetchDate.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectFetchDate.X + rectFetchDate.Width, rectFetchDate.Y + rectFetchDate.Height - 5 * scale),
+                new Point(rectFetchDateValue.Width, rectFetchDate.Y + rectFetchDate.Height - 5 * scale));
 
             // One line per detail row, joined with CRLF; with no details the string stays empty
             // and the list box is still drawn.
@@ -306,7 +306,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // For 8 items or fewer the text rectangle is the measured text height,
                 // while the box keeps its fixed 420.
                 strContentntIntHeight = Convert.ToInt32(strContentSizeF.Height);
-                strTempHeight = 420 * num;
+                strTempHeight = 420 * scale;
             }
 
             strContentIntWidth = Convert.ToInt32(strContentSizeF.Width) + 5;
@@ -327,7 +327,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // The list starts at the same x as the customer values so its column lines up with the
             // box above.
             Rectangle rectSoldRentalList = new Rectangle(rectCustomersName.X + rectCustomersName.Width, rectEnglishsList.Y + intPrintMargins,
-                intSuitableWidth - rectServiceItem.X - rectServiceItem.Width - 20 * num, strContentntIntHeight);
+                intSuitableWidth - rectServiceItem.X - rectServiceItem.Width - 20 * scale, strContentntIntHeight);
             g.DrawString(dgvEConsumeDetailedListValue, fontContent, brush, rectSoldRentalList);
 
             //绘制“测试”
@@ -358,7 +358,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // The remarks rectangle allows two lines of measured text height; longer remarks may
             // not fit.
             Rectangle rectRemazrsValue = new Rectangle(rectCustomersName.X + rectCustomersName.Width, rectItemAmount.Y + intPrintMargins,
-                intSuitableWidth - rectItemAmount.X - rectServiceItem.Width - 20 * num, strRemazrsValueIntHeight * 2);
+                intSuitableWidth - rectItemAmount.X - rectServiceItem.Width - 20 * scale, strRemazrsValueIntHeight * 2);
 
             g.DrawString(strRemazrsValue, fontContent, brush, rectRemazrsValue);
 
@@ -390,7 +390,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
 
             //本店电话
-            Rectangle rectAddress = new Rectangle(intTopBlank, rectselesInformList.Y + rectselesInformList.Height, intSuitableWidth, 180 * num);
+            Rectangle rectAddress = new Rectangle(intTopBlank, rectselesInformList.Y + rectselesInformList.Height, intSuitableWidth, 180 * scale);
             g.DrawRectangle(pen, rectAddress);
 
             //绘制“本店地址:”
@@ -404,13 +404,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             string strShopAddressValue = dtCompanyInfo.Rows[0]["Company_Address"].ToString().Trim();
             Rectangle rectShopAddressValue = new Rectangle(rectShopAddress.X + rectShopAddress.Width, rectAddress.Y + intPrintMargins,
-                rectShopAddress.X + rectShopAddress.Width + 100 * num, strShopAddressIntHeight);
+                rectShopAddress.X + rectShopAddress.Width + 100 * scale, strShopAddressIntHeight);
             g.DrawString(strShopAddressValue, fontContent, brush, rectShopAddressValue);
 
-            // With num = 1 the underline ends at 2002 / 4 * 3 - 200 = 500 * 3 - 200 = 1300;
+            // With scale = 1 the underline ends at 2002 / 4 * 3 - 200 = 500 * 3 - 200 = 1300;
             // integer division drops the remainder of 2002 / 4 first.
-            g.DrawLine(pen, new Point(rectShopAddress.X + rectShopAddress.Width, rectShopAddress.Y + rectShopAddress.Height - 5 * num),
-                new Point(intSuitableWidth / 4 * 3 - 200 * num, rectShopAddress.Y + rectShopAddress.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectShopAddress.X + rectShopAddress.Width, rectShopAddress.Y + rectShopAddress.Height - 5 * scale),
+                new Point(intSuitableWidth / 4 * 3 - 200 * scale, rectShopAddress.Y + rectShopAddress.Height - 5 * scale));
 
 
             //绘制“本店电话:”
@@ -420,17 +420,17 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int strShopTelephoneWidth = Convert.ToInt32(strShopTelephoneSizeF.Width) + 5;
             // The phone column starts at 1500 - 100 = 1400, 100 pixels right of where the address
             // underline ends.
-            Rectangle rectshopTelephone = new Rectangle(intSuitableWidth / 4 * 3 - 100 * num, rectAddress.Y + intPrintMargins,
+            Rectangle rectshopTelephone = new Rectangle(intSuitableWidth / 4 * 3 - 100 * scale, rectAddress.Y + intPrintMargins,
                 strShopTelephoneWidth, strShopTelephoneIntHeight);
             g.DrawString(shopTelephone, fontContent, brush, rectshopTelephone);
 
             string strShopTelephoneValue = dtCompanyInfo.Rows[0]["Company_Telephone"].ToString().Trim();
             Rectangle rectShopTelephoneValue = new Rectangle(rectshopTelephone.X + rectshopTelephone.Width, rectAddress.Y + intPrintMargins,
-                rectshopTelephone.X + rectshopTelephone.Width + 300 * num, strShopTelephoneIntHeight);
+                rectshopTelephone.X + rectshopTelephone.Width + 300 * scale, strShopTelephoneIntHeight);
             g.DrawString(strShopTelephoneValue, fontContent, brush, rectShopTelephoneValue);
 
-            g.DrawLine(pen, new Point(rectshopTelephone.X + rectshopTelephone.Width, rectshopTelephone.Y + rectshopTelephone.Height - 5 * num),
-                new Point(rectShopTelephoneValue.Width, rectshopTelephone.Y + rectshopTelephone.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectshopTelephone.X + rectshopTelephone.Width, rectshopTelephone.Y + rectshopTelephone.Height - 5 * scale),
+                new Point(rectShopTelephoneValue.Width, rectshopTelephone.Y + rectshopTelephone.Height - 5 * scale));
 
 
             //绘制“客户地址:”
@@ -449,8 +449,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 rectShopTelephoneValue.Width, strCustomersAddressIntHeight);
             g.DrawString(strCustomersAddressValue, fontContent, brush, rectCustomersAddressValue);
 
-            g.DrawLine(pen, new Point(rectShopAddress.X + rectShopAddress.Width, rectStrCustomersAddress.Y + rectStrCustomersAddress.Height - 5 * num),
-                new Point(intSuitableWidth / 4 * 3 - 200 * num, rectCustomersAddressValue.Y + rectStrCustomersAddress.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectShopAddress.X + rectShopAddress.Width, rectStrCustomersAddress.Y + rectStrCustomersAddress.Height - 5 * scale),
+                new Point(intSuitableWidth / 4 * 3 - 200 * scale, rectCustomersAddressValue.Y + rectStrCustomersAddress.Height - 5 * scale));
 
             //绘制“客户签名:”
             string strServicePerson = "客户签名:";
@@ -470,8 +470,8 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             g.DrawString(strServicePersonValue, fontContent, brush, rectstrServicePersonValue);
 
-            g.DrawLine(pen, new Point(rectStrServicePerson.X + rectStrServicePerson.Width, rectStrServicePerson.Y + rectStrServicePerson.Height - 5 * num),
-                new Point(rectstrServicePersonValue.Width, rectStrServicePerson.Y + rectStrServicePerson.Height - 5 * num));
+            g.DrawLine(pen, new Point(rectStrServicePerson.X + rectStrServicePerson.Width, rectStrServicePerson.Y + rectStrServicePerson.Height - 5 * scale),
+                new Point(rectstrServicePersonValue.Width, rectStrServicePerson.Y + rectStrServicePerson.Height - 5 * scale));
 
 
             // Only this single page is added, however many dress lines the order has.
