@@ -67,11 +67,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             #region 设置字体
             // The usable width is 2008 - 2*5 = 1998 pixels, and every table row spans this width.
             int w = bp.Width - padding * 2;
-            Font font = new Font("宋体", 15 * size);
-            Font font1 = new Font("宋体", 12 * size);
-            Font font2 = new Font("宋体", 11 * size);
-            Font font3 = new Font("宋体", 10 * size);
-            Font font4 = new Font("宋体", 9 * size);
+            Font shopNameFont = new Font("宋体", 15 * size);
+            Font columnHeaderFont = new Font("宋体", 12 * size);
+            Font summaryFont = new Font("宋体", 11 * size);
+            Font textFont = new Font("宋体", 10 * size);
+            Font smallFont = new Font("宋体", 9 * size);
             #endregion
 
             #region 水印
@@ -90,57 +90,57 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             #region 设置影楼名称.收据
             //影楼收据
             string StrShopName = dtCompanyInfo.Rows[0]["Company_Name"].ToString().Trim() + "礼服出售收款凭据";
-            SizeF sizeFShopName = g.MeasureString(StrShopName, font);
+            SizeF sizeFShopName = g.MeasureString(StrShopName, shopNameFont);
             int iSzWidth = Convert.ToInt32(sizeFShopName.Width);
             int iSzHeight = Convert.ToInt32(sizeFShopName.Height);
             // The title is centred on the full bitmap width, not on the padded width.
             Rectangle strSize = new Rectangle(bp.Width / 2 - iSzWidth / 2, 0, iSzWidth, iSzHeight);
-            g.DrawString(StrShopName, font, brush, strSize);
+            g.DrawString(StrShopName, shopNameFont, brush, strSize);
 
             //订单编号
             string StrNumber = "NO." + StrRandom(htData["ordNumber"].ToString().Trim());
-            sizeFShopName = g.MeasureString(StrNumber, font2);
+            sizeFShopName = g.MeasureString(StrNumber, summaryFont);
             // The extra 3 pixels keep the last glyph from being clipped. The rectangle ends at the
             // right edge of the bitmap.
             iSzWidth = Convert.ToInt32(sizeFShopName.Width) + 3;
             iSzHeight = Convert.ToInt32(sizeFShopName.Height);
             Rectangle strSizeNumber = new Rectangle(bp.Width - iSzWidth, strSize.Y + 70 * size, iSzWidth, iSzHeight);
-            g.DrawString(StrNumber, font2, brush, strSizeNumber);
+            g.DrawString(StrNumber, summaryFont, brush, strSizeNumber);
 
             //影楼地址.电话
             string address = "地址：" + dtCompanyInfo.Rows[0]["Company_Address"].ToString().Trim() + "    电话：" + dtCompanyInfo.Rows[0]["Company_Telephone"].ToString().Trim();
-            sizeFShopName = g.MeasureString(address, font4);
+            sizeFShopName = g.MeasureString(address, smallFont);
             iSzWidth = Convert.ToInt32(sizeFShopName.Width) + 10;
             iSzHeight = Convert.ToInt32(sizeFShopName.Height);
             Rectangle strSizeAddress = new Rectangle(bp.Width / 2 - iSzWidth / 2, strSize.Y + strSize.Height, iSzWidth, iSzHeight);
-            g.DrawString(address, font4, brush, strSizeAddress);
+            g.DrawString(address, smallFont, brush, strSizeAddress);
             #endregion 设置影楼名称.收据
 
             #region 设置客户信息
             //客户姓名
             string StrCustomerName = htData["CustomerName"].ToString().Trim();
-            sizeFShopName = g.MeasureString(StrCustomerName, font3);
+            sizeFShopName = g.MeasureString(StrCustomerName, textFont);
             iSzWidth = Convert.ToInt32(sizeFShopName.Width) + 10;
             iSzHeight = Convert.ToInt32(sizeFShopName.Height);
             // This text line sits at the bottom of the QR box, lowered by 5 pixels, so the
             // customer details line up with the bottom of the code.
             Rectangle strSizeCustomer = new Rectangle(icon.X + icon.Width + 10, icon.Y + icon.Height - iSzHeight + 5, 550 * size, iSzHeight);
-            g.DrawString("客户姓名：" + StrCustomerName, font3, brush, strSizeCustomer);
+            g.DrawString("客户姓名：" + StrCustomerName, textFont, brush, strSizeCustomer);
 
             //联系电话
             string StrCustomerPhone = htData["Telephone"].ToString().Trim();
             Rectangle strSizeCustomerPhone = new Rectangle(strSizeCustomer.X + strSizeCustomer.Width + 10, strSizeCustomer.Y, 730 * size, iSzHeight);
-            g.DrawString("联系电话：" + StrCustomerPhone, font3, brush, strSizeCustomerPhone);
+            g.DrawString("联系电话：" + StrCustomerPhone, textFont, brush, strSizeCustomerPhone);
 
             //打印时间
             string StrDate = DateTime.Now.ToString("yyyy年MM月dd日");
-            sizeFShopName = g.MeasureString(StrDate, font3);
+            sizeFShopName = g.MeasureString(StrDate, textFont);
             iSzWidth = Convert.ToInt32(sizeFShopName.Width) + 150;
             iSzHeight = Convert.ToInt32(sizeFShopName.Height);
             // Phone and date are laid out left to right from the end of the previous field. Their
             // fixed widths (550 and 730) decide where the date lands.
             Rectangle strSizeDate = new Rectangle(strSizeCustomerPhone.X + strSizeCustomerPhone.Width + 30, strSizeCustomerPhone.Y, iSzWidth, iSzHeight);
-            g.DrawString("打印日期：" + StrDate, font3, brush, strSizeDate);
+            g.DrawString("打印日期：" + StrDate, textFont, brush, strSizeDate);
             #endregion 设置客户信息
 
             #region 设置不变变量
@@ -170,7 +170,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             //定义第一格
             Rectangle Rectsecond = new Rectangle(rect.X + Inner, rect.Y + heightRow, allocationsecond, heightposY);
-            g.DrawString("收款项目", font1, brush, Rectsecond);
+            g.DrawString("收款项目", columnHeaderFont, brush, Rectsecond);
 
             //往右偏移
             Point newpointa = new Point(rect.X + allocationsecond, rect.Y);
@@ -179,7 +179,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             //定义第二格
             Rectangle Rectsthird = new Rectangle(newpointa.X + Inner, rect.Y + heightRow, allocationthird, heightposY);
-            g.DrawString("支付方式", font1, brush, Rectsthird);
+            g.DrawString("支付方式", columnHeaderFont, brush, Rectsthird);
 
             //往右偏移
             Point newpointb = new Point(newpointa.X + allocationthird, rect.Y);
@@ -188,7 +188,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             //定义第三格
             Rectangle Rectsfourth = new Rectangle(newpointb.X + Inner, rect.Y + heightRow, alloocationfourth, heightposY);
-            g.DrawString("金 额", font1, brush, Rectsfourth);
+            g.DrawString("金 额", columnHeaderFont, brush, Rectsfourth);
 
             //往右偏移
             Point newpointc = new Point(newpointb.X + alloocationfourth, rect.Y);
@@ -197,7 +197,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             //定义第四格
             Rectangle Rectsfifth = new Rectangle(newpointc.X + Inner, rect.Y + heightRow, imprintwidth, heightposY);
-            g.DrawString("收款时间", font1, brush, Rectsfifth);
+            g.DrawString("收款时间", columnHeaderFont, brush, Rectsfifth);
 
             //往右偏移
             Point newpointm = new Point(newpointc.X + imprintwidth, rect.Y);
@@ -206,7 +206,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             //定义第五格
             Rectangle Rectssixth = new Rectangle(newpointm.X + Inner, rect.Y + heightRow, allocationfifth, heightposY);
-            g.DrawString("收 银", font1, brush, Rectssixth);
+            g.DrawString("收 银", columnHeaderFont, brush, Rectssixth);
 
             int KY = rect.X;
             int KYJ = rect.Y + rect.Height;
@@ -240,7 +240,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //定义第一格
                 Rectangle Rectsecond1 = new Rectangle(Rect.X + Inner, Rect.Y + heightRow, allocationsecond, heightposY);
-                g.DrawString(strReceivableProject, font3, brush, Rectsecond1);
+                g.DrawString(strReceivableProject, textFont, brush, Rectsecond1);
                 //往右偏移
                 Point newpointa1 = new Point(Rectsecond1.X + allocationsecond - 5, Rect.Y);
                 Point newpointA1 = new Point(Rectsecond1.X + allocationsecond - 5, Rect.Y + Rect.Height);
@@ -249,7 +249,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //定义第二格
                 Rectangle Rectsthird2 = new Rectangle(newpointa1.X + Inner, newpointa1.Y + heightRow, allocationthird, heightposY);
-                g.DrawString(strPaymentMethod, font3, brush, Rectsthird2);
+                g.DrawString(strPaymentMethod, textFont, brush, Rectsthird2);
                 //往右偏移
                 Point newpointb1 = new Point(newpointa1.X + allocationthird, Rect.Y);
                 Point newpointB1 = new Point(newpointA1.X + allocationthird, Rect.Y + Rect.Height);
@@ -257,7 +257,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //定义第三格
                 Rectangle Rectsfourth3 = new Rectangle(newpointb1.X + Inner, newpointb1.Y + heightRow, alloocationfourth, heightposY);
-                g.DrawString(strAmountOf, font3, brush, Rectsfourth3);
+                g.DrawString(strAmountOf, textFont, brush, Rectsfourth3);
                 //往右偏移
                 Point newpointc1 = new Point(newpointb1.X + alloocationfourth, Rect.Y);
                 Point newpointC1 = new Point(newpointB1.X + alloocationfourth, Rect.Y + Rect.Height);
@@ -265,7 +265,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //定义第四格
                 Rectangle Rectsfifth4 = new Rectangle(newpointc1.X + Inner, newpointc1.Y + heightRow, imprintwidth, heightposY);
-                g.DrawString(strCreateDatetime, font3, brush, Rectsfifth4);
+                g.DrawString(strCreateDatetime, textFont, brush, Rectsfifth4);
                 //往右偏移
                 Point newpointm1 = new Point(newpointc1.X + imprintwidth, Rect.Y);
                 Point newpointM1 = new Point(newpointC1.X + imprintwidth, Rect.Y + Rect.Height);
@@ -273,7 +273,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //定义第五格
                 Rectangle Rectssixth5 = new Rectangle(newpointm1.X + Inner, newpointm1.Y + heightRow, allocationfifth, heightposY);
-                g.DrawString(strThePayee, font3, brush, Rectssixth5);
+                g.DrawString(strThePayee, textFont, brush, Rectssixth5);
 
                 //参数
                 KY = Rect.X;
@@ -286,27 +286,27 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             Rectangle RectComplete = new Rectangle(KY, KYJ, w, widthposY);
             g.DrawRectangle(pen, RectComplete);//定义外框总长
             string strPaySituation = "付款情况";
-            SizeF sizeSituation = g.MeasureString(strPaySituation, font2);
+            SizeF sizeSituation = g.MeasureString(strPaySituation, summaryFont);
             // This value is the measured label width plus 10, even though the name says height.
             int heightSituation = Convert.ToInt32(sizeSituation.Width) + 10;
             iSzHeight = Convert.ToInt32(sizeSituation.Height);
             Rectangle StrRectSituation = new Rectangle(RectComplete.X + Inner, RectComplete.Y + heightRow, heightSituation, heightposY);
-            g.DrawString(strPaySituation, font2, brush, StrRectSituation);
+            g.DrawString(strPaySituation, summaryFont, brush, StrRectSituation);
 
             //应付
             Rectangle PayableCount = new Rectangle(w/4, RectComplete.Y + heightRow, w/4, heightposY);
             // Payable adds StrCope and StrDetain. Both values must convert to decimal.
-            g.DrawString("应付:" + (Convert.ToDecimal(htData["StrCope"]) + Convert.ToDecimal(htData["StrDetain"])), font3, brush, PayableCount);
+            g.DrawString("应付:" + (Convert.ToDecimal(htData["StrCope"]) + Convert.ToDecimal(htData["StrDetain"])), textFont, brush, PayableCount);
 
             //实付
             Rectangle LotPayment = new Rectangle(PayableCount.X + w / 4, RectComplete.Y + heightRow, w/4, heightposY);
-            g.DrawString("实付:" + OutfitAmounts.ToString("0.00"), font3, brush, LotPayment);
+            g.DrawString("实付:" + OutfitAmounts.ToString("0.00"), textFont, brush, LotPayment);
 
             //欠款
             Rectangle Lackcharges = new Rectangle(LotPayment.X + w / 4, RectComplete.Y + heightRow, w / 4, heightposY);
             // The amount owed is StrCope minus the paid total; StrDetain is not part of it. For
             // example, StrCope 1000 and paid 600 give "欠款:400.00".
-            g.DrawString("欠款:" + (Convert.ToDecimal(htData["StrCope"]) - OutfitAmounts).ToString("0.00"), font3, brush, Lackcharges);
+            g.DrawString("欠款:" + (Convert.ToDecimal(htData["StrCope"]) - OutfitAmounts).ToString("0.00"), textFont, brush, Lackcharges);
 
             //合计
             Rectangle RectSettle = new Rectangle(RectComplete.X, RectComplete.Y + RectComplete.Height, w, 85 * size);
@@ -316,13 +316,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             Rectangle Settle = new Rectangle(RectSettle.X + Inner, RectSettle.Y + heightRow, w-500 * size, heightposY);
             // ConversionAmount is given the paid total in string form. The fixed run of spaces
             // sets the gap after the label.
-            g.DrawString("合计人民币(大写)：                   "+ ReportPrintDataClass.ConversionAmount(OutfitAmounts.ToString()), font2, brush, Settle);
+            g.DrawString("合计人民币(大写)：                   "+ ReportPrintDataClass.ConversionAmount(OutfitAmounts.ToString()), summaryFont, brush, Settle);
             Rectangle SettleName = new Rectangle(Settle.X + Settle.Width, Settle.Y, 300 * size, heightposY);
-            g.DrawString("顾客签字：", font2, brush, SettleName);
+            g.DrawString("顾客签字：", summaryFont, brush, SettleName);
            
             //备注
             Rectangle RectRemarks = new Rectangle(RectSettle.X, RectSettle.Y + RectSettle.Height + 10 * size, 1700 * size, 85 * size);
-            g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", font4, brush, RectRemarks);
+            g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", smallFont, brush, RectRemarks);
 
             //保存图片到列表中
             imglist.Add(bp);
@@ -349,9 +349,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int hOneRow = 70 * r; //标题行高
             // The text box inside the title row is 70 - 2*16 = 38 pixels tall.
             int hOneRow2 = hOneRow - inner * 2;
-            Font font = new Font("宋体", 16 * r);
-            Font font1 = new Font("宋体", 9 * r);
-            Font font2 = new Font("宋体", 8 * r);
+            Font titleFont = new Font("宋体", 16 * r);
+            Font columnHeaderFont = new Font("宋体", 9 * r);
+            Font textFont = new Font("宋体", 8 * r);
 
 
             imglist = new List<Image>();
@@ -407,20 +407,20 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 string titleText = strText.Trim();
                 // Only the text before the '|' is placed between the shop name and "账务报表".
                 string title = StrShopName + titleText.Split('|')[0].Trim() + "账务报表";
-                SizeF size1 = g.MeasureString(title, font);
+                SizeF size1 = g.MeasureString(title, titleFont);
                 int titleHeight = Convert.ToInt32(size1.Height);
                 int titleWidth = Convert.ToInt32(size1.Width) + 5;
                 Rectangle reTitle = new Rectangle(bp.Width / 2 - titleWidth / 2, 0, titleWidth, titleHeight);
-                g.DrawString(title, font, brush, reTitle);
+                g.DrawString(title, titleFont, brush, reTitle);
 
                 // The page number is counted from 1 over the total worked out above, e.g. "页：2/3".
                 string footer = "制表：" + SuccessfulLogin.LoginUserModel.User_Name + "  日期：" + DateTime.Now.ToString("yyyy-MM-dd") + "  页：" + (count + 1) + "/" + pages;
-                size1 = g.MeasureString(footer, font2);
+                size1 = g.MeasureString(footer, textFont);
                 int textHeight = Convert.ToInt32(size1.Height);
                 int textWidth = Convert.ToInt32(size1.Width);
                 // This line is right-aligned to the table edge, just below the title.
                 Rectangle hf = new Rectangle(p + width - textWidth, reTitle.Height + 5 * r, textWidth, textHeight);
-                g.DrawString(footer, font2, brush, hf);
+                g.DrawString(footer, textFont, brush, hf);
                 #endregion 显示信息
 
                 #region 画表格
@@ -430,25 +430,25 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //标题栏
                 Rectangle target = new Rectangle(bigRect.X + heightP, bigRect.Y + inner, size, hOneRow2);
-                g.DrawString("项目名称", font1, brush, target);
+                g.DrawString("项目名称", columnHeaderFont, brush, target);
                 Point posB = new Point(bigRect.X + size, bigRect.Y);
                 Point posB2 = new Point(bigRect.X + size, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posB, posB2);
 
                 Rectangle target2 = new Rectangle(posB.X + heightP, posB.Y + inner, Cash, hOneRow2);
-                g.DrawString("金额", font1, brush, target2);
+                g.DrawString("金额", columnHeaderFont, brush, target2);
                 Point posC = new Point(posB.X + Cash, bigRect.Y);
                 Point posC2 = new Point(posB.X + Cash, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posC, posC2);
 
                 Rectangle target3 = new Rectangle(posC.X + heightP, posC.Y + inner, 250 * r, hOneRow2);
-                g.DrawString("项目类别", font1, brush, target3);
+                g.DrawString("项目类别", columnHeaderFont, brush, target3);
                 Point posD = new Point(posC.X + 250 * r, bigRect.Y);
                 Point posD2 = new Point(posC.X + 250 * r, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posD, posD2);
 
                 Rectangle target4 = new Rectangle(posD.X + heightP, posD.Y + inner, specializedin, hOneRow2);
-                g.DrawString("类型/支付方式", font1, brush, target4);
+                g.DrawString("类型/支付方式", columnHeaderFont, brush, target4);
                 Point posE = new Point(posD.X + specializedin, bigRect.Y);
                 Point posE2 = new Point(posD.X + specializedin, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posE, posE2);
@@ -497,7 +497,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     }
                     // Each cell's text box is 10 pixels in from both of its borders.
                     Rectangle Rect1 = new Rectangle(TableRow.X + heightP, TableRow.Y + inner, size - heightP * 2, datarow8);
-                    g.DrawString(strProjectName, font2, brush, Rect1);
+                    g.DrawString(strProjectName, textFont, brush, Rect1);
 
                     Point pos1 = new Point(TableRow.X + size, TableRow.Y);
                     Point pos12 = new Point(TableRow.X + size, TableRow.Y + TableRow.Height);
@@ -506,14 +506,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     // The amount is printed as the grid shows it, with no number formatting.
                     string strAmoun = dgv.Rows[iSkipRow].Cells["Amount"].Value.ToString().Trim();
                     Rectangle Rect2 = new Rectangle(pos1.X + heightP, pos1.Y + inner, Cash - heightP * 2, datarow8);
-                    g.DrawString(strAmoun, font2, brush, Rect2);
+                    g.DrawString(strAmoun, textFont, brush, Rect2);
 
                     Point pos2 = new Point(pos1.X + Cash, TableRow.Y);
                     Point pos22 = new Point(pos1.X + Cash, TableRow.Y + TableRow.Height);
                     g.DrawLine(pen, pos2, pos22);
 
                     Rectangle Rect3 = new Rectangle(pos2.X + heightP, pos2.Y + inner, 250 * r - heightP * 2, datarow - inner * 2);
-                    g.DrawString(dgv.Rows[iSkipRow].Cells["ItemCategory"].Value.ToString().Trim(), font2, brush, Rect3);
+                    g.DrawString(dgv.Rows[iSkipRow].Cells["ItemCategory"].Value.ToString().Trim(), textFont, brush, Rect3);
 
                     Point pos3 = new Point(pos2.X + 250 * r, TableRow.Y);
                     Point pos32 = new Point(pos2.X + 250 * r, TableRow.Y + TableRow.Height);
@@ -521,7 +521,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                     Rectangle Rect4 = new Rectangle(pos3.X + heightP, pos3.Y + inner, specializedin - heightP * 2, datarow8);
                     // The type and the payment method are joined with '/' in a single cell.
-                    g.DrawString(dgv.Rows[iSkipRow].Cells["IncomeExpenditure"].Value.ToString().Trim() + "/" + dgv.Rows[iSkipRow].Cells["Payment"].Value.ToString().Trim(), font2, brush, Rect4);
+                    g.DrawString(dgv.Rows[iSkipRow].Cells["IncomeExpenditure"].Value.ToString().Trim() + "/" + dgv.Rows[iSkipRow].Cells["Payment"].Value.ToString().Trim(), textFont, brush, Rect4);
 
                     Point pos4 = new Point(pos3.X + specializedin, TableRow.Y);
                     Point pos42 = new Point(pos3.X + specializedin, TableRow.Y + TableRow.Height);
@@ -538,7 +538,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 g.DrawRectangle(pen, AddF1);
                 Rectangle AddF2 = new Rectangle(AddF1.X, AddF1.Y + 5 * r, width, AddF1.Height - inner * 2);
                 string StrText1 = strText.Trim();
-                g.DrawString(StrText1.Split('|')[1].Trim(), font2, brush, AddF2);
+                g.DrawString(StrText1.Split('|')[1].Trim(), textFont, brush, AddF2);
 
                 //将图片加入到打印队列中
                 imglist.Add(bp);
