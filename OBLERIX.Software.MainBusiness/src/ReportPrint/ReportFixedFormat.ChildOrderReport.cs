@@ -38,18 +38,18 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             // Scale factor for every pixel size on the page. With 1, the page is 2008 x 2917
             // pixels at 300 dpi, which is about an A4 sheet.
-            int num = 1;//比例放值
+            int scale = 1;//比例放值
             // Left and right margin. The usable width is 2008 - 2 * 3 = 2002.
-            int rectSpace = 3 * num;//矩形高度
+            int rectSpace = 3 * scale;//矩形高度
 
-            Bitmap bm = new Bitmap(2008 * num, 2917 * num);
+            Bitmap bm = new Bitmap(2008 * scale, 2917 * scale);
             // Font sizes are given in points, so the resolution set here decides their pixel size.
             // At 300 dpi, a 9pt font is about 37 pixels tall.
             bm.SetResolution(300, 300);
             Graphics po = Graphics.FromImage(bm);//创建绘图图面
             Brush z1 = Brushes.Black;//字体颜色 
 
-            Pen pen = new Pen(z1, 2 * num);
+            Pen pen = new Pen(z1, 2 * scale);
             po.PixelOffsetMode = PixelOffsetMode.HighQuality;//PixelOffsetMode：像素偏移模式 
 
             DataTable dtComInfo = new BLL_ErpCompanyInfo().GetList("Company_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'", "ID desc").Tables[0];//登录影楼信息
@@ -71,11 +71,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             DataTable dtOPL = new OBLERIX.BLL.BLL_ErpOrderProductList().GetListProductList("OPlist_ProdName +'  P数：' + cast(OPlist_Batch as Nvarchar(50)) +'  数量：'+ cast(OPlist_ProdQuantity as Nvarchar(50)) AS ProdName", "OPlist_OrderNumber='" + strNumber.Replace("'", "''") + "' and OPlist_Type = '1' order by OPlist_Class").Tables[0];
 
             //字体大小，宋体
-            Font f = new Font("宋体", 9 * num);
+            Font f = new Font("宋体", 9 * scale);
             // Notice and product-list text uses 8pt, with 7pt as the fallback when the text is
             // long.
-            Font fNeiWai = new Font("宋体", 8 * num);
-            Font fNeiWaiTwo = new Font("宋体", 7 * num);
+            Font fNeiWai = new Font("宋体", 8 * scale);
+            Font fNeiWaiTwo = new Font("宋体", 7 * scale);
 
             //计算
             int widthOne = bm.Width - rectSpace * 2;//去重后一行的宽度
@@ -84,7 +84,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // yields no image, the form stops before drawing any table.
             Image imgLeft = PublicCodeClasses.GetImage(PublicCodeClasses.StringToByte(dtComInfo.Rows[0]["Company_WeddingSingleLOG"].ToString()));
             //上图
-            Rectangle rectPsDest = new Rectangle(rectSpace, 0, widthOne, 280 * num);
+            Rectangle rectPsDest = new Rectangle(rectSpace, 0, widthOne, 280 * scale);
             // The logo check comes after creating the bitmap but before any table drawing. On a
             // missing logo, imglist stays empty.
             if (imgLeft != null)
@@ -101,33 +101,33 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             }
 
             //第二个图
-            int rectSecondHight = 65 * num;
-            int rectSecondHightTwo = 50 * num;
+            int rectSecondHight = 65 * scale;
+            int rectSecondHightTwo = 50 * scale;
 
             int widthOneRect = rectPsDest.Width / 3;
 
             // Label columns are a quarter of a third of the width plus a fixed margin. Integer
             // division runs first, so 2002 / 3 = 667, then 667 / 8 * 2 = 166, and 166 + 75 = 241.
-            int widthOneOneOne = widthOneRect / 8 * 2 + 75 * num;
+            int widthOneOneOne = widthOneRect / 8 * 2 + 75 * scale;
             // Data column width is the remainder of the third after the label width, minus 150.
-            // With num = 1 this gives 667 - 241 - 150 = 276.
-            int widthOneOneTwo = widthOneRect - widthOneOneOne - 150 * num;
+            // With scale = 1 this gives 667 - 241 - 150 = 276.
+            int widthOneOneTwo = widthOneRect - widthOneOneOne - 150 * scale;
 
-            int widthOneTwoOne = widthOneRect / 8 * 2 + 75 * num;
-            int widthOneTwoTwo = widthOneRect - widthOneTwoOne - 150 * num;
+            int widthOneTwoOne = widthOneRect / 8 * 2 + 75 * scale;
+            int widthOneTwoTwo = widthOneRect - widthOneTwoOne - 150 * scale;
 
             // The third label column gets a smaller margin than the other two: 166 + 25 = 191.
-            int widthOneThreeOne = widthOneRect / 8 * 2 + 25 * num;
+            int widthOneThreeOne = widthOneRect / 8 * 2 + 25 * scale;
             // The last column takes whatever width is left, so the five fixed columns plus this
-            // one always add up to the full row width. With num = 1 the columns are 241, 276, 241,
+            // one always add up to the full row width. With scale = 1 the columns are 241, 276, 241,
             // 276 and 191, which leaves 2002 - 1225 = 777.
             int widthOneThreeTwo = rectPsDest.Width - widthOneOneOne - widthOneOneTwo - widthOneTwoOne - widthOneTwoTwo - widthOneThreeOne;
 
-            int rectYXZuoJuLi = 10 * num;
-            int rectYXShangJuLi = 15 * num;
+            int rectYXZuoJuLi = 10 * scale;
+            int rectYXShangJuLi = 15 * scale;
 
             //开单日期
-            Rectangle rectFirstLineOne = new Rectangle(rectPsDest.X, rectPsDest.Y + rectPsDest.Height + 10 * num, 1000 * num, rectSecondHightTwo);
+            Rectangle rectFirstLineOne = new Rectangle(rectPsDest.X, rectPsDest.Y + rectPsDest.Height + 10 * scale, 1000 * scale, rectSecondHightTwo);
             po.DrawString("开单日期：" + dtOrder.Rows[0]["Ord_CreateDatetime"].ToString().Trim(), f, z1, rectFirstLineOne);
 
             //预约单NO.
@@ -435,10 +435,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             po.DrawLine(pen, pointSixThr1, pointSixThr2);
 
             //详细内容框
-            Rectangle rectFisrtRectDefault = new Rectangle(rectFisrtRectSix.X, rectFisrtRectSix.Y + rectFisrtRectSix.Height, rectPsDest.Width - widthOneThreeTwo, 1450 * num);
+            Rectangle rectFisrtRectDefault = new Rectangle(rectFisrtRectSix.X, rectFisrtRectSix.Y + rectFisrtRectSix.Height, rectPsDest.Width - widthOneThreeTwo, 1450 * scale);
             po.DrawRectangle(pen, rectFisrtRectDefault);
             //画前面的字
-            Rectangle rectFHDText1 = new Rectangle(rectFisrtRectDefault.X + rectYXZuoJuLi + 5 * num, rectFisrtRectDefault.Y + rectYXShangJuLi, rectFisrtRectDefault.Width, rectFisrtRectDefault.Height);
+            Rectangle rectFHDText1 = new Rectangle(rectFisrtRectDefault.X + rectYXZuoJuLi + 5 * scale, rectFisrtRectDefault.Y + rectYXShangJuLi, rectFisrtRectDefault.Width, rectFisrtRectDefault.Height);
             po.DrawString("详细内容：", fNeiWai, z1, rectFHDText1);
 
             //套系名称
@@ -466,29 +466,29 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             if (dataOpl > 36)
             {
                 fXianShi = fNeiWaiTwo;
-                xianstaoHight = xianstaoHight - 90 * num;
+                xianstaoHight = xianstaoHight - 90 * scale;
             }
             else
             {
                 fXianShi = fNeiWai;
-                xianstaoHight = xianstaoHight - 70 * num;
+                xianstaoHight = xianstaoHight - 70 * scale;
             }
 
             // The list starts 40 pixels under the heading. The height is cut by the gap chosen
             // above, so DrawString clips text past the box.
-            Rectangle rectFHDText2 = new Rectangle(rectFHDText1.X, rectFHDText1.Y + 40 * num, rectFisrtRectDefault.Width, xianstaoHight);
+            Rectangle rectFHDText2 = new Rectangle(rectFHDText1.X, rectFHDText1.Y + 40 * scale, rectFisrtRectDefault.Width, xianstaoHight);
             po.DrawString(taoXiShaYing, fXianShi, z1, rectFHDText2);
 
             //详细内容框二
-            Rectangle rectFisrtRectDefaultTwo = new Rectangle(rectFisrtRectDefault.X, rectFisrtRectDefault.Y + rectFisrtRectDefault.Height, rectFisrtRectDefault.Width, 300 * num);
+            Rectangle rectFisrtRectDefaultTwo = new Rectangle(rectFisrtRectDefault.X, rectFisrtRectDefault.Y + rectFisrtRectDefault.Height, rectFisrtRectDefault.Width, 300 * scale);
             po.DrawRectangle(pen, rectFisrtRectDefaultTwo);
             //画前面的字
-            Rectangle rectFHDTextDtwo1 = new Rectangle(rectFisrtRectDefaultTwo.X + rectYXZuoJuLi, rectFisrtRectDefaultTwo.Y + rectYXShangJuLi, rectFisrtRectDefaultTwo.Width, 130 * num);
+            Rectangle rectFHDTextDtwo1 = new Rectangle(rectFisrtRectDefaultTwo.X + rectYXZuoJuLi, rectFisrtRectDefaultTwo.Y + rectYXShangJuLi, rectFisrtRectDefaultTwo.Width, 130 * scale);
             po.DrawString("备注内容：" + dtOrder.Rows[0]["Ord_Remark"].ToString().Trim(), f, z1, rectFHDTextDtwo1);
 
             // Height is 300 - 130 - 20 = 150. That is 5 pixels less than the space left under the
             // gap, which keeps the text off the bottom border.
-            Rectangle rectFHDTextDtwo2 = new Rectangle(rectFHDTextDtwo1.X, rectFHDTextDtwo1.Y + rectFHDTextDtwo1.Height + 15 * num, rectFHDTextDtwo1.Width, rectFisrtRectDefaultTwo.Height - rectFHDTextDtwo1.Height - 20 * num);
+            Rectangle rectFHDTextDtwo2 = new Rectangle(rectFHDTextDtwo1.X, rectFHDTextDtwo1.Y + rectFHDTextDtwo1.Height + 15 * scale, rectFHDTextDtwo1.Width, rectFisrtRectDefaultTwo.Height - rectFHDTextDtwo1.Height - 20 * scale);
             po.DrawString("景点：" + dtOrder.Rows[0]["Ord_Sights"].ToString().Trim(), f, z1, rectFHDTextDtwo2);
 
             //详细内容框三
@@ -572,7 +572,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             Rectangle rectNotice = new Rectangle(rectFisrtRectDefaultThree.X + rectFisrtRectDefaultThree.Width, rectFisrtRectFive.Y + rectFisrtRectFive.Height, widthOneThreeTwo, rectFisrtRectDefault.Height + rectFisrtRectDefaultTwo.Height + rectFisrtRectDefaultThree.Height + rectFisrtRectDefaultFour.Height);
             po.DrawRectangle(pen, rectNotice);
             //画前面的字
-            Rectangle rectNoticeText1 = new Rectangle(rectNotice.X + rectYXZuoJuLi + 3 * num, rectNotice.Y + rectYXShangJuLi, rectNotice.Width, rectNotice.Height);
+            Rectangle rectNoticeText1 = new Rectangle(rectNotice.X + rectYXZuoJuLi + 3 * scale, rectNotice.Y + rectYXShangJuLi, rectNotice.Width, rectNotice.Height);
             po.DrawString("注意事项：", fNeiWai, z1, rectNoticeText1);
             //数据
             int noticeWidth = rectNotice.Width;
@@ -624,7 +624,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
             // 40 pixels are taken at the top for the heading and 80 pixels off the height, so the
             // text ends 40 pixels above the box bottom.
-            Rectangle rectNoticeText2 = new Rectangle(rectNoticeText1.X, rectNoticeText1.Y + 40 * num, Convert.ToInt32(noticeWidth), rectNotice.Height - 80 * num);
+            Rectangle rectNoticeText2 = new Rectangle(rectNoticeText1.X, rectNoticeText1.Y + 40 * scale, Convert.ToInt32(noticeWidth), rectNotice.Height - 80 * scale);
             po.DrawString(dtComInfo.Rows[0]["Company_ReservationExplanation"].ToString().Trim(), fNoticeimgOne, z1, rectNoticeText2);
 
             //详细内容框四
@@ -689,7 +689,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             po.DrawString("电话：" + dtComInfo.Rows[0]["Company_Telephone"].ToString().Trim(), f, z1, rectLodinFisrtText3);
 
             //页号
-            Rectangle rectLodinFisrtText4 = new Rectangle(rectFisrtRectDefault.Width + widthOneThreeTwo - 150 * num, rectLodinFisrtText3.Y + rectLodinFisrtText3.Height - rectYXShangJuLi, 250 * num, rectSecondHightTwo);
+            Rectangle rectLodinFisrtText4 = new Rectangle(rectFisrtRectDefault.Width + widthOneThreeTwo - 150 * scale, rectLodinFisrtText3.Y + rectLodinFisrtText3.Height - rectYXShangJuLi, 250 * scale, rectSecondHightTwo);
             po.DrawString("页：1/1", fNeiWai, z1, rectLodinFisrtText4);
 
             // The page is added only after everything is drawn. Either early return leaves the
