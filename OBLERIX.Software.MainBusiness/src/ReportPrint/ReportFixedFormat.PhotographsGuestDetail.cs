@@ -39,9 +39,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // The text height of a cell is the row height minus top and bottom padding: 110 - 16*2
             // = 78.
             int h3 = h2 - h1 * 2;//每行高度
-            Font font1 = new Font("宋体", 22 * k);
-            Font font2 = new Font("宋体", 9 * k);
-            Font font3 = new Font("宋体", 8 * k);
+            Font titleFont = new Font("宋体", 22 * k);
+            Font headerFont = new Font("宋体", 9 * k);
+            Font cellFont = new Font("宋体", 8 * k);
             // imglist is replaced on every call. An early return leaves whatever pages were added
             // before it.
             imglist = new List<Image>();
@@ -75,14 +75,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Brush br1 = Brushes.Black;
                 Pen pen1 = new Pen(br1, 2 * k);
                 gs.PixelOffsetMode = PixelOffsetMode.HighQuality;
-                string str1 = dt_co.Rows[0]["Company_Name"].ToString().Trim() + "拍照明细表";
-                SizeF sizef1 = gs.MeasureString(str1, font1);
+                string titleText = dt_co.Rows[0]["Company_Name"].ToString().Trim() + "拍照明细表";
+                SizeF sizef1 = gs.MeasureString(titleText, titleFont);
                 int h = Convert.ToInt32(sizef1.Height);
                 // The extra 5 pixels keep the centred title from wrapping or clipping, since the
                 // measured width is rounded.
                 int w = Convert.ToInt32(sizef1.Width) + 5;
                 Rectangle r1 = new Rectangle(bmp1.Width / 2 - w / 2, 0, w, h);
-                gs.DrawString(str1, font1, br1, r1);
+                gs.DrawString(titleText, titleFont, br1, r1);
                 // A margin of d is left on both sides, so the table is 2008 - 6 = 2002 pixels
                 // wide.
                 int w1 = bmp1.Width - d * 2;
@@ -112,44 +112,44 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // Single-line headers are pushed down an extra 20 pixels to sit level with the
                 // two-line headers, which use only h1.
                 Rectangle r2_1 = new Rectangle(r2.X + e, r2.Y + h1 + 20 * k, w1_1, h3);
-                gs.DrawString("客人", font2, br1, r2_1);
+                gs.DrawString("客人", headerFont, br1, r2_1);
                 Point p1 = new Point(r2.X + w1_1, r2.Y);
                 Point p1_1 = new Point(r2.X + w1_1, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p1, p1_1);
                 Rectangle r2_2 = new Rectangle(p1.X + e, p1.Y + h1 + 20 * k, w1_2, h3);
-                gs.DrawString("电话", font2, br1, r2_2);
+                gs.DrawString("电话", headerFont, br1, r2_2);
                 Point p2 = new Point(p1.X + w1_2, r2.Y);
                 Point p2_1 = new Point(p1.X + w1_2, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p2, p2_1);
                 // The shoot-name column is third on the page, even though its width variable is
                 // w1_9.
                 Rectangle r2_3 = new Rectangle(p2.X + e, p2.Y + h1 + 20 * k, w1_9, h3);
-                gs.DrawString("拍摄名称", font2, br1, r2_3);
+                gs.DrawString("拍摄名称", headerFont, br1, r2_3);
                 Point p3 = new Point(p2.X + w1_9, r2.Y);
                 Point p3_1 = new Point(p2.X + w1_9, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p3, p3_1);
                 Rectangle r2_4 = new Rectangle(p3.X + e, p3.Y + h1, w1_3, h3);
-                gs.DrawString("日期\r\n时间", font2, br1, r2_4);
+                gs.DrawString("日期\r\n时间", headerFont, br1, r2_4);
                 Point p4 = new Point(p3.X + w1_3, r2.Y);
                 Point p4_1 = new Point(p3.X + w1_3, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p4, p4_1);
                 Rectangle r2_5 = new Rectangle(p4.X + e, p4.Y + h1, w1_4, h3);
-                gs.DrawString("摄影师\r\n助理", font2, br1, r2_5);
+                gs.DrawString("摄影师\r\n助理", headerFont, br1, r2_5);
                 Point p5 = new Point(p4.X + w1_4, r2.Y);
                 Point p5_1 = new Point(p4.X + w1_4, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p5, p5_1);
                 Rectangle r2_6 = new Rectangle(p5.X + e, p5.Y + h1, w1_5, h3);
-                gs.DrawString("化妆师\r\n助理", font2, br1, r2_6);
+                gs.DrawString("化妆师\r\n助理", headerFont, br1, r2_6);
                 Point p6 = new Point(p5.X + w1_5, r2.Y);
                 Point p6_1 = new Point(p5.X + w1_5, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p6, p6_1);
                 Rectangle r2_7 = new Rectangle(p6.X + e, p6.Y + h1 + 20 * k, w1_6, h3);
-                gs.DrawString("服装", font2, br1, r2_7);
+                gs.DrawString("服装", headerFont, br1, r2_7);
                 Point p7 = new Point(p6.X + w1_6, r2.Y);
                 Point p7_1 = new Point(p6.X + w1_6, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p7, p7_1);
                 Rectangle r2_8 = new Rectangle(p7.X + e, p7.Y + h1 + 20 * k, w1_7, h3);
-                gs.DrawString("门市", font2, br1, r2_8);
+                gs.DrawString("门市", headerFont, br1, r2_8);
                 Point p8, p8_1;
                 Rectangle r2_9;
                 // This condition must match the one used for the widths. Otherwise a guide column
@@ -160,7 +160,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     p8_1 = new Point(p7.X + w1_7, r2.Y + r2.Height);
                     gs.DrawLine(pen1, p8, p8_1);
                     r2_9 = new Rectangle(p8.X + e, p8.Y + h1 + 20 * k, w1_8, h3);
-                    gs.DrawString("引导师", font2, br1, r2_9);
+                    gs.DrawString("引导师", headerFont, br1, r2_9);
                 }
                 int hangjiange = 110 * k;
                 int h4 = hangjiange - h1 * 2;
@@ -210,7 +210,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     // Cell text is inset by e on both sides, so the text width is the column width
                     // minus 20.
                     Rectangle r3_1 = new Rectangle(r3.X + e, r3.Y + h1, w1_1 - e * 2, h4);
-                    gs.DrawString(huli1, font3, br1, r3_1);
+                    gs.DrawString(huli1, cellFont, br1, r3_1);
                     Point p3_0 = new Point(r3.X + w1_1, r3.Y);
                     Point p3_2 = new Point(r3.X + w1_1, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_0, p3_2);
@@ -237,40 +237,40 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         }
                     }
                     Rectangle r3_2 = new Rectangle(p3_0.X + e, p3_0.Y + h1, w1_2 - e * 2, h4);
-                    gs.DrawString(huli2, font3, br1, r3_2);
+                    gs.DrawString(huli2, cellFont, br1, r3_2);
                     Point p3_3 = new Point(p3_0.X + w1_2, r3.Y);
                     Point p3_4 = new Point(p3_0.X + w1_2, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_3, p3_4);
                     //拍摄名称
                     Rectangle r3_3 = new Rectangle(p3_3.X + e, p3_3.Y + h1, w1_9 - e * 2, h4);
-                    gs.DrawString(dt_order.Rows[0]["拍摄名称"].ToString().Trim(), font3, br1, r3_3);
+                    gs.DrawString(dt_order.Rows[0]["拍摄名称"].ToString().Trim(), cellFont, br1, r3_3);
                     Point p3_5 = new Point(p3_3.X + w1_9, r3.Y);
                     Point p3_6 = new Point(p3_3.X + w1_9, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_5, p3_6);
                     //日期//时间
                     Rectangle r3_4 = new Rectangle(p3_5.X + e, p3_5.Y + h1, w1_3 - e * 2, h4);
-                    gs.DrawString(dt_order.Rows[0]["摄影时间"].ToString().Trim(), font3, br1, r3_4);
+                    gs.DrawString(dt_order.Rows[0]["摄影时间"].ToString().Trim(), cellFont, br1, r3_4);
                     Point p3_7 = new Point(p3_5.X + w1_3, r3.Y);
                     Point p3_8 = new Point(p3_5.X + w1_3, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_7, p3_8);
                     //摄影师//摄影助理
                     Rectangle r3_5 = new Rectangle(p3_7.X + e, p3_7.Y + h1, w1_4 - e * 2, h4);
                     gs.DrawString(dt_order.Rows[0]["摄影师"].ToString().Trim()
-                        + "\r\n" + dt_order.Rows[0]["摄影助理"].ToString().Trim(), font3, br1, r3_5);
+                        + "\r\n" + dt_order.Rows[0]["摄影助理"].ToString().Trim(), cellFont, br1, r3_5);
                     Point p3_9 = new Point(p3_7.X + w1_4, r3.Y);
                     Point p3_10 = new Point(p3_7.X + w1_4, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_9, p3_10);
                     //化妆师//化妆助理
                     Rectangle r3_6 = new Rectangle(p3_9.X + e, p3_9.Y + h1, w1_5 - e * 2, h4);
                     gs.DrawString(dt_order.Rows[0]["化妆师"].ToString().Trim()
-                        + "\r\n" + dt_order.Rows[0]["化妆助理"].ToString().Trim(), font3, br1, r3_6);
+                        + "\r\n" + dt_order.Rows[0]["化妆助理"].ToString().Trim(), cellFont, br1, r3_6);
                     Point p3_11 = new Point(p3_9.X + w1_5, r3.Y);
                     Point p3_12 = new Point(p3_9.X + w1_5, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_11, p3_12);
                     //服装
                     Rectangle r3_7 = new Rectangle(p3_11.X + e, p3_11.Y + h1, w1_6 - e * 2, h4);
                     // The clothing cell is always drawn empty. Only its border line is drawn.
-                    gs.DrawString("", font3, br1, r3_7);
+                    gs.DrawString("", cellFont, br1, r3_7);
                     Point p3_13 = new Point(p3_11.X + w1_6, r3.Y);
                     Point p3_14 = new Point(p3_11.X + w1_6, r3.Y + r3.Height);
                     gs.DrawLine(pen1, p3_13, p3_14);
@@ -279,31 +279,31 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     // Several front-desk staff stored comma-separated are printed one per line.
                     // The outer Trim drops a trailing line break left by a final comma.
                     string huli3 = dt_order.Rows[0]["接单人"].ToString().Trim().Replace(",", "\r\n").Trim();
-                    gs.DrawString(huli3, font3, br1, r3_8);
+                    gs.DrawString(huli3, cellFont, br1, r3_8);
                     if (ht["Ver"].ToString().Trim() == "1" || ht["Ver"].ToString().Trim() == "-1")
                     {
                         Point p3_15 = new Point(p3_13.X + w1_7, r3.Y);
                         Point p3_16 = new Point(p3_13.X + w1_7, r3.Y + r3.Height);
                         gs.DrawLine(pen1, p3_15, p3_16);
                         Rectangle p3_15_1 = new Rectangle(p3_15.X + e, p3_15.Y + h1, w1_8 - e * 2, h4);
-                        gs.DrawString(dt_order.Rows[0]["引导师"].ToString().Trim(), font3, br1, p3_15_1);
+                        gs.DrawString(dt_order.Rows[0]["引导师"].ToString().Trim(), cellFont, br1, p3_15_1);
                     }
                     // The next row starts directly under this one. After the loop, y1 marks the
                     // bottom of the table, which the footer uses.
                     x1 = r3.X;
                     y1 = r3.Y + r3.Height;
                 }
-                string str3 = "制表："
+                string footerText = "制表："
                     + SuccessfulLogin.LoginUserModel.User_Name
                     + "  日期：" + DateTime.Now.ToString("yyyy-MM-dd")
                     + "  页：" + (y + 1) + "/" + pagecount;
-                sizef1 = gs.MeasureString(str3, font3);
+                sizef1 = gs.MeasureString(footerText, cellFont);
                 h = Convert.ToInt32(sizef1.Height);
                 w = Convert.ToInt32(sizef1.Width);
                 // The footer is right-aligned to the table's right edge and placed 10 pixels below
                 // the last row.
                 Rectangle r4 = new Rectangle(r2.X + r2.Width - w, y1 + 10 * k, w, h);
-                gs.DrawString(str3, font3, br1, r4);
+                gs.DrawString(footerText, cellFont, br1, r4);
                 imglist.Add(bmp1);
                 if (b1)
                 {
