@@ -151,10 +151,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int textWidthHeight = 60 * multiple;
 
             //设置各列宽度
-            int rectangle1 = picWidth / 4;
-            int rectangle2 = picWidth / 4;
-            int rectangle3 = picWidth / 4;
-            int rectangle4 = picWidth / 4;
+            int amountColumnWidth = picWidth / 4;
+            int typeColumnWidth = picWidth / 4;
+            int timeColumnWidth = picWidth / 4;
+            int handlerColumnWidth = picWidth / 4;
 
             //画出方框和文字--金额
             Rectangle rectangle金额 = new Rectangle(codeRect.X, codeRect.Y + codeRect.Height + 18 * multiple, picWidth, rectangleWidthHeight);
@@ -167,11 +167,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             strNameTitleHeight = Convert.ToInt32(strNameTitleSizeF.Height);
             // The header text is centred in each 499 px column by offsetting half the column width
             // minus half the label width.
-            Rectangle str金额 = new Rectangle(rectangle1 / 2 - strNameTitleWidth / 2, rectangle金额.Y + sp2, rectangle1, textWidthHeight);
+            Rectangle str金额 = new Rectangle(amountColumnWidth / 2 - strNameTitleWidth / 2, rectangle金额.Y + sp2, amountColumnWidth, textWidthHeight);
             p.DrawString(strNameTitle, fnYear, br, str金额);
 
-            Point location金额 = new Point(rectangle金额.X + rectangle1, rectangle金额.Y);
-            Point location金额2 = new Point(rectangle金额.X + rectangle1, rectangle金额.Y + rectangle金额.Height);
+            Point location金额 = new Point(rectangle金额.X + amountColumnWidth, rectangle金额.Y);
+            Point location金额2 = new Point(rectangle金额.X + amountColumnWidth, rectangle金额.Y + rectangle金额.Height);
             p.DrawLine(pen, location金额, location金额2);
 
             //类型
@@ -179,11 +179,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             strNameTitleSizeF = p.MeasureString(strNameTitle, fnQian);
             strNameTitleWidth = Convert.ToInt32(strNameTitleSizeF.Width) + 10;
             strNameTitleHeight = Convert.ToInt32(strNameTitleSizeF.Height);
-            Rectangle str类型 = new Rectangle(location金额.X + (rectangle2 / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, rectangle2, textWidthHeight);
+            Rectangle str类型 = new Rectangle(location金额.X + (typeColumnWidth / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, typeColumnWidth, textWidthHeight);
             p.DrawString("类  型", fnYear, br, str类型);
 
-            Point location类型 = new Point(location金额.X + rectangle2, rectangle金额.Y);
-            Point location类型2 = new Point(location金额2.X + rectangle2, rectangle金额.Y + rectangle金额.Height);
+            Point location类型 = new Point(location金额.X + typeColumnWidth, rectangle金额.Y);
+            Point location类型2 = new Point(location金额2.X + typeColumnWidth, rectangle金额.Y + rectangle金额.Height);
             p.DrawLine(pen, location类型, location类型2);
 
             //交易时间
@@ -191,11 +191,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             strNameTitleSizeF = p.MeasureString(strNameTitle, fnQian);
             strNameTitleWidth = Convert.ToInt32(strNameTitleSizeF.Width) + 10;
             strNameTitleHeight = Convert.ToInt32(strNameTitleSizeF.Height);
-            Rectangle str交易时间 = new Rectangle(location类型.X + (rectangle3 / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, rectangle3, textWidthHeight);
+            Rectangle str交易时间 = new Rectangle(location类型.X + (timeColumnWidth / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, timeColumnWidth, textWidthHeight);
             p.DrawString("交易时间", fnYear, br, str交易时间);
 
-            Point location交易时间 = new Point(location类型.X + rectangle3, rectangle金额.Y);
-            Point location交易时间2 = new Point(location类型2.X + rectangle3, rectangle金额.Y + rectangle金额.Height);
+            Point location交易时间 = new Point(location类型.X + timeColumnWidth, rectangle金额.Y);
+            Point location交易时间2 = new Point(location类型2.X + timeColumnWidth, rectangle金额.Y + rectangle金额.Height);
             p.DrawLine(pen, location交易时间, location交易时间2);
 
             //经手人
@@ -203,7 +203,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             strNameTitleSizeF = p.MeasureString(strNameTitle, fnQian);
             strNameTitleWidth = Convert.ToInt32(strNameTitleSizeF.Width) + 10;
             strNameTitleHeight = Convert.ToInt32(strNameTitleSizeF.Height);
-            Rectangle str经手人 = new Rectangle(location交易时间.X + (rectangle4 / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, rectangle4, textWidthHeight);
+            Rectangle str经手人 = new Rectangle(location交易时间.X + (handlerColumnWidth / 2 - strNameTitleWidth / 2), rectangle金额.Y + sp2, handlerColumnWidth, textWidthHeight);
             p.DrawString("经手人", fnYear, br, str经手人);
 
             #endregion
@@ -241,32 +241,32 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 }
 
                 //金额
-                Rectangle rectangle金额data = new Rectangle(rectanglea.X + sp, rectanglea.Y + sp2, rectangle1, textWidthHeight);
+                Rectangle rectangle金额data = new Rectangle(rectanglea.X + sp, rectanglea.Y + sp2, amountColumnWidth, textWidthHeight);
                 p.DrawString(str金额data, fnQian, br, rectangle金额data);
 
                 // This subtracts the 5 px inset so the row divider lines up with the header
                 // divider at x + 499.
-                Point location金额data = new Point(rectangle金额data.X + rectangle1 - 5, rectanglea.Y);
-                Point location金额data2 = new Point(rectangle金额data.X + rectangle1 - 5, rectanglea.Y + rectanglea.Height);
+                Point location金额data = new Point(rectangle金额data.X + amountColumnWidth - 5, rectanglea.Y);
+                Point location金额data2 = new Point(rectangle金额data.X + amountColumnWidth - 5, rectanglea.Y + rectanglea.Height);
                 p.DrawLine(pen, location金额data, location金额data2);
 
                 //类型
-                Rectangle rectangle类型Data = new Rectangle(location金额data.X + sp, location金额data.Y + sp2, rectangle2, textWidthHeight);
+                Rectangle rectangle类型Data = new Rectangle(location金额data.X + sp, location金额data.Y + sp2, typeColumnWidth, textWidthHeight);
                 p.DrawString(str类型data, fnQian, br, rectangle类型Data);
 
-                Point location类型Data = new Point(location金额data.X + rectangle2, rectanglea.Y);
-                Point location类型Data2 = new Point(location金额data2.X + rectangle2, rectanglea.Y + rectanglea.Height);
+                Point location类型Data = new Point(location金额data.X + typeColumnWidth, rectanglea.Y);
+                Point location类型Data2 = new Point(location金额data2.X + typeColumnWidth, rectanglea.Y + rectanglea.Height);
                 p.DrawLine(pen, location类型Data, location类型Data2);
 
                 //交易时间
-                Rectangle rectangle交易时间data = new Rectangle(location类型Data.X + sp, location类型Data.Y + sp2, rectangle3, textWidthHeight);
+                Rectangle rectangle交易时间data = new Rectangle(location类型Data.X + sp, location类型Data.Y + sp2, timeColumnWidth, textWidthHeight);
                 p.DrawString(str交易时间data, fnQian, br, rectangle交易时间data);
-                Point location交易时间data = new Point(location类型Data.X + rectangle3, rectanglea.Y);
-                Point location交易时间data2 = new Point(location类型Data2.X + rectangle3, rectanglea.Y + rectanglea.Height);
+                Point location交易时间data = new Point(location类型Data.X + timeColumnWidth, rectanglea.Y);
+                Point location交易时间data2 = new Point(location类型Data2.X + timeColumnWidth, rectanglea.Y + rectanglea.Height);
                 p.DrawLine(pen, location交易时间data, location交易时间data2);
 
                 //经手人
-                Rectangle rectangle经手人data = new Rectangle(location交易时间data.X + sp, location交易时间data.Y + sp2, rectangle4, textWidthHeight);
+                Rectangle rectangle经手人data = new Rectangle(location交易时间data.X + sp, location交易时间data.Y + sp2, handlerColumnWidth, textWidthHeight);
                 p.DrawString(str经手人data, fnQian, br, rectangle经手人data);
 
                 y = rectanglea.Y + rectanglea.Height;
