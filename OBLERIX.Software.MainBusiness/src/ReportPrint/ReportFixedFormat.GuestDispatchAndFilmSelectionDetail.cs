@@ -60,7 +60,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int printCount = peopleList.Count / printMaxCount;
             if (peopleList.Count % printMaxCount > 0)
                 printCount++;
-            for (int i1 = 0; i1 < printCount; i1++)
+            for (int pageIndex = 0; pageIndex < printCount; pageIndex++)
             {
                 // This makes a 2008 x 2917 px page. At 300 dpi that is about 6.69 by 9.72 inches.
                 Bitmap outImage = new Bitmap(2008 * printIndex, 2917 * printIndex); //创建一个bitmap位图，高、宽  
@@ -402,7 +402,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             int printCount = peopleList.Count / row;
             if (peopleList.Count % row > 0)
                 printCount++;
-            for (int i1 = 0; i1 < printCount; i1++)
+            for (int pageIndex = 0; pageIndex < printCount; pageIndex++)
             {
                 Bitmap outImage = new Bitmap(2008 * printIndex, 2917 * printIndex); //创建一个bitmap位图，高、宽  
                 outImage.SetResolution(300, 300);
@@ -588,7 +588,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 + SuccessfulLogin.LoginUserModel.User_Name
                 + "  日期："
                 + DateTime.Now.ToString("yyyy-MM-dd")
-                + "  页：" + (i1 + 1) + "/"
+                + "  页：" + (pageIndex + 1) + "/"
                 + printCount;
                 dsizef = gs.MeasureString(strFoot, FontRow);
                 ndHeight = Convert.ToInt32(dsizef.Height);
