@@ -78,7 +78,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // example, A×2, B×1, A×3 becomes "A  数量：5" and "B  数量：1".
                 for (int i = 0; i < dt_OrderProducts.Rows.Count; i++)
                 {
-                    bool flag = true;
+                    bool isNewProduct = true;
                     for (int j = 0; j < TakenStagesList.Count; j++)
                     {
                         string strTakenStages = TakenStagesList[j].ToString().Trim();
@@ -89,11 +89,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             // The old count is parsed from the text after the first "：". A
                             // quantity that is not an integer makes Convert.ToInt32 throw.
                             TakenStagesList[j] = dt_OrderProducts.Rows[i]["OPlist_ProdName"].ToString().Trim() + "  数量：" + (Convert.ToInt32(strTakenStages.Substring(strTakenStages.IndexOf("：") + 1, (strTakenStages.Length - (strTakenStages.IndexOf("：") + 1)))) + Convert.ToInt32(dt_OrderProducts.Rows[i]["OPlist_ProdQuantity"].ToString().Trim()));
-                            flag = false;
+                            isNewProduct = false;
                             break;
                         }
                     }
-                    if (flag)
+                    if (isNewProduct)
                     {
                         TakenStagesList.Add(dt_OrderProducts.Rows[i]["OPlist_ProdName"].ToString().Trim() + "  数量：" + dt_OrderProducts.Rows[i]["OPlist_ProdQuantity"].ToString().Trim());
                     }
@@ -488,12 +488,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
         /// </summary>
         public static string ConversionAmount(string txt_Num)
         {
-            double num = 0;
-            if (!double.TryParse(txt_Num, out num))
+            double amount = 0;
+            if (!double.TryParse(txt_Num, out amount))
             {
                 return "非法的金额数字";
             }
-            return NumGetStr(num);
+            return NumGetStr(amount);
         }
         /// <summary>
         /// This converts a non-negative amount rounded to 2 decimals into formal uppercase. For
