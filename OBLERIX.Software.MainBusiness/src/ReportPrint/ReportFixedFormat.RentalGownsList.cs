@@ -25,9 +25,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 			int labelInset = 20 * scale;
 			// Top padding inside each box, also used as vertical gap between rows.
 			int padding = 25 * scale;
-			Font titleFont = new Font("宋体", (float)(18 * scale));
-			Font textFont = new Font("宋体", (float)(10 * scale));
-			Font orderNumberFont = new Font("宋体", (float)(9 * scale));
+			Font titleFont = new Font("宋体", 18 * scale);
+			Font textFont = new Font("宋体", 10 * scale);
+			Font orderNumberFont = new Font("宋体", 9 * scale);
 			// The list is reset before any lookup, so the caller gets an empty list when the
 			// studio or order lookup finds nothing.
 			this.imglist = new List<Image>();
@@ -63,7 +63,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 					bitmap.SetResolution(300f, 300f);
 					Graphics graphics = Graphics.FromImage(bitmap);
 					Brush black = Brushes.Black;
-					Pen pen = new Pen(black, (float)(2 * scale));
+					Pen pen = new Pen(black, 2 * scale);
 					graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
 					// Usable width, also used as the right edge for right-aligned text: 2008 - 3*2
 					// = 2002.

@@ -91,7 +91,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             for (int page = 1; page <= intPages; page++)
             {
                 //创建一张纸
-                Bitmap bmp = new Bitmap((int)(2008 * intZoom), (int)(974 * intZoom));
+                Bitmap bmp = new Bitmap(2008 * intZoom, 974 * intZoom);
                 //设置分辨率
                 bmp.SetResolution(300, 300);
                 //设置画纸
@@ -104,11 +104,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 g.SmoothingMode = SmoothingMode.None;
 
                 #region 字体设置
-                Font fontReportTitle = new Font("宋体", (int)(16 * intZoom));
-                Font fontCompanyInfo = new Font("宋体", (int)(12 * intZoom));
-                Font fontCompanyNumber = new Font("宋体", (int)(11 * intZoom));
-                Font fontInfo = new Font("宋体", (int)(10 * intZoom));
-                Font fontSmall = new Font("宋体", (int)(9 * intZoom));
+                Font fontReportTitle = new Font("宋体", 16 * intZoom);
+                Font fontCompanyInfo = new Font("宋体", 12 * intZoom);
+                Font fontCompanyNumber = new Font("宋体", 11 * intZoom);
+                Font fontInfo = new Font("宋体", 10 * intZoom);
+                Font fontSmall = new Font("宋体", 9 * intZoom);
                 #endregion
 
                 #region LOGO
@@ -376,7 +376,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             for (int page = 1; page <= intPages; page++)
             {
                 //创建一张纸
-                Bitmap bmp = new Bitmap((int)(2008 * intZoom), (int)(974 * intZoom));
+                Bitmap bmp = new Bitmap(2008 * intZoom, 974 * intZoom);
                 //设置分辨率
                 bmp.SetResolution(300, 300);
                 //设置画纸
@@ -389,11 +389,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 g.SmoothingMode = SmoothingMode.None;
 
                 #region 字体设置
-                Font fontReportTitle = new Font("宋体", (int)(16 * intZoom));
-                Font fontCompanyInfo = new Font("宋体", (int)(12 * intZoom));
-                Font fontCompanyNumber = new Font("宋体", (int)(11 * intZoom));
-                Font fontInfo = new Font("宋体", (int)(10 * intZoom));
-                Font fontSmall = new Font("宋体", (int)(9 * intZoom));
+                Font fontReportTitle = new Font("宋体", 16 * intZoom);
+                Font fontCompanyInfo = new Font("宋体", 12 * intZoom);
+                Font fontCompanyNumber = new Font("宋体", 11 * intZoom);
+                Font fontInfo = new Font("宋体", 10 * intZoom);
+                Font fontSmall = new Font("宋体", 9 * intZoom);
                 #endregion
 
                 #region LOGO

@@ -188,7 +188,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
             {
                 for (int i = 0; i < Imglist.Count; i++)
                 {
-                    Image img = (Image)Imglist[i];
+                    Image img = Imglist[i];
                     string filename = sdd.FileName;
                     // The name is split at its last dot; a name with no dot gives LastIndexOf of
                     // -1 and Substring then throws.
@@ -257,7 +257,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SetSmallForm
             // under Mono a picture drawn to the printer must not outlive its Graphics unfreed. The
             // whole picture is drawn into each rectangle (under Mono a source rectangle in pixels
             // is scaled wrongly on the printer's page).
-            Image img = new Bitmap((Image)Imglist[nowpage - 1]);
+            Image img = new Bitmap(Imglist[nowpage - 1]);
 
             if (ImgTitle == EnumPublic.PrintTypeEnum.杰纳姆客照.ToString().Trim() || ImgTitle == EnumPublic.PrintTypeEnum.杰纳姆扫描.ToString().Trim() ||
                 ImgTitle == EnumPublic.PrintTypeEnum.摄影积分卡.ToString().Trim() || ImgTitle == EnumPublic.PrintTypeEnum.验证码.ToString().Trim() ||
