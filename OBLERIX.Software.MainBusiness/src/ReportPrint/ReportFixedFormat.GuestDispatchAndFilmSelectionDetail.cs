@@ -26,22 +26,22 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             ArrayList peopleList = (ArrayList)hashtable["Alist"];
             // Every size on the page is multiplied by this scale factor, so at 1 each figure below
             // is in pixels of the 300 dpi page.
-            int printIndex = 1;
+            int scale = 1;
 
-            #region 将所有行、列的坐标都按照printIndex * oney形式
+            #region 将所有行、列的坐标都按照scale * oney形式
 
-            int onex = 3 * printIndex,
-                oney = 5 * printIndex;
+            int onex = 3 * scale,
+                oney = 5 * scale;
 
             // With the scale at 1 each table row is 70 px high, and text is inset 10 px from the
             // top and bottom, which leaves a 50 px text area per cell.
-            int top = 10 * printIndex,
-                tableTop = 3 * printIndex,
+            int top = 10 * scale,
+                tableTop = 3 * scale,
                 twotableMarginTop = 0,
-                heightTable = 70 * printIndex, heightTableInner = heightTable - top * 2;
-            Font font = new Font("宋体", 16 * printIndex);
-            Font fontCol = new Font("宋体", 10 * printIndex);
-            Font fontFoot = new Font("宋体", 9 * printIndex);
+                heightTable = 70 * scale, heightTableInner = heightTable - top * 2;
+            Font font = new Font("宋体", 16 * scale);
+            Font fontCol = new Font("宋体", 10 * scale);
+            Font fontFoot = new Font("宋体", 9 * scale);
             // Doubling single quotes keeps the company id inside the SQL string literal. Rows come
             // back highest ID first, so Rows[0] below is the newest company record for this shop.
             DataTable Dt = new BLL_ErpCompanyInfo().GetList("Company_DividedShop = '" + ("" + SuccessfulLogin.GetCompanyInfoID()).Replace("'", "''") + "'", "ID desc").Tables[0];
@@ -63,11 +63,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             for (int pageIndex = 0; pageIndex < printCount; pageIndex++)
             {
                 // This makes a 2008 x 2917 px page. At 300 dpi that is about 6.69 by 9.72 inches.
-                Bitmap outImage = new Bitmap(2008 * printIndex, 2917 * printIndex); //创建一个bitmap位图，高、宽  
+                Bitmap outImage = new Bitmap(2008 * scale, 2917 * scale); //创建一个bitmap位图，高、宽  
                 outImage.SetResolution(300, 300);
                 Graphics gs = Graphics.FromImage(outImage); //由一个指定的image创建一个新的Graphics对象
                 Brush bush = Brushes.Black;
-                Pen pen = new Pen(bush, 2 * printIndex);
+                Pen pen = new Pen(bush, 2 * scale);
 
                 gs.PixelOffsetMode = PixelOffsetMode.HighQuality;
                 // Three pixels of margin are kept on each side, so the table is 2002 px wide.
@@ -341,13 +341,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             ndWidth = Convert.ToInt32(dsizef.Width) + 5;
                             // The footer is right-aligned to the table's right edge and placed 10
                             // px below the remarks row.
-                            Rectangle footRectangle = new Rectangle(seventhTrTableRect.X + tableWidth - ndWidth, seventhTrTableRect.Y + seventhTrTableRect.Height + 10 * printIndex, ndWidth, ndHeight);
+                            Rectangle footRectangle = new Rectangle(seventhTrTableRect.X + tableWidth - ndWidth, seventhTrTableRect.Y + seventhTrTableRect.Height + 10 * scale, ndWidth, ndHeight);
                             gs.DrawString(strFoot, fontFoot, Brushes.Black, footRectangle);
                             #endregion
 
                             peopleCount++;
                             // The next work order starts 65 px below this footer.
-                            twotableMarginTop = footRectangle.Y + footRectangle.Height + 65 * printIndex;
+                            twotableMarginTop = footRectangle.Y + footRectangle.Height + 65 * scale;
                             break;
                         }
                         else
@@ -379,14 +379,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // Unlike the dispatch print, this method starts a fresh image list, so only its own
             // pages are queued.
             imglist = new List<Image>();
-            int printIndex = 1;
+            int scale = 1;
 
-            #region 将所有行、列的坐标都按照printIndex * oney形式
+            #region 将所有行、列的坐标都按照scale * oney形式
 
-            int onex = 3 * printIndex;
-            Font font = new Font("宋体", 16 * printIndex);
-            Font fontCol = new Font("宋体", 10 * printIndex);
-            Font FontRow = new Font("宋体", 8 * printIndex);
+            int onex = 3 * scale;
+            Font font = new Font("宋体", 16 * scale);
+            Font fontCol = new Font("宋体", 10 * scale);
+            Font FontRow = new Font("宋体", 8 * scale);
             DataTable Dt = new BLL_ErpCompanyInfo().GetList("Company_DividedShop = '" + ("" + SuccessfulLogin.GetCompanyInfoID()).Replace("'", "''") + "'", "ID desc").Tables[0];
             if (!(Dt.Rows.Count > 0))
             {
@@ -404,11 +404,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 printCount++;
             for (int pageIndex = 0; pageIndex < printCount; pageIndex++)
             {
-                Bitmap outImage = new Bitmap(2008 * printIndex, 2917 * printIndex); //创建一个bitmap位图，高、宽  
+                Bitmap outImage = new Bitmap(2008 * scale, 2917 * scale); //创建一个bitmap位图，高、宽  
                 outImage.SetResolution(300, 300);
                 Graphics gs = Graphics.FromImage(outImage); //由一个指定的image创建一个新的Graphics对象
                 Brush bush = Brushes.Black;
-                Pen pen = new Pen(bush, 2 * printIndex);
+                Pen pen = new Pen(bush, 2 * scale);
 
                 gs.PixelOffsetMode = PixelOffsetMode.HighQuality;
                 //标题
@@ -419,9 +419,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Rectangle ndRectangle = new Rectangle(outImage.Width / 2 - ndWidth / 2, 0, ndWidth, ndHeight);
                 gs.DrawString(dStrTitle, font, Brushes.Black, ndRectangle);
 
-                int colPrint = 5 * printIndex;
-                int topHeadPrint = 10 * printIndex;
-                int heigthHead = 65 * printIndex;
+                int colPrint = 5 * scale;
+                int topHeadPrint = 10 * scale;
+                int heigthHead = 65 * scale;
                 int headTableHeigth = heigthHead - topHeadPrint * 2;
                 int widthHeadTotal = outImage.Width - onex * 2;
                 // The table is split into tenths of 2002 px, which is 200 each. That gives 650,
@@ -472,7 +472,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 #endregion
 
                 #region 2、打印内容
-                int rowPrint = 55 * printIndex;
+                int rowPrint = 55 * scale;
                 // A body row is 55 px with a 10 px inset above and below, which leaves 35 px for
                 // the smaller row font.
                 int bodyTableHeigth = rowPrint - topHeadPrint * 2;
@@ -596,7 +596,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // lines up with the table's right border.
                 ndWidth = Convert.ToInt32(dsizef.Width);
                 Rectangle footRectangle = new Rectangle(firstTrTableRect.X + firstTrTableRect.Width - ndWidth,
-                    top + 10 * printIndex, ndWidth, ndHeight);
+                    top + 10 * scale, ndWidth, ndHeight);
                 gs.DrawString(strFoot, FontRow, Brushes.Black, footRectangle);
                 #endregion
                 imglist.Add(outImage);
