@@ -342,16 +342,16 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             // part after it becomes the text under the table on every page.
             string strText = hisTable["StrText"].ToString().Trim();
 
-            int r = 1;
-            int p = 3 * r;  //页边距
-            int heightP = 10 * r;
-            int inner = 16 * r; //内边距
-            int hOneRow = 70 * r; //标题行高
+            int scale = 1;
+            int p = 3 * scale;  //页边距
+            int heightP = 10 * scale;
+            int inner = 16 * scale; //内边距
+            int hOneRow = 70 * scale; //标题行高
             // The text box inside the title row is 70 - 2*16 = 38 pixels tall.
             int hOneRow2 = hOneRow - inner * 2;
-            Font titleFont = new Font("宋体", 16 * r);
-            Font columnHeaderFont = new Font("宋体", 9 * r);
-            Font textFont = new Font("宋体", 8 * r);
+            Font titleFont = new Font("宋体", 16 * scale);
+            Font columnHeaderFont = new Font("宋体", 9 * scale);
+            Font textFont = new Font("宋体", 8 * scale);
 
 
             imglist = new List<Image>();
@@ -386,18 +386,18 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             {
                 // At 300 dpi, 2008 x 2917 pixels is about 6.69 x 9.72 inches. A new bitmap is made
                 // for each page.
-                Bitmap bp = new Bitmap(2008 * r, 2917 * r); //2008 * 2917
+                Bitmap bp = new Bitmap(2008 * scale, 2917 * scale); //2008 * 2917
                 bp.SetResolution(300, 300);
 
                 Graphics g = Graphics.FromImage(bp);
                 Brush brush = Brushes.Black;
-                Pen pen = new Pen(brush, 2 * r);
+                Pen pen = new Pen(brush, 2 * scale);
                 g.PixelOffsetMode = PixelOffsetMode.HighQuality;
 
                 int width = bp.Width - p * 2; //有效区域的宽度
-                int heightTop = 250 * r;
-                int Cash = 250 * r;
-                int specializedin = 300 * r;
+                int heightTop = 250 * scale;
+                int Cash = 250 * scale;
+                int specializedin = 300 * scale;
                 // The project column takes the rest of the width: 2002 - 250 - 250 - 300 = 1202.
                 // The four columns add up to the full 2002.
                 int size = width - heightTop - Cash - specializedin;
@@ -419,7 +419,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 int textHeight = Convert.ToInt32(size1.Height);
                 int textWidth = Convert.ToInt32(size1.Width);
                 // This line is right-aligned to the table edge, just below the title.
-                Rectangle hf = new Rectangle(p + width - textWidth, reTitle.Height + 5 * r, textWidth, textHeight);
+                Rectangle hf = new Rectangle(p + width - textWidth, reTitle.Height + 5 * scale, textWidth, textHeight);
                 g.DrawString(footer, textFont, brush, hf);
                 #endregion 显示信息
 
@@ -441,10 +441,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Point posC2 = new Point(posB.X + Cash, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posC, posC2);
 
-                Rectangle target3 = new Rectangle(posC.X + heightP, posC.Y + inner, 250 * r, hOneRow2);
+                Rectangle target3 = new Rectangle(posC.X + heightP, posC.Y + inner, 250 * scale, hOneRow2);
                 g.DrawString("项目类别", columnHeaderFont, brush, target3);
-                Point posD = new Point(posC.X + 250 * r, bigRect.Y);
-                Point posD2 = new Point(posC.X + 250 * r, bigRect.Y + bigRect.Height);
+                Point posD = new Point(posC.X + 250 * scale, bigRect.Y);
+                Point posD2 = new Point(posC.X + 250 * scale, bigRect.Y + bigRect.Height);
                 g.DrawLine(pen, posD, posD2);
 
                 Rectangle target4 = new Rectangle(posD.X + heightP, posD.Y + inner, specializedin, hOneRow2);
@@ -454,7 +454,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 g.DrawLine(pen, posE, posE2);
 
                 //表格数据行数
-                int datarow = 65 * r;
+                int datarow = 65 * scale;
                 // The text box in each data row is 65 - 2*16 = 33 pixels tall.
                 int datarow8 = datarow - inner * 2;
                 int rectY = bigRect.Y + bigRect.Height;
@@ -512,11 +512,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     Point pos22 = new Point(pos1.X + Cash, TableRow.Y + TableRow.Height);
                     g.DrawLine(pen, pos2, pos22);
 
-                    Rectangle Rect3 = new Rectangle(pos2.X + heightP, pos2.Y + inner, 250 * r - heightP * 2, datarow - inner * 2);
+                    Rectangle Rect3 = new Rectangle(pos2.X + heightP, pos2.Y + inner, 250 * scale - heightP * 2, datarow - inner * 2);
                     g.DrawString(dgv.Rows[iSkipRow].Cells["ItemCategory"].Value.ToString().Trim(), textFont, brush, Rect3);
 
-                    Point pos3 = new Point(pos2.X + 250 * r, TableRow.Y);
-                    Point pos32 = new Point(pos2.X + 250 * r, TableRow.Y + TableRow.Height);
+                    Point pos3 = new Point(pos2.X + 250 * scale, TableRow.Y);
+                    Point pos32 = new Point(pos2.X + 250 * scale, TableRow.Y + TableRow.Height);
                     g.DrawLine(pen, pos3, pos32);
 
                     Rectangle Rect4 = new Rectangle(pos3.X + heightP, pos3.Y + inner, specializedin - heightP * 2, datarow8);
@@ -536,7 +536,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 //计算表格末端
                 Rectangle AddF1 = new Rectangle(bigRect.X, rectY, width, hOneRow * 2);
                 g.DrawRectangle(pen, AddF1);
-                Rectangle AddF2 = new Rectangle(AddF1.X, AddF1.Y + 5 * r, width, AddF1.Height - inner * 2);
+                Rectangle AddF2 = new Rectangle(AddF1.X, AddF1.Y + 5 * scale, width, AddF1.Height - inner * 2);
                 string StrText1 = strText.Trim();
                 g.DrawString(StrText1.Split('|')[1].Trim(), textFont, brush, AddF2);
 

@@ -29,19 +29,19 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             Hashtable ht = (Hashtable)objValue;
             ArrayList list = (ArrayList)ht["Alist"];
             //生成图片
-            int k = 1;
-            // k scales every size on the sheet, so changing it scales the bitmap, the widths, the
+            int scale = 1;
+            // scale multiplies every size on the sheet, so changing it scales the bitmap, the widths, the
             // gaps and the fonts together.
-            int d = 3 * k;
-            int e = 10 * k;
-            int h1 = 16 * k;//分
-            int h2 = 110 * k;//分割线
+            int d = 3 * scale;
+            int e = 10 * scale;
+            int h1 = 16 * scale;//分
+            int h2 = 110 * scale;//分割线
             // The text height of a cell is the row height minus top and bottom padding: 110 - 16*2
             // = 78.
             int h3 = h2 - h1 * 2;//每行高度
-            Font titleFont = new Font("宋体", 22 * k);
-            Font headerFont = new Font("宋体", 9 * k);
-            Font cellFont = new Font("宋体", 8 * k);
+            Font titleFont = new Font("宋体", 22 * scale);
+            Font headerFont = new Font("宋体", 9 * scale);
+            Font cellFont = new Font("宋体", 8 * scale);
             // imglist is replaced on every call. An early return leaves whatever pages were added
             // before it.
             imglist = new List<Image>();
@@ -67,13 +67,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             }
             for (int y = 0; y < pagecount; y++)
             {
-                Bitmap bmp1 = new Bitmap(2008 * k, 2917 * k);
+                Bitmap bmp1 = new Bitmap(2008 * scale, 2917 * scale);
                 // At 300 dpi the point sizes of the fonts come out in proportion to the 2008-pixel
                 // width.
                 bmp1.SetResolution(300, 300);
                 Graphics gs = Graphics.FromImage(bmp1);
                 Brush br1 = Brushes.Black;
-                Pen pen1 = new Pen(br1, 2 * k);
+                Pen pen1 = new Pen(br1, 2 * scale);
                 gs.PixelOffsetMode = PixelOffsetMode.HighQuality;
                 string titleText = dt_co.Rows[0]["Company_Name"].ToString().Trim() + "拍照明细表";
                 SizeF sizef1 = gs.MeasureString(titleText, titleFont);
@@ -86,13 +86,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // A margin of d is left on both sides, so the table is 2008 - 6 = 2002 pixels
                 // wide.
                 int w1 = bmp1.Width - d * 2;
-                int w1_1 = 170 * k;
-                int w1_2 = 240 * k;
-                int w1_3 = 210 * k;
-                int w1_4 = 150 * k;
-                int w1_5 = 150 * k;
-                int w1_6 = 150 * k;
-                int w1_7 = 150 * k;
+                int w1_1 = 170 * scale;
+                int w1_2 = 240 * scale;
+                int w1_3 = 210 * scale;
+                int w1_4 = 150 * scale;
+                int w1_5 = 150 * scale;
+                int w1_6 = 150 * scale;
+                int w1_7 = 150 * scale;
                 int w1_8 = 0;
                 int w1_9 = 0;
                 // Ver "1" or "-1" adds the guide column. The shoot-name column w1_9 takes all
@@ -100,7 +100,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 // - 1370 = 632. Without it, it is 2002 - 1220 = 782.
                 if (ht["Ver"].ToString().Trim() == "1" || ht["Ver"].ToString().Trim() == "-1")
                 {
-                    w1_8 = 150 * k;
+                    w1_8 = 150 * scale;
                     w1_9 = w1 - w1_1 - w1_2 - w1_3 - w1_4 - w1_5 - w1_6 - w1_7 - w1_8;
                 }
                 else
@@ -111,19 +111,19 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 gs.DrawRectangle(pen1, r2);
                 // Single-line headers are pushed down an extra 20 pixels to sit level with the
                 // two-line headers, which use only h1.
-                Rectangle r2_1 = new Rectangle(r2.X + e, r2.Y + h1 + 20 * k, w1_1, h3);
+                Rectangle r2_1 = new Rectangle(r2.X + e, r2.Y + h1 + 20 * scale, w1_1, h3);
                 gs.DrawString("客人", headerFont, br1, r2_1);
                 Point p1 = new Point(r2.X + w1_1, r2.Y);
                 Point p1_1 = new Point(r2.X + w1_1, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p1, p1_1);
-                Rectangle r2_2 = new Rectangle(p1.X + e, p1.Y + h1 + 20 * k, w1_2, h3);
+                Rectangle r2_2 = new Rectangle(p1.X + e, p1.Y + h1 + 20 * scale, w1_2, h3);
                 gs.DrawString("电话", headerFont, br1, r2_2);
                 Point p2 = new Point(p1.X + w1_2, r2.Y);
                 Point p2_1 = new Point(p1.X + w1_2, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p2, p2_1);
                 // The shoot-name column is third on the page, even though its width variable is
                 // w1_9.
-                Rectangle r2_3 = new Rectangle(p2.X + e, p2.Y + h1 + 20 * k, w1_9, h3);
+                Rectangle r2_3 = new Rectangle(p2.X + e, p2.Y + h1 + 20 * scale, w1_9, h3);
                 gs.DrawString("拍摄名称", headerFont, br1, r2_3);
                 Point p3 = new Point(p2.X + w1_9, r2.Y);
                 Point p3_1 = new Point(p2.X + w1_9, r2.Y + r2.Height);
@@ -143,12 +143,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Point p6 = new Point(p5.X + w1_5, r2.Y);
                 Point p6_1 = new Point(p5.X + w1_5, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p6, p6_1);
-                Rectangle r2_7 = new Rectangle(p6.X + e, p6.Y + h1 + 20 * k, w1_6, h3);
+                Rectangle r2_7 = new Rectangle(p6.X + e, p6.Y + h1 + 20 * scale, w1_6, h3);
                 gs.DrawString("服装", headerFont, br1, r2_7);
                 Point p7 = new Point(p6.X + w1_6, r2.Y);
                 Point p7_1 = new Point(p6.X + w1_6, r2.Y + r2.Height);
                 gs.DrawLine(pen1, p7, p7_1);
-                Rectangle r2_8 = new Rectangle(p7.X + e, p7.Y + h1 + 20 * k, w1_7, h3);
+                Rectangle r2_8 = new Rectangle(p7.X + e, p7.Y + h1 + 20 * scale, w1_7, h3);
                 gs.DrawString("门市", headerFont, br1, r2_8);
                 Point p8, p8_1;
                 Rectangle r2_9;
@@ -159,10 +159,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     p8 = new Point(p7.X + w1_7, r2.Y);
                     p8_1 = new Point(p7.X + w1_7, r2.Y + r2.Height);
                     gs.DrawLine(pen1, p8, p8_1);
-                    r2_9 = new Rectangle(p8.X + e, p8.Y + h1 + 20 * k, w1_8, h3);
+                    r2_9 = new Rectangle(p8.X + e, p8.Y + h1 + 20 * scale, w1_8, h3);
                     gs.DrawString("引导师", headerFont, br1, r2_9);
                 }
-                int hangjiange = 110 * k;
+                int hangjiange = 110 * scale;
                 int h4 = hangjiange - h1 * 2;
                 int x1 = r2.X;
                 int y1 = r2.Y + r2.Height;
@@ -302,7 +302,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 w = Convert.ToInt32(sizef1.Width);
                 // The footer is right-aligned to the table's right edge and placed 10 pixels below
                 // the last row.
-                Rectangle r4 = new Rectangle(r2.X + r2.Width - w, y1 + 10 * k, w, h);
+                Rectangle r4 = new Rectangle(r2.X + r2.Width - w, y1 + 10 * scale, w, h);
                 gs.DrawString(footerText, cellFont, br1, r4);
                 imglist.Add(bmp1);
                 if (b1)
