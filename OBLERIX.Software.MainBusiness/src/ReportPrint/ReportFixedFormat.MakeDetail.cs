@@ -114,20 +114,20 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Point xLine = new Point(row1RectLabel.X + X_订单号_Width, row1RectLabel.Y);
                 Point lineX = new Point(row1RectLabel.X + X_订单号_Width, row1RectLabel.Y + row1RectLabel.Height);
                 g.DrawLine(p, xLine, lineX);
-                string value1 = "";
+                string orderNumberText = "";
                 // Ord_SinceOrderNumber is shown when it is not "", otherwise Ord_Number. A null
                 // Ord_SinceOrderNumber is not equal to "", so it would be selected and DrawString
                 // would receive null.
                 if (obj.CurrentModel.Ord_SinceOrderNumber != "")
                 {
-                    value1 = obj.CurrentModel.Ord_SinceOrderNumber;
+                    orderNumberText = obj.CurrentModel.Ord_SinceOrderNumber;
                 }
                 else
                 {
-                    value1 = obj.CurrentModel.Ord_Number;
+                    orderNumberText = obj.CurrentModel.Ord_Number;
                 }
                 Rectangle row1XsValue = new Rectangle(xLine.X + x_Between_20, xLine.Y + spacing14, X_套系名称_Width, labelH_20);
-                g.DrawString(value1, ContentValue, b, row1XsValue);
+                g.DrawString(orderNumberText, ContentValue, b, row1XsValue);
 
                 Point XsLine = new Point(row1XsValue.X + X_套系名称_Width, row1RectLabel.Y);
                 Point lineXs = new Point(row1XsValue.X + X_套系名称_Width, row1RectLabel.Y + row1RectLabel.Height);
@@ -163,21 +163,21 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 // The two names are joined with a comma only when both are present, so one missing
                 // name leaves no stray comma.
-                string value3 = dtView.Rows[0]["姓名1"].ToString().Trim();
+                string customerNames = dtView.Rows[0]["姓名1"].ToString().Trim();
                 if (dtView.Rows[0]["姓名2"].ToString().Trim() != "")
                 {
-                    if (value3 != "")
+                    if (customerNames != "")
                     {
-                        value3 = value3 + "," + dtView.Rows[0]["姓名2"].ToString().Trim();
+                        customerNames = customerNames + "," + dtView.Rows[0]["姓名2"].ToString().Trim();
                     }
                     else
                     {
-                        value3 = dtView.Rows[0]["姓名2"].ToString().Trim();
+                        customerNames = dtView.Rows[0]["姓名2"].ToString().Trim();
                     }
                 }
 
                 Rectangle row3XValue = new Rectangle(row2Xxline.X + x_Between_20, row2Xxline.Y + spacing14, X_套系名称_Width, labelH_20);
-                g.DrawString(value3, ContentValue, b, row3XValue);
+                g.DrawString(customerNames, ContentValue, b, row3XValue);
                 Point row3Xxline = new Point(row3XValue.X + X_套系名称_Width, row2RectLabel.Y);
                 Point row3Xxlinesf = new Point(row3XValue.X + X_套系名称_Width, row2RectLabel.Y + row2RectLabel.Height);
                 g.DrawLine(p, row3Xxline, row3Xxlinesf);
@@ -190,21 +190,21 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 // The phones are joined the same way as the names: a comma only when both are
                 // non-empty.
-                string value123 = dtView.Rows[0]["电话1"].ToString().Trim();
+                string customerPhones = dtView.Rows[0]["电话1"].ToString().Trim();
                 if (dtView.Rows[0]["电话2"].ToString().Trim() != "")
                 {
-                    if (value123 != "")
+                    if (customerPhones != "")
                     {
-                        value123 = value123 + "," + dtView.Rows[0]["电话2"].ToString().Trim();
+                        customerPhones = customerPhones + "," + dtView.Rows[0]["电话2"].ToString().Trim();
                     }
                     else
                     {
-                        value123 = dtView.Rows[0]["电话2"].ToString().Trim();
+                        customerPhones = dtView.Rows[0]["电话2"].ToString().Trim();
                     }
                 }
 
                 Rectangle row3T56NegativeValue = new Rectangle(row3Xxline02.X + x_Between_20, row3Xxline02.Y + spacing14, X_加挑金额_Width, labelH_20);
-                g.DrawString(value123, ContentValue, b, row3T56NegativeValue);
+                g.DrawString(customerPhones, ContentValue, b, row3T56NegativeValue);
                 Point row3Xxline03 = new Point(row3T56NegativeValue.X + X_加挑金额_Width, row2RectLabel.Y);
                 Point row3Xxlinesf03 = new Point(row3T56NegativeValue.X + X_加挑金额_Width, row2RectLabel.Y + row2RectLabel.Height);
                 g.DrawLine(p, row3Xxline03, row3Xxlinesf03);
