@@ -78,10 +78,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     int pagewidth = bm.Width - PageMargin * 2;
 
                     Font f = new System.Drawing.Font("宋体", 16 * p);
-                    Font f1 = new System.Drawing.Font("宋体", 12 * p);
-                    Font f2 = new System.Drawing.Font("宋体", 11 * p);
-                    Font f3 = new System.Drawing.Font("宋体", 10 * p);
-                    Font f4 = new System.Drawing.Font("宋体", 9 * p);
+                    Font columnHeaderFont = new System.Drawing.Font("宋体", 12 * p);
+                    Font summaryFont = new System.Drawing.Font("宋体", 11 * p);
+                    Font textFont = new System.Drawing.Font("宋体", 10 * p);
+                    Font smallFont = new System.Drawing.Font("宋体", 9 * p);
 
                     #region 单头
                     // The QR image occupies the top-left 230 x 230 square. The table is positioned
@@ -99,34 +99,34 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     g.DrawString(title, f, brush, title_Rec);
 
                     string titleTwo = "地址：" + dt_Info.Rows[0]["Company_Address"].ToString().Trim() + "    电话：" + dt_Info.Rows[0]["Company_Telephone"].ToString().Trim();
-                    bigtitleSizef = g.MeasureString(titleTwo, f4);
+                    bigtitleSizef = g.MeasureString(titleTwo, smallFont);
                     titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10;
                     titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                     // The address and phone line is centred directly under the measured height of
                     // the title.
                     Rectangle title_Rec_2 = new Rectangle(bm.Width / 2 - titleWidth / 2, title_Rec.Y + title_Rec.Height, titleWidth, titleHeight);
-                    g.DrawString(titleTwo, f4, brush, title_Rec_2);
+                    g.DrawString(titleTwo, smallFont, brush, title_Rec_2);
                     #endregion
 
                     #region 顾客名、日期
                     //顾客名
                     string custname = ((DataGridView)dgvEx).SelectedRows[0].Cells["Oiae_ThePayer"].Value.ToString().Trim();      //付款人
-                    bigtitleSizef = g.MeasureString(custname, f3);
+                    bigtitleSizef = g.MeasureString(custname, textFont);
                     titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10 * p;
                     titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                     // The bottom of the text box is aligned with the bottom of the QR square, then
                     // pushed down 5 pixels.
                     Rectangle CustName = new Rectangle(titleImgRec.X + titleImgRec.Width + 10 * p, titleImgRec.Y + titleImgRec.Height - titleHeight + 5*p, 550 * p, titleHeight);
-                    g.DrawString("客户姓名：" + custname, f3, brush, CustName);
+                    g.DrawString("客户姓名：" + custname, textFont, brush, CustName);
 
                     string titleTime = DateTime.Now.ToString("yyyy年MM月dd日");
-                    bigtitleSizef = g.MeasureString(titleTime, f3);
+                    bigtitleSizef = g.MeasureString(titleTime, textFont);
                     // The 130 extra pixels widen the box for the unmeasured "日期：" prefix. The box
                     // ends at pagewidth, so the date sits near the right edge.
                     titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 130 * p;
                     titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                     Rectangle titleTimeRec = new Rectangle(pagewidth - titleWidth, CustName.Y, titleWidth, titleHeight);
-                    g.DrawString("日期：" + titleTime, f3, brush, titleTimeRec);
+                    g.DrawString("日期：" + titleTime, textFont, brush, titleTimeRec);
                     #endregion
 
                     #region 第一列表头
@@ -147,18 +147,18 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     Rectangle Grid_One = new Rectangle(titleImgRec.X, titleImgRec.Y + titleImgRec.Height + 18 * p, pagewidth, cellHeight);
                     g.DrawRectangle(tablepen, Grid_One);
                     Rectangle payitemName = new Rectangle(Grid_One.X + blank, Grid_One.Y + OneSpace, cell_Three, pad);
-                    g.DrawString("收款项目", f1, brush, payitemName);
+                    g.DrawString("收款项目", columnHeaderFont, brush, payitemName);
                     Point point_one1 = new Point(Grid_One.X + cell_Three, Grid_One.Y);
                     Point point_two1 = new Point(Grid_One.X + cell_Three, Grid_One.Y + Grid_One.Height);
                     g.DrawLine(tablepen, point_one1, point_two1);
 
                     Rectangle payitemQuota = new Rectangle(point_one1.X + blank, Grid_One.Y + OneSpace, cell_One, pad);
-                    g.DrawString("金 额", f1, brush, payitemQuota);
+                    g.DrawString("金 额", columnHeaderFont, brush, payitemQuota);
                     Point point_one2 = new Point(point_one1.X + cell_One, Grid_One.Y);
                     Point point_two2 = new Point(point_two1.X + cell_One, Grid_One.Y + Grid_One.Height);
                     g.DrawLine(tablepen, point_one2, point_two2);
                     Rectangle payitemTime = new Rectangle(point_one2.X + blank, Grid_One.Y + OneSpace, cell_Two, pad);
-                    g.DrawString("收 银", f1, brush, payitemTime);
+                    g.DrawString("收 银", columnHeaderFont, brush, payitemTime);
                     #endregion
 
                     #region 第二列表身
@@ -193,7 +193,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             index++;
                         }
                         payitemName = new Rectangle(Grid.X + blank, Grid.Y + OneSpace, cell_Three, pad);
-                        g.DrawString(OiaeProjectName, f3, brush, payitemName);
+                        g.DrawString(OiaeProjectName, textFont, brush, payitemName);
                         // payitemName.X - blank equals Grid.X, so this divider lines up with the
                         // header divider at Grid.X + cell_Three.
                         point_one1 = new Point(payitemName.X + cell_Three - blank, Grid.Y);
@@ -201,12 +201,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         g.DrawLine(tablepen, point_one1, point_two1);
 
                         payitemQuota = new Rectangle(point_one1.X + blank, point_one1.Y + OneSpace, cell_One, pad);
-                        g.DrawString(oiaeMoney, f3, brush, payitemQuota);
+                        g.DrawString(oiaeMoney, textFont, brush, payitemQuota);
                         point_one2 = new Point(point_one1.X + cell_One, Grid.Y);
                         point_two2 = new Point(point_two1.X + cell_One, Grid.Y + Grid.Height);
                         g.DrawLine(tablepen, point_one2, point_two2);
                         payitemTime = new Rectangle(point_one2.X + blank, point_one2.Y + OneSpace, cell_Two, pad);
-                        g.DrawString(oiaePersonHandling, f3, brush, payitemTime);
+                        g.DrawString(oiaePersonHandling, textFont, brush, payitemTime);
 
                         // Each next row starts at the bottom edge of the previous one, and the
                         // borders share one line.
@@ -220,21 +220,21 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     Rectangle Grid_Three = new Rectangle(x, y, pagewidth, cellHeight);
                     g.DrawRectangle(tablepen, Grid_Three);
                     string payItem_All = "付款情况";
-                    bigtitleSizef = g.MeasureString(payItem_All, f2);
+                    bigtitleSizef = g.MeasureString(payItem_All, summaryFont);
                     titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10;
                     titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                     Rectangle payitem_needpay = new Rectangle(Grid_Three.X + blank, Grid_Three.Y + OneSpace, titleWidth, pad);
-                    g.DrawString(payItem_All, f2, brush, payitem_needpay);
+                    g.DrawString(payItem_All, summaryFont, brush, payitem_needpay);
 
                     // The due, paid and arrears figures are spaced a quarter of pagewidth apart.
                     // Arrears is printed as a fixed zero because due and paid come from the same
                     // sum.
                     Rectangle All_needpay = new Rectangle(payitem_needpay.X + pagewidth / 4, Grid_Three.Y + OneSpace, pagewidth / 4, pad);
-                    g.DrawString("应付：" + amount_total.ToString(), f2, brush, All_needpay);
+                    g.DrawString("应付：" + amount_total.ToString(), summaryFont, brush, All_needpay);
                     Rectangle All_paid = new Rectangle(All_needpay.X + pagewidth / 4, Grid_Three.Y + OneSpace, pagewidth / 4, pad);
-                    g.DrawString("实付：" + total.ToString(), f2, brush, All_paid);
+                    g.DrawString("实付：" + total.ToString(), summaryFont, brush, All_paid);
                     Rectangle All_nopay = new Rectangle(All_paid.X + pagewidth / 4, Grid_Three.Y + OneSpace, pagewidth / 4, pad);
-                    g.DrawString("欠款：0", f2, brush, All_nopay);
+                    g.DrawString("欠款：0", summaryFont, brush, All_nopay);
                     #endregion
 
                     #region 第四非表格列
@@ -245,14 +245,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     Rectangle Sum_Rectangle = new Rectangle(Grid_Four.X + blank, Grid_Four.Y + OneSpace, pagewidth - 500 * p, pad);
                     // The amount in capitals is built from this page's total, so it matches the
                     // paid figure printed above it.
-                    g.DrawString("合计人民币(大写)：                   " + ReportPrintDataClass.ConversionAmount(total.ToString()), f2, brush, Sum_Rectangle);
+                    g.DrawString("合计人民币(大写)：                   " + ReportPrintDataClass.ConversionAmount(total.ToString()), summaryFont, brush, Sum_Rectangle);
                     Rectangle Human_Rectangle = new Rectangle(Sum_Rectangle.X + Sum_Rectangle.Width, Sum_Rectangle.Y, 300 * p, pad);
-                    g.DrawString("顾客签字：", f2, brush, Human_Rectangle);
+                    g.DrawString("顾客签字：", summaryFont, brush, Human_Rectangle);
                     #endregion
 
                     #region 单尾
                     Rectangle titleTwo_Rec = new System.Drawing.Rectangle(Grid_Four.X, Grid_Four.Y + Grid_Four.Height + 10 * p, 1700 * p, cellHeight);
-                    g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", f4, brush, titleTwo_Rec);
+                    g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", smallFont, brush, titleTwo_Rec);
                     #endregion
                     // One bitmap is added per page, in page order.
                     imglist.Add(bm);
@@ -302,10 +302,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
 
                 Font f = new Font("宋体", 16 * p);
-                Font f1 = new Font("宋体", 12 * p);
-                Font f2 = new Font("宋体", 11 * p);
-                Font f3 = new Font("宋体", 10 * p);
-                Font f4 = new Font("宋体", 9 * p);
+                Font columnHeaderFont = new Font("宋体", 12 * p);
+                Font summaryFont = new Font("宋体", 11 * p);
+                Font textFont = new Font("宋体", 10 * p);
+                Font smallFont = new Font("宋体", 9 * p);
 
                 #region 单头
                 Image img = PublicCodeClasses.GetImage((byte[])PublicCodeClasses.StringToByte(dt_Info.Rows[0]["Company_DimensionalCode"].ToString()));    //获取单位二维码
@@ -325,45 +325,45 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                 //卡号
                 string cardnumber = "卡号." + StrRandom(dt_MemberInfo.Rows[0]["会员卡号"].ToString().Trim());
-                bigtitleSizef = g.MeasureString(cardnumber, f2);
+                bigtitleSizef = g.MeasureString(cardnumber, summaryFont);
                 titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 3;
                 titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                 // The right edge of the box touches the bitmap edge, and the box sits 70 pixels
                 // below the title top.
                 Rectangle car_Rec = new Rectangle(bm.Width - titleWidth, title_Rec.Y + 70 * p, titleWidth, titleHeight);
-                g.DrawString(cardnumber, f3, brush, car_Rec);
+                g.DrawString(cardnumber, textFont, brush, car_Rec);
 
                 string titleTwo = "地址：" + dt_Info.Rows[0]["Company_Address"].ToString().Trim() + "    电话：" + dt_Info.Rows[0]["Company_Telephone"].ToString().Trim();
-                bigtitleSizef = g.MeasureString(titleTwo, f4);
+                bigtitleSizef = g.MeasureString(titleTwo, smallFont);
                 titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10;
                 titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                 Rectangle title_Rec_2 = new Rectangle(bm.Width / 2 - titleWidth / 2, title_Rec.Y + title_Rec.Height, titleWidth, titleHeight);
-                g.DrawString(titleTwo, f4, brush, title_Rec_2);
+                g.DrawString(titleTwo, smallFont, brush, title_Rec_2);
                 #endregion
 
                 #region 顾客名、日期
                 //顾客名
                 string custname = dt_MemberInfo.Rows[0]["姓名"].ToString().Trim();      //付款人
-                bigtitleSizef = g.MeasureString(custname, f3);
+                bigtitleSizef = g.MeasureString(custname, textFont);
                 titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10;
                 titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                 Rectangle CustName = new Rectangle(titleImgRec.X + titleImgRec.Width + 10, titleImgRec.Y + titleImgRec.Height - titleHeight + 5, 550 * p, titleHeight);
-                g.DrawString("客户姓名：" + custname, f3, brush, CustName);
+                g.DrawString("客户姓名：" + custname, textFont, brush, CustName);
 
                 //联系方式
                 string cusphone = dt_MemberInfo.Rows[0]["电话"].ToString().Trim();      //手机
                 // The phone box starts 10 pixels after the 550-pixel name box and takes 730
                 // pixels. The date is placed 30 pixels after that.
                 Rectangle CusPhone = new Rectangle(CustName.X + CustName.Width + 10, CustName.Y, 730 * p, titleHeight);
-                g.DrawString("联系电话：" + cusphone, f3, brush, CusPhone);
+                g.DrawString("联系电话：" + cusphone, textFont, brush, CusPhone);
 
                 string titleTime = DateTime.Now.ToString("yyyy年MM月dd日");
-                bigtitleSizef = g.MeasureString(titleTime, f3);
+                bigtitleSizef = g.MeasureString(titleTime, textFont);
                 // The 150 extra pixels leave room for the unmeasured "日期：" prefix.
                 titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 150;
                 titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                 Rectangle titleTimeRec = new Rectangle(CusPhone.X + CusPhone.Width + 30, CusPhone.Y, titleWidth, titleHeight);
-                g.DrawString("日期：" + titleTime, f3, brush, titleTimeRec);
+                g.DrawString("日期：" + titleTime, textFont, brush, titleTimeRec);
                 #endregion
 
                 #region 第一列表头
@@ -381,25 +381,25 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Rectangle Grid_One = new Rectangle(titleImgRec.X, titleImgRec.Y + titleImgRec.Height + 18 * p, pagewidth, cellHeight);
                 g.DrawRectangle(tablepen, Grid_One);
                 Rectangle payitemName = new Rectangle(Grid_One.X + blank, Grid_One.Y + OneSpace, cell_four, pad);
-                g.DrawString("收款项目", f1, brush, payitemName);
+                g.DrawString("收款项目", columnHeaderFont, brush, payitemName);
                 Point point_one1 = new Point(Grid_One.X + cell_four, Grid_One.Y);
                 Point point_two1 = new Point(Grid_One.X + cell_four, Grid_One.Y + Grid_One.Height);
                 g.DrawLine(tablepen, point_one1, point_two1);
 
                 Rectangle payitemQuota = new Rectangle(point_one1.X + blank, Grid_One.Y + OneSpace, cell_One, pad);
-                g.DrawString("支付方式", f1, brush, payitemQuota);
+                g.DrawString("支付方式", columnHeaderFont, brush, payitemQuota);
                 Point point_one2 = new Point(point_one1.X + cell_One, Grid_One.Y);
                 Point point_two2 = new Point(point_two1.X + cell_One, Grid_One.Y + Grid_One.Height);
                 g.DrawLine(tablepen, point_one2, point_two2);
 
                 Rectangle payMoney = new Rectangle(point_one2.X + blank, Grid_One.Y + OneSpace, cell_Two, pad);
-                g.DrawString("金 额", f1, brush, payMoney);
+                g.DrawString("金 额", columnHeaderFont, brush, payMoney);
                 Point point_one3 = new Point(point_one2.X + cell_Two, Grid_One.Y);
                 Point point_two3 = new Point(point_two2.X + cell_Two, Grid_One.Y + Grid_One.Height);
                 g.DrawLine(tablepen, point_one3, point_two3);
 
                 Rectangle payitemTime = new Rectangle(point_one3.X + blank, Grid_One.Y + OneSpace, cell_three, pad);
-                g.DrawString("收 银", f1, brush, payitemTime);
+                g.DrawString("收 银", columnHeaderFont, brush, payitemTime);
                 #endregion
 
                 #region 第二列表身
@@ -426,7 +426,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         state = ht["PaymentPeople"].ToString().Trim();
                     }
                     payitemName = new Rectangle(Grid.X + blank, Grid.Y + OneSpace, cell_four, pad);
-                    g.DrawString(payItem_Name, f3, brush, payitemName);
+                    g.DrawString(payItem_Name, textFont, brush, payitemName);
                     // The expression subtracts 5 to undo the 5-pixel text inset, so the divider
                     // falls at Grid.X + cell_four, matching the header.
                     point_one1 = new Point(payitemName.X + cell_four - 5, Grid.Y);
@@ -434,20 +434,20 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     g.DrawLine(tablepen, point_one1, point_two1);
 
                     payitemQuota = new Rectangle(point_one1.X + blank, point_one1.Y + OneSpace, cell_One, pad);
-                    g.DrawString(payway, f3, brush, payitemQuota);
+                    g.DrawString(payway, textFont, brush, payitemQuota);
                     point_one2 = new Point(point_one1.X + cell_One, Grid.Y);
                     point_two2 = new Point(point_two1.X + cell_One, Grid.Y + Grid.Height);
                     g.DrawLine(tablepen, point_one2, point_two2);
 
                     payitemTime = new Rectangle(point_one2.X + blank, point_one2.Y + OneSpace, cell_Two, pad);
-                    g.DrawString(money, f3, brush, payitemTime);
+                    g.DrawString(money, textFont, brush, payitemTime);
                     // This third divider separates the amount from the cashier column.
                     Point point_one4 = new Point(point_one2.X + cell_Two, Grid.Y);
                     Point point_two4 = new Point(point_two2.X + cell_Two, Grid.Y + Grid.Height);
                     g.DrawLine(tablepen, point_one4, point_two4);
 
                     Rectangle Intention_Person_Time = new Rectangle(point_one4.X + blank, point_one4.Y + OneSpace, cell_three, pad);
-                    g.DrawString(state, f3, brush, Intention_Person_Time);
+                    g.DrawString(state, textFont, brush, Intention_Person_Time);
                     x = Grid.X;
                     y = Grid.Y + Grid.Height;
                 }
@@ -457,18 +457,18 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Rectangle Grid_Three = new Rectangle(x, y, pagewidth, cellHeight);
                 g.DrawRectangle(tablepen, Grid_Three);
                 string payItem_All = "付款情况";
-                bigtitleSizef = g.MeasureString(payItem_All, f2);
+                bigtitleSizef = g.MeasureString(payItem_All, summaryFont);
                 titleWidth = Convert.ToInt32(bigtitleSizef.Width) + 10;
                 titleHeight = Convert.ToInt32(bigtitleSizef.Height);
                 Rectangle payitem_needpay = new Rectangle(Grid_Three.X + blank, Grid_Three.Y + OneSpace, titleWidth, pad);
-                g.DrawString(payItem_All, f2, brush, payitem_needpay);
+                g.DrawString(payItem_All, summaryFont, brush, payitem_needpay);
 
                 // Only due and paid are shown, spaced a third of pagewidth apart. Both show the
                 // same PaymentAmount text.
                 Rectangle All_needpay = new Rectangle(payitem_needpay.X + pagewidth / 3, Grid_Three.Y + OneSpace, pagewidth / 4, pad);
-                g.DrawString("应付：" + ht["PaymentAmount"].ToString().Trim(), f2, brush, All_needpay);
+                g.DrawString("应付：" + ht["PaymentAmount"].ToString().Trim(), summaryFont, brush, All_needpay);
                 Rectangle All_paid = new Rectangle(All_needpay.X + pagewidth / 3, Grid_Three.Y + OneSpace, pagewidth / 4, pad);
-                g.DrawString("实付：" + ht["PaymentAmount"].ToString().Trim(), f2, brush, All_paid);
+                g.DrawString("实付：" + ht["PaymentAmount"].ToString().Trim(), summaryFont, brush, All_paid);
                 #endregion
 
                 #region 第四非表格列
@@ -477,14 +477,14 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 Rectangle Sum_Rectangle = new Rectangle(Grid_Four.X + blank, Grid_Four.Y + OneSpace, pagewidth - 500 * p, pad);
                 // The capital-numeral text is converted from the trimmed PaymentAmount string, so
                 // it matches the amount shown in the table row.
-                g.DrawString("合计人民币(大写)：                   " + ReportPrintDataClass.ConversionAmount(ht["PaymentAmount"].ToString().Trim()), f2, brush, Sum_Rectangle);
+                g.DrawString("合计人民币(大写)：                   " + ReportPrintDataClass.ConversionAmount(ht["PaymentAmount"].ToString().Trim()), summaryFont, brush, Sum_Rectangle);
                 Rectangle Human_Rectangle = new Rectangle(Sum_Rectangle.X + Sum_Rectangle.Width, Sum_Rectangle.Y, 300 * p, pad);
-                g.DrawString("顾客签字：", f2, brush, Human_Rectangle);
+                g.DrawString("顾客签字：", summaryFont, brush, Human_Rectangle);
                 #endregion
 
                 #region 单尾
                 Rectangle titleTwo_Rec = new Rectangle(Grid_Four.X, Grid_Four.Y + Grid_Four.Height + 10 * p, 1700 * p, cellHeight);
-                g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", f4, brush, titleTwo_Rec);
+                g.DrawString("定金或消费金在国家法律法规允许的情况下恕不退还，请妥善保管此单", smallFont, brush, titleTwo_Rec);
                 #endregion
                 // A top-up always produces exactly one image.
                 imglist.Add(bm);
