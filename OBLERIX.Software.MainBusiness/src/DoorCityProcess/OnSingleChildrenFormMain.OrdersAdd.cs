@@ -186,19 +186,19 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             strRelations = BitData.Rows[0]["Cus_Relations"].ToString().Trim();
                             string[] Relationsstr = strRelations.Split(',');
 
-                            bool b1 = true;
+                            bool isMissingRelation = true;
                             for (int a = 0; a < Relationsstr.Length; a++)
                             {
                                 if (Relationsstr[a].Trim() != "")
                                 {
                                     if (Relationsstr[a].Trim().Split(':')[0].Trim() == hs["RCusNumber"].ToString().Trim())
                                     {
-                                        b1 = false;
+                                        isMissingRelation = false;
                                         break;
                                     }
                                 }
                             }
-                            if (b1)
+                            if (isMissingRelation)
                             {
                                 if (hs.ContainsKey("RCusNumber") && hs["RCusNumber"].ToString().Trim().Length > 0)
                                 {
@@ -288,7 +288,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             hs["CustomerListID"] = hs["CustomerListID"] + "," + CI;
                         }
                     }
-                    bool k1 = true;
+                    bool isNewRelation = true;
                     if (hs["RCusRelations"].ToString().Trim().Length > 0)
                     {
                         string[] Relationsstr = hs["RCusRelations"].ToString().Trim().Split(',');
@@ -298,13 +298,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 if (Relationsstr[a].Trim().Split(':')[0].Trim() == CI)
                                 {
-                                    k1 = false;
+                                    isNewRelation = false;
                                     break;
                                 }
                             }
                         }
                     }
-                    if (k1)
+                    if (isNewRelation)
                     {
                         if (hs["RCusRelations"].ToString().Trim().Length > 0)
                         {
@@ -421,14 +421,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 string ne = dast.Rows[0]["Ordv_ViceNumber"].ToString();
                                 string[] nu = ne.Split('_');
-                                string s1 = nu[nu.Length - 1].Trim();
-                                string s2 = (Convert.ToInt32(s1) + 1).ToString();
+                                string lastSuffix = nu[nu.Length - 1].Trim();
+                                string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
                                 int len = nu[nu.Length - 1].Trim().Length;
-                                while (s1.Length > s2.Length)
+                                while (lastSuffix.Length > nextSuffix.Length)
                                 {
-                                    s2 = "0" + s2;
+                                    nextSuffix = "0" + nextSuffix;
                                 }
-                                VNumber = hs["OrdNumber"] + "_" + s2;
+                                VNumber = hs["OrdNumber"] + "_" + nextSuffix;
                             }
                             else
                             {
@@ -438,14 +438,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         else
                         {
                             string[] nu = VNumber.Split('_');
-                            string s1 = nu[nu.Length - 1].Trim();
-                            string s2 = (Convert.ToInt32(s1) + 1).ToString();
+                            string lastSuffix = nu[nu.Length - 1].Trim();
+                            string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
                             int len = nu[nu.Length - 1].Trim().Length;
-                            while (s1.Length > s2.Length)
+                            while (lastSuffix.Length > nextSuffix.Length)
                             {
-                                s2 = "0" + s2;
+                                nextSuffix = "0" + nextSuffix;
                             }
-                            VNumber = hs["OrdNumber"] + "_" + s2;
+                            VNumber = hs["OrdNumber"] + "_" + nextSuffix;
                         }
 
                         string Sights = EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Sights"].Value.ToString().Trim());
@@ -464,23 +464,23 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 DataTable CobinetOR = ((BaseBllOperate)libll).GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
                 for (int i = 0; i < CobinetOR.Rows.Count; i++)
                 {
-                    bool b1 = true;
+                    bool isRemoved = true;
                     for (int j = 0; j < NewdgvT.Rows.Count; j++)
                     {
                         if (NewdgvT.Rows[j].Cells["T_Column1"].Value.ToString() == CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim())
                         {
-                            b1 = false;
+                            isRemoved = false;
                             string Batch = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() : "0");
                             string sPrice = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column3"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column3"].Value.ToString().Trim() : "0");
                             string Quantity = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column4"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column4"].Value.ToString().Trim() : "0");
                             string IsE = NewdgvT.Rows[j].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
-                            string EjT = "";
+                            string expeditedTimeSet = "";
                             if (NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim() != "")
                             {
-                                EjT = ",OPlist_ExpeditedTime='" + EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim()) + "'";
+                                expeditedTimeSet = ",OPlist_ExpeditedTime='" + EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                             }
 
-                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + IsE + "'" + EjT + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + CobinetOR.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
+                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + IsE + "'" + expeditedTimeSet + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + CobinetOR.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
                             NewdgvT.Rows.RemoveAt(j);
                             if (j > 0)
                             {
@@ -489,7 +489,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             break;
                         }
                     }
-                    if (b1)
+                    if (isRemoved)
                     {
                         hs["Update"] += "delete tb_ErpOrderProductList where OPlist_OrderNumber = '" + CobinetOR.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
                     }
@@ -504,29 +504,29 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     string costPrice = EscapeSqlText(pdt.Rows[0]["Prod_CostPrice"].ToString().Trim());
                     string sPrice = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
                     string Quantity = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
-                    string EjT = "";
-                    string IpT = "";
+                    string expeditedTimeColumn = "";
+                    string expeditedTimeValue = "";
                     if (NewdgvT.Rows[i].Cells["T_Column6"].Value.ToString().Trim() != "")
                     {
-                        EjT = "OPlist_ExpeditedTime,";
-                        IpT = "'" + EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column6"].Value.ToString().Trim()) + "',";
+                        expeditedTimeColumn = "OPlist_ExpeditedTime,";
+                        expeditedTimeValue = "'" + EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column6"].Value.ToString().Trim()) + "',";
                     }
 
-                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + EjT + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','','1','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + IpT + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
+                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','','1','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
 
-                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + EjT + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','" + hs["OrdNumber"].ToString().Trim() + "_001','2','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + IpT + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
+                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','" + hs["OrdNumber"].ToString().Trim() + "_001','2','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
                 }
 
                 DataTable ser = ((BaseBllOperate)wsbll).GetList("Ws_Number='" + hs["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
                 DataGridViewEx Newdgvs = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Service(this.dgvData_H);
                 for (int i = 0; i < ser.Rows.Count; i++)
                 {
-                    bool b1 = true;
+                    bool isRemoved = true;
                     for (int j = 0; j < Newdgvs.Rows.Count; j++)
                     {
                         if (ser.Rows[i]["Ws_ProdNumber"].ToString().Trim() == Newdgvs.Rows[j].Cells["H_Column1"].Value.ToString().Trim())
                         {
-                            b1 = false;
+                            isRemoved = false;
                             string sPrice = EscapeSqlText(Newdgvs.Rows[j].Cells["H_Column3"].Value.ToString().Trim() != "" ? Newdgvs.Rows[j].Cells["H_Column3"].Value.ToString().Trim() : "0");
                             string Quantity = EscapeSqlText(Newdgvs.Rows[j].Cells["H_Column4"].Value.ToString().Trim() != "" ? Newdgvs.Rows[j].Cells["H_Column4"].Value.ToString().Trim() : "0");
 
@@ -536,7 +536,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             break;
                         }
                     }
-                    if (b1)
+                    if (isRemoved)
                     {
                         hs["Update"] += "delete tb_ErpWeddingService where ID = '" + ser.Rows[i]["ID"].ToString().Trim() + "' ";
                     }
@@ -554,7 +554,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     hs["Update"] += "insert into tb_ErpWeddingService([Ws_Number],[Ws_Type],[Ws_ProdNumber],[Ws_ProdName],Ws_ProdCostPrice,[Ws_ProdSoldPrice],[Ws_ProdQuantity],[Ws_Serviceman1],[Ws_Serviceman2],[Ws_Remark],[Ws_WeddingDispatcher],[Ws_UpdateDateTime],[Ws_UpdateName]) Values('" + hs["OrdNumber"].ToString().Trim() + "','1','" + strPro + "','" + ProName + "','" + costPrice + "','" + sPrice + "','" + Quantity + "','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "') ";
                 }
 
-                bool pqy = true;
+                bool logAsModify = true;
                 if (((BaseBllOperate)libll).GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0].Rows.Count <= 0)
                 {
                     if (cmbSeriesName.SelectedItem != null)
@@ -584,12 +584,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                             string OreString = "tb_ErpOrderProductList" + ((Json.IJson<DataTable>)new Json.JsontoDataTable()).toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
                             hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_预约','" + EscapeSqlText(OreString) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
-                            pqy = false;
+                            logAsModify = false;
                         }
                     }
                 }
 
-                if (pqy)
+                if (logAsModify)
                 {
                     string OreString = "tb_ErpOrderProductList" + ((Json.IJson<DataTable>)new Json.JsontoDataTable()).toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
                     hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_修改','" + EscapeSqlText(OreString) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
@@ -601,10 +601,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             DataTable drat = ((BaseBllOperate)opbll).GetList("OrdPe_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
             if (drat.Rows.Count > 0)
             {
-                ArrayList Array = new ArrayList();
+                ArrayList matchedIndexes = new ArrayList();
                 for (int i = 0; i < drat.Rows.Count; i++)
                 {
-                    bool Matvbool = false;
+                    bool isMatched = false;
                     for (int l = 0; l < OrderPesonStr.Length; l++)
                     {
                         if (drat.Rows[i]["OrdPe_OrdersPerson"].ToString().Trim() == OrderPesonStr[l].Trim())
@@ -613,32 +613,32 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 hs["Update"] += "update tb_ErpOrdersPerson set OrdPe_Type = '" + EscapeSqlText(OrderTypeStr[l].Trim()) + "' where ID = '" + drat.Rows[i]["ID"].ToString() + "' ";
                             }
-                            Array.Add(l);
-                            Matvbool = true;
+                            matchedIndexes.Add(l);
+                            isMatched = true;
                             break;
                         }
                     }
-                    if (!Matvbool)
+                    if (!isMatched)
                     {
                         hs["Update"] += "delete tb_ErpOrdersPerson where ID = '" + drat.Rows[i]["ID"].ToString() + "' ";
                     }
                 }
 
-                Array.Sort();
-                for (int i = Array.Count - 1; i >= 0; i--)
+                matchedIndexes.Sort();
+                for (int i = matchedIndexes.Count - 1; i >= 0; i--)
                 {
-                    int index = (int)Array[i];
-                    if (i > 0 && (int)Array[i - 1] == index)
+                    int index = (int)matchedIndexes[i];
+                    if (i > 0 && (int)matchedIndexes[i - 1] == index)
                     {
                         continue;
                     }
-                    List<string> Stra = OrderPesonStr.ToList<string>();
-                    Stra.RemoveAt(index);
-                    OrderPesonStr = Stra.ToArray();
+                    List<string> personList = OrderPesonStr.ToList<string>();
+                    personList.RemoveAt(index);
+                    OrderPesonStr = personList.ToArray();
 
-                    List<string> Strb = OrderTypeStr.ToList<string>();
-                    Strb.RemoveAt(index);
-                    OrderTypeStr = Strb.ToArray();
+                    List<string> typeList = OrderTypeStr.ToList<string>();
+                    typeList.RemoveAt(index);
+                    OrderTypeStr = typeList.ToArray();
                 }
             }
             for (int i = 0; i < OrderPesonStr.Length; i++)
