@@ -31,20 +31,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             string NumberKey = System.DateTime.Now.ToString("yyyyMMddHHmmssfff");
 
-            string sCopy;
-            bool iFlag;
-            int iPoin;
+            string serviceType;
+            bool isMissing;
+            int relationIndex;
             string[] strRelationsArr;
             OBLERIX.Model.Model_ErpOrder model;
             OBLERIX.Model.Model_ErpOrderDigital modelOrderDigital;
-            string opr;
+            string lovedStyles;
             OBLERIX.ComponentLibrary.CheckBoxEx chkBox;
             OBLERIX.Model.Model_ErpOrdersPhotography modelPh;
             System.Collections.Generic.List<OBLERIX.Model.Model_ErpOrdersPhotography> modelPhList;
             OBLERIX.ComponentLibrary.DataGridViewEx copyData;
-            int ii2;
-            bool mtf;
-            int ii1;
+            int photoIndex;
+            bool isRemoved;
+            int rowIndex;
             System.Data.DataTable libllTable;
             OBLERIX.ComponentLibrary.DataGridViewEx copyDataT;
             int ii, ii1T;
@@ -52,20 +52,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             DataTable prodTable;
             string Strprod_Class, Strprod_CostPrice, T_Column1, T_Column2;
             OBLERIX.ComponentLibrary.DataGridViewEx copyDataW;
-            bool isExistS;
+            bool isServiceRemoved;
             bool isModifyLog;
             DataTable otherTable, tableA;
             string ProductVestingStr;
             System.Collections.Hashtable insUpHashTable;
             string OPR_SPJSON_T, UpdateSql;
-            int iA;
+            int listIndex;
 
-            string[] arrNSTADA, arrNSTYPA;
+            string[] orderPersons, orderPersonTypes;
             System.Collections.Generic.List<OBLERIX.Model.Model_ErpOrdersPerson> modelOpeList;
-            System.Collections.ArrayList ArrayListII;
-            bool isIsExistS;
-            int iAII;
-            System.Collections.Generic.List<string> arrNSTADATEMP, arrNSTYPATEMP;
+            System.Collections.ArrayList matchedIndexes;
+            bool isMatched;
+            int personIndex;
+            System.Collections.Generic.List<string> orderPersonList, orderPersonTypeList;
             OBLERIX.Model.Model_ErpOrdersPerson modelOpe;
 
             OBLERIX.BLL.BLL_ErpMemberCard mcBll;
@@ -93,31 +93,31 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 if (modelR.ID > 0)
                 {
-                    sCopy = modelR.Cus_ServiceType;
-                    if (sCopy.IndexOf(',') != -1)
+                    serviceType = modelR.Cus_ServiceType;
+                    if (serviceType.IndexOf(',') != -1)
                     {
-                        iFlag = true;
-                        foreach (var str in sCopy.Split(','))
+                        isMissing = true;
+                        foreach (var str in serviceType.Split(','))
                             if (str.Trim() == "Dress")
-                                iFlag = false;
+                                isMissing = false;
 
-                        if (iFlag)
-                            newHashtable["ACusServiceType"] = sCopy + ",Dress";
+                        if (isMissing)
+                            newHashtable["ACusServiceType"] = serviceType + ",Dress";
                         else
-                            newHashtable["BCusServiceType"] = sCopy;
+                            newHashtable["BCusServiceType"] = serviceType;
                     }
                     else
                     {
-                        if (sCopy == "")
-                            sCopy = "Dress";
+                        if (serviceType == "")
+                            serviceType = "Dress";
                         else
                         {
-                            if (sCopy != "Dress")
-                                sCopy += ",Dress";
+                            if (serviceType != "Dress")
+                                serviceType += ",Dress";
                         }
                     }
 
-                    modelR.Cus_ServiceType = sCopy;
+                    modelR.Cus_ServiceType = serviceType;
                 }
                 else
                 {
@@ -139,36 +139,36 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 if (modelM.ID > 0)
                 {
-                    sCopy = modelM.Cus_ServiceType;
-                    if (sCopy.IndexOf(',') != -1)
+                    serviceType = modelM.Cus_ServiceType;
+                    if (serviceType.IndexOf(',') != -1)
                     {
-                        iFlag = true;
-                        foreach (var str in sCopy.Split(','))
+                        isMissing = true;
+                        foreach (var str in serviceType.Split(','))
                             if (str.Trim() == "Dress")
-                                iFlag = false;
+                                isMissing = false;
 
-                        if (iFlag)
-                            sCopy = sCopy + ",Dress";
+                        if (isMissing)
+                            serviceType = serviceType + ",Dress";
                     }
                     else
                     {
-                        if (sCopy == "Dress")
-                            sCopy = "Dress";
+                        if (serviceType == "Dress")
+                            serviceType = "Dress";
                         else
-                            sCopy = sCopy + ",Dress";
+                            serviceType = serviceType + ",Dress";
                     }
 
-                    modelM.Cus_ServiceType = sCopy;
+                    modelM.Cus_ServiceType = serviceType;
 
                     if (modelR != null && modelM.Cus_Relations.Trim().Length > 0)
                     {
                         strRelationsArr = modelM.Cus_Relations.Trim().Split(',');
-                        iFlag = true;
-                        for (iPoin = 0; iPoin < strRelationsArr.Length; iPoin++)
+                        isMissing = true;
+                        for (relationIndex = 0; relationIndex < strRelationsArr.Length; relationIndex++)
                         {
-                            if (strRelationsArr[iPoin].Trim() != "" && strRelationsArr[iPoin].Trim().Split(':')[0].Trim() == modelR.Cus_CustomerNumber.Trim()) { iFlag = false; break; }
+                            if (strRelationsArr[relationIndex].Trim() != "" && strRelationsArr[relationIndex].Trim().Split(':')[0].Trim() == modelR.Cus_CustomerNumber.Trim()) { isMissing = false; break; }
                         }
-                        if (iFlag)
+                        if (isMissing)
                         {
                             if (modelR.Cus_CustomerNumber.Trim().Length > 0)
                             {
@@ -195,12 +195,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     strRelationsArr = modelR.Cus_Relations.Trim().Split(',');
 
-                    iFlag = true;
-                    for (iPoin = 0; iPoin < strRelationsArr.Length; iPoin++)
+                    isMissing = true;
+                    for (relationIndex = 0; relationIndex < strRelationsArr.Length; relationIndex++)
                     {
-                        if (strRelationsArr[iPoin].Trim() != "" && strRelationsArr[iPoin].Trim().Split(':')[0].Trim() == modelM.Cus_CustomerNumber.Trim()) { iFlag = false; break; }
+                        if (strRelationsArr[relationIndex].Trim() != "" && strRelationsArr[relationIndex].Trim().Split(':')[0].Trim() == modelM.Cus_CustomerNumber.Trim()) { isMissing = false; break; }
                     }
-                    if (iFlag)
+                    if (isMissing)
                     {
                         if (modelM.Cus_CustomerNumber.Trim().Length > 0)
                         {
@@ -387,17 +387,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             model.Ord_IntoBottom = System.Convert.ToInt32(this.numIntoBottom.Value);
 
 
-            opr = "";
+            lovedStyles = "";
             foreach (System.Windows.Forms.Control contr in this.panelEx5.Controls)
             {
                 if (contr is OBLERIX.ComponentLibrary.CheckBoxEx)
                 {
                     chkBox = (OBLERIX.ComponentLibrary.CheckBoxEx)contr;
-                    if (chkBox.Checked) opr = opr + chkBox.Name.Trim() + "|"; else opr += "|";
+                    if (chkBox.Checked) lovedStyles = lovedStyles + chkBox.Name.Trim() + "|"; else lovedStyles += "|";
                 }
             }
-            if (opr.Length > 0) if (opr.LastIndexOf('|') == opr.Length - 1) opr = opr.Remove(opr.Length - 1, 1);
-            model.Ord_LovedStyle = opr;
+            if (lovedStyles.Length > 0) if (lovedStyles.LastIndexOf('|') == lovedStyles.Length - 1) lovedStyles = lovedStyles.Remove(lovedStyles.Length - 1, 1);
+            model.Ord_LovedStyle = lovedStyles;
 
             model.Ord_Remark = this.txtRemark.Text.Trim();
 
@@ -437,53 +437,53 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     //删除DataGridView中没有对应数据的Order_Photograph记录
 
-                    for (ii2 = 0; ii2 < modelPhList.Count; ii2++)
+                    for (photoIndex = 0; photoIndex < modelPhList.Count; photoIndex++)
                     {
-                        mtf = true;
-                        for (ii1 = 0; ii1 < copyData.Rows.Count; ii1++)
+                        isRemoved = true;
+                        for (rowIndex = 0; rowIndex < copyData.Rows.Count; rowIndex++)
                         {
-                            if (copyData.Rows[ii1].Cells["S_Sights"].Value.ToString().Trim() == modelPhList[ii2].Ordpg_Sights.Trim())
+                            if (copyData.Rows[rowIndex].Cells["S_Sights"].Value.ToString().Trim() == modelPhList[photoIndex].Ordpg_Sights.Trim())
                             {
-                                mtf = false;
+                                isRemoved = false;
                                 //进行修改动作
-                                modelPhList[ii2].Ordpg_SightsLevel = copyData.Rows[ii1].Cells["S_LevelKey"].Value.ToString().Trim();
-                                if (copyData.Rows[ii1].Cells["S_Quantity"].Value.ToString().Trim() != "")
+                                modelPhList[photoIndex].Ordpg_SightsLevel = copyData.Rows[rowIndex].Cells["S_LevelKey"].Value.ToString().Trim();
+                                if (copyData.Rows[rowIndex].Cells["S_Quantity"].Value.ToString().Trim() != "")
                                 {
-                                    modelPhList[ii2].Ordpg_ApparelQuantity = System.Convert.ToInt32(copyData.Rows[ii1].Cells["S_Quantity"].Value);
+                                    modelPhList[photoIndex].Ordpg_ApparelQuantity = System.Convert.ToInt32(copyData.Rows[rowIndex].Cells["S_Quantity"].Value);
                                 }
                                 else
                                 {
-                                    modelPhList[ii2].Ordpg_ApparelQuantity = 0;
+                                    modelPhList[photoIndex].Ordpg_ApparelQuantity = 0;
                                 }
 
-                                modelPhList[ii2].Ordpg_CreateDateTime = StrTime;
-                                modelPhList[ii2].Ordpg_CreateName = this.StrUserID;
+                                modelPhList[photoIndex].Ordpg_CreateDateTime = StrTime;
+                                modelPhList[photoIndex].Ordpg_CreateName = this.StrUserID;
 
-                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetUpdateCommandInfo(modelPhList[ii2], "ID", "=", "ID", null));
+                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetUpdateCommandInfo(modelPhList[photoIndex], "ID", "=", "ID", null));
 
-                                copyData.Rows.RemoveAt(ii1);       //DataGridView存在相应记录则删除掉DataGridView记录
-                                if (ii1 > 0) ii1--;
+                                copyData.Rows.RemoveAt(rowIndex);       //DataGridView存在相应记录则删除掉DataGridView记录
+                                if (rowIndex > 0) rowIndex--;
                                 break;
                             }
                         }
-                        if (mtf)
+                        if (isRemoved)
                         {
                             //进行删除动作
-                            sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetDeleteCommandInfo("ID", "=", modelPhList[ii2].ID, null));
+                            sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetDeleteCommandInfo("ID", "=", modelPhList[photoIndex].ID, null));
                         }
                     }
-                    for (ii1 = 0; ii1 < copyData.Rows.Count; ii1++)
+                    for (rowIndex = 0; rowIndex < copyData.Rows.Count; rowIndex++)
                     {
                         modelPh = new OBLERIX.Model.Model_ErpOrdersPhotography();
 
                         modelPh.Ordpg_Number = model.Ord_Number;
                         modelPh.Ordpg_ViceNumber = modelOrderDigital.Ordv_ViceNumber;
-                        modelPh.Ordpg_Sights = copyData.Rows[ii1].Cells["S_Sights"].Value.ToString().Trim();
-                        modelPh.Ordpg_SightsLevel = copyData.Rows[ii1].Cells["S_LevelKey"].Value.ToString().Trim();
-                        modelPh.Ordpg_SightsType = copyData.Rows[ii1].Cells["S_SightsType"].Value.ToString().Trim();
-                        if (copyData.Rows[ii1].Cells["S_Quantity"].Value.ToString().Trim() != "")
+                        modelPh.Ordpg_Sights = copyData.Rows[rowIndex].Cells["S_Sights"].Value.ToString().Trim();
+                        modelPh.Ordpg_SightsLevel = copyData.Rows[rowIndex].Cells["S_LevelKey"].Value.ToString().Trim();
+                        modelPh.Ordpg_SightsType = copyData.Rows[rowIndex].Cells["S_SightsType"].Value.ToString().Trim();
+                        if (copyData.Rows[rowIndex].Cells["S_Quantity"].Value.ToString().Trim() != "")
                         {
-                            modelPh.Ordpg_ApparelQuantity = System.Convert.ToInt32(copyData.Rows[ii1].Cells["S_Quantity"].Value);
+                            modelPh.Ordpg_ApparelQuantity = System.Convert.ToInt32(copyData.Rows[rowIndex].Cells["S_Quantity"].Value);
                         }
                         else
                         {
@@ -511,12 +511,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     for (ii = 0; ii < libllTable.Rows.Count; ii++)
                     {
-                        mtf = true;
+                        isRemoved = true;
                         for (ii1T = 0; ii1T < copyDataT.Rows.Count; ii1T++)
                         {
                             if (copyDataT.Rows[ii1T].Cells["T_Column1"].Value.ToString() == libllTable.Rows[ii]["OPlist_ProdNumber"].ToString().Trim())
                             {
-                                mtf = false;
+                                isRemoved = false;
                                 //进行修改动作
 
                                 T_Column7 = SqlText(copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() != "" ? copyDataT.Rows[ii1T].Cells["T_Column7"].Value.ToString().Trim() : "0");
@@ -538,7 +538,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 break;
                             }
                         }
-                        if (mtf)
+                        if (isRemoved)
                         {
                             //进行删除动作
                             newHashtable["Update"] = newHashtable["Update"] + "delete tb_ErpOrderProductList where OPlist_OrderNumber = '" + libllTable.Rows[ii]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + libllTable.Rows[ii]["OPlist_ProdNumber"].ToString().Trim() + "' ";
@@ -585,30 +585,30 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     //删除DataGridView中没有对应数据的记录
 
-                    for (iA = 0; iA < otherTable.Rows.Count; iA++)
+                    for (listIndex = 0; listIndex < otherTable.Rows.Count; listIndex++)
                     {
-                        if (otherTable.Rows[iA]["Ws_Type"].ToString().Trim() == "1")
+                        if (otherTable.Rows[listIndex]["Ws_Type"].ToString().Trim() == "1")
                         {
-                            isExistS = true;
+                            isServiceRemoved = true;
                             for (ii1T = 0; ii1T < copyDataW.Rows.Count; ii1T++)
                             {
-                                if (otherTable.Rows[iA]["Ws_ProdNumber"].ToString().Trim() == copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim())
+                                if (otherTable.Rows[listIndex]["Ws_ProdNumber"].ToString().Trim() == copyDataW.Rows[ii1T].Cells["H_Column1"].Value.ToString().Trim())
                                 {
-                                    isExistS = false;
+                                    isServiceRemoved = false;
                                     //进行修改动作
                                     T_Column3 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column3"].Value.ToString().Trim() : "0");
                                     T_Column4 = SqlText(copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() != "" ? copyDataW.Rows[ii1T].Cells["H_Column4"].Value.ToString().Trim() : "0");
 
-                                    newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + T_Column3 + "',Ws_ProdQuantity='" + T_Column4 + "' where ID='" + otherTable.Rows[iA]["ID"].ToString().Trim() + "' ";
+                                    newHashtable["Update"] = newHashtable["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + T_Column3 + "',Ws_ProdQuantity='" + T_Column4 + "' where ID='" + otherTable.Rows[listIndex]["ID"].ToString().Trim() + "' ";
 
                                     copyDataW.Rows.RemoveAt(ii1T);
                                     break;
                                 }
                             }
-                            if (isExistS)
+                            if (isServiceRemoved)
                             {
                                 //进行删除动作
-                                newHashtable["Update"] = newHashtable["Update"] + "delete tb_ErpWeddingService where ID ='" + otherTable.Rows[iA]["ID"].ToString().Trim() + "'";
+                                newHashtable["Update"] = newHashtable["Update"] + "delete tb_ErpWeddingService where ID ='" + otherTable.Rows[listIndex]["ID"].ToString().Trim() + "'";
                             }
                         }
                     }
@@ -689,63 +689,63 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             #region 接单人员
 
-            arrNSTADA = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, true).Split(',');
-            arrNSTYPA = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, false).Split(',');
+            orderPersons = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, true).Split(',');
+            orderPersonTypes = new PublicCodeClasses().txtOrdersPersonGetValueOrTag(this.txtOrdersPerson, false).Split(',');
 
             modelOpeList = opbll.GetModelList("OrdPe_OrderNumber='" + newHashtable["OrdNumber"].ToString().Trim() + "'");
             if (modelOpeList.Count > 0)
             {
-                ArrayListII = new System.Collections.ArrayList();
+                matchedIndexes = new System.Collections.ArrayList();
 
-                for (iA = 0; iA < modelOpeList.Count; iA++)
+                for (listIndex = 0; listIndex < modelOpeList.Count; listIndex++)
                 {
-                    isIsExistS = false;
-                    for (iAII = 0; iAII < arrNSTADA.Length; iAII++)
+                    isMatched = false;
+                    for (personIndex = 0; personIndex < orderPersons.Length; personIndex++)
                     {
-                        if (modelOpeList[iA].OrdPe_OrdersPerson.Trim() == arrNSTADA[iAII].Trim())
+                        if (modelOpeList[listIndex].OrdPe_OrdersPerson.Trim() == orderPersons[personIndex].Trim())
                         {
-                            if (modelOpeList[iA].OrdPe_Type.Trim() != arrNSTYPA[iAII].Trim())
+                            if (modelOpeList[listIndex].OrdPe_Type.Trim() != orderPersonTypes[personIndex].Trim())
                             {
-                                modelOpeList[iA].OrdPe_Type = arrNSTYPA[iAII].Trim();
-                                modelOpeList[iA].OrdPe_UpdateDateTime = StrTime;
-                                modelOpeList[iA].OrdPe_UpdateName = this.StrUserID;
+                                modelOpeList[listIndex].OrdPe_Type = orderPersonTypes[personIndex].Trim();
+                                modelOpeList[listIndex].OrdPe_UpdateDateTime = StrTime;
+                                modelOpeList[listIndex].OrdPe_UpdateName = this.StrUserID;
 
-                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetUpdateCommandInfo(modelOpeList[iA], "ID", "=", "ID", null));
+                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetUpdateCommandInfo(modelOpeList[listIndex], "ID", "=", "ID", null));
                             }
-                            ArrayListII.Add(iAII);
-                            isIsExistS = true;
+                            matchedIndexes.Add(personIndex);
+                            isMatched = true;
                             break;
                         }
                     }
-                    if (!isIsExistS)
+                    if (!isMatched)
                     {
-                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetDeleteCommandInfo("ID", "=", modelOpeList[iA].ID, null));
+                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetDeleteCommandInfo("ID", "=", modelOpeList[listIndex].ID, null));
                     }
                 }
 
-                ArrayListII.Sort();
-                for (iAII = ArrayListII.Count - 1; iAII >= 0; iAII--)
+                matchedIndexes.Sort();
+                for (personIndex = matchedIndexes.Count - 1; personIndex >= 0; personIndex--)
                 {
-                    if (iAII < ArrayListII.Count - 1 && (int)ArrayListII[iAII] == (int)ArrayListII[iAII + 1]) continue;
+                    if (personIndex < matchedIndexes.Count - 1 && (int)matchedIndexes[personIndex] == (int)matchedIndexes[personIndex + 1]) continue;
 
-                    arrNSTADATEMP = System.Linq.Enumerable.ToList<string>(arrNSTADA);
-                    arrNSTADATEMP.RemoveAt((int)ArrayListII[iAII]);
-                    arrNSTADA = arrNSTADATEMP.ToArray();
+                    orderPersonList = System.Linq.Enumerable.ToList<string>(orderPersons);
+                    orderPersonList.RemoveAt((int)matchedIndexes[personIndex]);
+                    orderPersons = orderPersonList.ToArray();
 
-                    arrNSTYPATEMP = System.Linq.Enumerable.ToList<string>(arrNSTYPA);
-                    arrNSTYPATEMP.RemoveAt((int)ArrayListII[iAII]);
-                    arrNSTYPA = arrNSTYPATEMP.ToArray();
+                    orderPersonTypeList = System.Linq.Enumerable.ToList<string>(orderPersonTypes);
+                    orderPersonTypeList.RemoveAt((int)matchedIndexes[personIndex]);
+                    orderPersonTypes = orderPersonTypeList.ToArray();
                 }
             }
 
             modelOpe = null;
-            for (iAII = 0; iAII < arrNSTADA.Length; iAII++)
+            for (personIndex = 0; personIndex < orderPersons.Length; personIndex++)
             {
                 modelOpe = new OBLERIX.Model.Model_ErpOrdersPerson();
                 modelOpe.OrdPe_OrderNumber = model.Ord_Number;
 
-                modelOpe.OrdPe_OrdersPerson = arrNSTADA[iAII].Trim();
-                modelOpe.OrdPe_Type = arrNSTYPA[iAII].Trim();
+                modelOpe.OrdPe_OrdersPerson = orderPersons[personIndex].Trim();
+                modelOpe.OrdPe_Type = orderPersonTypes[personIndex].Trim();
 
                 modelOpe.OrdPe_CreateDateTime = StrTime;
                 modelOpe.OrdPe_CreateName = this.StrUserID;
