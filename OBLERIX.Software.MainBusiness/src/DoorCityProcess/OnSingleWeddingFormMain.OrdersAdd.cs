@@ -171,7 +171,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         if (Ht_Add.ContainsKey("ACusNumber") && Ht_Add["ACusNumber"].ToString().Trim().Length > 0)
                         {
                             string[] BL = DT.Rows[0]["Cus_Relations"].ToString().Trim().Split(',');
-                            bool IsSort = true;
+                            bool isNewRelation = true;
                             for (int i = 0; i < BL.Length; i++)
                             {
                                 if (BL[i].Trim() != "")
@@ -179,12 +179,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     string strBC = BL[i].Trim().Split(':')[0].Trim();
                                     if (strBC == Ht_Add["ACusNumber"].ToString().Trim())
                                     {
-                                        IsSort = false;
+                                        isNewRelation = false;
                                         break;
                                     }
                                 }
                             }
-                            if (IsSort)
+                            if (isNewRelation)
                             {
                                 if (Ht_Add.ContainsKey("ACusNumber") && Ht_Add["ACusNumber"].ToString().Trim().Length > 0)
                                 {
@@ -235,7 +235,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 if (Ht_Add.ContainsKey("ACusRelations") && Ht_Add.ContainsKey("BCusNumber") && Ht_Add["BCusNumber"].ToString().Trim().Length > 0)
                 {
                     string[] BL = Ht_Add["ACusRelations"].ToString().Trim().Split(',');
-                    bool IsSort = true;
+                    bool isNewRelation = true;
                     for (int i = 0; i < BL.Length; i++)
                     {
                         if (BL[i].Trim() != "")
@@ -243,12 +243,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             string strBC = BL[i].Trim().Split(':')[0].Trim();
                             if (strBC == Ht_Add["BCusNumber"].ToString().Trim())
                             {
-                                IsSort = false;
+                                isNewRelation = false;
                                 break;
                             }
                         }
                     }
-                    if (IsSort)
+                    if (isNewRelation)
                     {
                         if (Ht_Add.ContainsKey("BCusNumber") && Ht_Add["BCusNumber"].ToString().Trim().Length > 0)
                         {
@@ -440,16 +440,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             if (DGV_H.Rows[j].Cells["T_Column1"].Value.ToString() == DT_H.Rows[i]["OPlist_ProdNumber"].ToString().Trim())
                             {
                                 IsDel = false;
-                                string StrPrdSoldPrice = DGV_H.Rows[j].Cells["T_Column7"].Value.ToString().Trim() != "" ? DGV_H.Rows[j].Cells["T_Column7"].Value.ToString().Trim() : "0";
+                                string StrBatch = DGV_H.Rows[j].Cells["T_Column7"].Value.ToString().Trim() != "" ? DGV_H.Rows[j].Cells["T_Column7"].Value.ToString().Trim() : "0";
                                 string StrPrdPrice = DGV_H.Rows[j].Cells["T_Column3"].Value.ToString().Trim() != "" ? DGV_H.Rows[j].Cells["T_Column3"].Value.ToString().Trim() : "0";
-                                string IntCount = DGV_H.Rows[j].Cells["T_Column4"].Value.ToString().Trim() != "" ? DGV_H.Rows[j].Cells["T_Column4"].Value.ToString().Trim() : "0";
+                                string StrCount = DGV_H.Rows[j].Cells["T_Column4"].Value.ToString().Trim() != "" ? DGV_H.Rows[j].Cells["T_Column4"].Value.ToString().Trim() : "0";
                                 string StrIsRush = DGV_H.Rows[j].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
                                 string StrIsRushTime = "";
                                 if (DGV_H.Rows[j].Cells["T_Column6"].Value.ToString().Trim() != "")
                                 {
                                     StrIsRushTime = ", OPlist_ExpeditedTime='" + SqlText(DGV_H.Rows[j].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                                 }
-                                Ht_Add["Update"] = Ht_Add["Update"] + "update tb_ErpOrderProductList set OPlist_Batch = '" + SqlText(StrPrdSoldPrice) + "', OPlist_ProdSoldPrice ='" + SqlText(StrPrdPrice) + "', OPlist_ProdQuantity = '" + SqlText(IntCount) + "', OPlist_IsExpedited = '" + StrIsRush + "'" + StrIsRushTime + " ,OPlist_UpdateDatetime = '" + Ht_Add["StrTime"] + "',OPlist_UpdateName = '" + Ht_Add["UserName"] + "' where OPlist_OrderNumber = '" + DT_H.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + SqlText(DT_H.Rows[i]["OPlist_ProdNumber"].ToString().Trim()) + "' ";
+                                Ht_Add["Update"] = Ht_Add["Update"] + "update tb_ErpOrderProductList set OPlist_Batch = '" + SqlText(StrBatch) + "', OPlist_ProdSoldPrice ='" + SqlText(StrPrdPrice) + "', OPlist_ProdQuantity = '" + SqlText(StrCount) + "', OPlist_IsExpedited = '" + StrIsRush + "'" + StrIsRushTime + " ,OPlist_UpdateDatetime = '" + Ht_Add["StrTime"] + "',OPlist_UpdateName = '" + Ht_Add["UserName"] + "' where OPlist_OrderNumber = '" + DT_H.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + SqlText(DT_H.Rows[i]["OPlist_ProdNumber"].ToString().Trim()) + "' ";
                                 DGV_H.Rows.RemoveAt(j);
                                 if (j > 0) j--;
                                 break;
@@ -467,7 +467,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     string StrProdName = SqlText(DGV_H.Rows[i].Cells["T_Column2"].Value.ToString().Trim());
                     DataTable DT_P = this.pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + SqlText(DGV_H.Rows[i].Cells["T_Column1"].Value.ToString().Trim()) + "'").Tables[0];
                     string StrPrdClass = SqlText(DT_P.Rows[0]["Prod_Class"].ToString().Trim());
-                    string StrPrdSoldPrice = DGV_H.Rows[i].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : SqlText(DGV_H.Rows[i].Cells["T_Column7"].Value.ToString().Trim());
+                    string StrBatch = DGV_H.Rows[i].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : SqlText(DGV_H.Rows[i].Cells["T_Column7"].Value.ToString().Trim());
                     string StrPrdCost = DT_P.Rows[0]["Prod_CostPrice"].ToString().Trim();
                     string StrPrdPrice = SqlText(DGV_H.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
                     string StrCount = SqlText(DGV_H.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
@@ -479,8 +479,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         StrIsRushTime = ",OPlist_ExpeditedTime";
                         StrIsRushTimes = ",'" + SqlText(DGV_H.Rows[i].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                     }
-                    Ht_Add["Update"] = Ht_Add["Update"] + @" insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + StrIsRushTime + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','','" + StrProdNumber + @"','" + StrProdName + @"','" + StrPrdClass + @"','" + StrPrdSoldPrice + @"','" + StrPrdCost + @"','" + StrPrdPrice + @"','" + StrCount + @"','" + StrIsRush + @"'" + StrIsRushTimes + ",'1','','','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','0') ";
-                    Ht_Add["Update"] = Ht_Add["Update"] + @" insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + StrIsRushTime + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','" + Ht_Add["OrdNumber"].ToString().Trim() + @"_001','" + StrProdNumber + @"','" + StrProdName + @"','" + StrPrdClass + @"','" + StrPrdSoldPrice + @"','" + StrPrdCost + @"','" + StrPrdPrice + @"','" + StrCount + @"','" + StrIsRush + @"'" + StrIsRushTimes + ",'2','','','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','0') ";
+                    Ht_Add["Update"] = Ht_Add["Update"] + @" insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + StrIsRushTime + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','','" + StrProdNumber + @"','" + StrProdName + @"','" + StrPrdClass + @"','" + StrBatch + @"','" + StrPrdCost + @"','" + StrPrdPrice + @"','" + StrCount + @"','" + StrIsRush + @"'" + StrIsRushTimes + ",'1','','','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','0') ";
+                    Ht_Add["Update"] = Ht_Add["Update"] + @" insert into tb_ErpOrderProductList(OPlist_OrderNumber,OPlist_ViceNumber,OPlist_ProdNumber,OPlist_ProdName,OPlist_Class,OPlist_Batch,OPlist_CostPrice,OPlist_ProdSoldPrice,OPlist_ProdQuantity,OPlist_IsExpedited" + StrIsRushTime + ",OPlist_Type,OPlist_PickupName,OPlist_Remark,OPlist_SendVendor,OPlist_SendName,OPlist_ReworkRemark,OPlist_CompletedName,OPlist_CreateDatetime,OPlist_CreateName,[OPlist_PickupStatus]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','" + Ht_Add["OrdNumber"].ToString().Trim() + @"_001','" + StrProdNumber + @"','" + StrProdName + @"','" + StrPrdClass + @"','" + StrBatch + @"','" + StrPrdCost + @"','" + StrPrdPrice + @"','" + StrCount + @"','" + StrIsRush + @"'" + StrIsRushTimes + ",'2','','','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','0') ";
                 }
                 #endregion
                 #region 婚纱服务
@@ -499,8 +499,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 {
                                     IsDel = false;
                                     string StrPrdPrice = DGV_S.Rows[j].Cells["H_Column3"].Value.ToString().Trim() != "" ? SqlText(DGV_S.Rows[j].Cells["H_Column3"].Value.ToString().Trim()) : "0";
-                                    string IntCount = DGV_S.Rows[j].Cells["H_Column4"].Value.ToString().Trim() != "" ? SqlText(DGV_S.Rows[j].Cells["H_Column4"].Value.ToString().Trim()) : "0";
-                                    Ht_Add["Update"] = Ht_Add["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + StrPrdPrice + "',Ws_ProdQuantity='" + IntCount + "' where ID='" + DT_S.Rows[i]["ID"].ToString().Trim() + "' ";
+                                    string StrCount = DGV_S.Rows[j].Cells["H_Column4"].Value.ToString().Trim() != "" ? SqlText(DGV_S.Rows[j].Cells["H_Column4"].Value.ToString().Trim()) : "0";
+                                    Ht_Add["Update"] = Ht_Add["Update"] + "update tb_ErpWeddingService set Ws_ProdSoldPrice ='" + StrPrdPrice + "',Ws_ProdQuantity='" + StrCount + "' where ID='" + DT_S.Rows[i]["ID"].ToString().Trim() + "' ";
                                     DGV_S.Rows.RemoveAt(j);
                                     break;
                                 }
@@ -519,12 +519,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     DataTable DT_P = this.pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + SqlText(DGV_S.Rows[i].Cells["H_Column1"].Value.ToString().Trim()) + "'").Tables[0];
                     string StrPrdCost = DT_P.Rows[0]["Prod_CostPrice"].ToString().Trim();
                     string StrPrdPrice = DGV_S.Rows[i].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : SqlText(DGV_S.Rows[i].Cells["H_Column3"].Value.ToString().Trim());
-                    string IntCount = DGV_S.Rows[i].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : SqlText(DGV_S.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
+                    string StrCount = DGV_S.Rows[i].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : SqlText(DGV_S.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
 
-                    Ht_Add["Update"] = Ht_Add["Update"] + @"insert into tb_ErpWeddingService(Ws_Number,Ws_Type,Ws_ProdNumber,Ws_ProdName,Ws_ProdCostPrice,Ws_ProdSoldPrice,Ws_ProdQuantity,Ws_Serviceman1,Ws_Serviceman2,Ws_Remark,Ws_WeddingDispatcher,Ws_UpdateDateTime,Ws_UpdateName) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + "','1','" + StrProdNumber + "','" + StrProdName + "','" + StrPrdCost + "','" + StrPrdPrice + "','" + IntCount + "','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "') ";
+                    Ht_Add["Update"] = Ht_Add["Update"] + @"insert into tb_ErpWeddingService(Ws_Number,Ws_Type,Ws_ProdNumber,Ws_ProdName,Ws_ProdCostPrice,Ws_ProdSoldPrice,Ws_ProdQuantity,Ws_Serviceman1,Ws_Serviceman2,Ws_Remark,Ws_WeddingDispatcher,Ws_UpdateDateTime,Ws_UpdateName) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + "','1','" + StrProdNumber + "','" + StrProdName + "','" + StrPrdCost + "','" + StrPrdPrice + "','" + StrCount + "','','','','','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "') ";
                 }
                 #endregion
-                bool IsLOG = true;
+                bool logAsModify = true;
                 if (this.libll.GetListProductList("OPlist_OrderNumber", "OPlist_OrderNumber='" + Ht_Add["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'").Tables[0].Rows.Count == 0)
                 {
                     #region 礼服备份
@@ -551,11 +551,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         Ht_Add["Update"] = Ht_Add["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','婚纱开单_原始','" + SqlText(StrJson) + "','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
                         StrJson = "tb_ErpOrderProductList" + new JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, Ht_Add["OrdNumber"].ToString().Trim(), true));
                         Ht_Add["Update"] = Ht_Add["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','婚纱开单_预约','" + SqlText(StrJson) + "','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
-                        IsLOG = false;
+                        logAsModify = false;
                     }
                     #endregion
                 }
-                if (IsLOG)
+                if (logAsModify)
                 {
                     string StrJson = "tb_ErpOrderProductList" + new JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, Ht_Add["OrdNumber"].ToString().Trim(), true));
                     Ht_Add["Update"] = Ht_Add["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + Ht_Add["OrdNumber"].ToString().Trim() + @"','婚纱开单_修改','" + SqlText(StrJson) + "','" + Ht_Add["StrTime"].ToString().Trim() + "','" + Ht_Add["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
@@ -567,10 +567,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             DataTable DT_T = this.opbll.GetList("OrdPe_OrderNumber='" + Ht_Add["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
             if (DT_T.Rows.Count > 0)
             {
-                ArrayList AL = new ArrayList();
+                ArrayList matchedIndexes = new ArrayList();
                 for (int i = 0; i < DT_T.Rows.Count; i++)
                 {
-                    bool IsGo = false;
+                    bool isMatched = false;
                     for (int j = 0; j < StrOrdersPerson.Length; j++)
                     {
                         if (DT_T.Rows[i]["OrdPe_OrdersPerson"].ToString().Trim() == StrOrdersPerson[j].Trim())
@@ -579,23 +579,23 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 Ht_Add["Update"] = Ht_Add["Update"] + "update tb_ErpOrdersPerson set OrdPe_Type = '" + SqlText(StrOrdersPersonType[j].Trim()) + "' where ID = '" + DT_T.Rows[i]["ID"].ToString() + "' ";
                             }
-                            if (!AL.Contains(j))
+                            if (!matchedIndexes.Contains(j))
                             {
-                                AL.Add(j);
+                                matchedIndexes.Add(j);
                             }
-                            IsGo = true;
+                            isMatched = true;
                             break;
                         }
                     }
-                    if (!IsGo)
+                    if (!isMatched)
                     {
                         Ht_Add["Update"] = Ht_Add["Update"] + "delete tb_ErpOrdersPerson where ID = '" + DT_T.Rows[i]["ID"].ToString() + "' ";
                     }
                 }
-                AL.Sort();
-                for (int i = AL.Count - 1; i >= 0; i--)
+                matchedIndexes.Sort();
+                for (int i = matchedIndexes.Count - 1; i >= 0; i--)
                 {
-                    int index = (int)AL[i];
+                    int index = (int)matchedIndexes[i];
                     List<string> list = StrOrdersPerson.ToList<string>();
                     list.RemoveAt(index);
                     StrOrdersPerson = list.ToArray();
