@@ -611,7 +611,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                    + "'','','','','" + ht["StrTime"].ToString().Trim()
                                    + "','" + ht["UserName"].ToString().Trim() + "') ");
                 }
-                bool CreateOrderAdd = true;
+                bool logAsModify = true;
 
                 if (libll.GetListProductList("OPlist_OrderNumber", "OPlist_OrderNumber='" + ht["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'").Tables[0].Rows.Count <= 0)
                 {
@@ -637,26 +637,26 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     }
                                 }
                             }
-                            string srstring = new Json.JsontoDataTable().toJson(dtls_T);
+                            string originalJson = new Json.JsontoDataTable().toJson(dtls_T);
                             ht["Update"] = ht["Update"] + (" insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) "
-                                               + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_原始','" + EscapeSqlText(srstring) + "','" + ht["StrTime"].ToString().Trim() + "','"
+                                               + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_原始','" + EscapeSqlText(originalJson) + "','" + ht["StrTime"].ToString().Trim() + "','"
                                                + ht["UserName"].ToString().Trim() + "','" + StrUserIP + "') ");
 
 
-                            string sdstring = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(dgvData_T, ht["OrdNumber"].ToString().Trim(), true));
+                            string productListJson = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(dgvData_T, ht["OrdNumber"].ToString().Trim(), true));
                             ht["Update"] = ht["Update"] + (" insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) "
-                                               + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_预约','" + EscapeSqlText(sdstring) + "','" + ht["StrTime"].ToString().Trim() + "','"
+                                               + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_预约','" + EscapeSqlText(productListJson) + "','" + ht["StrTime"].ToString().Trim() + "','"
                                                + ht["UserName"].ToString().Trim() + "','" + StrUserIP + "') ");
 
-                            CreateOrderAdd = false;
+                            logAsModify = false;
                         }
                     }
                 }
-                if (CreateOrderAdd)
+                if (logAsModify)
                 {
-                    string sdstring = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(dgvData_T, ht["OrdNumber"].ToString().Trim(), true));
+                    string productListJson = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson(new PublicCodeClasses().GetDgvToTable(dgvData_T, ht["OrdNumber"].ToString().Trim(), true));
                     ht["Update"] = ht["Update"] + (" insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) "
-                                                   + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_修改','" + EscapeSqlText(sdstring) + "','" + ht["StrTime"].ToString().Trim() + "','"
+                                                   + "Values('" + ht["OrdNumber"].ToString().Trim() + "','写真开单_修改','" + EscapeSqlText(productListJson) + "','" + ht["StrTime"].ToString().Trim() + "','"
                                                    + ht["UserName"].ToString().Trim() + "','" + StrUserIP + "') ");
 
                 }
@@ -667,10 +667,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             DataTable ldta = opbll.GetList("OrdPe_OrderNumber='" + ht["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
             if (ldta.Rows.Count > 0)
             {
-                ArrayList isa = new ArrayList();
+                ArrayList matchedIndexes = new ArrayList();
                 for (int i = 0; i < ldta.Rows.Count; i++)
                 {
-                    bool isdel = false;
+                    bool isMatched = false;
                     for (int o = 0; o < OrdersPerson.Length; o++)
                     {
                         if (ldta.Rows[i]["OrdPe_OrdersPerson"].ToString().Trim() == OrdersPerson[o].Trim())
@@ -679,21 +679,21 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 ht["Update"] = ht["Update"] + ("update tb_ErpOrdersPerson set OrdPe_Type = '" + EscapeSqlText(OrdersPersonType[o].Trim()) + "' where ID = '" + ldta.Rows[i]["ID"].ToString() + "' ");
                             }
-                            isa.Add(o);
-                            isdel = true;
+                            matchedIndexes.Add(o);
+                            isMatched = true;
                             break;
                         }
                     }
-                    if (!isdel)
+                    if (!isMatched)
                     {
                         ht["Update"] = ht["Update"] + ("delete tb_ErpOrdersPerson where ID = '" + ldta.Rows[i]["ID"].ToString() + "' ");
                     }
                 }
-                isa.Sort();
-                for (int i = isa.Count - 1; i >= 0; i--)
+                matchedIndexes.Sort();
+                for (int i = matchedIndexes.Count - 1; i >= 0; i--)
                 {
-                    int index = (int)isa[i];
-                    if (i < isa.Count - 1 && (int)isa[i + 1] == index)
+                    int index = (int)matchedIndexes[i];
+                    if (i < matchedIndexes.Count - 1 && (int)matchedIndexes[i + 1] == index)
                     {
                         continue;
                     }
