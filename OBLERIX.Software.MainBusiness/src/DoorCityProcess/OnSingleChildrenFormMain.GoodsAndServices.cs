@@ -255,7 +255,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox lsb = form.listbox;
                 for (int i = 0; i < lsb.Items.Count; i++)
                 {
-                    bool b1 = true;     //From the commodity number identity
+                    bool isNew = true;     //From the commodity number identity
                     for (int j = 0; j < this.dgvData_T.Rows.Count; j++)
                     {
                         // Matching is by product number, so picking an item already in the grid
@@ -265,11 +265,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             string qty_T = Convert.ToString(dgvData_T.Rows[j].Cells["T_Column4"].Value).Trim();
                             this.dgvData_T.Rows[j].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
-                            b1 = false;
+                            isNew = false;
                             break;
                         }
                     }
-                    if (b1)
+                    if (isNew)
                     {
                         // Single quotes are doubled so the number can be placed inside the SQL
                         // literal. Because rows are ordered by "ID desc", Rows[0] is the newest
@@ -525,7 +525,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox lsb = form.listbox;
                 for (int i = 0; i < lsb.Items.Count; i++)
                 {
-                    bool b1 = true;     //By service number identity
+                    bool isNew = true;     //By service number identity
                     for (int j = 0; j < this.dgvData_H.Rows.Count; j++)
                     {
                         // A repeated service number adds 1 to the quantity in H_Column4 instead of
@@ -534,11 +534,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             string qty_H = Convert.ToString(dgvData_H.Rows[j].Cells["H_Column4"].Value).Trim();
                             this.dgvData_H.Rows[j].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
-                            b1 = false;
+                            isNew = false;
                             break;
                         }
                     }
-                    if (b1)
+                    if (isNew)
                     {
                         DataTable dt = pdbll.GetList(" Prod_Number='" + lsb.Items[i].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                         if (dt.Rows.Count > 0)

@@ -289,11 +289,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // package ID, which is used as the package code.
                     ListItem li = (ListItem)cmbSeriesName.SelectedItem;//根据套系名称获取套系代码
                     string SJID = li.Key;
-                    string TQDMs = li.Value;
+                    string packageCode = li.Value;
 
                     // Each package line's GiveType sends it to a grid: "0" is a gift product, "1"
                     // a post-production product, "3" a scene. Other values are skipped.
-                    DataTable dtTXSP = pgbll.GetList("Pgm_PackagesCode='" + TQDMs.Replace("'", "''") + "'", "ID desc").Tables[0];
+                    DataTable dtTXSP = pgbll.GetList("Pgm_PackagesCode='" + packageCode.Replace("'", "''") + "'", "ID desc").Tables[0];
                     for (int i = 0; i < dtTXSP.Rows.Count; i++)
                     {
                         DataTable dtSP = pdbll.GetList(" Prod_Number='" + dtTXSP.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
@@ -388,7 +388,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                     }
 
-                    DataTable dt = psbll.GetList(" Pak_PackagesID='" + TQDMs.Replace("'", "''") + "'", "ID desc").Tables[0];
+                    DataTable dt = psbll.GetList(" Pak_PackagesID='" + packageCode.Replace("'", "''") + "'", "ID desc").Tables[0];
                     if (dt.Rows.Count > 0)
                     {
                         txtTaoXiPrice.Text = dt.Rows[0]["Pak_UnitPrice"].ToString();

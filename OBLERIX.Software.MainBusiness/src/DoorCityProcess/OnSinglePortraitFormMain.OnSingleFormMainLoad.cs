@@ -36,13 +36,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The orderer's names, IDs and type are computed by database functions in a second
                 // query on the same order number. Rows[0] assumes that query returns the order
                 // already found above.
-                DataTable dt1 = orbll.GetListOrders("dbo.fn_GetUserName(Ord_Number) AS Ord_OrdersPerson, dbo.fn_GetUserID(Ord_Number) AS Ord_OrdersPersonID, dbo.fn_GetUserType(Ord_Number) AS Ord_OrdersPersonType", " Ord_Number = '" + SqlSafe(OrdNumber) + "'", " ID ASC").Tables[0];
-                txtOrdersPerson.Text = dt1.Rows[0]["Ord_OrdersPerson"].ToString().Trim();
-                string userid = dt1.Rows[0]["Ord_OrdersPersonID"].ToString().Trim();
+                DataTable ordersPersonTable = orbll.GetListOrders("dbo.fn_GetUserName(Ord_Number) AS Ord_OrdersPerson, dbo.fn_GetUserID(Ord_Number) AS Ord_OrdersPersonID, dbo.fn_GetUserType(Ord_Number) AS Ord_OrdersPersonType", " Ord_Number = '" + SqlSafe(OrdNumber) + "'", " ID ASC").Tables[0];
+                txtOrdersPerson.Text = ordersPersonTable.Rows[0]["Ord_OrdersPerson"].ToString().Trim();
+                string userid = ordersPersonTable.Rows[0]["Ord_OrdersPersonID"].ToString().Trim();
                 string[] ids = userid.Split(',');
                 // The Tag is stored as "ids|type", for example "3,7|1". The IDs part may itself
                 // hold several comma-separated IDs.
-                txtOrdersPerson.Tag = dt1.Rows[0]["Ord_OrdersPersonID"].ToString().Trim() + "|" + dt1.Rows[0]["Ord_OrdersPersonType"].ToString().Trim();
+                txtOrdersPerson.Tag = ordersPersonTable.Rows[0]["Ord_OrdersPersonID"].ToString().Trim() + "|" + ordersPersonTable.Rows[0]["Ord_OrdersPersonType"].ToString().Trim();
                 cmbTaoXiCategory.TextFindTag(dt.Rows[0]["Ord_PhotographyCategory"].ToString().Trim());
                 // The package list is rebuilt only when the category lookup set a Tag. Otherwise
                 // cmbSeriesName keeps its previous items.

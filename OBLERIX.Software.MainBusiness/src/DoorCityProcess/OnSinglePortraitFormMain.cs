@@ -290,7 +290,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // is refused.
                 float Series_Price = float.Parse(psbll.GetList("Pak_PackagesID = '" + SqlLiteral(((ListItem)this.cmbSeriesName.SelectedItem).Value) + "'", "ID desc").Tables[0].Rows[0]["Pak_UnitPrice"].ToString());
                 float User_OrderDiscount = float.Parse(usbll.GetListErpUser("User_OrderDiscount", "User_EmployeeID ='" + SqlLiteral(StrUserID) + "'").Tables[0].Rows[0]["User_OrderDiscount"].ToString());
-                float Elony = Series_Price * User_OrderDiscount;
+                float discountedPrice = Series_Price * User_OrderDiscount;
 
 
                 float Goods_TotalCost = 0;
@@ -319,7 +319,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The package floor is checked before the goods cost. When both fail, only the
                 // package-floor message is shown. Neither branch returns, so the method falls
                 // through to its end without saving.
-                if (Elony > inputPrice)
+                if (discountedPrice > inputPrice)
                 {
                     MessageBox.Show("您输入的套系价格低于您的套系成本价，无法保存！");
                 }
@@ -359,15 +359,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     if (isNew)
                     {
                         SuperSmallForm.OpenSinglePaymentSuperSmallForm surForm = new SuperSmallForm.OpenSinglePaymentSuperSmallForm();
-                        Hashtable ht1 = new Hashtable();
-                        ht1["OrdNumber"] = ht["OrdNumber"];
-                        ht1["PackagesAmount"] = ht["OrdSeriesPrice"];
+                        Hashtable paymentData = new Hashtable();
+                        paymentData["OrdNumber"] = ht["OrdNumber"];
+                        paymentData["PackagesAmount"] = ht["OrdSeriesPrice"];
 
                         if (this.txtCus_Name.Text.Trim() != "")
                         {
-                            ht1["Name1"] = ht["RCusName"];//客户姓名
+                            paymentData["Name1"] = ht["RCusName"];//客户姓名
                         }
-                        surForm.htData = ht1;
+                        surForm.htData = paymentData;
                         surForm.StrType = "Portrait";
                         surForm.StrReturnType = "sql";
                         surForm.ShowDialog();

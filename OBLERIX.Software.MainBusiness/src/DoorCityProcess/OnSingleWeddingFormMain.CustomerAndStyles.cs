@@ -337,21 +337,21 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 // Styles are laid out three per row. The lists give the first, second and third
                 // columns for indexes 0 to 32, which is 11 rows.
-                int[] k1 = { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
-                int[] k2 = { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
-                int[] k3 = { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
+                int[] leftIndexes = { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
+                int[] middleIndexes = { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
+                int[] rightIndexes = { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
                 CheckBoxEx chk = new CheckBoxEx();
-                if (Array.IndexOf(k1, i) != -1)
+                if (Array.IndexOf(leftIndexes, i) != -1)
                 {
                     chk.Location = new Point(2, ploc);
                 }
-                else if (Array.IndexOf(k2, i) != -1)
+                else if (Array.IndexOf(middleIndexes, i) != -1)
                 {
                     chk.Location = new Point(150, ploc);
                 }
-                else if (Array.IndexOf(k3, i) != -1)
+                else if (Array.IndexOf(rightIndexes, i) != -1)
                 {
-                    // Only the third column moves down 25 pixels. For example, i = 4 is in k2, so
+                    // Only the third column moves down 25 pixels. For example, i = 4 is in middleIndexes, so
                     // it sits at x = 150 on the second row, y = 27.
                     chk.Location = new Point(295, ploc);
                     ploc += 25;
@@ -376,8 +376,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 // The QQ chat link is opened by navigating a WebBrowser that is never shown on
                 // screen.
-                WebBrowser qw = new WebBrowser();
-                qw.Url = new Uri("http://wpa.qq.com/msgrd?v=3&uin=" + txtCus_QQ1.Text.Trim() + "&site=qq&menu=yes");
+                WebBrowser qqBrowser = new WebBrowser();
+                qqBrowser.Url = new Uri("http://wpa.qq.com/msgrd?v=3&uin=" + txtCus_QQ1.Text.Trim() + "&site=qq&menu=yes");
             }
             else
             {
@@ -392,8 +392,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         {
             if (txtCus_QQ2.Text.Trim() != "")
             {
-                WebBrowser qw = new WebBrowser();
-                qw.Url = new Uri("http://wpa.qq.com/msgrd?v=3&uin=" + txtCus_QQ2.Text.Trim() + "&site=qq&menu=yes");
+                WebBrowser qqBrowser = new WebBrowser();
+                qqBrowser.Url = new Uri("http://wpa.qq.com/msgrd?v=3&uin=" + txtCus_QQ2.Text.Trim() + "&site=qq&menu=yes");
             }
             else
             {

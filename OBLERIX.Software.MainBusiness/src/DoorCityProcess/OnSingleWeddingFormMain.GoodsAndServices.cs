@@ -102,7 +102,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox lb = form.listbox;
                 for (int i = 0; i < lb.Items.Count; i++)
                 {
-                    bool jc = true;
+                    bool isNew = true;
                     for (int j = 0; j < this.dgvData_T.Rows.Count; j++)
                     {
                         // Items are matched by trimmed product number. Picking an item that is
@@ -114,11 +114,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // becomes "3", and blank becomes "1".
                             string qty_T = Convert.ToString(this.dgvData_T.Rows[j].Cells["T_Column4"].Value).Trim();
                             this.dgvData_T.Rows[j].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
-                            jc = false;
+                            isNew = false;
                             break;
                         }
                     }
-                    if (jc == true)
+                    if (isNew == true)
                     {
                         // Quotes are doubled before the number goes into the filter. When several
                         // products share a number, the newest (highest ID) is used. A number with
@@ -405,7 +405,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox lb = form.listbox;
                 for (int i = 0; i < lb.Items.Count; i++)
                 {
-                    bool jc = true;
+                    bool isNew = true;
                     for (int j = 0; j < this.dgvData_H.Rows.Count; j++)
                     {
                         // A service that is already listed gets its quantity raised by one instead
@@ -414,11 +414,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             string qty_H = Convert.ToString(this.dgvData_H.Rows[j].Cells["H_Column4"].Value).Trim();
                             this.dgvData_H.Rows[j].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
-                            jc = false;
+                            isNew = false;
                             break;
                         }
                     }
-                    if (jc == true)
+                    if (isNew == true)
                     {
                         // Quotes are doubled before the number goes into the filter. The newest
                         // matching record wins, and an unknown number is skipped.

@@ -295,8 +295,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // For spots, Pgm_ProductNumber holds the spot table's ID, not a
                             // product number. Its Tsc_Rating code is then looked up to get a level
                             // name to display.
-                            DataTable JB = tsbll.GetList("ID = '" + mx.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
-                            string levelCode = JB.Rows[0]["Tsc_Rating"].ToString().Trim();
+                            DataTable spotTable = tsbll.GetList("ID = '" + mx.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            string levelCode = spotTable.Rows[0]["Tsc_Rating"].ToString().Trim();
                             dgvCell.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + levelCode.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //景点级别隐藏值
@@ -307,7 +307,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvrow.Cells.Add(dgvCell);
                             //类别
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = JB.Rows[0]["Tcs_Category"].ToString().Trim();
+                            dgvCell.Value = spotTable.Rows[0]["Tcs_Category"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             this.dgvSightsData.Rows.Add(dgvrow);
 

@@ -309,10 +309,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         {
             if (StrUserName != null)
             {
-                bool falg = false;
+                bool openPayment = false;
                 if (WeddingOrdNumber == "")
                 {
-                    falg = true;
+                    openPayment = true;
                 }
                 //1 设置初始界面值和检查数据
                 //---1点击保存按钮时检测自定义单号
@@ -562,12 +562,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     return;
                 }
-                if (falg==false)
+                if (openPayment==false)
                 {
-                    if (ptbll.GetRecordCount("Pay_OrdNumber = '" + WeddingOrdNumber.Replace("'", "''") + "'") <= 0) falg = true;
+                    if (ptbll.GetRecordCount("Pay_OrdNumber = '" + WeddingOrdNumber.Replace("'", "''") + "'") <= 0) openPayment = true;
                 }
                 
-                if (falg)
+                if (openPayment)
                 {
                     OpenSinglePaymentSuperSmallForm OpenSinglePaymentSuperSmallForm = new OpenSinglePaymentSuperSmallForm();//启动缴费窗体
                     Hashtable htForm = new Hashtable();
