@@ -21,7 +21,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         {
             // Only the first matching row is used. If no order matches, the whole form is left
             // untouched.
-            DataTable dt = orbll.GetListOrders(" Ord_Number ='" + SqlSafe(OrdNumber) + "'", " ID ASC").Tables[0];
+            DataTable dt = orbll.GetListOrders(" Ord_Number ='" + EscapeSqlText(OrdNumber) + "'", " ID ASC").Tables[0];
             if (dt.Rows.Count > 0)
             {
                 txtOrderNumber.Text = dt.Rows[0]["Ord_Number"].ToString().Trim();
@@ -36,7 +36,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The orderer's names, IDs and type are computed by database functions in a second
                 // query on the same order number. Rows[0] assumes that query returns the order
                 // already found above.
-                DataTable ordersPersonTable = orbll.GetListOrders("dbo.fn_GetUserName(Ord_Number) AS Ord_OrdersPerson, dbo.fn_GetUserID(Ord_Number) AS Ord_OrdersPersonID, dbo.fn_GetUserType(Ord_Number) AS Ord_OrdersPersonType", " Ord_Number = '" + SqlSafe(OrdNumber) + "'", " ID ASC").Tables[0];
+                DataTable ordersPersonTable = orbll.GetListOrders("dbo.fn_GetUserName(Ord_Number) AS Ord_OrdersPerson, dbo.fn_GetUserID(Ord_Number) AS Ord_OrdersPersonID, dbo.fn_GetUserType(Ord_Number) AS Ord_OrdersPersonType", " Ord_Number = '" + EscapeSqlText(OrdNumber) + "'", " ID ASC").Tables[0];
                 txtOrdersPerson.Text = ordersPersonTable.Rows[0]["Ord_OrdersPerson"].ToString().Trim();
                 string userid = ordersPersonTable.Rows[0]["Ord_OrdersPersonID"].ToString().Trim();
                 string[] ids = userid.Split(',');
@@ -48,7 +48,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // cmbSeriesName keeps its previous items.
                 if (cmbTaoXiCategory.Tag != null)
                 {
-                    DataTable tb = psbll.GetList(" Pak_PackagesClass='" + SqlSafe(cmbTaoXiCategory.Tag) + "'", "ID desc").Tables[0];
+                    DataTable tb = psbll.GetList(" Pak_PackagesClass='" + EscapeSqlText(cmbTaoXiCategory.Tag) + "'", "ID desc").Tables[0];
                     cmbSeriesName.Items.Clear();
                     if (tb.Rows.Count > 0)
                     {
@@ -87,7 +87,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // The scene grid is cleared before reloading so that calling this method again
                 // does not duplicate rows.
                 dgvSightsData.Rows.Clear();
-                DataTable ot = odbll.GetView_DigitslAndTheScenery(" Ordv_Number = '" + SqlSafe(OrdNumber) + "'", "", "").Tables[0];
+                DataTable ot = odbll.GetView_DigitslAndTheScenery(" Ordv_Number = '" + EscapeSqlText(OrdNumber) + "'", "", "").Tables[0];
                 for (int i = 0; i < ot.Rows.Count; i++)
                 {
                     DataGridViewRow r = new DataGridViewRow();
@@ -102,7 +102,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // The scene level name is looked up with one query per scene row. Rows[0]
                     // requires the level code to exist in the category table. The raw code is kept
                     // in the next column.
-                    dce.Value = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName", " Sc_ClassCode='" + SqlSafe(ot.Rows[i]["OrdPg_SightsLevel"].ToString().Trim()) + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
+                    dce.Value = new BLL_ErpSystemCategory().GetCategory("Sc_ClassName", " Sc_ClassCode='" + EscapeSqlText(ot.Rows[i]["OrdPg_SightsLevel"].ToString().Trim()) + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
                     r.Cells.Add(dce);
                     dce = new DataGridViewTextBoxCell();
                     dce.Value = ot.Rows[i]["OrdPg_SightsLevel"].ToString().Trim();
@@ -142,7 +142,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
                 // Only product rows with OPlist_Type '1' are loaded, newest first by ID.
-                DataTable scialtManageBook = new BLL_ErpOrderProductList().GetList(" OPlist_OrderNumber = '" + SqlSafe(dt.Rows[0]["Ord_Number"].ToString().Trim()) + "' and OPlist_Type='1'", "ID desc").Tables[0];
+                DataTable scialtManageBook = new BLL_ErpOrderProductList().GetList(" OPlist_OrderNumber = '" + EscapeSqlText(dt.Rows[0]["Ord_Number"].ToString().Trim()) + "' and OPlist_Type='1'", "ID desc").Tables[0];
                 dgvData_T.Rows.Clear();
                 for (int i = 0; i < scialtManageBook.Rows.Count; i++)
                 {
@@ -177,7 +177,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     dgvData_T.Rows.Add(r);
                 }
                 // Only service rows with Ws_Type '1' are loaded, newest first by ID.
-                DataTable porderDressManageBook = new BLL_ErpWeddingService().GetList("Ws_Number='" + SqlSafe(dt.Rows[0]["Ord_Number"].ToString().Trim()) + "' and Ws_Type='1'", "ID desc").Tables[0];
+                DataTable porderDressManageBook = new BLL_ErpWeddingService().GetList("Ws_Number='" + EscapeSqlText(dt.Rows[0]["Ord_Number"].ToString().Trim()) + "' and Ws_Type='1'", "ID desc").Tables[0];
                 dgvData_H.Rows.Clear();
                 for (int i = 0; i < porderDressManageBook.Rows.Count; i++)
                 {
@@ -208,7 +208,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     string[] cusss = dt.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(',');
                     for (int i = 0; i < cusss.Length; i++)
                     {
-                        DataTable dc = new BLL_ErpCustomer().GetList(" Cus_CustomerNumber ='" + SqlSafe(cusss[i].Trim()) + "'", " id asc").Tables[0];
+                        DataTable dc = new BLL_ErpCustomer().GetList(" Cus_CustomerNumber ='" + EscapeSqlText(cusss[i].Trim()) + "'", " id asc").Tables[0];
                         if (dc.Rows.Count > 0)
                         {
                             if (cusss[i].Trim() == dt.Rows[0]["Ord_MainContact"].ToString().Trim())
@@ -354,19 +354,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
             }
-        }
-
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal, for example O'Neil
-        /// becomes O''Neil. A null value gives an empty string.
-        /// </summary>
-        private static string SqlSafe(object value)
-        {
-            if (value == null)
-            {
-                return "";
-            }
-            return value.ToString().Replace("'", "''");
         }
     }
 }

@@ -207,7 +207,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 // Only one level of children is added under each root category. Deeper descendants
                 // are never added to the tree.
-                DataRow[] cr = ustbl.Select("Sc_ClassParentID='" + SqlLiteral(ClassCode) + "'");
+                DataRow[] cr = ustbl.Select("Sc_ClassParentID='" + EscapeSqlText(ClassCode) + "'");
                 if (cr.Length > 0)
                 {
                     TreeNode cnode;
@@ -288,8 +288,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // package list price times the staff member's order discount. With a unit price of
                 // 2000 and a discount of 0.8, the floor is 1600, so any entered price below 1600
                 // is refused.
-                float Series_Price = float.Parse(psbll.GetList("Pak_PackagesID = '" + SqlLiteral(((ListItem)this.cmbSeriesName.SelectedItem).Value) + "'", "ID desc").Tables[0].Rows[0]["Pak_UnitPrice"].ToString());
-                float User_OrderDiscount = float.Parse(usbll.GetListErpUser("User_OrderDiscount", "User_EmployeeID ='" + SqlLiteral(StrUserID) + "'").Tables[0].Rows[0]["User_OrderDiscount"].ToString());
+                float Series_Price = float.Parse(psbll.GetList("Pak_PackagesID = '" + EscapeSqlText(((ListItem)this.cmbSeriesName.SelectedItem).Value) + "'", "ID desc").Tables[0].Rows[0]["Pak_UnitPrice"].ToString());
+                float User_OrderDiscount = float.Parse(usbll.GetListErpUser("User_OrderDiscount", "User_EmployeeID ='" + EscapeSqlText(StrUserID) + "'").Tables[0].Rows[0]["User_OrderDiscount"].ToString());
                 float discountedPrice = Series_Price * User_OrderDiscount;
 
 
@@ -340,7 +340,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // The audit insert is appended to the same "Update" batch as the order, so it
                     // is committed or lost together with it. Quotes are doubled in every text
                     // field because the statement is built by concatenation.
-                    ht["Update"] = ht["Update"] + "insert into tb_ErpSystemLogs([Slogs_Type],[Slogs_Topic],[Slogs_Content],[Slogs_UserName],[Slogs_IP],[Slogs_CreateDatetime]) Values('user','写真订单开单','" + strLogContent.Replace("'", "''") + "','" + ht["UserName"].ToString().Trim().Replace("'", "''") + "','" + SqlLiteral(this.StrUserIP) + "','" + SqlLiteral(ht["StrTime"].ToString().Trim()) + "')";
+                    ht["Update"] = ht["Update"] + "insert into tb_ErpSystemLogs([Slogs_Type],[Slogs_Topic],[Slogs_Content],[Slogs_UserName],[Slogs_IP],[Slogs_CreateDatetime]) Values('user','写真订单开单','" + strLogContent.Replace("'", "''") + "','" + ht["UserName"].ToString().Trim().Replace("'", "''") + "','" + EscapeSqlText(this.StrUserIP) + "','" + EscapeSqlText(ht["StrTime"].ToString().Trim()) + "')";
                     #endregion
 
                     if (MessageBoxCustom.Show("确定要保存订单吗", "温馨提示", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -351,7 +351,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // so the first-payment dialog opens for it too.
                     if (!isNew)
                     {
-                        if (!(ptbll.GetRecordCount("Pay_OrdNumber = '" + SqlLiteral(this.PortraitOrdNumber) + "'") > 0))
+                        if (!(ptbll.GetRecordCount("Pay_OrdNumber = '" + EscapeSqlText(this.PortraitOrdNumber) + "'") > 0))
                         {
                             isNew = true;
                         }
@@ -466,7 +466,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     Hashtable ht = OrdersAdd("0", "意向客户");
                     #region "日志记录"
                     String strLogContent = ht["StrTime"].ToString().Trim() + "新增1个意向订单；订单号为:" + ht["OrdNumber"].ToString().Trim() + "；接单人员为:" + this.txtOrdersPerson.Text.Trim() + "；套系类别为:" + this.cmbTaoXiCategory.Text.Trim() + "；套系名称为:" + this.cmbSeriesName.Text.Trim() + "；套系价格为:" + this.txtTaoXiPrice.Text.Trim();
-                    ht["Update"] = ht["Update"] + "insert into tb_ErpSystemLogs([Slogs_Type],[Slogs_Topic],[Slogs_Content],[Slogs_UserName],[Slogs_IP],[Slogs_CreateDatetime]) Values('user','婚纱订单意向开单','" + strLogContent.Replace("'", "''") + "','" + ht["UserName"].ToString().Trim().Replace("'", "''") + "','" + SqlLiteral(this.StrUserIP) + "','" + SqlLiteral(ht["StrTime"].ToString().Trim()) + "')";
+                    ht["Update"] = ht["Update"] + "insert into tb_ErpSystemLogs([Slogs_Type],[Slogs_Topic],[Slogs_Content],[Slogs_UserName],[Slogs_IP],[Slogs_CreateDatetime]) Values('user','婚纱订单意向开单','" + strLogContent.Replace("'", "''") + "','" + ht["UserName"].ToString().Trim().Replace("'", "''") + "','" + EscapeSqlText(this.StrUserIP) + "','" + EscapeSqlText(ht["StrTime"].ToString().Trim()) + "')";
                     #endregion
                     if (MessageBoxCustom.Show("确定要保存订单吗", "温馨提示", MessageBoxButtons.YesNo) == DialogResult.No)
                     {
@@ -486,14 +486,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         }
         #endregion
 
-        /// <summary>
-        /// This doubles single quotes for values placed inside quoted SQL and DataTable filter
-        /// literals. A null input becomes an empty literal instead of throwing.
-        /// </summary>
-        private static string SqlLiteral(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         #region 新建
         protected override void btnOrdersNew_Click(object sender, EventArgs e)
