@@ -48,12 +48,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     if (txtCus_Name2.Tag == null)
                     {
-                        DataTable BitText = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
+                        DataTable BitText = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
                         if (BitText.Rows.Count > 0)
                         {
                             if (BitText.Rows.Count > 1)
                             {
-                                DataTable dt = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "'" + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
+                                DataTable dt = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "'" + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
                                     if (dt.Rows.Count > 1)
@@ -63,7 +63,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                         {
                                             sex = true;
                                         }
-                                        DataTable Bitsex = ((BaseBllOperate)ctbll).GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + (sex ? "1" : "0") + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
+                                        DataTable Bitsex = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + (sex ? "1" : "0") + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
                                         if (Bitsex.Rows.Count > 0)
                                         {
                                             hs["RCusNumber"] = Bitsex.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
@@ -461,7 +461,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 DataGridViewEx NewdgvT = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Prod(this.dgvData_T);
 
-                DataTable CobinetOR = ((BaseBllOperate)libll).GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
+                DataTable CobinetOR = libll.GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
                 for (int i = 0; i < CobinetOR.Rows.Count; i++)
                 {
                     bool isRemoved = true;
@@ -517,7 +517,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','" + hs["OrdNumber"].ToString().Trim() + "_001','2','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
                 }
 
-                DataTable ser = ((BaseBllOperate)wsbll).GetList("Ws_Number='" + hs["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
+                DataTable ser = wsbll.GetList("Ws_Number='" + hs["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
                 DataGridViewEx Newdgvs = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Service(this.dgvData_H);
                 for (int i = 0; i < ser.Rows.Count; i++)
                 {
@@ -555,11 +555,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
 
                 bool logAsModify = true;
-                if (((BaseBllOperate)libll).GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0].Rows.Count <= 0)
+                if (libll.GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0].Rows.Count <= 0)
                 {
                     if (cmbSeriesName.SelectedItem != null)
                     {
-                        DataTable BitPackage = ((BaseBllOperate)pgbll).GetList("Pgm_PackagesCode='" + ((ListItem)cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
+                        DataTable BitPackage = pgbll.GetList("Pgm_PackagesCode='" + ((ListItem)cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
                         if (BitPackage.Rows.Count > 0)
                         {
                             CobinetOR.Rows.Clear();
@@ -567,7 +567,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                             for (int i = 0; i < BitPackage.Rows.Count; i++)
                             {
-                                DataTable xdt = ((BaseBllOperate)pdbll).GetList(" Prod_Number='" + BitPackage.Rows[i]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
+                                DataTable xdt = pdbll.GetList(" Prod_Number='" + BitPackage.Rows[i]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
                                 if (xdt.Rows.Count > 0)
                                 {
                                     Hashtable Htb = new Hashtable();
@@ -598,7 +598,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             string[] OrderPesonStr = txtOrdersPerson.Tag.ToString().Trim().Split('|')[0].Trim().Split(',');
             string[] OrderTypeStr = txtOrdersPerson.Tag.ToString().Trim().Split('|')[1].Trim().Split(',');
-            DataTable drat = ((BaseBllOperate)opbll).GetList("OrdPe_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
+            DataTable drat = opbll.GetList("OrdPe_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
             if (drat.Rows.Count > 0)
             {
                 ArrayList matchedIndexes = new ArrayList();

@@ -286,11 +286,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 if (modelR.ID > 0)
                 {
-                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelR, "ID", "=", "ID", null));
+                    sqlList.Add(ctbll.GetUpdateCommandInfo(modelR, "ID", "=", "ID", null));
                 }
                 else
                 {
-                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetAddCommandInfo(modelR, "ID"));
+                    sqlList.Add(ctbll.GetAddCommandInfo(modelR, "ID"));
                 }
             }
 
@@ -322,11 +322,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 if (modelM.ID > 0)
                 {
-                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetUpdateCommandInfo(modelM, "ID", "=", "ID", null));
+                    sqlList.Add(ctbll.GetUpdateCommandInfo(modelM, "ID", "=", "ID", null));
                 }
                 else
                 {
-                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)ctbll).GetAddCommandInfo(modelM, "ID"));
+                    sqlList.Add(ctbll.GetAddCommandInfo(modelM, "ID"));
                 }
             }
 
@@ -406,11 +406,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             if (WeddingOrdNumber != "")
             {
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)orbll).GetUpdateCommandInfo(model, "ID", "=", "ID", null));
+                sqlList.Add(orbll.GetUpdateCommandInfo(model, "ID", "=", "ID", null));
             }
             else
             {
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)orbll).GetAddCommandInfo(model, "ID"));
+                sqlList.Add(orbll.GetAddCommandInfo(model, "ID"));
             }
 
             WeddingOrdNumber = model.Ord_Number;
@@ -459,7 +459,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 modelPhList[photoIndex].Ordpg_CreateDateTime = StrTime;
                                 modelPhList[photoIndex].Ordpg_CreateName = this.StrUserID;
 
-                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetUpdateCommandInfo(modelPhList[photoIndex], "ID", "=", "ID", null));
+                                sqlList.Add(phbll.GetUpdateCommandInfo(modelPhList[photoIndex], "ID", "=", "ID", null));
 
                                 copyData.Rows.RemoveAt(rowIndex);       //DataGridView存在相应记录则删除掉DataGridView记录
                                 if (rowIndex > 0) rowIndex--;
@@ -469,7 +469,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         if (isRemoved)
                         {
                             //进行删除动作
-                            sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetDeleteCommandInfo("ID", "=", modelPhList[photoIndex].ID, null));
+                            sqlList.Add(phbll.GetDeleteCommandInfo("ID", "=", modelPhList[photoIndex].ID, null));
                         }
                     }
                     for (rowIndex = 0; rowIndex < copyData.Rows.Count; rowIndex++)
@@ -493,7 +493,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         modelPh.Ordpg_CreateDateTime = StrTime;
                         modelPh.Ordpg_CreateName = this.StrUserID;
 
-                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)phbll).GetAddCommandInfo(modelPh, "ID"));
+                        sqlList.Add(phbll.GetAddCommandInfo(modelPh, "ID"));
                     }
 
                 }
@@ -501,7 +501,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 #region 商品清单
 
-                libllTable = ((OBLERIX.BLL.BaseBllOperate)libll).GetList("OPlist_OrderNumber='" + newHashtable["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
+                libllTable = libll.GetList("OPlist_OrderNumber='" + newHashtable["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
 
                 copyDataT = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Prod(this.dgvData_T);
 
@@ -577,7 +577,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 //服务项目BEGIN************************************************************************
 
                 #region 服务项目
-                otherTable = ((OBLERIX.BLL.BaseBllOperate)wsbll).GetList("Ws_Number='" + newHashtable["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
+                otherTable = wsbll.GetList("Ws_Number='" + newHashtable["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
 
                 copyDataW = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Service(this.dgvData_H);
 
@@ -634,7 +634,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 isModifyLog = true;
                 if (!(libll.GetListProductList("OPlist_OrderNumber", "OPlist_OrderNumber='" + newHashtable["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'").Tables[0].Rows.Count > 0))
                 {
-                    otherTable = ((OBLERIX.BLL.BaseBllOperate)pgbll).GetList("Pgm_PackagesCode='" + ((ListItem)this.cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
+                    otherTable = pgbll.GetList("Pgm_PackagesCode='" + ((ListItem)this.cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
                     if (otherTable.Rows.Count > 0)
                     {
                         libllTable.Rows.Clear();
@@ -644,7 +644,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             if (otherTable.Rows[ii1T]["Pgm_GiveType"].ToString().Trim() == "0" || otherTable.Rows[ii1T]["Pgm_GiveType"].ToString().Trim() == "1")
                             {
-                                tableA = ((OBLERIX.BLL.BaseBllOperate)pdbll).GetList(" Prod_Number='" + otherTable.Rows[ii1T]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
+                                tableA = pdbll.GetList(" Prod_Number='" + otherTable.Rows[ii1T]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
                                 if (tableA.Rows.Count > 0)
                                 {
                                     ProductVestingStr = otherTable.Rows[ii1T]["Pgm_GiveType"].ToString().Trim();
@@ -710,7 +710,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 modelOpeList[listIndex].OrdPe_UpdateDateTime = StrTime;
                                 modelOpeList[listIndex].OrdPe_UpdateName = this.StrUserID;
 
-                                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetUpdateCommandInfo(modelOpeList[listIndex], "ID", "=", "ID", null));
+                                sqlList.Add(opbll.GetUpdateCommandInfo(modelOpeList[listIndex], "ID", "=", "ID", null));
                             }
                             matchedIndexes.Add(personIndex);
                             isMatched = true;
@@ -719,7 +719,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     if (!isMatched)
                     {
-                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetDeleteCommandInfo("ID", "=", modelOpeList[listIndex].ID, null));
+                        sqlList.Add(opbll.GetDeleteCommandInfo("ID", "=", modelOpeList[listIndex].ID, null));
                     }
                 }
 
@@ -750,7 +750,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 modelOpe.OrdPe_CreateDateTime = StrTime;
                 modelOpe.OrdPe_CreateName = this.StrUserID;
 
-                sqlList.Add(((OBLERIX.BLL.BaseBllOperate)opbll).GetAddCommandInfo(modelOpe, "ID"));
+                sqlList.Add(opbll.GetAddCommandInfo(modelOpe, "ID"));
             }
             #endregion
 
@@ -817,7 +817,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         mcpslogModel.MPlg_OriginalPoints = 0;
                         mcpslogModel.MPlg_ExistingPoints = IntPoint;
 
-                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)mcpsBll).GetAddCommandInfo(mcpsModel, "ID"));
+                        sqlList.Add(mcpsBll.GetAddCommandInfo(mcpsModel, "ID"));
                     }
                     else
                     {
@@ -829,10 +829,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         mcpslogModel.MPlg_OriginalPoints = mcpsModel.Mcps_AvailablePoints - IntPoint;
                         mcpslogModel.MPlg_ExistingPoints = mcpsModel.Mcps_AvailablePoints;
 
-                        sqlList.Add(((OBLERIX.BLL.BaseBllOperate)mcpsBll).GetUpdateCommandInfo(mcpsModel, "ID", "=", "ID", null));
+                        sqlList.Add(mcpsBll.GetUpdateCommandInfo(mcpsModel, "ID", "=", "ID", null));
                     }
 
-                    sqlList.Add(((OBLERIX.BLL.BaseBllOperate)mcplogBll).GetAddCommandInfo(mcpslogModel, "ID"));
+                    sqlList.Add(mcplogBll.GetAddCommandInfo(mcpslogModel, "ID"));
                 }
             }
 
