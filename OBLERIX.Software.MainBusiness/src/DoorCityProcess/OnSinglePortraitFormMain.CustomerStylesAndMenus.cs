@@ -205,7 +205,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             btnDelete.Visible = false;
                             panelEx1.Location = new Point(4, 190);
                             panelOtherExpand.Size = new Size(panelOtherExpand.Width, panelEx1.Location.Y + panelEx1.Size.Height + 10);
-                            BDG();
+                            StackPanels();
                         }
                     }
 

@@ -522,9 +522,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 panelOtherExpand.Size = new Size(panelOtherExpand.Width, (panelEx1.Location.Y + panelEx1.Size.Height) + 10);
                 btnDelete.Visible = true;
 
-                // BDG runs before the row is built. The cells below must follow its column order
+                // StackPanels runs before the row is built. The cells below must follow its column order
                 // exactly: name through customer number.
-                BDG();
+                StackPanels();
                 DataGridViewRow dr = new DataGridViewRow();
                 DataGridViewCell dc = null;
 

@@ -102,7 +102,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         /// Stacks the panels top to bottom under panelOtherExpand, each placed from the one above.
         /// It must run after panelOtherExpand's height is final, or they overlap or leave gaps.
         /// </summary>
-        private void BDG()
+        private void StackPanels()
         {
             // The 30-pixel gaps separate the groups; title and expand panel sit flush with no gap.
             this.panelOrderTitle.Location = new Point(panelOtherExpand.Location.X, panelOtherExpand.Location.Y + panelOtherExpand.Size.Height+30);

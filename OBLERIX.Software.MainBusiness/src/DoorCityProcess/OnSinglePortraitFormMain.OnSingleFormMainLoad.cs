@@ -316,7 +316,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     panelOtherExpand.Size = new Size(panelOtherExpand.Width
                                     , panelEx1.Location.Y + panelEx1.Size.Height + 10);
                                     btnDelete.Visible = true;
-                                    BDG();
+                                    StackPanels();
                                 }
                             }
                         }

@@ -60,7 +60,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             // from its bottom edge plus a 10-pixel margin.
             this.panelEx1.Location = new Point(4, 190);
             this.panelOtherExpand.Size = new Size(this.panelOtherExpand.Width, this.panelEx1.Location.Y + this.panelEx1.Size.Height + 10);
-            this.BDG();
+            this.StackPanels();
         }
         bool BooltabPage2
         {
