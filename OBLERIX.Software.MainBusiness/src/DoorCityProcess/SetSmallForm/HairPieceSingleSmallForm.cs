@@ -277,17 +277,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         /// 判断按键能不能往下走
         /// </summary>
         /// <returns></returns>
-        private bool MaessStr()
+        private bool ConfirmSave()
         {
             // The save goes ahead only on Yes. Closing or answering No cancels it in both
             // branches.
-            bool blean = true;
+            bool canProceed = true;
             //当前订单余款不为0，弹出提示信息
             if (Convert.ToDecimal(this.txtArrears.Text) > (decimal)0)
             {
                 if (MessageBoxCustom.Show("此客人余款未清，请向财务核对，继续吗？", "财务提示", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {
-                    blean = false;
+                    canProceed = false;
                 }
             }
             else
@@ -295,10 +295,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 // 保存前检查，默认不保存
                 if (MessageBoxCustom.Show("你确定要保存？", "温馨提示", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {
-                    blean = false;
+                    canProceed = false;
                 }
             }
-            return blean;
+            return canProceed;
         }
 
         /// <summary>
@@ -435,11 +435,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 }
                 ht["Count"] = this.dgvDataPickup.Rows.Count;
             }
-            // The confirmation in MaessStr is asked only when at least one row changed. Declining
+            // The confirmation in ConfirmSave is asked only when at least one row changed. Declining
             // it returns before anything is written.
             if (UpdateCount > 0)
             {
-                if (!MaessStr())
+                if (!ConfirmSave())
                 {
                     return;
                 }
@@ -473,25 +473,25 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 
             if (this.tabpanel.SelectedTab.Name == this.tabpanel.TabPages[2].Name || this.tabpanel.SelectedTab.Name == this.tabpanel.TabPages[3].Name)
             {
-                int Count1 = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "'");
-                int Count2 = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_CompletedStatus = '1'");
+                int itemCount = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "'");
+                int completedCount = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_CompletedStatus = '1'");
 
                 // Compares all items under this vice number with the completed ones. When they are
                 // equal, the completion SMS goes out. If the vice number has no items, both counts
                 // are 0 and the SMS is still sent.
-                if (Count1 == Count2)
+                if (itemCount == completedCount)
                 {
                     // The SMS is keyed by the order number, while the counts above use the vice
                     // number.
                     PublicCodeClasses.OrderProcessSendSMS(DictDataArray["OrdNumber"].ToString().Trim(), EnumPublic.ProcessSendSMS.CourierPickedUpFromAMedium);
                 }
 
-                int Count3 = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "'");
-                int Count4 = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_PickupStatus = '1'");
+                int itemCountForPickup = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "'");
+                int pickedUpCount = new BLL_ErpOrderProductList().GetRecordCount(" OPlist_ViceNumber ='" + DictDataArray["ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_PickupStatus = '1'");
 
                 // Same comparison for pickup. Both checks run independently, so one save can send
                 // both messages.
-                if (Count3 == Count4)
+                if (itemCountForPickup == pickedUpCount)
                 {
                     PublicCodeClasses.OrderProcessSendSMS(DictDataArray["OrdNumber"].ToString().Trim(), EnumPublic.ProcessSendSMS.NotifyTheCustomerTaking);
                 }
