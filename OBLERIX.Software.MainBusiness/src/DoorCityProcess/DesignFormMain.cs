@@ -755,10 +755,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // thread. An exception from Invoke is swallowed, and tbl then stays null.
                 UpdateControl updateControl = new UpdateControl(delegate()
                 {
-                    DataSet data1 = pageData.QueryOrderDataTable();
-                    if (data1.Tables.Count > 0)
+                    DataSet orderData = pageData.QueryOrderDataTable();
+                    if (orderData.Tables.Count > 0)
                     {
-                        tbl = data1.Tables[0];
+                        tbl = orderData.Tables[0];
                         dgvData.DataSourceMain(tbl, strHideField);
                     }
                     else

@@ -397,7 +397,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         for (int i = 0; i < dtOut.Rows.Count; i++)
                         {
                             System.Windows.Forms.DataGridViewRow newDataRow1 = new System.Windows.Forms.DataGridViewRow();
-                            System.Windows.Forms.DataGridViewCell iit = null;
+                            System.Windows.Forms.DataGridViewCell rowCell = null;
                             string strSql = "Opps_PhotoName AS 相片名称, Opps_PhotoQuantity AS 数量, Opps_PhotoArea AS 面积,Opps_SendVendor AS 发出状态, dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_SendTime)) AS 发出日期, dbo.fn_CheckPhotoPrintsReworkStatus(Opps_ReworkStatus) AS 返工状态, dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_ReworkTime)) AS 返工日期, dbo.fn_CheckProductCompletedStatus(Opps_CompletedStatus) AS 完成状态, dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Opps_CompletedTime)) AS 完成日期";
                             // Each order's print rows are fetched by its vice number. Single
                             // quotes are doubled so a quote in the number stays inside the string
@@ -427,9 +427,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 for (int x = 0; x < dtOut.Columns.Count; x++)
                                 {
-                                    iit = new DataGridViewTextBoxCell();
-                                    iit.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
-                                    newDataRow1.Cells.Add(iit);
+                                    rowCell = new DataGridViewTextBoxCell();
+                                    rowCell.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
+                                    newDataRow1.Cells.Add(rowCell);
                                 }
 
                                 newDataRow1.DefaultCellStyle.BackColor = this.dgvData.DataGridViewRowsBackColor_Single();
@@ -454,16 +454,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                 break;
                                             }
                                         }
-                                        iit = new DataGridViewTextBoxCell();
+                                        rowCell = new DataGridViewTextBoxCell();
                                         if (IsHidit == true)
                                         {
-                                            iit.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
+                                            rowCell.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
                                         }
                                         else
                                         {
-                                            iit.Value = "";
+                                            rowCell.Value = "";
                                         }
-                                        newDataRow1.Cells.Add(iit);
+                                        newDataRow1.Cells.Add(rowCell);
                                     }
 
                                     // Rows of the same order reuse the previous grid row's colour.
@@ -476,9 +476,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 {
                                     for (int x = 0; x < dtOut.Columns.Count; x++)
                                     {
-                                        iit = new DataGridViewTextBoxCell();
-                                        iit.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
-                                        newDataRow1.Cells.Add(iit);
+                                        rowCell = new DataGridViewTextBoxCell();
+                                        rowCell.Value = dtOut.Rows[i][dtOut.Columns[x].ColumnName].ToString();
+                                        newDataRow1.Cells.Add(rowCell);
                                     }
 
                                     // The colour flips only when Ord_Number changes, so colours
@@ -512,16 +512,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     {
                                         for (int j = 0; j < dtPhotoPrints.Columns.Count; j++)
                                         {
-                                            iit = new DataGridViewTextBoxCell();
-                                            iit.Value = dtPhotoPrints.Rows[x][dtPhotoPrints.Columns[j].ColumnName].ToString();
-                                            newDataRow1.Cells.Add(iit);
+                                            rowCell = new DataGridViewTextBoxCell();
+                                            rowCell.Value = dtPhotoPrints.Rows[x][dtPhotoPrints.Columns[j].ColumnName].ToString();
+                                            newDataRow1.Cells.Add(rowCell);
                                         }
                                         this.dgvData.Rows.Add(newDataRow1);
                                     }
                                     else
                                     {
                                         System.Windows.Forms.DataGridViewRow newDataRow2 = new System.Windows.Forms.DataGridViewRow();
-                                        System.Windows.Forms.DataGridViewCell itj = null;
+                                        System.Windows.Forms.DataGridViewCell secondRowCell = null;
                                         newDataRow2.DefaultCellStyle.BackColor = this.dgvData.Rows[this.dgvData.Rows.Count - 1].DefaultCellStyle.BackColor;
                                         for (int jj = 0; jj < dtOut.Columns.Count; jj++)
                                         {
@@ -538,23 +538,23 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                     break;
                                                 }
                                             }
-                                            itj = new DataGridViewTextBoxCell();
+                                            secondRowCell = new DataGridViewTextBoxCell();
                                             if (IsHidit == true)
                                             {
-                                                itj.Value = dtOut.Rows[i][dtOut.Columns[jj].ColumnName].ToString();
+                                                secondRowCell.Value = dtOut.Rows[i][dtOut.Columns[jj].ColumnName].ToString();
                                             }
                                             else
                                             {
-                                                itj.Value = "";
+                                                secondRowCell.Value = "";
                                             }
-                                            newDataRow2.Cells.Add(itj);
+                                            newDataRow2.Cells.Add(secondRowCell);
                                         }
 
                                         for (int j = 0; j < dtPhotoPrints.Columns.Count; j++)
                                         {
-                                            itj = new DataGridViewTextBoxCell();
-                                            itj.Value = dtPhotoPrints.Rows[x][dtPhotoPrints.Columns[j].ColumnName].ToString();
-                                            newDataRow2.Cells.Add(itj);
+                                            secondRowCell = new DataGridViewTextBoxCell();
+                                            secondRowCell.Value = dtPhotoPrints.Rows[x][dtPhotoPrints.Columns[j].ColumnName].ToString();
+                                            newDataRow2.Cells.Add(secondRowCell);
                                         }
 
                                         this.dgvData.Rows.Add(newDataRow2);
@@ -565,9 +565,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             {
                                 for (int x = 0; x < dtPhotoPrints.Columns.Count; x++)
                                 {
-                                    iit = new DataGridViewTextBoxCell();
-                                    iit.Value = "";
-                                    newDataRow1.Cells.Add(iit);
+                                    rowCell = new DataGridViewTextBoxCell();
+                                    rowCell.Value = "";
+                                    newDataRow1.Cells.Add(rowCell);
                                 }
                                 this.dgvData.Rows.Add(newDataRow1);
                             }
