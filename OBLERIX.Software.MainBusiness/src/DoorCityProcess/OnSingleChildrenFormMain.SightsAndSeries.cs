@@ -369,19 +369,19 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvc = new DataGridViewTextBoxCell();
                             // For scenes, Pgm_ProductNumber holds the scene record's ID, not a
                             // product number.
-                            DataTable dtscjs = tsbll.GetList("ID = '" + dtTXSP.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
-                            string ddf = dtscjs.Rows[0]["Tsc_Rating"].ToString().Trim();  //场景的场景级别
+                            DataTable spotTable = tsbll.GetList("ID = '" + dtTXSP.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            string levelCode = spotTable.Rows[0]["Tsc_Rating"].ToString().Trim();  //场景的场景级别
 
                             // The level code Tsc_Rating is turned into its display name. The grid
                             // keeps both the name and the code, so the level editor can write
                             // both.
-                            dgvc.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + ddf.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
+                            dgvc.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + levelCode.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
                             dgvr.Cells.Add(dgvc);
                             dgvc = new DataGridViewTextBoxCell();
-                            dgvc.Value = ddf;
+                            dgvc.Value = levelCode;
                             dgvr.Cells.Add(dgvc);
                             dgvc = new DataGridViewTextBoxCell();
-                            dgvc.Value = dtscjs.Rows[0]["Tcs_Category"].ToString().Trim();
+                            dgvc.Value = spotTable.Rows[0]["Tcs_Category"].ToString().Trim();
                             dgvr.Cells.Add(dgvc);
 
                             dgvSightsData.Rows.Add(dgvr);
@@ -421,14 +421,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             // have been edited. It is restored only if it still exists.
             string ss = cmbCustomerSource.Text.Trim();
             cmbCustomerSource.Items.Clear();
-            DataTable ddf = scbll.GetListAccordingToClassCode("AAAAAAF").Tables[0];
-            if (ddf.Rows.Count > 0)
+            DataTable customerSourceTable = scbll.GetListAccordingToClassCode("AAAAAAF").Tables[0];
+            if (customerSourceTable.Rows.Count > 0)
             {
                 bool bCustomerSource = false;
-                for (int i = 0; i < ddf.Rows.Count; i++)
+                for (int i = 0; i < customerSourceTable.Rows.Count; i++)
                 {
-                    cmbCustomerSource.Items.Add(ddf.Rows[i]["Sc_ClassName"].ToString().Trim());
-                    if (ddf.Rows[i]["Sc_ClassName"].ToString().Trim() == ss)
+                    cmbCustomerSource.Items.Add(customerSourceTable.Rows[i]["Sc_ClassName"].ToString().Trim());
+                    if (customerSourceTable.Rows[i]["Sc_ClassName"].ToString().Trim() == ss)
                     {
                         bCustomerSource = true;
                     }

@@ -156,10 +156,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // is the package ID used in the queries.
                     string key = li.Key;
                     string value = li.Value;
-                    DataTable dtzp = pgbll.GetList("Pgm_PackagesCode='" + value.Replace("'", "''") + "'", "ID desc").Tables[0];//赠送商品
-                    for (int i = 0; i < dtzp.Rows.Count; i++)
+                    DataTable packageGoods = pgbll.GetList("Pgm_PackagesCode='" + value.Replace("'", "''") + "'", "ID desc").Tables[0];//赠送商品
+                    for (int i = 0; i < packageGoods.Rows.Count; i++)
                     {
-                        DataTable dt_p = pdbll.GetList(" Prod_Number='" + dtzp.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                        DataTable dt_p = pdbll.GetList(" Prod_Number='" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
 
                         DataGridViewRow dgvr = new DataGridViewRow();
                         DataGridViewCell dgvc = null;
@@ -167,7 +167,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // Pgm_GiveType picks the grid. "0" is a gift product with eight cells in
                         // dgvData_T, "1" is an extra product with five cells in dgvData_H, and "2"
                         // is a scene in dgvSightsData. Any other value adds no row.
-                        if (dtzp.Rows[i]["Pgm_GiveType"].ToString().Trim() == "0")
+                        if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "0")
                         {
                             dgvc = new DataGridViewTextBoxCell();
                             // Rows[0] assumes the product number still exists in the product
@@ -188,7 +188,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvr.Cells.Add(dgvc);//价格
 
                             dgvc = new DataGridViewTextBoxCell();
-                            dgvc.Value = dtzp.Rows[i]["Pgm_Quantity"].ToString().Trim();
+                            dgvc.Value = packageGoods.Rows[i]["Pgm_Quantity"].ToString().Trim();
                             dgvr.Cells.Add(dgvc);//数量
 
                             dgvc = new DataGridViewTextBoxCell();
@@ -207,7 +207,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                             this.dgvData_T.Rows.Add(dgvr);
                         }
-                        else if (dtzp.Rows[i]["Pgm_GiveType"].ToString().Trim() == "1")
+                        else if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "1")
                         {
                             dgvc = new DataGridViewTextBoxCell();
                             dgvc.Value = dt_p.Rows[0]["Prod_Number"].ToString().Trim();
@@ -231,10 +231,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                             this.dgvData_H.Rows.Add(dgvr);
                         }
-                        else if (dtzp.Rows[i]["Pgm_GiveType"].ToString().Trim() == "2")
+                        else if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "2")
                         {
                             dgvc = new DataGridViewTextBoxCell();
-                            dgvc.Value = dtzp.Rows[i]["Pgm_ProductName"].ToString().Trim();
+                            dgvc.Value = packageGoods.Rows[i]["Pgm_ProductName"].ToString().Trim();
                             dgvr.Cells.Add(dgvc);//景点名称
 
                             dgvc = new DataGridViewTextBoxCell();
@@ -244,7 +244,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvc = new DataGridViewTextBoxCell();
                             // For scenes, Pgm_ProductNumber holds the scene record ID, not a
                             // product number.
-                            DataTable dtts = tsbll.GetList("ID = '" + dtzp.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            DataTable dtts = tsbll.GetList("ID = '" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                             string dtts_rtclassid = dtts.Rows[0]["Tsc_Rating"].ToString().Trim();
                             // The level name is looked up from the level code. The code itself is
                             // kept in the next cell, so cmbdgv_T_Leave and the order data can use

@@ -376,13 +376,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // new and re-opened orders.
                         if (surForm.IsSaveed)
                         {
-                            string shz = surForm.ReturnStr;
-                            if (shz != "")
+                            string returnStr = surForm.ReturnStr;
+                            if (returnStr != "")
                             {
                                 // The string returned by the dialog must have at least four
                                 // '|'-separated parts in the order amount, method, remark and SQL.
                                 // Fewer parts throw an index error here.
-                                string[] arr = shz.Split('|');
+                                string[] arr = returnStr.Split('|');
                                 ht["OrdPrice"] = arr[0].Trim();//已支付金额
                                 ht["PaymentMethod"] = arr[1].Trim();//付款方式
                                 ht["PaymentRemark"] = arr[2].Trim();//付款备注

@@ -131,18 +131,18 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     // Single quotes are doubled before the category is placed inside the SQL
                     // literal, so a quote in the value cannot end the string early.
-                    DataTable tx = psbll.GetList(" Pak_PackagesClass='" + this.cmbTaoXiCategory.Tag.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                    DataTable packageTable = psbll.GetList(" Pak_PackagesClass='" + this.cmbTaoXiCategory.Tag.ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                     this.cmbSeriesName.Items.Clear();
                     #region 加载套系名称
-                    if (tx.Rows.Count > 0)
+                    if (packageTable.Rows.Count > 0)
                     {
                         // An empty first entry lets staff clear the package choice. Choosing it
                         // takes the else branch of cmbSeriesName_SelectedValueChanged, which
                         // resets the grids and price.
                         this.cmbSeriesName.Items.Add("");
-                        for (int i = 0; i < tx.Rows.Count; i++)
+                        for (int i = 0; i < packageTable.Rows.Count; i++)
                         {
-                            this.cmbSeriesName.Items.Add(new ListItem(tx.Rows[i]["Pak_Name"].ToString().Trim(), tx.Rows[i]["Pak_PackagesID"].ToString().Trim()));
+                            this.cmbSeriesName.Items.Add(new ListItem(packageTable.Rows[i]["Pak_Name"].ToString().Trim(), packageTable.Rows[i]["Pak_PackagesID"].ToString().Trim()));
                         }
                     }
                     #endregion
@@ -201,18 +201,18 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     #region 绑定Combox明细到Dgv上去
                     //读取套系明细资料
-                    DataTable mx = pgbll.GetList("Pgm_PackagesCode='" + Value.Replace("'", "''") + "'", "ID desc").Tables[0];
+                    DataTable packageGoods = pgbll.GetList("Pgm_PackagesCode='" + Value.Replace("'", "''") + "'", "ID desc").Tables[0];
                     // Pgm_GiveType sends each detail row to one grid: "0" goes to the included
                     // items, "1" to the gifts and "2" to the spots. Rows with any other value are
                     // skipped.
-                    for (int i = 0; i < mx.Rows.Count; i++)
+                    for (int i = 0; i < packageGoods.Rows.Count; i++)
                     {
                         //一行一行读表
-                        DataTable lm = pdbll.GetList(" Prod_Number='" + mx.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                        DataTable lm = pdbll.GetList(" Prod_Number='" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                         DataGridViewRow dgvrow = new DataGridViewRow();
                         DataGridViewCell dgvCell = null;
                         //绑定到套内
-                        if (mx.Rows[i]["Pgm_GiveType"].ToString().Trim() == "0")
+                        if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "0")
                         {
                             //编号
                             dgvCell = new DataGridViewTextBoxCell();
@@ -236,7 +236,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvCell = new DataGridViewTextBoxCell();
                             // Included items take their quantity from the package detail. Gifts
                             // and spots always start at 1.
-                            dgvCell.Value = mx.Rows[i]["Pgm_Quantity"].ToString().Trim();
+                            dgvCell.Value = packageGoods.Rows[i]["Pgm_Quantity"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //时间  
                             dgvCell = new DataGridViewTextBoxCell();
@@ -255,7 +255,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             this.dgvData_T.Rows.Add(dgvrow);
                         }
                         //绑定到惠送
-                        if (mx.Rows[i]["Pgm_GiveType"].ToString().Trim() == "1")
+                        if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "1")
                         {
                             //编号
                             dgvCell = new DataGridViewTextBoxCell();
@@ -280,11 +280,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             this.dgvData_H.Rows.Add(dgvrow);
                         }
                         //绑定到景点
-                        if (mx.Rows[i]["Pgm_GiveType"].ToString().Trim() == "2")
+                        if (packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim() == "2")
                         {
                             //景点名称
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = mx.Rows[i]["Pgm_ProductName"].ToString().Trim();
+                            dgvCell.Value = packageGoods.Rows[i]["Pgm_ProductName"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //数量
                             dgvCell = new DataGridViewTextBoxCell();
@@ -295,7 +295,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // For spots, Pgm_ProductNumber holds the spot table's ID, not a
                             // product number. Its Tsc_Rating code is then looked up to get a level
                             // name to display.
-                            DataTable spotTable = tsbll.GetList("ID = '" + mx.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            DataTable spotTable = tsbll.GetList("ID = '" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                             string levelCode = spotTable.Rows[0]["Tsc_Rating"].ToString().Trim();
                             dgvCell.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + levelCode.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
@@ -318,13 +318,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     // The price and the two counts come from the package row matched by ID. If no
                     // row matches, they stay cleared from above.
-                    DataTable tx = psbll.GetList(" Pak_PackagesID='" + Value.Replace("'", "''") + "'", "ID desc").Tables[0];
-                    if (tx.Rows.Count > 0)
+                    DataTable packageTable = psbll.GetList(" Pak_PackagesID='" + Value.Replace("'", "''") + "'", "ID desc").Tables[0];
+                    if (packageTable.Rows.Count > 0)
                     {
-                        this.txtTaoXiPrice.Text = tx.Rows[0]["Pak_UnitPrice"].ToString();
+                        this.txtTaoXiPrice.Text = packageTable.Rows[0]["Pak_UnitPrice"].ToString();
                         // Convert.ToInt32 throws if these columns are DBNull.
-                        this.numIntoBottom.Value = Convert.ToInt32(tx.Rows[0]["Pak_IntoTheArchive"]);
-                        this.numIntoRegister.Value = Convert.ToInt32(tx.Rows[0]["Pak_IntoTheBook"]);
+                        this.numIntoBottom.Value = Convert.ToInt32(packageTable.Rows[0]["Pak_IntoTheArchive"]);
+                        this.numIntoRegister.Value = Convert.ToInt32(packageTable.Rows[0]["Pak_IntoTheBook"]);
                     }
                 }
                 else

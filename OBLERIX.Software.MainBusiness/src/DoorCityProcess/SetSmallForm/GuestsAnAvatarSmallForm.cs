@@ -78,7 +78,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 
                     for (int k = 0; k < cusnumber.Length; k++)
                     {
-                        string sttpath = PPath + "\\" + cusnumber[k].Trim();
+                        string customerFolder = PPath + "\\" + cusnumber[k].Trim();
                         bool IsNoselect = true;
 
                         //查询客人信息
@@ -90,7 +90,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                             // appended, so the ImageType entries are expected to include the
                             // leading dot, e.g. ".jpg|.png" gives "...\C001.jpg" then
                             // "...\C001.png".
-                            string filePath = sttpath + Aryfilter[index].Trim();
+                            string filePath = customerFolder + Aryfilter[index].Trim();
 
                             if (File.Exists(filePath))
                             {
@@ -191,13 +191,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     string userpath2 = userpath.Substring(userpath.LastIndexOf('.'), userpath.Length - userpath.LastIndexOf('.'));
 
                     ListViewItem item = lstvData.SelectedItems[0];
-                    string stttags = item.Tag.ToString().Trim();
-                    string sharedid = stttags.Split(',')[1].Trim();
+                    string tagText = item.Tag.ToString().Trim();
+                    string sharedid = tagText.Split(',')[1].Trim();
                     try
                     {
                         // The target name depends only on the customer number and extension, so
                         // one customer can end up with several files of different extensions.
-                        string sttpath = PPath + "\\" + sharedid + userpath2;
+                        string customerFolder = PPath + "\\" + sharedid + userpath2;
 
                         if (!Directory.Exists(PPath))
                         {
@@ -214,7 +214,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         // File.Copy without overwrite throws if the target already exists, so
                         // uploading again with the same extension lands in the catch below and is
                         // refused.
-                        File.Copy(userpath, sttpath);
+                        File.Copy(userpath, customerFolder);
                     }
                     catch
                     {
@@ -254,12 +254,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         ListViewItem item = lstvData.SelectedItems[i];
                         // The first Tag field is the file path; it is empty for a customer shown
                         // with the default image.
-                        string sttpath = item.Tag.ToString().Trim().Split(',')[0].Trim();
-                        if (sttpath != "")
+                        string customerFolder = item.Tag.ToString().Trim().Split(',')[0].Trim();
+                        if (customerFolder != "")
                         {   
-                            if (File.Exists(sttpath))
+                            if (File.Exists(customerFolder))
                             {
-                                File.Delete(sttpath);
+                                File.Delete(customerFolder);
                                 lstvData.Items.Clear();
                                 GuestsAnAvatarSmallForm_Shown(this, null);
                             }
@@ -285,12 +285,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 // the paths captured when the view was last built.
                 for (int i = 0; i < this.taglist.Count; i++)
                 {
-                    string sttpath = this.taglist[i].Trim().Split(',')[0].Trim();
-                    if (sttpath != "")
+                    string customerFolder = this.taglist[i].Trim().Split(',')[0].Trim();
+                    if (customerFolder != "")
                     {
-                        if (File.Exists(sttpath))
+                        if (File.Exists(customerFolder))
                         {
-                            File.Delete(sttpath);
+                            File.Delete(customerFolder);
                         }
                     }
                 }

@@ -74,13 +74,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             nudMonth.Value = DateTime.Now.Month;
 
             //自动加载
-            DataTable Serkdt = new BLL_ErpVendor().GetAllList("ID desc").Tables[0];
+            DataTable vendorTable = new BLL_ErpVendor().GetAllList("ID desc").Tables[0];
             // "全部" must stay at index 0; GetWhereStr treats this text as no maker filter.
             cmbMaker.Items.Add(new ListItem("全部", "全部"));//仅默认第一个节点
-            for (int i = 0; i < Serkdt.Rows.Count; i++)
+            for (int i = 0; i < vendorTable.Rows.Count; i++)
             {
-                cmbMaker.Items.Add(new ListItem(Serkdt.Rows[i]["Vd_Name"].ToString(),
-                 Serkdt.Rows[i]["Vd_Number"].ToString()));
+                cmbMaker.Items.Add(new ListItem(vendorTable.Rows[i]["Vd_Name"].ToString(),
+                 vendorTable.Rows[i]["Vd_Number"].ToString()));
             }
             // Setting defaults here fires the change handlers while FirstRun is still false, so
             // they skip the query and the form loads its data once, below.

@@ -242,7 +242,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         {
             if (dgvErpProduct.Rows.Count > 0)
             {
-                bool itexit = true;
+                bool isNew = true;
                 if (lstSelected.Items.Count > 0)
                 {
                     for (int i = 0; i < lstSelected.Items.Count; i++)
@@ -251,12 +251,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         // with the same name cannot both be picked.
                         if (lstSelected.Items[i].ToString().Trim() == dgvErpProduct.CurrentRow.Cells["Column2"].Value.ToString().Trim())
                         {
-                            itexit = false;
+                            isNew = false;
                         }
                     }
                 }
 
-                if (itexit == true)
+                if (isNew == true)
                 {
                     lstSelected.Items.Add(dgvErpProduct.CurrentRow.Cells["Column2"].Value);
                     listbox.Items.Add(dgvErpProduct.CurrentRow.Cells["Column1"].Value);
@@ -283,7 +283,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     //判断是否已经在在lstSelected
                     #region
-                    bool itexit = true;
+                    bool isNew = true;
 
                     if (lstSelected.Items.Count > 0)
                     {
@@ -291,14 +291,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         {
                             if (lstSelected.Items[i].ToString().Trim() == dgvErpProduct.CurrentRow.Cells["Column2"].Value.ToString().Trim())
                             {
-                                itexit = false;
+                                isNew = false;
                             }
                         }
                     }
 
                     #endregion
 
-                    if (itexit == true)
+                    if (isNew == true)
                     {
                         lstSelected.Items.Add(dgvErpProduct.CurrentRow.Cells["Column2"].Value);
                         listbox.Items.Add(dgvErpProduct.CurrentRow.Cells["Column1"].Value);

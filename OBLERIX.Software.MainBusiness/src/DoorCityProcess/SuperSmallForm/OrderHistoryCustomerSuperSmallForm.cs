@@ -76,16 +76,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     clist.Value = tblist.Rows[i]["Cus_WorkUnit"].ToString().Trim();
                     list.Cells.Add(clist);
                     clist = new DataGridViewTextBoxCell();
-                    string yywstr = Command_Validate.DateTimeToString(tblist.Rows[i]["Cus_Birthday"], "yyyy-MM-dd");
-                    clist.Value = yywstr;
+                    string birthdayText = Command_Validate.DateTimeToString(tblist.Rows[i]["Cus_Birthday"], "yyyy-MM-dd");
+                    clist.Value = birthdayText;
                     list.Cells.Add(clist);
                     clist = new DataGridViewTextBoxCell();
                     // The lunar birthday is shown only when the Gregorian birthday is present.
-                    clist.Value = yywstr == "" ? "" : Command_Validate.DateStrLunar(tblist.Rows[i]["Cus_BirthdayLunar"]);
+                    clist.Value = birthdayText == "" ? "" : Command_Validate.DateStrLunar(tblist.Rows[i]["Cus_BirthdayLunar"]);
                     list.Cells.Add(clist);
                     clist = new DataGridViewTextBoxCell();
-                    string declrtl = Command_Validate.DateTimeToString(tblist.Rows[i]["Cus_DayForMarriage"], "yyyy-MM-dd");
-                    clist.Value = declrtl;
+                    string dayForMarriage = Command_Validate.DateTimeToString(tblist.Rows[i]["Cus_DayForMarriage"], "yyyy-MM-dd");
+                    clist.Value = dayForMarriage;
                     list.Cells.Add(clist);
                     clist = new DataGridViewTextBoxCell();
                     clist.Value = Command_Validate.DateStrLunar(tblist.Rows[i]["Cus_DayForMarriageLunar"]);

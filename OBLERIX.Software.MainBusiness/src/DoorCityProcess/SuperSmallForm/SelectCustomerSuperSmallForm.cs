@@ -88,7 +88,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                 dgvrow.Cells.Add(dgviewcell);
 
                                 dgviewcell = new DataGridViewTextBoxCell();
-                                string pop = "";
+                                string relationTitle = "";
                                 // Searches the related customer's relations for the entry pointing
                                 // back at StrNumber. If several match, the last one wins, and the
                                 // cell stays empty if none match.
@@ -100,11 +100,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                         if (lArr[j].Trim().Split(':')[0].Trim() == this.StrNumber)
                                         {
                                             // An entry with no ":" throws on index [1].
-                                            pop = lArr[j].Trim().Split(':')[1].Trim();
+                                            relationTitle = lArr[j].Trim().Split(':')[1].Trim();
                                         }
                                     }
                                 }
-                                dgviewcell.Value = pop;
+                                dgviewcell.Value = relationTitle;
                                 dgvrow.Cells.Add(dgviewcell);
 
                                 dgviewcell = new DataGridViewTextBoxCell();
