@@ -371,7 +371,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (PhotographedOK)
             {
                 DataTable dat = odbll.GetView_DigitslAndTheScenery("Ordv_Number ='" + hs["OrdNumber"].ToString().Trim() + "' ", "Ordv_DigitalNumber ASC", "").Tables[0];
-                int Datcout = dat.Rows.Count;
                 DataGridViewEx NewdgvSights = new PublicCodeClasses().GetDgvToNewDgv(this.dgvSightsData);
                 String MatchCount = "";
                 int jCount = 0;
@@ -423,7 +422,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 string[] nu = ne.Split('_');
                                 string lastSuffix = nu[nu.Length - 1].Trim();
                                 string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
-                                int len = nu[nu.Length - 1].Trim().Length;
                                 while (lastSuffix.Length > nextSuffix.Length)
                                 {
                                     nextSuffix = "0" + nextSuffix;
@@ -440,7 +438,6 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             string[] nu = VNumber.Split('_');
                             string lastSuffix = nu[nu.Length - 1].Trim();
                             string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
-                            int len = nu[nu.Length - 1].Trim().Length;
                             while (lastSuffix.Length > nextSuffix.Length)
                             {
                                 nextSuffix = "0" + nextSuffix;
