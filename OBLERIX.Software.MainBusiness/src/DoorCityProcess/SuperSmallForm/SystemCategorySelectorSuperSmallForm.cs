@@ -91,9 +91,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                             for (int a1 = 0; a1 < dr1.Length; a1++)
                             {
 
-                                int iTreeParentCount1 = Convert.ToInt32(dr1[a1][sClassCode]);
+                                int iChildClassCode1 = Convert.ToInt32(dr1[a1][sClassCode]);
                                 String sClassName1_1 = dr1[a1][sClassName].ToString();
-                                TreeNode t1 = new TreeNode(sClassName1_1) { Name = iTreeParentCount1.ToString() };
+                                TreeNode t1 = new TreeNode(sClassName1_1) { Name = iChildClassCode1.ToString() };
                                 t.Nodes.Add(t1);
 
                                 child1 = child1 + dr1[a1][sClassCode].ToString() + ",";
@@ -109,16 +109,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                 #region
                                 // From this level down, the parent ID is compared as a quoted
                                 // string value rather than a bare number.
-                                if (dtData.Select(sClassParentID + "='" + iTreeParentCount1 + "' and " + sClassCode + "<>" + iTreeParentCount1).Length > 0)
+                                if (dtData.Select(sClassParentID + "='" + iChildClassCode1 + "' and " + sClassCode + "<>" + iChildClassCode1).Length > 0)
                                 {
-                                    DataRow[] dr2 = dtData.Select(sClassParentID + "='" + iTreeParentCount1 + "' and " + sClassCode + "<>" + iTreeParentCount1);
+                                    DataRow[] dr2 = dtData.Select(sClassParentID + "='" + iChildClassCode1 + "' and " + sClassCode + "<>" + iChildClassCode1);
                                     string child2 = "";
                                     for (int a2 = 0; a2 < dr2.Length; a2++)
                                     {
 
-                                        int iTreeParentCount2 = Convert.ToInt32(dr2[a2][sClassCode]);
+                                        int iChildClassCode2 = Convert.ToInt32(dr2[a2][sClassCode]);
                                         String sClassName1_2 = dr2[a2][sClassName].ToString();
-                                        TreeNode t2 = new TreeNode(sClassName1_2) { Name = iTreeParentCount2.ToString() };
+                                        TreeNode t2 = new TreeNode(sClassName1_2) { Name = iChildClassCode2.ToString() };
                                         t1.Nodes.Add(t2);
                                         child2 = child2 + dr2[a2][sClassCode].ToString() + ",";
                                         if (a2 == dr2.Length - 1)
@@ -131,16 +131,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                         }
 
-                                        if (dtData.Select(sClassParentID + "='" + iTreeParentCount2 + "' and " + sClassCode + "<>" + iTreeParentCount2).Length > 0)
+                                        if (dtData.Select(sClassParentID + "='" + iChildClassCode2 + "' and " + sClassCode + "<>" + iChildClassCode2).Length > 0)
                                         {
-                                            DataRow[] dr3 = dtData.Select(sClassParentID + "='" + iTreeParentCount2 + "' and " + sClassCode + "<>" + iTreeParentCount2);
+                                            DataRow[] dr3 = dtData.Select(sClassParentID + "='" + iChildClassCode2 + "' and " + sClassCode + "<>" + iChildClassCode2);
                                             string child3 = "";
                                             for (int a3 = 0; a3 < dr3.Length; a3++)
                                             {
 
-                                                int iTreeParentCount3 = Convert.ToInt32(dr3[a3][sClassCode]);
+                                                int iChildClassCode3 = Convert.ToInt32(dr3[a3][sClassCode]);
                                                 String sClassName1_3 = dr3[a3][sClassName].ToString();
-                                                TreeNode t3 = new TreeNode(sClassName1_3) { Name = iTreeParentCount3.ToString() };
+                                                TreeNode t3 = new TreeNode(sClassName1_3) { Name = iChildClassCode3.ToString() };
                                                 t2.Nodes.Add(t3);
                                                 child3 = child3 + dr3[a3][sClassCode].ToString() + ",";
                                                 if (a3 == dr3.Length - 1)
@@ -153,16 +153,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
 
                                                 }
 
-                                                if (dtData.Select(sClassParentID + "='" + iTreeParentCount3 + "' and " + sClassCode + "<>" + iTreeParentCount3).Length > 0)
+                                                if (dtData.Select(sClassParentID + "='" + iChildClassCode3 + "' and " + sClassCode + "<>" + iChildClassCode3).Length > 0)
                                                 {
-                                                    DataRow[] dr4 = dtData.Select(sClassParentID + "='" + iTreeParentCount3 + "' and " + sClassCode + "<>" + iTreeParentCount3);
+                                                    DataRow[] dr4 = dtData.Select(sClassParentID + "='" + iChildClassCode3 + "' and " + sClassCode + "<>" + iChildClassCode3);
                                                     string child4 = "";
                                                     for (int a4 = 0; a4 < dr4.Length; a4++)
                                                     {
 
-                                                        int iTreeParentCount4 = Convert.ToInt32(dr4[a4][sClassCode]);
+                                                        int iChildClassCode4 = Convert.ToInt32(dr4[a4][sClassCode]);
                                                         String sClassName1_4 = dr4[a4][sClassName].ToString();
-                                                        TreeNode t4 = new TreeNode(sClassName1_4) { Name = iTreeParentCount4.ToString() };
+                                                        TreeNode t4 = new TreeNode(sClassName1_4) { Name = iChildClassCode4.ToString() };
                                                         t3.Nodes.Add(t4);
                                                         child4 = child4 + dr4[a4][sClassCode].ToString() + ",";
                                                         if (a4 == dr4.Length - 1)
@@ -177,15 +177,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                                         // The sixth level is the deepest one built. Rows
                                                         // nested below it are not attached under any node at
                                                         // this depth.
-                                                        if (dtData.Select(sClassParentID + "='" + iTreeParentCount4 + "' and " + sClassCode + "<>" + iTreeParentCount4).Length > 0)
+                                                        if (dtData.Select(sClassParentID + "='" + iChildClassCode4 + "' and " + sClassCode + "<>" + iChildClassCode4).Length > 0)
                                                         {
-                                                            DataRow[] dr5 = dtData.Select(sClassParentID + "='" + iTreeParentCount4 + "' and " + sClassCode + "<>" + iTreeParentCount4);
+                                                            DataRow[] dr5 = dtData.Select(sClassParentID + "='" + iChildClassCode4 + "' and " + sClassCode + "<>" + iChildClassCode4);
                                                             string child5 = "";
                                                             for (int a5 = 0; a5 < dr5.Length; a5++)
                                                             {
-                                                                int iTreeParentCount5 = Convert.ToInt32(dr5[a5][sClassCode]);
+                                                                int iChildClassCode5 = Convert.ToInt32(dr5[a5][sClassCode]);
                                                                 String sClassName1_5 = dr5[a5][sClassName].ToString();
-                                                                TreeNode t5 = new TreeNode(sClassName1_5) { Name = iTreeParentCount5.ToString() };
+                                                                TreeNode t5 = new TreeNode(sClassName1_5) { Name = iChildClassCode5.ToString() };
                                                                 t4.Nodes.Add(t5);
                                                                 child5 = child5 + dr5[a5][sClassCode].ToString() + ",";
                                                                 if (a5 == dr5.Length - 1)
