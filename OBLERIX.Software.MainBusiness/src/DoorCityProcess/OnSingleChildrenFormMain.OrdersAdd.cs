@@ -574,12 +574,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 }
                             }
 
-                            string StrPro = ((Json.IJson<DataTable>)new Json.JsontoDataTable()).toJson<DataTable>(CobinetOR);
+                            string StrPro = new Json.JsontoDataTable().toJson<DataTable>(CobinetOR);
 
                             hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_原始','" + EscapeSqlText(StrPro) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
 
 
-                            string OreString = "tb_ErpOrderProductList" + ((Json.IJson<DataTable>)new Json.JsontoDataTable()).toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
+                            string OreString = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
                             hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_预约','" + EscapeSqlText(OreString) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
                             logAsModify = false;
                         }
@@ -588,7 +588,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 if (logAsModify)
                 {
-                    string OreString = "tb_ErpOrderProductList" + ((Json.IJson<DataTable>)new Json.JsontoDataTable()).toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
+                    string OreString = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson<DataTable>(new PublicCodeClasses().GetDgvToTable(this.dgvData_T, hs["OrdNumber"].ToString().Trim(), true));
                     hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_修改','" + EscapeSqlText(OreString) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
                 }
             }

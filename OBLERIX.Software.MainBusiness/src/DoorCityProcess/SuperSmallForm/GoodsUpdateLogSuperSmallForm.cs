@@ -41,14 +41,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                 if (bctbl.Rows[i]["Ordplg_LOGType"].ToString().Trim().IndexOf("原始") != -1)
                 {
                     JsontoDataTable jc = new JsontoDataTable();
-                    DataTable dttbl = ((IJson<DataTable>)jc).toObject(bctbl.Rows[i]["Ordplg_ContentJson"].ToString().Trim());
+                    DataTable dttbl = jc.toObject(bctbl.Rows[i]["Ordplg_ContentJson"].ToString().Trim());
                     dgvDataBink(dttbl, bctbl.Rows[i]["Ordplg_CreateDatetime"].ToString().Trim(), bctbl.Rows[i]["Ordplg_CreateName"].ToString().Trim(), Color.Ivory);
                 }
                 //预约日志
                 else if (bctbl.Rows[i]["Ordplg_LOGType"].ToString().Trim().IndexOf("预约") != -1)
                 {
                     JsontoDataTable jc = new JsontoDataTable();
-                    DataTable dttbl = ((IJson<DataTable>)jc).toObject(bctbl.Rows[i]["Ordplg_ContentJson"].ToString().Trim());
+                    DataTable dttbl = jc.toObject(bctbl.Rows[i]["Ordplg_ContentJson"].ToString().Trim());
                     Color browColoc = Color.LightSeaGreen;
                     // Rows at even positions in the full log list, not just among reservation
                     // rows, get the darker green, so the shading alternates irregularly when the
