@@ -82,7 +82,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             //客户BEGIN************************************************************************
 
             #region 客户
-            if (((System.Windows.Forms.Control)this.txtCus_Name1).Text.Trim() != "")
+            if (this.txtCus_Name1.Text.Trim() != "")
             {
                 string TelephoneA = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone1);
 
