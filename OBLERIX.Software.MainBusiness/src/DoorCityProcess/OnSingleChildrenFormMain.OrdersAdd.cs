@@ -39,7 +39,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 hs["CusStatus"] = "正常";
             }
-            string idstr = System.DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            string numberKey = System.DateTime.Now.ToString("yyyyMMddHHmmssfff");
 
             //添加新生儿客户信息
             if (txtCus_Name2.Text.Trim() != "")
@@ -71,7 +71,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                         else
                                         {
                                             hs["RCusBool"] = false;
-                                            hs["RCusNumber"] = idstr + "1";
+                                            hs["RCusNumber"] = numberKey + "1";
                                         }
                                     }
                                     else
@@ -82,7 +82,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 else
                                 {
                                     hs["RCusBool"] = false;
-                                    hs["RCusNumber"] = idstr + "1";
+                                    hs["RCusNumber"] = numberKey + "1";
                                 }
                             }
                             else
@@ -93,7 +93,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         else
                         {
                             hs["RCusBool"] = false;
-                            hs["RCusNumber"] = idstr + "1";
+                            hs["RCusNumber"] = numberKey + "1";
                         }
                     }
                     else
@@ -134,7 +134,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             #region 添加儿童成员客户信息
             if (dgvData.Rows.Count > 0)
             {
-                int HeID = 2;
+                int customerSeq = 2;
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
                     string CusName = EscapeSqlText(dgvData.Rows[i].Cells["CusName"].Value.ToString());
@@ -168,7 +168,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     string CusWorkUnit = EscapeSqlText(dgvData.Rows[i].Cells["CusWorkUnit"].Value.ToString().Trim());
                     string CusSource = EscapeSqlText(cmbCustomerSource.Text.Trim());
                     string strRelations = "";
-                    string CI = "";
+                    string customerNumber = "";
                     DataTable BitData = new DataTable();
                     if (dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim() != "")
                     {
@@ -180,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     if (BitData.Rows.Count > 0)
                     {
-                        CI = BitData.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                        customerNumber = BitData.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                         if (BitData.Rows[0]["Cus_Relations"].ToString().Trim() != "")
                         {
                             strRelations = BitData.Rows[0]["Cus_Relations"].ToString().Trim();
@@ -223,16 +223,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         string SType = BitData.Rows[0]["Cus_ServiceType"].ToString().Trim();
                         if (SType.IndexOf(',') != -1)
                         {
-                            bool BaBool = true;
-                            string[] SoStr = SType.Split(',');
-                            foreach (string Cstr in SoStr)
+                            bool lacksBaby = true;
+                            string[] serviceTypes = SType.Split(',');
+                            foreach (string Cstr in serviceTypes)
                             {
                                 if (Cstr.Trim() == "Baby")
                                 {
-                                    BaBool = false;
+                                    lacksBaby = false;
                                 }
                             }
-                            if (BaBool)
+                            if (lacksBaby)
                             {
                                 hs["BCusServiceType"] = SType + ",Baby";
                             }
@@ -266,26 +266,26 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     else
                     {
-                        CI = idstr + HeID.ToString();
+                        customerNumber = numberKey + customerSeq.ToString();
                         if (hs.ContainsKey("RCusNumber") && hs["RCusNumber"].ToString().Trim().Length > 0)
                         {
                             strRelations = hs["RCusNumber"].ToString().Trim() + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                         }
 
-                        hs["Update"] += "insert into tb_ErpCustomer([Cus_CustomerNumber],[Cus_Type],[Cus_Name],[Cus_Sex]" + CusBirthday2 + ",[Cus_BirthdayLunar],[Cus_Relations],[Cus_QQ],[Cus_MicroSignal],[Cus_Telephone],[Cus_FixedPhone],[Cus_Region],[Cus_Address],[Cus_WorkUnit],[Cus_BabyWeight],[Cus_BornHospital],[Cus_Zodiac],[Cus_DayForMarriageLunar],[Cus_CustomerSource],[Cus_Status],[Cus_LossReason],[Cus_ServiceType],[Cus_Remark],[Cus_CreateName],[Cus_CreateDatetime],[Cus_CustomizeNumber],[Cus_DegreeOfIntent],Cus_Grade,Cus_TrackName) Values('" + CI + "','" + CustomerClass + "','" + CusName + "','" + CusSex + "'" + CusBirthday3 + ",'" + CusBirthday4 + "','" + EscapeSqlText(strRelations) + "','" + CusQQ + "','" + CusMicroSignal + "','" + CusTelephone + "','" + CusFixedPhone + "','" + CusRegion + "','" + CusAddress + "','" + CusWorkUnit + "','','','" + CusBirthday5 + "','','" + CusSource + "','" + hs["CusStatus"] + "','','Baby','','" + hs["UserName"] + "','" + hs["StrTime"] + "','','','','') ";
+                        hs["Update"] += "insert into tb_ErpCustomer([Cus_CustomerNumber],[Cus_Type],[Cus_Name],[Cus_Sex]" + CusBirthday2 + ",[Cus_BirthdayLunar],[Cus_Relations],[Cus_QQ],[Cus_MicroSignal],[Cus_Telephone],[Cus_FixedPhone],[Cus_Region],[Cus_Address],[Cus_WorkUnit],[Cus_BabyWeight],[Cus_BornHospital],[Cus_Zodiac],[Cus_DayForMarriageLunar],[Cus_CustomerSource],[Cus_Status],[Cus_LossReason],[Cus_ServiceType],[Cus_Remark],[Cus_CreateName],[Cus_CreateDatetime],[Cus_CustomizeNumber],[Cus_DegreeOfIntent],Cus_Grade,Cus_TrackName) Values('" + customerNumber + "','" + CustomerClass + "','" + CusName + "','" + CusSex + "'" + CusBirthday3 + ",'" + CusBirthday4 + "','" + EscapeSqlText(strRelations) + "','" + CusQQ + "','" + CusMicroSignal + "','" + CusTelephone + "','" + CusFixedPhone + "','" + CusRegion + "','" + CusAddress + "','" + CusWorkUnit + "','','','" + CusBirthday5 + "','','" + CusSource + "','" + hs["CusStatus"] + "','','Baby','','" + hs["UserName"] + "','" + hs["StrTime"] + "','','','','') ";
 
-                        HeID++;
+                        customerSeq++;
                     }
                     if (i == 0)
                     {
-                        hs["MainContact"] = CI;
-                        hs["CustomerListID"] = CI + "," + hs["RCusNumber"];
+                        hs["MainContact"] = customerNumber;
+                        hs["CustomerListID"] = customerNumber + "," + hs["RCusNumber"];
                     }
                     else
                     {
                         if (hs.ContainsKey("CustomerListID") && hs["CustomerListID"].ToString().Trim().Length > 0)
                         {
-                            hs["CustomerListID"] = hs["CustomerListID"] + "," + CI;
+                            hs["CustomerListID"] = hs["CustomerListID"] + "," + customerNumber;
                         }
                     }
                     bool isNewRelation = true;
@@ -296,7 +296,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             if (Relationsstr[a].Trim() != "")
                             {
-                                if (Relationsstr[a].Trim().Split(':')[0].Trim() == CI)
+                                if (Relationsstr[a].Trim().Split(':')[0].Trim() == customerNumber)
                                 {
                                     isNewRelation = false;
                                     break;
@@ -308,11 +308,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         if (hs["RCusRelations"].ToString().Trim().Length > 0)
                         {
-                            hs["RCusRelations"] = hs["RCusRelations"] + "," + CI + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
+                            hs["RCusRelations"] = hs["RCusRelations"] + "," + customerNumber + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                         }
                         else
                         {
-                            hs["RCusRelations"] = CI + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
+                            hs["RCusRelations"] = customerNumber + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                         }
                     }
                 }
@@ -372,7 +372,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             {
                 DataTable dat = odbll.GetView_DigitslAndTheScenery("Ordv_Number ='" + hs["OrdNumber"].ToString().Trim() + "' ", "Ordv_DigitalNumber ASC", "").Tables[0];
                 DataGridViewEx NewdgvSights = new PublicCodeClasses().GetDgvToNewDgv(this.dgvSightsData);
-                String MatchCount = "";
+                String matchedRowList = "";
                 int jCount = 0;
                 for (int i = 0; i < dat.Rows.Count; i++)
                 {
@@ -380,13 +380,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         jCount++;
                         hs["Update"] += "update tb_ErpOrdersPhotography set OrdPg_SightsLevel = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_LevelKey"].Value) + "',OrdPg_ApparelQuantity = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Quantity"].Value) + "', Ordpg_Sights ='" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Sights"].Value) + "' ,Ordpg_UpdateDateTime = '" + hs["StrTime"] + "',Ordpg_UpdateName = '" + hs["UserName"] + "' where ID ='" + dat.Rows[i]["JID"] + "' ";
-                        if (MatchCount != "")
+                        if (matchedRowList != "")
                         {
-                            MatchCount = MatchCount + "," + i;
+                            matchedRowList = matchedRowList + "," + i;
                         }
                         else
                         {
-                            MatchCount = i.ToString();
+                            matchedRowList = i.ToString();
                         }
                     }
                     else
@@ -396,14 +396,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                 }
 
-                if (MatchCount.Trim() != "")
+                if (matchedRowList.Trim() != "")
                 {
-                    string[] nub = MatchCount.Split(',');
-                    for (int i = 0; i < nub.Length; i++)
+                    string[] matchedRows = matchedRowList.Split(',');
+                    for (int i = 0; i < matchedRows.Length; i++)
                     {
-                        if (nub[i].Trim() != "")
+                        if (matchedRows[i].Trim() != "")
                         {
-                            NewdgvSights.Rows.RemoveAt(Convert.ToInt32(nub[i].Trim()) - i);
+                            NewdgvSights.Rows.RemoveAt(Convert.ToInt32(matchedRows[i].Trim()) - i);
                         }
                     }
                 }
@@ -418,8 +418,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             DataTable dast = odbll.GetListDigital("Ordv_ViceNumber", "Ordv_Number = '" + hs["OrdNumber"] + "'", "Ordv_ViceNumber Desc").Tables[0];
                             if (dast.Rows.Count > 0)
                             {
-                                string ne = dast.Rows[0]["Ordv_ViceNumber"].ToString();
-                                string[] nu = ne.Split('_');
+                                string lastViceNumber = dast.Rows[0]["Ordv_ViceNumber"].ToString();
+                                string[] nu = lastViceNumber.Split('_');
                                 string lastSuffix = nu[nu.Length - 1].Trim();
                                 string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
                                 while (lastSuffix.Length > nextSuffix.Length)
@@ -458,13 +458,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                 DataGridViewEx NewdgvT = new PublicCodeClasses().GetDgvMergeDuplicateNewDgv_Prod(this.dgvData_T);
 
-                DataTable CobinetOR = libll.GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
-                for (int i = 0; i < CobinetOR.Rows.Count; i++)
+                DataTable storedProducts = libll.GetList("OPlist_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "' and OPlist_Type='1'", "ID desc").Tables[0];
+                for (int i = 0; i < storedProducts.Rows.Count; i++)
                 {
                     bool isRemoved = true;
                     for (int j = 0; j < NewdgvT.Rows.Count; j++)
                     {
-                        if (NewdgvT.Rows[j].Cells["T_Column1"].Value.ToString() == CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim())
+                        if (NewdgvT.Rows[j].Cells["T_Column1"].Value.ToString() == storedProducts.Rows[i]["OPlist_ProdNumber"].ToString().Trim())
                         {
                             isRemoved = false;
                             string Batch = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() : "0");
@@ -477,7 +477,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 expeditedTimeSet = ",OPlist_ExpeditedTime='" + EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                             }
 
-                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + IsE + "'" + expeditedTimeSet + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + CobinetOR.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
+                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + IsE + "'" + expeditedTimeSet + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + storedProducts.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + storedProducts.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
                             NewdgvT.Rows.RemoveAt(j);
                             if (j > 0)
                             {
@@ -488,7 +488,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     if (isRemoved)
                     {
-                        hs["Update"] += "delete tb_ErpOrderProductList where OPlist_OrderNumber = '" + CobinetOR.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + CobinetOR.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
+                        hs["Update"] += "delete tb_ErpOrderProductList where OPlist_OrderNumber = '" + storedProducts.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + storedProducts.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
                     }
                 }
                 for (int i = 0; i < NewdgvT.Rows.Count; i++)
@@ -559,8 +559,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         DataTable BitPackage = pgbll.GetList("Pgm_PackagesCode='" + ((ListItem)cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
                         if (BitPackage.Rows.Count > 0)
                         {
-                            CobinetOR.Rows.Clear();
-                            CobinetOR.Columns.Clear();
+                            storedProducts.Rows.Clear();
+                            storedProducts.Columns.Clear();
 
                             for (int i = 0; i < BitPackage.Rows.Count; i++)
                             {
@@ -570,11 +570,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                     Hashtable Htb = new Hashtable();
                                     Htb["ProductVesting"] = BitPackage.Rows[i]["Pgm_GiveType"].ToString().Trim();
                                     Htb["OrderNumber"] = hs["OrdNumber"].ToString().Trim();
-                                    CobinetOR = new PublicCodeClasses().GetDgvToTable(xdt, CobinetOR, Htb);
+                                    storedProducts = new PublicCodeClasses().GetDgvToTable(xdt, storedProducts, Htb);
                                 }
                             }
 
-                            string StrPro = new Json.JsontoDataTable().toJson<DataTable>(CobinetOR);
+                            string StrPro = new Json.JsontoDataTable().toJson<DataTable>(storedProducts);
 
                             hs["Update"] += " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + hs["OrdNumber"].ToString().Trim() + "','儿童开单_原始','" + EscapeSqlText(StrPro) + "','" + hs["StrTime"].ToString().Trim() + "','" + hs["UserName"].ToString().Trim() + "','" + StrUserIP + "') ";
 
