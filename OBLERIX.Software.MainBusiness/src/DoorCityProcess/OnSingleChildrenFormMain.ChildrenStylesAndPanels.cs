@@ -354,22 +354,22 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // Each of the three arrays holds every third index from 0 to 32, so only the
                     // first 33 styles get a column; from index 33 on no branch matches and the box
                     // keeps its default location on top of others. Row i goes to column i mod 3,
-                    // e.g. i = 7 is in array_key1 and lands at x = 150.
-                    int[] array_key0 = new int[] { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
-                    int[] array_key1 = new int[] { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
-                    int[] array_key2 = new int[] { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
+                    // e.g. i = 7 is in middleIndexes and lands at x = 150.
+                    int[] leftIndexes = new int[] { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
+                    int[] middleIndexes = new int[] { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
+                    int[] rightIndexes = new int[] { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
 
-                    if (Array.IndexOf(array_key0, i) != -1)
+                    if (Array.IndexOf(leftIndexes, i) != -1)
                     {
                         //0
                         cbCheckBox.Location = new System.Drawing.Point(2, tabspacing);
                     }
-                    else if (Array.IndexOf(array_key1, i) != -1)
+                    else if (Array.IndexOf(middleIndexes, i) != -1)
                     {
                         //1
                         cbCheckBox.Location = new System.Drawing.Point(150, tabspacing);
                     }
-                    else if (Array.IndexOf(array_key2, i) != -1)
+                    else if (Array.IndexOf(rightIndexes, i) != -1)
                     {
                         //2
                         cbCheckBox.Location = new System.Drawing.Point(295, tabspacing);

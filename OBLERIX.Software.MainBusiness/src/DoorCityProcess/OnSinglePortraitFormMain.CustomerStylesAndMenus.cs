@@ -349,18 +349,18 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     // The column lookup tables cover indices 0 to 32, giving 11 rows of 3. A style
                     // at index 33 or later matches none of them and keeps the default location, so
                     // it overlaps earlier boxes.
-                    int[] Index1 = new int[] { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
-                    int[] Index2 = new int[] { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
-                    int[] Index3 = new int[] { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
-                    if (Array.IndexOf(Index1, t) != -1)
+                    int[] leftIndexes = new int[] { 0, 3, 6, 9, 12, 15, 18, 21, 24, 27, 30 };
+                    int[] middleIndexes = new int[] { 1, 4, 7, 10, 13, 16, 19, 22, 25, 28, 31 };
+                    int[] rightIndexes = new int[] { 2, 5, 8, 11, 14, 17, 20, 23, 26, 29, 32 };
+                    if (Array.IndexOf(leftIndexes, t) != -1)
                     {
                         chk.Location = new Point(2, Location_Y);
                     }
-                    else if (Array.IndexOf(Index2, t) != -1)
+                    else if (Array.IndexOf(middleIndexes, t) != -1)
                     {
                         chk.Location = new Point(150, Location_Y);
                     }
-                    else if (Array.IndexOf(Index3, t) != -1)
+                    else if (Array.IndexOf(rightIndexes, t) != -1)
                     {
                         // The third column closes a row. Each row is 25 pixels high, so with 7
                         // styles the boxes sit at Y = 2, 27 and 52, and only the seventh box is

@@ -205,13 +205,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // becomes a row in dgvData. Numbers with no customer record are skipped.
                 if (dt.Rows[0]["Ord_CustomerListID"].ToString().Trim() != "")
                 {
-                    string[] cusss = dt.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(',');
-                    for (int i = 0; i < cusss.Length; i++)
+                    string[] customerNumbers = dt.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(',');
+                    for (int i = 0; i < customerNumbers.Length; i++)
                     {
-                        DataTable dc = new BLL_ErpCustomer().GetList(" Cus_CustomerNumber ='" + EscapeSqlText(cusss[i].Trim()) + "'", " id asc").Tables[0];
+                        DataTable dc = new BLL_ErpCustomer().GetList(" Cus_CustomerNumber ='" + EscapeSqlText(customerNumbers[i].Trim()) + "'", " id asc").Tables[0];
                         if (dc.Rows.Count > 0)
                         {
-                            if (cusss[i].Trim() == dt.Rows[0]["Ord_MainContact"].ToString().Trim())
+                            if (customerNumbers[i].Trim() == dt.Rows[0]["Ord_MainContact"].ToString().Trim())
                             {
                                 txtCus_Name.Tag = dc.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                                 txtCus_Telephone.Text = dc.Rows[0]["Cus_Telephone"].ToString().Trim();
@@ -274,7 +274,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 dce = new DataGridViewTextBoxCell();
                                 dce.Value = dc.Rows[0]["Cus_FixedPhone"].ToString().Trim();
                                 r.Cells.Add(dce);
-                                string l = "";
+                                string relationTitle = "";
                                 if (dc.Rows[0]["Cus_Relations"].ToString().Trim() != "")
                                 {
                                     string[] cusrelList = dc.Rows[0]["Cus_Relations"].ToString().Trim().Split(',');
@@ -291,13 +291,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                 // Each relation entry has the form
                                                 // "customerNumber:relation". If several entries name
                                                 // the main contact, the last one wins.
-                                                l = cusrelList[m].Trim().Split(':')[1].Trim();
+                                                relationTitle = cusrelList[m].Trim().Split(':')[1].Trim();
                                             }
                                         }
                                     }
                                 }
                                 dce = new DataGridViewTextBoxCell();
-                                dce.Value = l;
+                                dce.Value = relationTitle;
                                 r.Cells.Add(dce);
                                 dce = new DataGridViewTextBoxCell();
                                 dce.Value = dc.Rows[0]["Cus_CustomerNumber"].ToString().Trim();

@@ -245,15 +245,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // For scenes, Pgm_ProductNumber holds the scene record ID, not a
                             // product number.
                             DataTable dtts = tsbll.GetList("ID = '" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
-                            string dtts_rtclassid = dtts.Rows[0]["Tsc_Rating"].ToString().Trim();
+                            string levelCode = dtts.Rows[0]["Tsc_Rating"].ToString().Trim();
                             // The level name is looked up from the level code. The code itself is
                             // kept in the next cell, so cmbdgv_T_Leave and the order data can use
                             // either one.
-                            dgvc.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + dtts_rtclassid.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
+                            dgvc.Value = scbll.GetCategory("Sc_ClassName", " Sc_ClassCode='" + levelCode.Replace("'", "''") + "'").Tables[0].Rows[0]["Sc_ClassName"].ToString().Trim();
                             dgvr.Cells.Add(dgvc);//等级
 
                             dgvc = new DataGridViewTextBoxCell();
-                            dgvc.Value = dtts_rtclassid;
+                            dgvc.Value = levelCode;
                             dgvr.Cells.Add(dgvc);//等级Key
 
                             dgvc = new DataGridViewTextBoxCell();
@@ -290,25 +290,25 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             // After the settings dialog the source list is reloaded from the database, so entries
             // added or removed there show up at once.
             new FrmSystemSet() { TypeName = "AAAAAAF", Version = "Version" }.ShowDialog();
-            string txts = this.cmbCustomerSource.Text.Trim();
+            string customerSource = this.cmbCustomerSource.Text.Trim();
             this.cmbCustomerSource.Items.Clear();
             DataTable dt = scbll.GetListAccordingToClassCode("AAAAAAF").Tables[0];
             if (dt.Rows.Count > 0)
             {
-                bool blrun = false;
+                bool isListed = false;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     this.cmbCustomerSource.Items.Add(dt.Rows[i]["Sc_ClassName"].ToString().Trim());
-                    if (dt.Rows[i]["Sc_ClassName"].ToString().Trim() == txts)
+                    if (dt.Rows[i]["Sc_ClassName"].ToString().Trim() == customerSource)
                     {
-                        blrun = true;
+                        isListed = true;
                     }
                 }
                 // The earlier choice is put back only if it still exists after the reload.
                 // Otherwise the box is left with no selection.
-                if (blrun)
+                if (isListed)
                 {
-                    this.cmbCustomerSource.Text = txts;
+                    this.cmbCustomerSource.Text = customerSource;
                 }
             }
         }

@@ -309,7 +309,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // exist or the indexer throws. An empty or non-numeric value makes float.Parse
                 // throw before any save is attempted.
                 float Cost_Discount = float.Parse(sgbll.GetSystemConfigure("Sconfig_Value", "GoodsCostDiscount").Tables[0].Rows[0]["Sconfig_Value"].ToString());
-                float Cost_Elony = Goods_TotalCost * Cost_Discount;
+                float Cost_Discounted = Goods_TotalCost * Cost_Discount;
                 float inputPrice;
                 if (!float.TryParse(this.txtTaoXiPrice.Text, out inputPrice))
                 {
@@ -323,7 +323,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     MessageBox.Show("您输入的套系价格低于您的套系成本价，无法保存！");
                 }
-                else if (Cost_Elony > inputPrice)
+                else if (Cost_Discounted > inputPrice)
                 {
                     MessageBox.Show("您输入的套系价格低于商品总成本价，无法保存！");
                 }
