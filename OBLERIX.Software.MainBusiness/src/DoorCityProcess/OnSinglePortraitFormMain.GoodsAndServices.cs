@@ -113,7 +113,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox list = toolbox.listbox;
                 for (int i = 0; i < list.Items.Count; i++)
                 {
-                    bool isState = true;
+                    bool isNew = true;
                     for (int q = 0; q < dgvData_T.Rows.Count; q++)
                     {
                         // Matching is on the trimmed product number in T_Column1. Picking the same
@@ -124,12 +124,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             // An empty quantity, null or blank text, counts as 0.
                             string qty_T = Convert.ToString(dgvData_T.Rows[q].Cells["T_Column4"].Value).Trim();
                             dgvData_T.Rows[q].Cells["T_Column4"].Value = ((qty_T == "" ? 0 : Convert.ToInt32(qty_T)) + 1).ToString();
-                            isState = false;
+                            isNew = false;
                             break;
                         }
                     }
 
-                    if (isState == true)
+                    if (isNew == true)
                     {
                         // Single quotes are doubled because the number is joined into a SQL
                         // filter. Only the newest row ("ID desc") is used.
@@ -248,15 +248,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // and quantities 2 and 1, the total is 105.
                 if (e.ColumnIndex == dgvData_T.Columns["T_Column3"].Index || e.ColumnIndex == dgvData_T.Columns["T_Column4"].Index)
                 {
-                    decimal p = 0;
+                    decimal totalPrice = 0;
                     for (int q = 0; q < dgvData_T.Rows.Count; q++)
                     {
                         if (dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[q].Cells["T_Column4"].Value.ToString().Trim() != "")
                         {
-                            p = p + Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column4"].Value.ToString().Trim());
+                            totalPrice = totalPrice + Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[q].Cells["T_Column4"].Value.ToString().Trim());
                         }
                     }
-                    txt_T.Text = "商品总价(" + p + ")";
+                    txt_T.Text = "商品总价(" + totalPrice + ")";
                 }
             }
         }
@@ -267,17 +267,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
         protected override void dgvData_T_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             //商品金额
-            decimal pp = 0;
+            decimal totalPrice = 0;
             if (dgvData_T.Rows.Count > 0)
             {
                 for (int i = 0; i < dgvData_T.Rows.Count; i++)
                 {
                     if (dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim() != "" && dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim() != "")
                     {
-                        pp = pp + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
+                        totalPrice = totalPrice + Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_T.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
                     }
                 }
-                txt_T.Text = "商品总价(" + pp + ")";
+                txt_T.Text = "商品总价(" + totalPrice + ")";
             }
             else
             {
@@ -334,32 +334,32 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // H_Column4 quantity, since the service rows have no batch column.
                 if (e.ColumnIndex == 2 || e.ColumnIndex == 3)
                 {
-                    decimal p = 0;
+                    decimal totalPrice = 0;
                     for (int q = 0; q < dgvData_H.Rows.Count; q++)
                     {
                         if (dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[q].Cells["H_Column4"].Value.ToString().Trim() != "")
                         {
-                            p = p + Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column4"].Value.ToString().Trim());
+                            totalPrice = totalPrice + Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[q].Cells["H_Column4"].Value.ToString().Trim());
                         }
                     }
-                    txt_H.Text = "服务总价(" + p + ")";
+                    txt_H.Text = "服务总价(" + totalPrice + ")";
                 }
             }
         }
 
         protected override void dgvData_H_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            decimal p = 0;
+            decimal totalPrice = 0;
             if (dgvData_H.Rows.Count > 0)
             {
                 for (int i = 0; i < dgvData_H.Rows.Count; i++)
                 {
                     if (dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim() != "" && dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim() != "")
                     {
-                        p = p + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
+                        totalPrice = totalPrice + Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column3"].Value.ToString().Trim()) * Convert.ToDecimal(dgvData_H.Rows[i].Cells["H_Column4"].Value.ToString().Trim());
                     }
                 }
-                txt_H.Text = "服务总价(" + p + ")";
+                txt_H.Text = "服务总价(" + totalPrice + ")";
             }
             else
             {
@@ -381,19 +381,19 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 ListBox list = toolbox.listbox;
                 for (int i = 0; i < list.Items.Count; i++)
                 {
-                    bool isState = true;
+                    bool isNew = true;
                     for (int q = 0; q < dgvData_H.Rows.Count; q++)
                     {
                         if (list.Items[i].ToString().Trim() == dgvData_H.Rows[q].Cells["H_Column1"].Value.ToString().Trim())
                         {
                             string qty_H = Convert.ToString(dgvData_H.Rows[q].Cells["H_Column4"].Value).Trim();
                             dgvData_H.Rows[q].Cells["H_Column4"].Value = ((qty_H == "" ? 0 : Convert.ToInt32(qty_H)) + 1).ToString();
-                            isState = false;
+                            isNew = false;
                             break;
                         }
                     }
 
-                    if (isState == true)
+                    if (isNew == true)
                     {
                         DataTable dt = pdbll.GetList(" Prod_Number='" + list.Items[i].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                         if (dt.Rows.Count > 0)

@@ -164,7 +164,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             }
             if (dgvData.Rows.Count > 0)
             {
-                int Ccusnum = 2;
+                int customerSeq = 2;
                 //添加子单信息
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
@@ -284,7 +284,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             }
                         }
 
-                        string zctime = ",Cus_Status = '" + ht["CusStatus"] + "'";
+                        string statusSet = ",Cus_Status = '" + ht["CusStatus"] + "'";
                         //主顾重复的则更改资料
                         ht["Update"] = ht["Update"] + ("update tb_ErpCustomer set Cus_Type = '" + EscapeSqlText(CustomerClass)
                                        + "',Cus_ServiceType = '" + EscapeSqlText(ht["BCusServiceType"]) + "'," + BCusBirthday
@@ -298,13 +298,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                        + "',Cus_WorkUnit='" + BCusWorkUnit
                                        + "',Cus_CustomerSource='" + BCusCustomerSource
                                        + "',Cus_Relations='" + EscapeSqlText(BCusRelations)
-                                       + "'" + zctime
+                                       + "'" + statusSet
                                        + ",Cus_Zodiac = '" + EscapeSqlText(BCusZodiac)
                                        + "' where Cus_CustomerNumber ='" + EscapeSqlText(dtB.Rows[0]["Cus_CustomerNumber"].ToString().Trim()) + "' ");
                     }
                     else
                     {
-                        BCusID = number + Ccusnum.ToString();
+                        BCusID = number + customerSeq.ToString();
 
                         if (ht.ContainsKey("RCusNumber") && ht["RCusNumber"].ToString().Trim().Length > 0)
                         {
@@ -324,7 +324,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                        + "'" + EscapeSqlText(BCusZodiac) + "','','" + BCusCustomerSource + "','" + EscapeSqlText(ht["CusStatus"]) + "','','Portrait'"
                                        + ",'','" + EscapeSqlText(ht["UserName"]) + "','" + EscapeSqlText(ht["StrTime"]) + "',"
                                        + "'','','','') ");
-                        Ccusnum = Ccusnum + 1;
+                        customerSeq = customerSeq + 1;
                     }
                     if (i == 0)
                     {
@@ -521,10 +521,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     string OPlist_ProdNumber = EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column1"].Value.ToString().Trim());
                     string OPlist_ProdName = EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column2"].Value.ToString().Trim());
-                    DataTable ship_dt = new BLL_ErpProduct().GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column1"].Value.ToString().Trim()) + "'").Tables[0];
-                    string OPlist_Class = EscapeSqlText(ship_dt.Rows[0]["Prod_Class"].ToString().Trim());
+                    DataTable productTable = new BLL_ErpProduct().GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column1"].Value.ToString().Trim()) + "'").Tables[0];
+                    string OPlist_Class = EscapeSqlText(productTable.Rows[0]["Prod_Class"].ToString().Trim());
                     string OPlist_Batch = EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : dgvls_T.Rows[ln].Cells["T_Column7"].Value.ToString().Trim());
-                    string OPlist_CostPrice = EscapeSqlText(ship_dt.Rows[0]["Prod_CostPrice"].ToString().Trim());
+                    string OPlist_CostPrice = EscapeSqlText(productTable.Rows[0]["Prod_CostPrice"].ToString().Trim());
                     string OPlist_ProdSoldPrice = EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column3"].Value.ToString().Trim());
                     string OPlist_ProdQuantity = EscapeSqlText(dgvls_T.Rows[ln].Cells["T_Column4"].Value.ToString().Trim());
                     string OPlist_IsExpedited = dgvls_T.Rows[ln].Cells["T_Column5"].Value.ToString().Trim() != "" && dgvls_T.Rows[ln].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
@@ -593,8 +593,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     string Ws_ProdNumber = EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column1"].Value.ToString().Trim());
                     string Ws_ProdName = EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column2"].Value.ToString().Trim());
-                    DataTable ship_dt = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column1"].Value.ToString().Trim()) + "'").Tables[0];
-                    string Ws_ProdCostPrice = EscapeSqlText(ship_dt.Rows[0]["Prod_CostPrice"].ToString().Trim());
+                    DataTable productTable = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column1"].Value.ToString().Trim()) + "'").Tables[0];
+                    string Ws_ProdCostPrice = EscapeSqlText(productTable.Rows[0]["Prod_CostPrice"].ToString().Trim());
                     string Ws_ProdSoldPrice = EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column3"].Value.ToString().Trim() == "" ? "0" : dgvls_H.Rows[ln].Cells["H_Column3"].Value.ToString().Trim());
                     string Ws_ProdQuantity = EscapeSqlText(dgvls_H.Rows[ln].Cells["H_Column4"].Value.ToString().Trim() == "" ? "0" : dgvls_H.Rows[ln].Cells["H_Column4"].Value.ToString().Trim());
                     ht["Update"] = ht["Update"] + ("insert into tb_ErpWeddingService(Ws_Number,Ws_Type,Ws_ProdNumber,Ws_ProdName,"

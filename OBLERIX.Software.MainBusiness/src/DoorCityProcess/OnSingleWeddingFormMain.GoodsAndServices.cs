@@ -541,7 +541,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // Rows[0] is read without a count check, so the chosen number must exist
                         // in the customer table.
                         DataTable dt = ctbll.GetList(" Cus_CustomerNumber='" + CustomerNumber.Replace("'", "''") + "'", "ID desc").Tables[0];
-                        bool cx = false;
+                        bool moveToOtherSide = false;
                         // A true Cus_Sex is treated as female, as the prompt text shows. A female
                         // pick on the groom side is only copied to the bride side after the user
                         // confirms. Answering No copies nothing.
@@ -549,7 +549,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             if (MessageBoxCustom.Show("选择此客户性别为女宾，是否填写到女宾资料里去？", "信息提示", MessageBoxButtons.YesNo, null) == DialogResult.Yes)
                             {
-                                cx = true;
+                                moveToOtherSide = true;
                             }
                         }
                         else
@@ -570,7 +570,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             chkCus_DayForMarriage.Checked = Command.Command_Validate.DateLunar(dt.Rows[0]["Cus_DayForMarriageLunar"]);//农历
                             txtCus_FixedPhone.Text = dt.Rows[0]["Cus_FixedPhone"].ToString().Trim();
                         }
-                        if (cx)
+                        if (moveToOtherSide)
                         {
                             txtCus_Name2.Tag = CustomerNumber;
                             txtCus_Name2.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
@@ -604,14 +604,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     if (CustomerNumber != "")
                     {
                         DataTable dt = ctbll.GetList(" Cus_CustomerNumber='" + CustomerNumber.Replace("'", "''") + "'", "ID desc").Tables[0];
-                        bool cx = false;
+                        bool moveToOtherSide = false;
                         // This mirrors the groom branch: a male (false) pick on the bride side
                         // moves to the groom side only after confirmation.
                         if (!Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                         {
                             if (MessageBoxCustom.Show("选择此客户性别为男宾，是否填写到男宾资料里去？", "信息提示", MessageBoxButtons.YesNo, null) == DialogResult.Yes)
                             {
-                                cx = true;
+                                moveToOtherSide = true;
                             }
                         }
                         else
@@ -630,7 +630,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             chkCus_DayForMarriage.Checked = Command.Command_Validate.DateLunar(dt.Rows[0]["Cus_DayForMarriageLunar"]);//农历
                             txtCus_FixedPhone.Text = dt.Rows[0]["Cus_FixedPhone"].ToString().Trim();
                         }
-                        if (cx)
+                        if (moveToOtherSide)
                         {
                             txtCus_Name1.Tag = CustomerNumber;
                             txtCus_Name1.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();

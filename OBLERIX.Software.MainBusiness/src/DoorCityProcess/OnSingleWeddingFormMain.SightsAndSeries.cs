@@ -194,9 +194,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     this.dgvData_H.Rows.Clear();//清空惠送
                     this.dgvSightsData.Rows.Clear();//清空景点
                     //获取Value值
-                    ListItem cc = (ListItem)this.cmbSeriesName.SelectedItem;
-                    string Key = cc.Key;
-                    string Value = cc.Value;
+                    ListItem seriesItem = (ListItem)this.cmbSeriesName.SelectedItem;
+                    string Key = seriesItem.Key;
+                    string Value = seriesItem.Value;
 
 
                     #region 绑定Combox明细到Dgv上去
@@ -208,7 +208,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     for (int i = 0; i < packageGoods.Rows.Count; i++)
                     {
                         //一行一行读表
-                        DataTable lm = pdbll.GetList(" Prod_Number='" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                        DataTable productTable = pdbll.GetList(" Prod_Number='" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
                         DataGridViewRow dgvrow = new DataGridViewRow();
                         DataGridViewCell dgvCell = null;
                         //绑定到套内
@@ -218,19 +218,19 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvCell = new DataGridViewTextBoxCell();
                             // Item data comes from the first product row that matches the detail's
                             // product number. If no product matches, this line throws.
-                            dgvCell.Value = lm.Rows[0]["Prod_Number"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_Number"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //名称
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_Name"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_Name"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //型号
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_Batch"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_Batch"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //单价 
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_SalesPrice"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_SalesPrice"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //数量 
                             dgvCell = new DataGridViewTextBoxCell();
@@ -250,7 +250,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvrow.Cells.Add(dgvCell);
                             //成本价  
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_CostPrice"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             this.dgvData_T.Rows.Add(dgvrow);
                         }
@@ -259,15 +259,15 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             //编号
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_Number"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_Number"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //名称
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_Name"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_Name"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //单价
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_SalesPrice"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_SalesPrice"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             //数量
                             dgvCell = new DataGridViewTextBoxCell();
@@ -275,7 +275,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             dgvrow.Cells.Add(dgvCell);
                             //成本价
                             dgvCell = new DataGridViewTextBoxCell();
-                            dgvCell.Value = lm.Rows[0]["Prod_CostPrice"].ToString().Trim();
+                            dgvCell.Value = productTable.Rows[0]["Prod_CostPrice"].ToString().Trim();
                             dgvrow.Cells.Add(dgvCell);
                             this.dgvData_H.Rows.Add(dgvrow);
                         }
@@ -356,25 +356,25 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             // The current text is remembered before the list is reloaded. It is restored only if
             // it still exists after editing in the settings dialog, and otherwise the box is left
             // without a selection.
-            string CusCat = this.cmbCustomerSource.Text.Trim();
+            string customerSource = this.cmbCustomerSource.Text.Trim();
             this.cmbCustomerSource.Items.Clear();
             //重新加载
             DataTable dtNew = scbll.GetListAccordingToClassCode("AAAAAAF").Tables[0];//获取客户来源类别信息
             if (dtNew.Rows.Count > 0)
             {
-                bool ok = false;
+                bool isListed = false;
                 for (int i = 0; i < dtNew.Rows.Count; i++)
                 {
                     //增加到控件上
                     this.cmbCustomerSource.Items.Add(dtNew.Rows[i]["Sc_ClassName"].ToString().Trim());
-                    if(dtNew.Rows[i]["Sc_ClassName"].ToString().Trim() == CusCat)
+                    if(dtNew.Rows[i]["Sc_ClassName"].ToString().Trim() == customerSource)
                     {
-                        ok = true;
+                        isListed = true;
                     }
                 }
-                if(ok)
+                if(isListed)
                 {
-                    this.cmbCustomerSource.Text = CusCat;
+                    this.cmbCustomerSource.Text = customerSource;
                 }
             }
             #endregion 
