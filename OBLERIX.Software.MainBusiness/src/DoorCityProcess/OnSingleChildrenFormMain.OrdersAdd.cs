@@ -48,10 +48,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     if (txtCus_Name2.Tag == null)
                     {
-                        DataTable BitText = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
-                        if (BitText.Rows.Count > 0)
+                        DataTable sameNameChildren = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Type = '儿童'", "ID desc").Tables[0];
+                        if (sameNameChildren.Rows.Count > 0)
                         {
-                            if (BitText.Rows.Count > 1)
+                            if (sameNameChildren.Rows.Count > 1)
                             {
                                 DataTable dt = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "'" + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
                                 if (dt.Rows.Count > 0)
@@ -63,10 +63,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                         {
                                             sex = true;
                                         }
-                                        DataTable Bitsex = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + (sex ? "1" : "0") + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
-                                        if (Bitsex.Rows.Count > 0)
+                                        DataTable sameNameAndSex = ctbll.GetList("Cus_Name = '" + EscapeSqlText(txtCus_Name2.Text.Trim()) + "' and Cus_Sex = " + (sex ? "1" : "0") + (txtCus_Birthday2.Text.Trim() != "" ? " and Cus_Birthday = '" + Convert.ToDateTime(txtCus_Birthday2.Text.Trim()) + "'" : "") + " and Cus_Type = '儿童'", "ID desc").Tables[0];
+                                        if (sameNameAndSex.Rows.Count > 0)
                                         {
-                                            hs["RCusNumber"] = Bitsex.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                                            hs["RCusNumber"] = sameNameAndSex.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                                         }
                                         else
                                         {
@@ -87,7 +87,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             }
                             else
                             {
-                                hs["RCusNumber"] = BitText.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                                hs["RCusNumber"] = sameNameChildren.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                             }
                         }
                         else
@@ -123,10 +123,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     hs["RCusServiceType"] = "Baby";
                     hs["RCusRelations"] = "";
                     //读取客户亲友关系
-                    DataTable BitRelations = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_Relations", "Cus_CustomerNumber ='" + hs["RCusNumber"] + "'").Tables[0];
-                    if (BitRelations.Rows.Count > 0)
+                    DataTable relationsTable = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_Relations", "Cus_CustomerNumber ='" + hs["RCusNumber"] + "'").Tables[0];
+                    if (relationsTable.Rows.Count > 0)
                     {
-                        hs["RCusRelations"] = BitRelations.Rows[0]["Cus_Relations"].ToString().Trim();
+                        hs["RCusRelations"] = relationsTable.Rows[0]["Cus_Relations"].ToString().Trim();
                     }
                     hs["CustomerListID"] = "";
                 }
@@ -169,21 +169,21 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     string CusSource = EscapeSqlText(cmbCustomerSource.Text.Trim());
                     string strRelations = "";
                     string customerNumber = "";
-                    DataTable BitData = new DataTable();
+                    DataTable existingCustomer = new DataTable();
                     if (dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim() != "")
                     {
-                        BitData = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_CustomerNumber='" + EscapeSqlText(dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim()) + "'").Tables[0];
+                        existingCustomer = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_CustomerNumber='" + EscapeSqlText(dgvData.Rows[i].Cells["CusCustomerNumber"].Value.ToString().Trim()) + "'").Tables[0];
                     }
                     else if (CusTelephone != "")
                     {
-                        BitData = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_Telephone='" + EscapeSqlText(dgvData.Rows[i].Cells["CusTelephone"].Value.ToString().Trim()) + "'").Tables[0];
+                        existingCustomer = new BLL.BLL_ErpCustomer().GetListCustomer("Cus_CustomerNumber,Cus_Relations,Cus_ServiceType", "Cus_Telephone='" + EscapeSqlText(dgvData.Rows[i].Cells["CusTelephone"].Value.ToString().Trim()) + "'").Tables[0];
                     }
-                    if (BitData.Rows.Count > 0)
+                    if (existingCustomer.Rows.Count > 0)
                     {
-                        customerNumber = BitData.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
-                        if (BitData.Rows[0]["Cus_Relations"].ToString().Trim() != "")
+                        customerNumber = existingCustomer.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                        if (existingCustomer.Rows[0]["Cus_Relations"].ToString().Trim() != "")
                         {
-                            strRelations = BitData.Rows[0]["Cus_Relations"].ToString().Trim();
+                            strRelations = existingCustomer.Rows[0]["Cus_Relations"].ToString().Trim();
                             string[] Relationsstr = strRelations.Split(',');
 
                             bool isMissingRelation = true;
@@ -220,7 +220,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 strRelations = hs["RCusNumber"].ToString().Trim() + ":" + dgvData.Rows[i].Cells["CusRelations"].Value.ToString().Trim();
                             }
                         }
-                        string SType = BitData.Rows[0]["Cus_ServiceType"].ToString().Trim();
+                        string SType = existingCustomer.Rows[0]["Cus_ServiceType"].ToString().Trim();
                         if (SType.IndexOf(',') != -1)
                         {
                             bool lacksBaby = true;
@@ -260,9 +260,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             }
                         }
 
-                        string CusString2 = ",Cus_Status = '" + hs["CusStatus"] + "'";
+                        string statusSet = ",Cus_Status = '" + hs["CusStatus"] + "'";
 
-                        hs["Update"] += "update tb_ErpCustomer set Cus_Type = '" + CustomerClass + "',Cus_ServiceType = '" + hs["BCusServiceType"] + "'," + CusBirthday1 + "Cus_BirthdayLunar='" + CusBirthday4 + "',Cus_QQ='" + CusQQ + "',Cus_MicroSignal='" + CusMicroSignal + "',Cus_Telephone='" + CusTelephone + "',Cus_FixedPhone='" + CusFixedPhone + "',Cus_Region='" + CusRegion + "',Cus_Address='" + CusAddress + "',Cus_WorkUnit='" + CusWorkUnit + "',Cus_CustomerSource='" + CusSource + "',Cus_Relations='" + EscapeSqlText(strRelations) + "'" + CusString2 + ",Cus_Zodiac ='" + CusBirthday5 + "' where Cus_CustomerNumber ='" + BitData.Rows[0]["Cus_CustomerNumber"].ToString().Trim() + "' ";
+                        hs["Update"] += "update tb_ErpCustomer set Cus_Type = '" + CustomerClass + "',Cus_ServiceType = '" + hs["BCusServiceType"] + "'," + CusBirthday1 + "Cus_BirthdayLunar='" + CusBirthday4 + "',Cus_QQ='" + CusQQ + "',Cus_MicroSignal='" + CusMicroSignal + "',Cus_Telephone='" + CusTelephone + "',Cus_FixedPhone='" + CusFixedPhone + "',Cus_Region='" + CusRegion + "',Cus_Address='" + CusAddress + "',Cus_WorkUnit='" + CusWorkUnit + "',Cus_CustomerSource='" + CusSource + "',Cus_Relations='" + EscapeSqlText(strRelations) + "'" + statusSet + ",Cus_Zodiac ='" + CusBirthday5 + "' where Cus_CustomerNumber ='" + existingCustomer.Rows[0]["Cus_CustomerNumber"].ToString().Trim() + "' ";
                     }
                     else
                     {
@@ -370,16 +370,16 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             if (PhotographedOK)
             {
-                DataTable dat = odbll.GetView_DigitslAndTheScenery("Ordv_Number ='" + hs["OrdNumber"].ToString().Trim() + "' ", "Ordv_DigitalNumber ASC", "").Tables[0];
+                DataTable storedSights = odbll.GetView_DigitslAndTheScenery("Ordv_Number ='" + hs["OrdNumber"].ToString().Trim() + "' ", "Ordv_DigitalNumber ASC", "").Tables[0];
                 DataGridViewEx NewdgvSights = new PublicCodeClasses().GetDgvToNewDgv(this.dgvSightsData);
                 String matchedRowList = "";
                 int jCount = 0;
-                for (int i = 0; i < dat.Rows.Count; i++)
+                for (int i = 0; i < storedSights.Rows.Count; i++)
                 {
                     if (i < NewdgvSights.Rows.Count)
                     {
                         jCount++;
-                        hs["Update"] += "update tb_ErpOrdersPhotography set OrdPg_SightsLevel = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_LevelKey"].Value) + "',OrdPg_ApparelQuantity = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Quantity"].Value) + "', Ordpg_Sights ='" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Sights"].Value) + "' ,Ordpg_UpdateDateTime = '" + hs["StrTime"] + "',Ordpg_UpdateName = '" + hs["UserName"] + "' where ID ='" + dat.Rows[i]["JID"] + "' ";
+                        hs["Update"] += "update tb_ErpOrdersPhotography set OrdPg_SightsLevel = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_LevelKey"].Value) + "',OrdPg_ApparelQuantity = '" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Quantity"].Value) + "', Ordpg_Sights ='" + EscapeSqlText(NewdgvSights.Rows[i].Cells["S_Sights"].Value) + "' ,Ordpg_UpdateDateTime = '" + hs["StrTime"] + "',Ordpg_UpdateName = '" + hs["UserName"] + "' where ID ='" + storedSights.Rows[i]["JID"] + "' ";
                         if (matchedRowList != "")
                         {
                             matchedRowList = matchedRowList + "," + i;
@@ -391,8 +391,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     else
                     {
-                        hs["Update"] += "delete tb_ErpOrdersPhotography where ID = '" + dat.Rows[i]["JID"].ToString().Trim() + "' ";
-                        hs["Update"] += "delete tb_ErpOrderDigital where ID = '" + dat.Rows[i]["VID"].ToString().Trim() + "' ";
+                        hs["Update"] += "delete tb_ErpOrdersPhotography where ID = '" + storedSights.Rows[i]["JID"].ToString().Trim() + "' ";
+                        hs["Update"] += "delete tb_ErpOrderDigital where ID = '" + storedSights.Rows[i]["VID"].ToString().Trim() + "' ";
                     }
                 }
 
@@ -415,10 +415,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     {
                         if (VNumber == "")
                         {
-                            DataTable dast = odbll.GetListDigital("Ordv_ViceNumber", "Ordv_Number = '" + hs["OrdNumber"] + "'", "Ordv_ViceNumber Desc").Tables[0];
-                            if (dast.Rows.Count > 0)
+                            DataTable viceNumbers = odbll.GetListDigital("Ordv_ViceNumber", "Ordv_Number = '" + hs["OrdNumber"] + "'", "Ordv_ViceNumber Desc").Tables[0];
+                            if (viceNumbers.Rows.Count > 0)
                             {
-                                string lastViceNumber = dast.Rows[0]["Ordv_ViceNumber"].ToString();
+                                string lastViceNumber = viceNumbers.Rows[0]["Ordv_ViceNumber"].ToString();
                                 string[] nu = lastViceNumber.Split('_');
                                 string lastSuffix = nu[nu.Length - 1].Trim();
                                 string nextSuffix = (Convert.ToInt32(lastSuffix) + 1).ToString();
@@ -470,14 +470,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                             string Batch = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column7"].Value.ToString().Trim() : "0");
                             string sPrice = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column3"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column3"].Value.ToString().Trim() : "0");
                             string Quantity = EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column4"].Value.ToString().Trim() != "" ? NewdgvT.Rows[j].Cells["T_Column4"].Value.ToString().Trim() : "0");
-                            string IsE = NewdgvT.Rows[j].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
+                            string isExpedited = NewdgvT.Rows[j].Cells["T_Column5"].Value.ToString().Trim() == "加急" ? "1" : "0";
                             string expeditedTimeSet = "";
                             if (NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim() != "")
                             {
                                 expeditedTimeSet = ",OPlist_ExpeditedTime='" + EscapeSqlText(NewdgvT.Rows[j].Cells["T_Column6"].Value.ToString().Trim()) + "'";
                             }
 
-                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + IsE + "'" + expeditedTimeSet + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + storedProducts.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + storedProducts.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
+                            hs["Update"] += "update tb_ErpOrderProductList set OPlist_Batch = '" + Batch + "',OPlist_ProdSoldPrice = '" + sPrice + "',OPlist_ProdQuantity = '" + Quantity + "',OPlist_IsExpedited = '" + isExpedited + "'" + expeditedTimeSet + " ,OPlist_UpdateDatetime = '" + hs["StrTime"] + "',OPlist_UpdateName = '" + hs["UserName"] + "' where OPlist_OrderNumber = '" + storedProducts.Rows[i]["OPlist_OrderNumber"].ToString().Trim() + "' and OPlist_ProdNumber = '" + storedProducts.Rows[i]["OPlist_ProdNumber"].ToString().Trim() + "' ";
                             NewdgvT.Rows.RemoveAt(j);
                             if (j > 0)
                             {
@@ -497,7 +497,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     DataTable pdt = pdbll.GetErpProduct("Prod_Class,Prod_CostPrice", "Prod_Number = '" + strPro + "'").Tables[0];
                     string Sclass = EscapeSqlText(pdt.Rows[0]["Prod_Class"].ToString().Trim());
                     string ProName = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column2"].Value.ToString().Trim());
-                    string bath = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : NewdgvT.Rows[i].Cells["T_Column7"].Value.ToString().Trim());
+                    string Batch = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column7"].Value.ToString().Trim() == "" ? "0" : NewdgvT.Rows[i].Cells["T_Column7"].Value.ToString().Trim());
                     string costPrice = EscapeSqlText(pdt.Rows[0]["Prod_CostPrice"].ToString().Trim());
                     string sPrice = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column3"].Value.ToString().Trim());
                     string Quantity = EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column4"].Value.ToString().Trim());
@@ -509,9 +509,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         expeditedTimeValue = "'" + EscapeSqlText(NewdgvT.Rows[i].Cells["T_Column6"].Value.ToString().Trim()) + "',";
                     }
 
-                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','','1','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
+                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','','1','" + strPro + "','" + ProName + "','" + Sclass + "','" + Batch + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
 
-                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','" + hs["OrdNumber"].ToString().Trim() + "_001','2','" + strPro + "','" + ProName + "','" + Sclass + "','" + bath + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
+                    hs["Update"] += "insert into tb_ErpOrderProductList([OPlist_OrderNumber],[OPlist_ViceNumber],[OPlist_Type],[OPlist_ProdNumber],[OPlist_ProdName],[OPlist_Class],[OPlist_Batch],[OPlist_CostPrice],[OPlist_ProdSoldPrice],[OPlist_ProdQuantity]," + expeditedTimeColumn + "[OPlist_PickupName],[OPlist_ArrangeNmae],[OPlist_Remark],[OPlist_SendVendor],[OPlist_SendName],[OPlist_ReworName],[OPlist_ReworkRemark],[OPlist_CompletedName],[OPlist_CreateDatetime],[OPlist_CreateName],[OPlist_PickupStatus]) Values('" + hs["OrdNumber"] + "','" + hs["OrdNumber"].ToString().Trim() + "_001','2','" + strPro + "','" + ProName + "','" + Sclass + "','" + Batch + "','" + costPrice + "','" + sPrice + "','" + Quantity + "'," + expeditedTimeValue + "'','','','','','','','','" + hs["StrTime"] + "','" + hs["UserName"] + "','0') ";
                 }
 
                 DataTable ser = wsbll.GetList("Ws_Number='" + hs["OrdNumber"].ToString().Trim() + "' and Ws_Type='1'", "ID desc").Tables[0];
@@ -556,21 +556,21 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     if (cmbSeriesName.SelectedItem != null)
                     {
-                        DataTable BitPackage = pgbll.GetList("Pgm_PackagesCode='" + ((ListItem)cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
-                        if (BitPackage.Rows.Count > 0)
+                        DataTable packageGoods = pgbll.GetList("Pgm_PackagesCode='" + ((ListItem)cmbSeriesName.SelectedItem).Value + "'", "ID desc").Tables[0];
+                        if (packageGoods.Rows.Count > 0)
                         {
                             storedProducts.Rows.Clear();
                             storedProducts.Columns.Clear();
 
-                            for (int i = 0; i < BitPackage.Rows.Count; i++)
+                            for (int i = 0; i < packageGoods.Rows.Count; i++)
                             {
-                                DataTable xdt = pdbll.GetList(" Prod_Number='" + BitPackage.Rows[i]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
-                                if (xdt.Rows.Count > 0)
+                                DataTable productTable = pdbll.GetList(" Prod_Number='" + packageGoods.Rows[i]["Pgm_ProductNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
+                                if (productTable.Rows.Count > 0)
                                 {
-                                    Hashtable Htb = new Hashtable();
-                                    Htb["ProductVesting"] = BitPackage.Rows[i]["Pgm_GiveType"].ToString().Trim();
-                                    Htb["OrderNumber"] = hs["OrdNumber"].ToString().Trim();
-                                    storedProducts = new PublicCodeClasses().GetDgvToTable(xdt, storedProducts, Htb);
+                                    Hashtable productInfo = new Hashtable();
+                                    productInfo["ProductVesting"] = packageGoods.Rows[i]["Pgm_GiveType"].ToString().Trim();
+                                    productInfo["OrderNumber"] = hs["OrdNumber"].ToString().Trim();
+                                    storedProducts = new PublicCodeClasses().GetDgvToTable(productTable, storedProducts, productInfo);
                                 }
                             }
 
@@ -595,20 +595,20 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
             string[] OrderPesonStr = txtOrdersPerson.Tag.ToString().Trim().Split('|')[0].Trim().Split(',');
             string[] OrderTypeStr = txtOrdersPerson.Tag.ToString().Trim().Split('|')[1].Trim().Split(',');
-            DataTable drat = opbll.GetList("OrdPe_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
-            if (drat.Rows.Count > 0)
+            DataTable storedPersons = opbll.GetList("OrdPe_OrderNumber='" + hs["OrdNumber"].ToString().Trim() + "'", "ID desc").Tables[0];
+            if (storedPersons.Rows.Count > 0)
             {
                 ArrayList matchedIndexes = new ArrayList();
-                for (int i = 0; i < drat.Rows.Count; i++)
+                for (int i = 0; i < storedPersons.Rows.Count; i++)
                 {
                     bool isMatched = false;
                     for (int l = 0; l < OrderPesonStr.Length; l++)
                     {
-                        if (drat.Rows[i]["OrdPe_OrdersPerson"].ToString().Trim() == OrderPesonStr[l].Trim())
+                        if (storedPersons.Rows[i]["OrdPe_OrdersPerson"].ToString().Trim() == OrderPesonStr[l].Trim())
                         {
-                            if (drat.Rows[i]["OrdPe_Type"].ToString().Trim() != OrderTypeStr[l].Trim())
+                            if (storedPersons.Rows[i]["OrdPe_Type"].ToString().Trim() != OrderTypeStr[l].Trim())
                             {
-                                hs["Update"] += "update tb_ErpOrdersPerson set OrdPe_Type = '" + EscapeSqlText(OrderTypeStr[l].Trim()) + "' where ID = '" + drat.Rows[i]["ID"].ToString() + "' ";
+                                hs["Update"] += "update tb_ErpOrdersPerson set OrdPe_Type = '" + EscapeSqlText(OrderTypeStr[l].Trim()) + "' where ID = '" + storedPersons.Rows[i]["ID"].ToString() + "' ";
                             }
                             matchedIndexes.Add(l);
                             isMatched = true;
@@ -617,7 +617,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     }
                     if (!isMatched)
                     {
-                        hs["Update"] += "delete tb_ErpOrdersPerson where ID = '" + drat.Rows[i]["ID"].ToString() + "' ";
+                        hs["Update"] += "delete tb_ErpOrdersPerson where ID = '" + storedPersons.Rows[i]["ID"].ToString() + "' ";
                     }
                 }
 
