@@ -261,7 +261,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
                 else
                 {
-                    bool flag = false;
+                    bool missingPhone = false;
                     for (int i = 0; i < dgvData.Rows.Count; i++)
                     {
                         // Each parent row must have a name; a single empty name aborts the save.
@@ -274,11 +274,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // Answering Yes continues without a phone.
                         if (dgvData.Rows[i].Cells["CusTelephone"].Value.ToString().Trim() == "")
                         {
-                            flag = true;
+                            missingPhone = true;
                             break;
                         }
                     }
-                    if (flag)
+                    if (missingPhone)
                     {
                         if (MessageBoxCustom.Show("家长资料中有未填写电话的，是否要填写完整后再保存", "信息提示", MessageBoxButtons.YesNo) == DialogResult.No)
                         {

@@ -144,11 +144,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 // cancelled, and a cancel leaves the cells unchanged.
                 while (blIsRepeat)
                 {
-                    var gtsMlIsOK = new GetTextSuperSmallForm();
-                    gtsMlIsOK.ShowDialog();
-                    if (gtsMlIsOK.IsOK)
+                    var textForm = new GetTextSuperSmallForm();
+                    textForm.ShowDialog();
+                    if (textForm.IsOK)
                     {
-                        var sInfo = gtsMlIsOK.StrValue;
+                        var sInfo = textForm.StrValue;
                         // Page count and quantity use IsNumberSign, but price uses IsNumeric, so
                         // only the price may be a decimal, as the error messages say.
                         if (Command_Validate.IsNumberSign(sInfo))
@@ -180,11 +180,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 bool blIsRepeat = true;
                 while (blIsRepeat)
                 {
-                    var gtsMlIsOK = new GetTextSuperSmallForm();
-                    gtsMlIsOK.ShowDialog();
-                    if (gtsMlIsOK.IsOK)
+                    var textForm = new GetTextSuperSmallForm();
+                    textForm.ShowDialog();
+                    if (textForm.IsOK)
                     {
-                        var sInfo = gtsMlIsOK.StrValue;
+                        var sInfo = textForm.StrValue;
                         if (Command_Validate.IsNumeric(sInfo))
                         {
                             for (int index = 0; index < dgvData_T.SelectedRows.Count; index++)
@@ -211,11 +211,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 bool blIsRepeat = true;
                 while (blIsRepeat)
                 {
-                    var gtsMlIsOK = new GetTextSuperSmallForm();
-                    gtsMlIsOK.ShowDialog();
-                    if (gtsMlIsOK.IsOK)
+                    var textForm = new GetTextSuperSmallForm();
+                    textForm.ShowDialog();
+                    if (textForm.IsOK)
                     {
-                        var sInfo = gtsMlIsOK.StrValue;
+                        var sInfo = textForm.StrValue;
                         if (Command_Validate.IsNumberSign(sInfo))
                         {
                             for (int index = 0; index < dgvData_T.SelectedRows.Count; index++)
@@ -250,14 +250,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             else if (myTsmObj.Tag.ToString().Trim() == "T_Expedited")
             {
                 #region 加急
-                var gtsCbIsOK = new GetComboBoxSuperSmallForm();
+                var comboForm = new GetComboBoxSuperSmallForm();
                 // The choices are passed in as one comma-separated string. The value picked is
                 // written without a format check, because it can only be one of these entries.
-                gtsCbIsOK.StrDataSources = "否,加急";
-                gtsCbIsOK.ShowDialog();
-                if (gtsCbIsOK.IsOK)
+                comboForm.StrDataSources = "否,加急";
+                comboForm.ShowDialog();
+                if (comboForm.IsOK)
                 {
-                    var sInfo = gtsCbIsOK.StrValue;
+                    var sInfo = comboForm.StrValue;
                     for (int index = 0; index < dgvData_T.SelectedRows.Count; index++)
                     {
                         dgvData_T.SelectedRows[index].Cells["T_Column5"].Value = sInfo;
@@ -282,11 +282,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 bool blIsRepeat = true;
                 while (blIsRepeat)
                 {
-                    var gtsMlIsOK = new GetDateSuperSmallForm();
-                    gtsMlIsOK.ShowDialog();
-                    if (gtsMlIsOK.IsOK)
+                    var dateForm = new GetDateSuperSmallForm();
+                    dateForm.ShowDialog();
+                    if (dateForm.IsOK)
                     {
-                        var sInfo = gtsMlIsOK.StrValue;
+                        var sInfo = dateForm.StrValue;
                         // The date picker's text is still checked with IsDateTime; a failed check
                         // reopens a new picker rather than writing a bad date.
                         if (Command_Validate.IsDateTime(sInfo))
