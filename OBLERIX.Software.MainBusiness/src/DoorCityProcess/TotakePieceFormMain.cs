@@ -454,44 +454,44 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                bool blscolumn = true;
                                this.dgvData.Columns.Clear(); //清空
                                this.dgvData.Rows.Clear();  //清空
-                               DataTable dtat = new DataTable();
+                               DataTable orderTable = new DataTable();
                                for (int i = 0; i < tbl.Columns.Count; i++)
                                {
                                    DataColumn dc = new DataColumn(tbl.Columns[i].ColumnName.ToString());
-                                   dtat.Columns.Add(dc);
+                                   orderTable.Columns.Add(dc);
                                }
 
                                for (int i = 0; i < tbl.Rows.Count; i++)
                                {
-                                   DataRow dr = dtat.NewRow();
+                                   DataRow dr = orderTable.NewRow();
                                    for (int j = 0; j < tbl.Columns.Count; j++)
                                    {
                                        dr[j] = tbl.Rows[i][tbl.Columns[j].ToString().Trim()].ToString().Trim();
                                    }
-                                   dtat.Rows.Add(dr);
+                                   orderTable.Rows.Add(dr);
                                }
-                               for (int i = 0; i < dtat.Columns.Count; i++)
+                               for (int i = 0; i < orderTable.Columns.Count; i++)
                                {
                                    DataGridViewColumn column = new DataGridViewColumn();
                                    for (int d = 0; d < strHideFields.Length; d++)
                                    {
-                                       if (dtat.Columns[i].ColumnName.Trim() == strHideFields[d].Trim())
+                                       if (orderTable.Columns[i].ColumnName.Trim() == strHideFields[d].Trim())
                                        {
                                            column.Visible = false;
                                        }
                                    }
                                    column.ReadOnly = true;
-                                   column.Name = dtat.Columns[i].ToString().Trim();
-                                   column.HeaderText = dtat.Columns[i].ToString().Trim();
+                                   column.Name = orderTable.Columns[i].ToString().Trim();
+                                   column.HeaderText = orderTable.Columns[i].ToString().Trim();
                                    this.dgvData.Columns.Add(column);
                                }
 
-                               for (int i = 0; i < dtat.Rows.Count; i++)
+                               for (int i = 0; i < orderTable.Rows.Count; i++)
                                {
                                    DataGridViewRow row = new DataGridViewRow();
                                    DataGridViewCell cell = null;
 
-                                   if (Convert.ToDecimal(dtat.Rows[i]["欠款"]) > 0)
+                                   if (Convert.ToDecimal(orderTable.Rows[i]["欠款"]) > 0)
                                    {
                                        row.DefaultCellStyle.ForeColor = Color.Red;
                                    }  //判断欠款是否大于0,如果大于0则变为红色
@@ -499,7 +499,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                    string StrField = "OPlist_ProdName AS 商品名称,dbo.fn_CheckIsExpedited(OPlist_IsExpedited) AS 加急,dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(OPlist_PickupTime)) AS 取件日期,OPlist_SendVendor AS 是否发出,"
                                        + "dbo.fn_CheckProductReworkStatus(OPlist_ReworkStatus) AS 是否返工,dbo.fn_CheckProductCompletedStatus(OPlist_CompletedStatus) AS 是否完成,dbo.fn_CheckProductTakePiecesStatus(OPlist_PickupStatus) AS 是否取走";
 
-                                   DataTable dtProductList = pbll.GetListProductList(StrField, "OPlist_OrderNumber = '" + dtat.Rows[i]["Ord_Number"].ToString().Trim().Replace("'", "''") + "' and OPlist_ViceNumber= '" + dtat.Rows[i]["Ordv_ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_Type = '2'").Tables[0];
+                                   DataTable dtProductList = pbll.GetListProductList(StrField, "OPlist_OrderNumber = '" + orderTable.Rows[i]["Ord_Number"].ToString().Trim().Replace("'", "''") + "' and OPlist_ViceNumber= '" + orderTable.Rows[i]["Ordv_ViceNumber"].ToString().Trim().Replace("'", "''") + "' and OPlist_Type = '2'").Tables[0];
                                    if (blscolumn)
                                    {
 
@@ -515,11 +515,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                    }
                                    if (i == 0)
                                    {
-                                       for (int j = 0; j < dtat.Columns.Count; j++)
+                                       for (int j = 0; j < orderTable.Columns.Count; j++)
                                        {
 
                                            cell = new DataGridViewTextBoxCell();
-                                           cell.Value = dtat.Rows[i][dtat.Columns[j].ColumnName].ToString();
+                                           cell.Value = orderTable.Rows[i][orderTable.Columns[j].ColumnName].ToString();
                                            row.Cells.Add(cell);
                                        }
 
@@ -527,14 +527,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                    }
                                    else
                                    {
-                                       if (dtat.Rows[i]["Ord_Number"].ToString().Trim() == dtat.Rows[i - 1]["Ord_Number"].ToString().Trim())
+                                       if (orderTable.Rows[i]["Ord_Number"].ToString().Trim() == orderTable.Rows[i - 1]["Ord_Number"].ToString().Trim())
                                        {
-                                           for (int j = 0; j < dtat.Columns.Count; j++)
+                                           for (int j = 0; j < orderTable.Columns.Count; j++)
                                            {
                                                bool blshide = false;
                                                for (int d = 0; d < strHideFields.Length; d++)
                                                {
-                                                   if (dtat.Columns[j].ColumnName.Trim() == strHideFields[d].Trim() || dtat.Columns[j].ColumnName.Trim() == "拍摄名称")
+                                                   if (orderTable.Columns[j].ColumnName.Trim() == strHideFields[d].Trim() || orderTable.Columns[j].ColumnName.Trim() == "拍摄名称")
                                                    {
                                                        blshide = true;
                                                        break;
@@ -543,7 +543,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                cell = new DataGridViewTextBoxCell();
                                                if (blshide)
                                                {
-                                                   cell.Value = dtat.Rows[i][dtat.Columns[j].ColumnName].ToString();
+                                                   cell.Value = orderTable.Rows[i][orderTable.Columns[j].ColumnName].ToString();
                                                }
                                                else
                                                {
@@ -555,10 +555,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                        }
                                        else
                                        {
-                                           for (int j = 0; j < dtat.Columns.Count; j++)
+                                           for (int j = 0; j < orderTable.Columns.Count; j++)
                                            {
                                                cell = new DataGridViewTextBoxCell();
-                                               cell.Value = dtat.Rows[i][dtat.Columns[j].ColumnName].ToString();
+                                               cell.Value = orderTable.Rows[i][orderTable.Columns[j].ColumnName].ToString();
                                                row.Cells.Add(cell);
                                            }
 
@@ -594,17 +594,17 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                DataGridViewCell cell_ = null;
                                                row_.DefaultCellStyle.BackColor = this.dgvData.Rows[this.dgvData.Rows.Count - 1].DefaultCellStyle.BackColor;
 
-                                               if (Convert.ToDecimal(dtat.Rows[i]["欠款"]) > 0)
+                                               if (Convert.ToDecimal(orderTable.Rows[i]["欠款"]) > 0)
                                                {
                                                    row_.DefaultCellStyle.ForeColor = Color.Red;
                                                }  //判断欠款是否大于0,如果大于0则变为红色
 
-                                               for (int d = 0; d < dtat.Columns.Count; d++)
+                                               for (int d = 0; d < orderTable.Columns.Count; d++)
                                                {
                                                    bool blshide = false;
                                                    for (int k = 0; k < strHideFields.Length; k++)
                                                    {
-                                                       if (dtat.Columns[d].ColumnName.Trim() == strHideFields[k].Trim())
+                                                       if (orderTable.Columns[d].ColumnName.Trim() == strHideFields[k].Trim())
                                                        {
                                                            blshide = true;
                                                            break;
@@ -613,7 +613,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                                    cell_ = new DataGridViewTextBoxCell();
                                                    if (blshide)
                                                    {
-                                                       cell_.Value = dtat.Rows[i][dtat.Columns[d].ColumnName].ToString();
+                                                       cell_.Value = orderTable.Rows[i][orderTable.Columns[d].ColumnName].ToString();
                                                    }
                                                    else
                                                    {

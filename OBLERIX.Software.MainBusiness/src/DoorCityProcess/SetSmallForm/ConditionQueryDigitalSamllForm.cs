@@ -26,43 +26,43 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         protected override void ConditionQueryDigitalSamllForm_Shown(object sender, EventArgs e) 
         {
             //初修状态
-            string[] temp0 = Enum.GetNames(typeof(EnumPublic.EarlyRepairStatusEnum));
+            string[] earlyRepairStatuses = Enum.GetNames(typeof(EnumPublic.EarlyRepairStatusEnum));
             this.cmbEarlyRepairStatus.Items.Add("");
-            if (temp0.Length > 0)
+            if (earlyRepairStatuses.Length > 0)
             {
-                for (int i = 0; i < temp0.Length; i++)
+                for (int i = 0; i < earlyRepairStatuses.Length; i++)
                 {
-                    this.cmbEarlyRepairStatus.Items.Add(temp0[i].Trim());
+                    this.cmbEarlyRepairStatus.Items.Add(earlyRepairStatuses[i].Trim());
                 }
             }
             //精修状态
-            string[] temp1 = Enum.GetNames(typeof(EnumPublic.RefinementStatusEnum));
+            string[] refinementStatuses = Enum.GetNames(typeof(EnumPublic.RefinementStatusEnum));
             this.cmbRefinementStatus.Items.Add("");
-            if (temp1.Length > 0)
+            if (refinementStatuses.Length > 0)
             {
-                for (int i = 0; i < temp1.Length; i++)
+                for (int i = 0; i < refinementStatuses.Length; i++)
                 {
-                    this.cmbRefinementStatus.Items.Add(temp1[i].Trim());
+                    this.cmbRefinementStatus.Items.Add(refinementStatuses[i].Trim());
                 }
             }
             //选片状态
-            string[] temp2 = Enum.GetNames(typeof(EnumPublic.FilmSelectionStatusEnum));
+            string[] filmSelectionStatuses = Enum.GetNames(typeof(EnumPublic.FilmSelectionStatusEnum));
             this.cmbFilmSelectionStatus.Items.Add("");
-            if (temp2.Length > 0)
+            if (filmSelectionStatuses.Length > 0)
             {
-                for (int i = 0; i < temp2.Length; i++)
+                for (int i = 0; i < filmSelectionStatuses.Length; i++)
                 {
-                    this.cmbFilmSelectionStatus.Items.Add(temp2[i].Trim());
+                    this.cmbFilmSelectionStatus.Items.Add(filmSelectionStatuses[i].Trim());
                 }
             }
             //设计师状态
-            string[] temp3 = Enum.GetNames(typeof(EnumPublic.DesignerStatusEnum));
+            string[] designerStatuses = Enum.GetNames(typeof(EnumPublic.DesignerStatusEnum));
             this.cmbDesignerStatus.Items.Add("");
-            if (temp3.Length > 0)
+            if (designerStatuses.Length > 0)
             {
-                for (int i = 0; i < temp3.Length; i++)
+                for (int i = 0; i < designerStatuses.Length; i++)
                 {
-                    this.cmbDesignerStatus.Items.Add(temp3[i].Trim());
+                    this.cmbDesignerStatus.Items.Add(designerStatuses[i].Trim());
                 }
             }
         }

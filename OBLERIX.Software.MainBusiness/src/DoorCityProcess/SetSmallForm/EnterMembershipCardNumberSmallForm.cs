@@ -126,12 +126,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     ListItem li = (ListItem)lstTextQuery.SelectedItem;
                     string[] sArray = li.Key.ToString().Trim().Split('_');
-                    string[] sArray1 = li.Value.Trim().Split('_');
+                    string[] cardParts = li.Value.Trim().Split('_');
                     txtCardNumber.Text = sArray[0].Trim();
-                    txtCardNumber.Tag = sArray1[0].Trim();
+                    txtCardNumber.Tag = cardParts[0].Trim();
                     txtCardMasters.Text = sArray[1].Trim();
                     txtCardType.Text = sArray[2].Trim();
-                    txtCardType.Tag = sArray1[1].Trim();
+                    txtCardType.Tag = cardParts[1].Trim();
                     lstTextQuery.Visible = false;
                     txtCardNumber.Focus();
                 }

@@ -99,12 +99,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                                 // The image is built from the stream and copied into a separate
                                 // bitmap, so the picture no longer depends on the stream, which is
                                 // closed a few lines later.
-                                Image img1;
+                                Image avatar;
                                 using (Image srcImg = Image.FromStream(fileStream))//把文件流转换成图片
                                 {
-                                    img1 = new Bitmap(srcImg);
+                                    avatar = new Bitmap(srcImg);
                                 }
-                                this.ImageList1.Images.Add(dtlist.Rows[0]["Cus_Name"].ToString(), img1);
+                                this.ImageList1.Images.Add(dtlist.Rows[0]["Cus_Name"].ToString(), avatar);
                                 string strkeys = "姓名：" + dtlist.Rows[0]["Cus_Name"].ToString().Trim() +
                                                  "\r\n性别：" + dtlist.Rows[0]["Cus_Sex"].ToString().Trim();
                                 this.keylist.Add(strkeys);
@@ -122,9 +122,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
 
                         if (IsNoselect)
                         {
-                            Image img1 = OBLERIX.Software.UI.DoorCityProcess.Properties.Resources.OBLERIXDefaultImage;
+                            Image avatar = OBLERIX.Software.UI.DoorCityProcess.Properties.Resources.OBLERIXDefaultImage;
 
-                            this.ImageList1.Images.Add(dtlist.Rows[0]["Cus_Name"].ToString(), img1);
+                            this.ImageList1.Images.Add(dtlist.Rows[0]["Cus_Name"].ToString(), avatar);
                             string strkeys = "姓名：" + dtlist.Rows[0]["Cus_Name"].ToString().Trim() +
                                              "\r\n性别：" + dtlist.Rows[0]["Cus_Sex"].ToString().Trim();
                             this.keylist.Add(strkeys);
@@ -188,7 +188,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     string userpath = openFileDialog1.FileName;
                     // Keeps the extension with its dot, e.g. "D:\a\face.JPG" gives ".JPG", so the
                     // stored file is named customer number plus that extension.
-                    string userpath2 = userpath.Substring(userpath.LastIndexOf('.'), userpath.Length - userpath.LastIndexOf('.'));
+                    string fileExtension = userpath.Substring(userpath.LastIndexOf('.'), userpath.Length - userpath.LastIndexOf('.'));
 
                     ListViewItem item = lstvData.SelectedItems[0];
                     string tagText = item.Tag.ToString().Trim();
@@ -197,7 +197,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     {
                         // The target name depends only on the customer number and extension, so
                         // one customer can end up with several files of different extensions.
-                        string customerFolder = PPath + "\\" + sharedid + userpath2;
+                        string customerFolder = PPath + "\\" + sharedid + fileExtension;
 
                         if (!Directory.Exists(PPath))
                         {

@@ -162,11 +162,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < dr.Length; i++)
                     {
-                        TreeNode nodes2 = new TreeNode();
-                        nodes2.Text = dr[i]["Sc_ClassName"].ToString();
-                        nodes2.Tag = dr[i]["Sc_ClassCode"].ToString();
-                        nodes2.Name = dr[i]["ID"].ToString();
-                        nodes.Add(nodes2);
+                        TreeNode childNode = new TreeNode();
+                        childNode.Text = dr[i]["Sc_ClassName"].ToString();
+                        childNode.Tag = dr[i]["Sc_ClassCode"].ToString();
+                        childNode.Name = dr[i]["ID"].ToString();
+                        nodes.Add(childNode);
                     }
                 }
             }
@@ -190,11 +190,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < dr.Length; i++)
                     {
-                        TreeNode nodes2 = new TreeNode();
-                        nodes2.Text = dr[i]["User_Name"].ToString();
-                        nodes2.Tag = dr[i]["User_EmployeeID"].ToString();
-                        nodes2.Name = dr[i]["User_Account"].ToString();
-                        nodes.Add(nodes2);
+                        TreeNode childNode = new TreeNode();
+                        childNode.Text = dr[i]["User_Name"].ToString();
+                        childNode.Tag = dr[i]["User_EmployeeID"].ToString();
+                        childNode.Name = dr[i]["User_Account"].ToString();
+                        nodes.Add(childNode);
                     }
                 }
             }

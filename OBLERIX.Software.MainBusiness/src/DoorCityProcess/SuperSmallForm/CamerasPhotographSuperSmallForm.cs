@@ -123,9 +123,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                 else
                 {
                     // Example: customer C001 saves to PPath\C001.jpg, one portrait per customer.
-                    string pPath1 = PPath + "\\" + isave.Name + ".jpg";
+                    string photoPath = PPath + "\\" + isave.Name + ".jpg";
                     //判断该客户是否存在头像
-                    if (System.IO.File.Exists(pPath1) == true)
+                    if (System.IO.File.Exists(photoPath) == true)
                     {
                         if (MessageBoxCustom.Show("客户" + isave.Text + "已保存得有头像\r\n是否要更换此客户" + isave.Text + "的头像", "温馨提示", MessageBoxButtons.YesNo) != DialogResult.Yes)
                         {
@@ -133,14 +133,14 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                         }
                         // The old portrait is deleted only after the user confirms; saying No
                         // leaves it untouched.
-                        System.IO.File.Delete(pPath1);
+                        System.IO.File.Delete(photoPath);
                     }
                     int s = this.lstData.SelectedItems[0].ImageIndex;
                     // ImageIndex maps the selected item back to its image, which still works after
                     // list items are removed.
                     Image image = this.originalList[s]; //拿出客户选中的那张图片
                     this.lstData.SelectedItems[0].Text = isave.Text;
-                    image.Save(pPath1, System.Drawing.Imaging.ImageFormat.Jpeg); //保存图片到文件系统上
+                    image.Save(photoPath, System.Drawing.Imaging.ImageFormat.Jpeg); //保存图片到文件系统上
                     MessageBoxCustom.Show("保存成功", "提示消息!");
                 }
             }

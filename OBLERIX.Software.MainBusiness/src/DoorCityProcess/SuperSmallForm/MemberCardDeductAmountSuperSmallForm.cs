@@ -64,12 +64,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                 MessageBoxCustom.Show("会员折扣方案未设置，请先到：会员管理 -> 参数设置 -> 方案设置 《充值折扣与等级折扣设置》 设置", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
-            string[] arry = modelGradeSet.Sconfig_Value.Trim().Split('|');
-            for (int i = 0; i < arry.Length; i++)
+            string[] gradeOptions = modelGradeSet.Sconfig_Value.Trim().Split('|');
+            for (int i = 0; i < gradeOptions.Length; i++)
             {
-                if (arry[i].Trim() != "")
+                if (gradeOptions[i].Trim() != "")
                 {
-                    switch (arry[i].Trim())
+                    switch (gradeOptions[i].Trim())
                     {
                         case "RechargeDiscount":
                             this.panelRechargeDiscount.Visible = true;
@@ -282,8 +282,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     model.Smsr_CreateDatetime = time;
                     clist.Add(rbll.GetAddCommandInfo(model, "ID"));
                 }
-                Model_ErpSystemConfigure model1 = sgbll.GetModel("Sconfig_Code", "RMBToPoint");
-                int MemberCardPoints = Convert.ToInt32((PaymentAmount / 100) * Convert.ToDecimal(model1.Sconfig_Value));
+                Model_ErpSystemConfigure pointRateConfig = sgbll.GetModel("Sconfig_Code", "RMBToPoint");
+                int MemberCardPoints = Convert.ToInt32((PaymentAmount / 100) * Convert.ToDecimal(pointRateConfig.Sconfig_Value));
                 OBLERIX.Model.Model_ErpMemberCardPoints Model_ErpMemberCardPoints = mcptsbll.GetModel("Mcps_Number", StrCardNumber);
                 OBLERIX.Model.Model_ErpMemberCardPointsLOG Model_ErpMemberCardPointsLOG = new OBLERIX.Model.Model_ErpMemberCardPointsLOG();
                 Model_ErpMemberCardPointsLOG.MPlg_Number = StrCardNumber;
