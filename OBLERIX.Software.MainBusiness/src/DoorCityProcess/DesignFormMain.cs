@@ -121,8 +121,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             // At 1210 pixels or wider the filter buttons fit on one 34-pixel row and the grid
             // starts at y 61. Narrower forms get a 70-pixel two-row panel and the grid starts at y
             // 95.
-            int tSer = this.Width;
-            if (tSer >= 1210)
+            int formWidth = this.Width;
+            if (formWidth >= 1210)
             {
                 flowLayoutPanel1.Size = new System.Drawing.Size(panelEx2.Width - 10, 34);
                 panelEx2.Location = new System.Drawing.Point(0, 50);
@@ -469,12 +469,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
 
                     // An empty shoot name is shown to the viewer as "?".
                     if (photoname == "") { photoname = "?"; }
-                    CustomerPhotosViewSmallForm ll = new CustomerPhotosViewSmallForm();
-                    ll.LoadType = "设计片";
-                    ll.SPhotoList = list;
-                    ll.OrdNumber = ord_number;
-                    ll.StrSightsName = photoname;
-                    ll.Show();
+                    CustomerPhotosViewSmallForm photosForm = new CustomerPhotosViewSmallForm();
+                    photosForm.LoadType = "设计片";
+                    photosForm.SPhotoList = list;
+                    photosForm.OrdNumber = ord_number;
+                    photosForm.StrSightsName = photoname;
+                    photosForm.Show();
                 }
                 else { MessageBoxCustom.Show("请选择订单", "提示消息!", MessageBoxButtons.OK); }
             }

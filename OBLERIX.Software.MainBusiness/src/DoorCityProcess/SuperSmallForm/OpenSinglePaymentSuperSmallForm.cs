@@ -75,7 +75,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         /// payment if txtAmount differs from it, which forces the method to be re-chosen after any
         /// edit.
         /// </summary>
-        private decimal ZFAmount = 0;
+        private decimal methodChosenAmount = 0;
 
         /// <summary>
         /// Set to true when a stored-value card deduction dialog was closed without deducting,
@@ -218,7 +218,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     {
                         if (cmbPaymentMethod.Text.Trim() != "")
                         {
-                            if (ZFAmount == Convert.ToDecimal(txtAmount.Text))
+                            if (methodChosenAmount == Convert.ToDecimal(txtAmount.Text))
                             {
                                 // For the stored-value card method (BEBACCAFEGECFBJFD), a
                                 // deduction that was cancelled or failed blocks confirmation.
@@ -305,7 +305,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
         protected override void cmbPaymentMethod_TextChanged(object sender, EventArgs e)
         {
             // Picking the card method opens the deduction dialog immediately for the current
-            // amount. The amount must already be above zero, and an early return leaves ZFAmount
+            // amount. The amount must already be above zero, and an early return leaves methodChosenAmount
             // unchanged.
             if (cmbPaymentMethod.Tag.ToString().Trim() == "BEBACCAFEGECFBJFD")
             {
@@ -348,7 +348,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
             }
             // Records the amount this choice was made for. btnOK compares txtAmount against it to
             // detect a change made afterwards.
-            decimal.TryParse(txtAmount.Text, out ZFAmount);
+            decimal.TryParse(txtAmount.Text, out methodChosenAmount);
         }
     }
 }
