@@ -169,39 +169,39 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         dataGridViewRow.Cells.Add(cell10);
         // Sums the extra-item amounts for this order. The result is expected to have one row whose
         // amount is empty when the order has no extra items.
-        DataTable table1 = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num1;
+        DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal extraItemsAmount;
         // An empty sum becomes 0 with scale 2, so it displays as "0.00" rather than "0".
-        if (string.IsNullOrEmpty(table1.Rows[0]["Plu_Amount"].ToString()))
-          num1 = new decimal(0, 0, 0, false, (byte) 2);
+        if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
+          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num1 = Convert.ToDecimal(table1.Rows[0]["Plu_Amount"]);
+          extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
         // Total due is package price plus extra items. Example: 3000 + 500 = 3500.
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1));
+        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
         DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
         DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
         // Extra-items amount on its own, the same value added into the total above.
-        cell13.Value = (object) Convert.ToDecimal((object) num1);
+        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
         DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
         // Sums every payment recorded for this order number. As with extra items, no payments
         // gives an empty amount, which becomes 0.00.
-        DataTable table2 = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num2;
-        if (string.IsNullOrEmpty(table2.Rows[0]["Pay_AmountOf"].ToString()))
-          num2 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal paidAmount;
+        if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
+          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num2 = Convert.ToDecimal(table2.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) num2;
+          paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
+        cell14.Value = (object) paidAmount;
         dataGridViewRow.Cells.Add(cell14);
         DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
         // Owing = package price + extra items − paid. Example: 3000 + 500 − 2000 = 1500.
         // Overpayment gives a negative value.
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1) - Convert.ToDecimal((object) num2));
+        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
         DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
@@ -330,32 +330,32 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
-        DataTable table1 = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num1;
-        if (string.IsNullOrEmpty(table1.Rows[0]["Plu_Amount"].ToString()))
-          num1 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal extraItemsAmount;
+        if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
+          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num1 = Convert.ToDecimal(table1.Rows[0]["Plu_Amount"]);
+          extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1));
+        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
         DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
         DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) num1);
+        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
         DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        DataTable table2 = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num2;
-        if (string.IsNullOrEmpty(table2.Rows[0]["Pay_AmountOf"].ToString()))
-          num2 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal paidAmount;
+        if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
+          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num2 = Convert.ToDecimal(table2.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) num2;
+          paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
+        cell14.Value = (object) paidAmount;
         dataGridViewRow.Cells.Add(cell14);
         DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1) - Convert.ToDecimal((object) num2));
+        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
         DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
@@ -474,32 +474,32 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
-        DataTable table1 = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num1;
-        if (string.IsNullOrEmpty(table1.Rows[0]["Plu_Amount"].ToString()))
-          num1 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal extraItemsAmount;
+        if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
+          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num1 = Convert.ToDecimal(table1.Rows[0]["Plu_Amount"]);
+          extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1));
+        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
         DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
         DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) num1);
+        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
         DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        DataTable table2 = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num2;
-        if (string.IsNullOrEmpty(table2.Rows[0]["Pay_AmountOf"].ToString()))
-          num2 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal paidAmount;
+        if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
+          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num2 = Convert.ToDecimal(table2.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) num2;
+          paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
+        cell14.Value = (object) paidAmount;
         dataGridViewRow.Cells.Add(cell14);
         DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1) - Convert.ToDecimal((object) num2));
+        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
         DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
@@ -624,32 +624,32 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
-        DataTable table1 = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num1;
-        if (string.IsNullOrEmpty(table1.Rows[0]["Plu_Amount"].ToString()))
-          num1 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal extraItemsAmount;
+        if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
+          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num1 = Convert.ToDecimal(table1.Rows[0]["Plu_Amount"]);
+          extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1));
+        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
         DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
         DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) num1);
+        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
         DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        DataTable table2 = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num2;
-        if (string.IsNullOrEmpty(table2.Rows[0]["Pay_AmountOf"].ToString()))
-          num2 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal paidAmount;
+        if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
+          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num2 = Convert.ToDecimal(table2.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) num2;
+          paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
+        cell14.Value = (object) paidAmount;
         dataGridViewRow.Cells.Add(cell14);
         DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1) - Convert.ToDecimal((object) num2));
+        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
         DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
@@ -773,32 +773,32 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
-        DataTable table1 = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num1;
-        if (string.IsNullOrEmpty(table1.Rows[0]["Plu_Amount"].ToString()))
-          num1 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal extraItemsAmount;
+        if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
+          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num1 = Convert.ToDecimal(table1.Rows[0]["Plu_Amount"]);
+          extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1));
+        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
         DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
         DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) num1);
+        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
         DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        DataTable table2 = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
-        decimal num2;
-        if (string.IsNullOrEmpty(table2.Rows[0]["Pay_AmountOf"].ToString()))
-          num2 = new decimal(0, 0, 0, false, (byte) 2);
+        DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+        decimal paidAmount;
+        if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
+          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
-          num2 = Convert.ToDecimal(table2.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) num2;
+          paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
+        cell14.Value = (object) paidAmount;
         dataGridViewRow.Cells.Add(cell14);
         DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) num1) - Convert.ToDecimal((object) num2));
+        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
         DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
         cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
@@ -874,8 +874,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         {
           // The type is read from the displayed label, so it must equal the exact strings set when
           // the rows were built.
-          string str1 = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
-          if (str1 == "婚纱订单")
+          string orderType = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
+          if (orderType == "婚纱订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePayment()
             {
@@ -886,7 +886,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             }.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str1 == "儿童订单")
+          if (orderType == "儿童订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePaymentTwo()
             {
@@ -897,7 +897,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             }.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str1 == "写真订单")
+          if (orderType == "写真订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePaymentPortrait()
             {
@@ -910,7 +910,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
           // For a non-service row this returns without reloading, since any matching branch above
           // has already reloaded. For a service row it returns unless the dialog ends with OK.
-          if (!(str1 == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePaymentService()
+          if (!(orderType == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmPrePaymentService()
           {
             Ord_Number = this.dgv.CurrentRow.Cells["Ord_Number"].Value.ToString(),
             Cope = Convert.ToDecimal(this.dgv.CurrentRow.Cells["Cope"].Value),
@@ -941,8 +941,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         }
         else
         {
-          string str1 = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
-          if (str1 == "婚纱订单")
+          string orderType = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
+          if (orderType == "婚纱订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmLatePayment()
             {
@@ -953,7 +953,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             }.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str1 == "儿童订单")
+          if (orderType == "儿童订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmLatePaymentTwo()
             {
@@ -964,7 +964,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             }.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str1 == "写真订单")
+          if (orderType == "写真订单")
           {
             if (new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmLatePaymentPortrait()
             {
@@ -977,7 +977,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
           // The same early return as in the pre-payment handler: reload here only for a service
           // row whose dialog ends with OK.
-          if (!(str1 == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmLatePaymentService()
+          if (!(orderType == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmLatePaymentService()
           {
             Ord_Number = this.dgv.CurrentRow.Cells["Ord_Number"].Value.ToString(),
             Cope = Convert.ToDecimal(this.dgv.CurrentRow.Cells["Cope"].Value),
