@@ -35,46 +35,45 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 			// Both region boxes start with an empty entry, so a blank region stays selectable.
 			this.cmbCus_Region1.Items.Add("");
 			this.cmbCus_Region2.Items.Add("");
-			int num;
+			int index;
 			if (dt.Rows.Count > 0)
 			{
-				num = 0;
-				while (num < dt.Rows.Count)
+				index = 0;
+				while (index < dt.Rows.Count)
 				{
-					this.cmbCus_Region1.Items.Add(dt.Rows[num]["Sc_ClassName"].ToString().Trim());
-					this.cmbCus_Region2.Items.Add(dt.Rows[num]["Sc_ClassName"].ToString().Trim());
-					num++;
+					this.cmbCus_Region1.Items.Add(dt.Rows[index]["Sc_ClassName"].ToString().Trim());
+					this.cmbCus_Region2.Items.Add(dt.Rows[index]["Sc_ClassName"].ToString().Trim());
+					index++;
 				}
 			}
 			// Edit mode. An order number that matches no order shows a message and closes the
 			// form.
 			if (this.EntOrdNumber != "")
 			{
-				DataTable bll_ErpOrder = new BLL_ErpOrder().GetListOrders("Ord_CustomerListID","Ord_Number ='" + this.EntOrdNumber.Replace("'","''") + "'","ID ASC").Tables[0];
-				if (bll_ErpOrder.Rows.Count > 0)
+				DataTable orderTable = new BLL_ErpOrder().GetListOrders("Ord_CustomerListID","Ord_Number ='" + this.EntOrdNumber.Replace("'","''") + "'","ID ASC").Tables[0];
+				if (orderTable.Rows.Count > 0)
 				{
-					string[] array;
+					string[] customerNumbers;
 					// The stored customer list is comma-separated when there are two people, as
 					// written by btnSave_Click. A single number has no comma and is split on space
 					// instead.
-					if (bll_ErpOrder.Rows[0]["Ord_CustomerListID"].ToString().Trim().IndexOf(',') != -1)
+					if (orderTable.Rows[0]["Ord_CustomerListID"].ToString().Trim().IndexOf(',') != -1)
 					{
-						array = bll_ErpOrder.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(new char[]
+						customerNumbers = orderTable.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(new char[]
 						{
 							','
 						});
 					}
 					else
 					{
-						array = bll_ErpOrder.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(new char[]
+						customerNumbers = orderTable.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(new char[]
 						{
 							' '
 						});
 					}
-					string[] array2 = array;
-					for (int i = 0; i < array2.Length; i++)
+					for (int i = 0; i < customerNumbers.Length; i++)
 					{
-						string cus_CustomerNumber = array2[i];
+						string cus_CustomerNumber = customerNumbers[i];
 						// Each number is expected to match a customer row. Rows[0] throws when
 						// none does.
 						DataTable dataTable = new BLL_ErpCustomer().GetList("Cus_CustomerNumber='" + cus_CustomerNumber.Trim().Replace("'","''") + "'","ID desc").Tables[0];
@@ -166,8 +165,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 				BLL_ErpCallWizard bLL_ErpCallWizard = new BLL_ErpCallWizard();
 				// The masked box text is read through the helper so mask characters are not taken
 				// as digits.
-				string text = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone2);
-				if (!Command_Validate.IsMobilePhone(text))
+				string telephone = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone2);
+				if (!Command_Validate.IsMobilePhone(telephone))
 				{
 					MessageBoxCustom.Show("请输入呼叫号码！","提示消息!",MessageBoxButtons.OK,null);
 				}
@@ -181,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 					}
 					else
 					{
-						bLL_ErpCallWizard.GetCPhone(text);
+						bLL_ErpCallWizard.GetCPhone(telephone);
 					}
 				}
 			}
@@ -195,8 +194,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 			try
 			{
 				BLL_ErpCallWizard bLL_ErpCallWizard = new BLL_ErpCallWizard();
-				string text = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone1);
-				if (!Command_Validate.IsMobilePhone(text))
+				string telephone = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone1);
+				if (!Command_Validate.IsMobilePhone(telephone))
 				{
 					MessageBoxCustom.Show("请输入呼叫号码！","提示消息!",MessageBoxButtons.OK,null);
 				}
@@ -208,7 +207,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 					}
 					else
 					{
-						bLL_ErpCallWizard.GetCPhone(text);
+						bLL_ErpCallWizard.GetCPhone(telephone);
 					}
 				}
 			}
@@ -249,10 +248,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 				}
 			}
 			string telephone1 = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone1);
-			string text = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone2);
+			string telephone2 = PublicCodeClasses.MaskedTextBoxExGetText(this.txtCus_Telephone2);
 			// At least one mobile number is required. Each one present must also pass the mobile
 			// check.
-			if (telephone1 == "" && text == "")
+			if (telephone1 == "" && telephone2 == "")
 			{
 				MessageBoxCustom.Show("请填写手机号码","提示消息!",MessageBoxButtons.OK,null);
 			}
@@ -267,9 +266,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 						return;
 					}
 				}
-				if (text != "")
+				if (telephone2 != "")
 				{
-					if (!Command_Validate.IsMobilePhone(text))
+					if (!Command_Validate.IsMobilePhone(telephone2))
 					{
 						MessageBoxCustom.Show("女宾手机号码格式填写错误","提示消息!",MessageBoxButtons.OK,null);
 						this.txtCus_Telephone2.Text = "";
@@ -312,16 +311,16 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 				// Both customer numbers share one millisecond timestamp. The suffix "1" marks the
 				// first person and "2" the second, e.g. 20240101093015123 + "1". This pairing
 				// keeps the two numbers distinct within one save.
-				string text2 = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+				string timestamp = DateTime.Now.ToString("yyyyMMddHHmmssfff");
 				// A person gets a number only when their name is filled. The phone, QQ and other
 				// fields of an unnamed person are not saved.
 				if (this.txtCus_Name1.Text.Trim() != "")
 				{
-					hashtable["ManNumber"] = text2 + "1";
+					hashtable["ManNumber"] = timestamp + "1";
 				}
 				if (this.txtCus_Name2.Text.Trim() != "")
 				{
-					hashtable["WomenNumber"] = text2 + "2";
+					hashtable["WomenNumber"] = timestamp + "2";
 				}
 				if (this.txtCus_Name1.Text.Trim() != "")
 				{
@@ -359,7 +358,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
 						}
 					}
 					hashtable["Name2"] = this.txtCus_Name2.Text.Trim();
-					hashtable["Telephone2"] = text;
+					hashtable["Telephone2"] = telephone2;
 					hashtable["QQ2"] = this.txtCus_QQ2.Text.Trim();
 					hashtable["MicroSignal2"] = this.txtMicroSignal2.Text.Trim();
 					hashtable["Region2"] = this.cmbCus_Region2.Text.Trim();
