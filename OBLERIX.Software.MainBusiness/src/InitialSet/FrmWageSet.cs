@@ -212,68 +212,68 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             {
                 DataTable table = new DataTable();
                 BLL_ErpSystemConfigure configure = new BLL_ErpSystemConfigure();
-                bool flag = false;
+                bool photographerTwoPins = false;
                 if (this.chkPhotographerTwoPinsPercentage.Checked)
                 {
-                    flag = true;
+                    photographerTwoPins = true;
                 }
                 else
                 {
-                    flag = false;
+                    photographerTwoPins = false;
                 }
                 // bool concatenates as "True"/"False", so the stored value is the text Bind later
                 // reads back with Convert.ToBoolean.
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag + "'", "PhotographerTwoPinsPercentage");
-                bool flag2 = false;
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + photographerTwoPins + "'", "PhotographerTwoPinsPercentage");
+                bool makeupTwoPins = false;
                 if (this.chkMakeupTwoPinsPercentage.Checked)
                 {
-                    flag2 = true;
+                    makeupTwoPins = true;
                 }
                 else
                 {
-                    flag2 = false;
+                    makeupTwoPins = false;
                 }
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag2 + "'", "MakeupTwoPinsPercentage");
-                bool flag3 = false;
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + makeupTwoPins + "'", "MakeupTwoPinsPercentage");
+                bool bootDivisionTwoPins = false;
                 if (this.chkBootDivisionTwoPinsPercentage.Checked)
                 {
-                    flag3 = true;
+                    bootDivisionTwoPins = true;
                 }
                 else
                 {
-                    flag3 = false;
+                    bootDivisionTwoPins = false;
                 }
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag3 + "'", "BootDivisionTwoPinsPercentage");
-                bool flag4 = false;
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bootDivisionTwoPins + "'", "BootDivisionTwoPinsPercentage");
+                bool photographerEarlyPins = false;
                 if (this.chkPhotographerEarlyPinsPercentage.Checked)
                 {
-                    flag4 = true;
+                    photographerEarlyPins = true;
                 }
                 else
                 {
-                    flag4 = false;
+                    photographerEarlyPins = false;
                 }
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag4 + "'", "PhotographerEarlyPinsPercentage");
-                bool flag5 = false;
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + photographerEarlyPins + "'", "PhotographerEarlyPinsPercentage");
+                bool makeupEarlyPins = false;
                 if (this.chkMakeupEarlyPinsPercentage.Checked)
                 {
-                    flag5 = true;
+                    makeupEarlyPins = true;
                 }
                 else
                 {
-                    flag5 = false;
+                    makeupEarlyPins = false;
                 }
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag5 + "'", "MakeupEarlyPinsPercentage");
-                bool flag6 = false;
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + makeupEarlyPins + "'", "MakeupEarlyPinsPercentage");
+                bool bootDivisionEarlyPins = false;
                 if (this.chkBootDvisionEarlyPinsPercentage.Checked)
                 {
-                    flag6 = true;
+                    bootDivisionEarlyPins = true;
                 }
                 else
                 {
-                    flag6 = false;
+                    bootDivisionEarlyPins = false;
                 }
-                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + flag6 + "'", "BootDvisionEarlyPinsPercentage");
+                configure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bootDivisionEarlyPins + "'", "BootDvisionEarlyPinsPercentage");
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
                 // Reloads the switches from storage, so the screen shows what was actually saved.
                 this.Bind();
