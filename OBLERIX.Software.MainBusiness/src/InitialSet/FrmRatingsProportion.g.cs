@@ -175,29 +175,29 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
 												}
 												else
 												{
-													int num = Convert.ToInt32(this.txtOneLevel.Text) + Convert.ToInt32(this.txtTwoLevel.Text) + Convert.ToInt32(this.txtThreeLevel.Text);
-													if (num > 100)
+													int attractionLevelTotal = Convert.ToInt32(this.txtOneLevel.Text) + Convert.ToInt32(this.txtTwoLevel.Text) + Convert.ToInt32(this.txtThreeLevel.Text);
+													if (attractionLevelTotal > 100)
 													{
 														MessageBoxCustom.Show("景点等级比重不能大于100%", "提示消息!", MessageBoxButtons.OK, null);
 													}
 													else
 													{
-														int num2 = Convert.ToInt32(this.txtCp_MainStoreProportion.Text) + Convert.ToInt32(this.txtCp_DeputyStoreProportion.Text);
-														if (num2 > 100)
+														int storeTotal = Convert.ToInt32(this.txtCp_MainStoreProportion.Text) + Convert.ToInt32(this.txtCp_DeputyStoreProportion.Text);
+														if (storeTotal > 100)
 														{
 															MessageBoxCustom.Show("门市等级比重不能大于100%", "提示消息!", MessageBoxButtons.OK, null);
 														}
 														else
 														{
-															int num3 = Convert.ToInt32(this.txtMainPhotography.Text) + Convert.ToInt32(this.txtDeputyPhotography.Text);
-															if (num3 > 100)
+															int photographyTotal = Convert.ToInt32(this.txtMainPhotography.Text) + Convert.ToInt32(this.txtDeputyPhotography.Text);
+															if (photographyTotal > 100)
 															{
 																MessageBoxCustom.Show("摄影等级比重不能大于100%", "提示消息!", MessageBoxButtons.OK, null);
 															}
 															else
 															{
-																int num4 = Convert.ToInt32(this.txtMainMake.Text) + Convert.ToInt32(this.txtDeputyMake.Text);
-																if (num4 > 100)
+																int makeupTotal = Convert.ToInt32(this.txtMainMake.Text) + Convert.ToInt32(this.txtDeputyMake.Text);
+																if (makeupTotal > 100)
 																{
 																	MessageBoxCustom.Show("化妆等级比重不能大于100%", "提示消息!", MessageBoxButtons.OK, null);
 																}
