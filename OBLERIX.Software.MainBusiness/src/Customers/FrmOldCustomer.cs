@@ -269,8 +269,8 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             try
             {
-                string str = "";
-                string str2 = "";
+                string phone = "";
+                string phoneList = "";
                 FrmSendSmsBaby baby = new FrmSendSmsBaby();
                 if (this.tab.SelectedTab.Name == "tabPage1")
                 {
@@ -281,13 +281,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     for (int i = 0; i < this.dgv.SelectedRows.Count; i++)
                     {
-                        str = this.dgv.SelectedRows[i].Cells["Cus_Telephone"].Value.ToString();
-                        if (!string.IsNullOrEmpty(str))
+                        phone = this.dgv.SelectedRows[i].Cells["Cus_Telephone"].Value.ToString();
+                        if (!string.IsNullOrEmpty(phone))
                         {
-                            str2 = str2 + str + ",";
+                            phoneList = phoneList + phone + ",";
                         }
                     }
-                    baby.Phone = str2;
+                    baby.Phone = phoneList;
                     baby.ShowDialog();
                 }
                 if (this.tab.SelectedTab.Name == "tabPage2")
@@ -299,13 +299,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     for (int j = 0; j < this.dgv2.SelectedRows.Count; j++)
                     {
-                        str = this.dgv2.SelectedRows[j].Cells["Cus_Telephone2"].Value.ToString();
-                        if (!string.IsNullOrEmpty(str))
+                        phone = this.dgv2.SelectedRows[j].Cells["Cus_Telephone2"].Value.ToString();
+                        if (!string.IsNullOrEmpty(phone))
                         {
-                            str2 = str2 + str + ",";
+                            phoneList = phoneList + phone + ",";
                         }
                     }
-                    baby.Phone = str2;
+                    baby.Phone = phoneList;
                     baby.ShowDialog();
                 }
                 if (this.tab.SelectedTab.Name == "tabPage3")
@@ -317,13 +317,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     for (int k = 0; k < this.dgv3.SelectedRows.Count; k++)
                     {
-                        str = this.dgv3.SelectedRows[k].Cells["Cus_Telephone3"].Value.ToString();
-                        if (!string.IsNullOrEmpty(str))
+                        phone = this.dgv3.SelectedRows[k].Cells["Cus_Telephone3"].Value.ToString();
+                        if (!string.IsNullOrEmpty(phone))
                         {
-                            str2 = str2 + str + ",";
+                            phoneList = phoneList + phone + ",";
                         }
                     }
-                    baby.Phone = str2;
+                    baby.Phone = phoneList;
                     baby.ShowDialog();
                 }
                 if (this.tab.SelectedTab.Name == "tabPage5")
@@ -335,13 +335,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     for (int m = 0; m < this.dgv4.SelectedRows.Count; m++)
                     {
-                        str = this.dgv4.SelectedRows[m].Cells["Cus_Telephone4"].Value.ToString();
-                        if (!string.IsNullOrEmpty(str))
+                        phone = this.dgv4.SelectedRows[m].Cells["Cus_Telephone4"].Value.ToString();
+                        if (!string.IsNullOrEmpty(phone))
                         {
-                            str2 = str2 + str + ",";
+                            phoneList = phoneList + phone + ",";
                         }
                     }
-                    baby.Phone = str2;
+                    baby.Phone = phoneList;
                     baby.ShowDialog();
                 }
             }
@@ -630,22 +630,22 @@ namespace OBLERIX.Software.MainBusiness.Customers
             this.dgv2.Rows.Clear();
             BLL_ErpCustomer customer = new BLL_ErpCustomer();
             DataTable table = new DataTable();
-            string str = "";
-            string str2 = this.txtkeyword.Text.Replace("'", "''");
-            string str3 = this.cmbCus_Grade.Text.Replace("'", "''");
-            if (!string.IsNullOrEmpty(str2))
+            string whereSql = "";
+            string keyword = this.txtkeyword.Text.Replace("'", "''");
+            string grade = this.cmbCus_Grade.Text.Replace("'", "''");
+            if (!string.IsNullOrEmpty(keyword))
             {
-                str = str + " and (Cus_Name like '%" + str2 + "%' or dbo.tb_Product(Cus_Name) like '%" + str2 + "%' or Cus_Telephone like '%" + str2 + "%' or Cus_Address like '%" + str2 + "%' or Cus_CustomizeNumber like '%" + str2 + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
+                whereSql = whereSql + " and (Cus_Name like '%" + keyword + "%' or dbo.tb_Product(Cus_Name) like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Cus_Address like '%" + keyword + "%' or Cus_CustomizeNumber like '%" + keyword + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
             }
-            if (!string.IsNullOrEmpty(str3))
+            if (!string.IsNullOrEmpty(grade))
             {
-                str = str + " and Cus_Grade='" + str3 + "' and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
+                whereSql = whereSql + " and Cus_Grade='" + grade + "' and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
             }
-            if (string.IsNullOrEmpty(str2) && string.IsNullOrEmpty(str3))
+            if (string.IsNullOrEmpty(keyword) && string.IsNullOrEmpty(grade))
             {
-                str = " and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
+                whereSql = " and Cus_Type='老客户' and Cus_ServiceType like '%Baby%'";
             }
-            table = customer.View_tb_ErpCustomer(str).Tables[0];
+            table = customer.View_tb_ErpCustomer(whereSql).Tables[0];
             if (table.Rows.Count > 0)
             {
                 for (int i = 0; i < table.Rows.Count; i++)
@@ -715,22 +715,22 @@ namespace OBLERIX.Software.MainBusiness.Customers
             this.dgv4.Rows.Clear();
             BLL_ErpCustomer customer = new BLL_ErpCustomer();
             DataTable table = new DataTable();
-            string str = "";
-            string str2 = this.txtkeyword.Text.Replace("'", "''");
-            string str3 = this.cmbCus_Grade.Text;
-            if (!string.IsNullOrEmpty(str2))
+            string whereSql = "";
+            string keyword = this.txtkeyword.Text.Replace("'", "''");
+            string grade = this.cmbCus_Grade.Text;
+            if (!string.IsNullOrEmpty(keyword))
             {
-                str = str + " and (Cus_Name like '%" + str2 + "%' or dbo.tb_Product(Cus_Name) like '%" + str2 + "%' or Cus_Telephone like '%" + str2 + "%' or Cus_Address like '%" + str2 + "%' or Cus_CustomizeNumber like '%" + str2 + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
+                whereSql = whereSql + " and (Cus_Name like '%" + keyword + "%' or dbo.tb_Product(Cus_Name) like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Cus_Address like '%" + keyword + "%' or Cus_CustomizeNumber like '%" + keyword + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
             }
-            if (!string.IsNullOrEmpty(str3))
+            if (!string.IsNullOrEmpty(grade))
             {
-                str = str + " and Cus_Grade='" + this.cmbCus_Grade.Text.Replace("'", "''") + "' and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
+                whereSql = whereSql + " and Cus_Grade='" + this.cmbCus_Grade.Text.Replace("'", "''") + "' and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
             }
-            if (string.IsNullOrEmpty(str2) && string.IsNullOrEmpty(str3))
+            if (string.IsNullOrEmpty(keyword) && string.IsNullOrEmpty(grade))
             {
-                str = " and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
+                whereSql = " and Cus_Type='老客户' and Cus_ServiceType like '%Other%'";
             }
-            table = customer.View_tb_ErpCustomer(str).Tables[0];
+            table = customer.View_tb_ErpCustomer(whereSql).Tables[0];
             if (table.Rows.Count > 0)
             {
                 for (int i = 0; i < table.Rows.Count; i++)
@@ -800,22 +800,22 @@ namespace OBLERIX.Software.MainBusiness.Customers
             this.dgv.Rows.Clear();
             BLL_ErpCustomer customer = new BLL_ErpCustomer();
             DataTable table = new DataTable();
-            string str = "";
-            string str2 = this.cmbCus_Grade.Text.Replace("'", "''");
-            string str3 = this.txtkeyword.Text.Replace("'", "''");
-            if (!string.IsNullOrEmpty(str3))
+            string whereSql = "";
+            string grade = this.cmbCus_Grade.Text.Replace("'", "''");
+            string keyword = this.txtkeyword.Text.Replace("'", "''");
+            if (!string.IsNullOrEmpty(keyword))
             {
-                str = str + " and (Cus_Name like '%" + str3 + "%' or dbo.tb_Product(Cus_Name) like '%" + str3 + "%' or Cus_Telephone like '%" + str3 + "%' or Cus_Address like '%" + str3 + "%' or Cus_CustomizeNumber like '%" + str3 + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
+                whereSql = whereSql + " and (Cus_Name like '%" + keyword + "%' or dbo.tb_Product(Cus_Name) like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Cus_Address like '%" + keyword + "%' or Cus_CustomizeNumber like '%" + keyword + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
             }
-            if (!string.IsNullOrEmpty(str2))
+            if (!string.IsNullOrEmpty(grade))
             {
-                str = str + " and Cus_Grade='" + str2 + "' and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
+                whereSql = whereSql + " and Cus_Grade='" + grade + "' and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
             }
-            if (string.IsNullOrEmpty(str3) && string.IsNullOrEmpty(str2))
+            if (string.IsNullOrEmpty(keyword) && string.IsNullOrEmpty(grade))
             {
-                str = " and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
+                whereSql = " and Cus_Type='老客户' and Cus_ServiceType like '%Dress%'";
             }
-            table = customer.View_tb_ErpCustomer(str).Tables[0];
+            table = customer.View_tb_ErpCustomer(whereSql).Tables[0];
             if (table.Rows.Count > 0)
             {
                 for (int i = 0; i < table.Rows.Count; i++)
@@ -885,22 +885,22 @@ namespace OBLERIX.Software.MainBusiness.Customers
             this.dgv3.Rows.Clear();
             BLL_ErpCustomer customer = new BLL_ErpCustomer();
             DataTable table = new DataTable();
-            string str = "";
-            string str2 = this.txtkeyword.Text.Replace("'", "''");
-            string str3 = this.cmbCus_Grade.Text.Replace("'", "''");
-            if (!string.IsNullOrEmpty(str2))
+            string whereSql = "";
+            string keyword = this.txtkeyword.Text.Replace("'", "''");
+            string grade = this.cmbCus_Grade.Text.Replace("'", "''");
+            if (!string.IsNullOrEmpty(keyword))
             {
-                str = str + " and (Cus_Name like '%" + str2 + "%' or dbo.tb_Product(Cus_Name) like '%" + str2 + "%' or Cus_Telephone like '%" + str2 + "%' or Cus_Address like '%" + str2 + "%' or Cus_CustomizeNumber like '%" + str2 + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
+                whereSql = whereSql + " and (Cus_Name like '%" + keyword + "%' or dbo.tb_Product(Cus_Name) like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Cus_Address like '%" + keyword + "%' or Cus_CustomizeNumber like '%" + keyword + "%') and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
             }
-            if (!string.IsNullOrEmpty(str3))
+            if (!string.IsNullOrEmpty(grade))
             {
-                str = str + " and Cus_Grade='" + str3 + "' and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
+                whereSql = whereSql + " and Cus_Grade='" + grade + "' and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
             }
-            if (string.IsNullOrEmpty(str2) && string.IsNullOrEmpty(str3))
+            if (string.IsNullOrEmpty(keyword) && string.IsNullOrEmpty(grade))
             {
-                str = " and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
+                whereSql = " and Cus_Type='老客户' and Cus_ServiceType like '%Portrait%'";
             }
-            table = customer.View_tb_ErpCustomer(str).Tables[0];
+            table = customer.View_tb_ErpCustomer(whereSql).Tables[0];
             if (table.Rows.Count > 0)
             {
                 for (int i = 0; i < table.Rows.Count; i++)
