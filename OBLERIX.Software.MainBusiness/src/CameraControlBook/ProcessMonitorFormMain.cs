@@ -416,32 +416,32 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         // is 'Alert'. A code that is absent leaves its value as "", and
                         // Convert.ToInt32("") then throws for each order. The per-row catch
                         // below leaves such orders out and a message reports how many.
-                        DataTable dt2 = sgbll.GetSystemConfigureCustom("Sconfig_Code,Sconfig_Value", "Sconfig_Remark = 'Alert'").Tables[0];
-                        for (int i = 0; i < dt2.Rows.Count; i++)
+                        DataTable alertSettings = sgbll.GetSystemConfigureCustom("Sconfig_Code,Sconfig_Value", "Sconfig_Remark = 'Alert'").Tables[0];
+                        for (int i = 0; i < alertSettings.Rows.Count; i++)
                         {
-                            if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_OrderLater_NotShot")
+                            if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_OrderLater_NotShot")
                             {
-                                OrderLater_NotShot = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                OrderLater_NotShot = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
-                            else if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photographedLater_NotEnd")
+                            else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photographedLater_NotEnd")
                             {
-                                photographedLater_NotEnd = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                photographedLater_NotEnd = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
-                            else if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photograpOKLater_NotSelect")
+                            else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photograpOKLater_NotSelect")
                             {
-                                photographOKLater_NotSelect = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                photographOKLater_NotSelect = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
-                            else if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotLook")
+                            else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotLook")
                             {
-                                SelectOKLater_NotLook = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                SelectOKLater_NotLook = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
-                            else if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotQi")
+                            else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotQi")
                             {
-                                SelectOKLater_NotQi = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                SelectOKLater_NotQi = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
-                            else if (dt2.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotTake")
+                            else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotTake")
                             {
-                                SelectOKLater_NotTake = dt2.Rows[i]["Sconfig_Value"].ToString().Trim();
+                                SelectOKLater_NotTake = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                             }
                         }
                         //增加行

@@ -30,39 +30,39 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
             // Each box's Tag receives its Sconfig_Code only when a matching row exists;
             // btnSave_Click reads every Tag, so a missing row leaves that Tag null and saving
             // throws.
-            DataTable dt22 = new BLL_ErpSystemConfigure().GetSystemConfigureCustom("Sconfig_Code,Sconfig_Value", "Sconfig_Remark = 'Alert'").Tables[0];
-            for (int i = 0; i < dt22.Rows.Count; i++)
+            DataTable alertSettings = new BLL_ErpSystemConfigure().GetSystemConfigureCustom("Sconfig_Code,Sconfig_Value", "Sconfig_Remark = 'Alert'").Tables[0];
+            for (int i = 0; i < alertSettings.Rows.Count; i++)
             {
                 // Codes are matched after Trim, so padded values stored in the column still map to
                 // their box.
-                if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_OrderLater_NotShot")
+                if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_OrderLater_NotShot")
                 {
-                    txtA.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtA.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtA.Tag = "ProcessMonitor_OrderLater_NotShot";
                 }
-                else if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photographedLater_NotEnd")
+                else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photographedLater_NotEnd")
                 {
-                    txtB.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtB.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtB.Tag = "ProcessMonitor_photographedLater_NotEnd";
                 }
-                else if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photograpOKLater_NotSelect")
+                else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_photograpOKLater_NotSelect")
                 {
-                    txtC.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtC.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtC.Tag = "ProcessMonitor_photograpOKLater_NotSelect";
                 }
-                else if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotLook")
+                else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotLook")
                 {
-                    txtD.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtD.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtD.Tag = "ProcessMonitor_SelectOKLater_NotLook";
                 }
-                else if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotQi")
+                else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotQi")
                 {
-                    txtE.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtE.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtE.Tag = "ProcessMonitor_SelectOKLater_NotQi";
                 }
-                else if (dt22.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotTake")
+                else if (alertSettings.Rows[i]["Sconfig_Code"].ToString().Trim() == "ProcessMonitor_SelectOKLater_NotTake")
                 {
-                    txtF.Text = dt22.Rows[i]["Sconfig_Value"].ToString().Trim();
+                    txtF.Text = alertSettings.Rows[i]["Sconfig_Value"].ToString().Trim();
                     txtF.Tag = "ProcessMonitor_SelectOKLater_NotTake";
                 }
             }
