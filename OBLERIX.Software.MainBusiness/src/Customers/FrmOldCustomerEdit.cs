@@ -949,10 +949,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            dt2 = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_Grade.DataSource = dt;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -970,10 +970,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            dt2 = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_Grade2.DataSource = dt;
             this.cmbCus_Grade2.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade2.DisplayMember = "Sc_ClassName";
@@ -990,9 +990,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
-            dt2 = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_CustomerSource.DataSource = dt;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
@@ -1010,9 +1010,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
-            dt2 = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_CustomerSource2.DataSource = dt;
             this.cmbCus_CustomerSource2.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource2.DisplayMember = "Sc_ClassName";
@@ -1030,9 +1030,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
-            dt2 = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbtxtCus_Region.DataSource = dt;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -1050,9 +1050,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
-            dt2 = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbtxtCus_Region2.DataSource = dt;
             this.cmbtxtCus_Region2.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region2.DisplayMember = "Sc_ClassName";

@@ -767,14 +767,14 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
 
-            dt1 = bll.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bll.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
 
             // This assumes the parent category row exists. If the first query returns no rows,
             // Rows[0] throws, and the Shown handler catches it and shows the message.
-            dt = bll.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
 
             this.cmbCus_Grade.DataSource = dt;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
@@ -800,10 +800,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
-            dt1 = bll.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
 
-            dt = bll.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
 
             this.cmbtxtCus_Region.DataSource = dt;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
@@ -825,10 +825,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
-            dt1 = bll.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
 
-            dt = bll.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
 
             this.cmbCus_CustomerSource.DataSource = dt;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
