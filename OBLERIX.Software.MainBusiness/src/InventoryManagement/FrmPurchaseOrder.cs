@@ -59,8 +59,8 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     OBLERIX.BLL.BLL_ErpPurchaseProduct proordl = new BLL.BLL_ErpPurchaseProduct();
-                    System.Data.DataTable dt1 = new System.Data.DataTable();
-                    dt1 = proordl.GetList(" Ppt_ProductNumber='" + dt.Rows[i]["Prod_Number"].ToString().Trim().Replace("'", "''") + "'  and (Ppt_PurchaseStatus='0' or Ppt_PurchaseStatus='3') ", "ID desc").Tables[0];
+                    System.Data.DataTable purchaseRows = new System.Data.DataTable();
+                    purchaseRows = proordl.GetList(" Ppt_ProductNumber='" + dt.Rows[i]["Prod_Number"].ToString().Trim().Replace("'", "''") + "'  and (Ppt_PurchaseStatus='0' or Ppt_PurchaseStatus='3') ", "ID desc").Tables[0];
 
                   
 
@@ -77,15 +77,15 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     cell = new DataGridViewTextBoxCell();
                     // The earlier query keeps only status 0 or 3 rows, so this inner check always
                     // passes when rows exist; if a product has no such row the cell is "0".
-                    if (dt1.Rows.Count>0) //如果存储就相应的改变状态
+                    if (purchaseRows.Rows.Count>0) //如果存储就相应的改变状态
                     {
-                        if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0" || dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
+                        if (purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0" || purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                         {
                             // This second query drops the status filter, so the quantity shown
                             // comes from the newest purchase line of any status for this product,
                             // which need not be the open line found above.
-                            dt1 = proordl.GetList(" Ppt_ProductNumber='" + dt.Rows[i]["Prod_Number"].ToString().Replace("'", "''") + "'", "ID desc").Tables[0];
-                             cell.Value = dt1.Rows[0]["Ppt_PurchaseQuantity"].ToString();
+                            purchaseRows = proordl.GetList(" Ppt_ProductNumber='" + dt.Rows[i]["Prod_Number"].ToString().Replace("'", "''") + "'", "ID desc").Tables[0];
+                             cell.Value = purchaseRows.Rows[0]["Ppt_PurchaseQuantity"].ToString();
                         }
                        
                     }
@@ -128,28 +128,28 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     cell = new DataGridViewTextBoxCell();
 
 
-                    // dt1 may have been replaced at line 83, so the status read here is that of
+                    // purchaseRows may have been replaced in the branch above, so the status read here is that of
                     // the newest line of any status, and the 1 and 2 branches can fire; if it
                     // matches none of 0 to 3, the cell value stays null and the later Status reads
                     // call ToString on null.
-                    if (dt1.Rows.Count>0)
+                    if (purchaseRows.Rows.Count>0)
                     {
-                        if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
+                        if (purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                         {
                             cell.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                         }
 
-                        if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
+                        if (purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
                         {
                             cell.Value = EnumPublic.Ppt_PurchaseStatus.审批中.ToString();
                         }
 
-                        if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "2")
+                        if (purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "2")
                         {
                             cell.Value = EnumPublic.Ppt_PurchaseStatus.已付款.ToString();
                         }
 
-                        if (dt1.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
+                        if (purchaseRows.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                         {
                             cell.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                         }
