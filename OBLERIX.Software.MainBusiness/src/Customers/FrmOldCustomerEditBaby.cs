@@ -797,14 +797,14 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory erpsysCategory = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
 
 
             // Throws if the parent category is missing, because row 0 is read without a count
             // check; the load handler catches that and shows the message.
-            dt2 = erpsysCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = erpsysCategory.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = erpsysCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = erpsysCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             // The blank entry is inserted after binding so index 0 shows an empty choice with code
             // "-1".
@@ -832,10 +832,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory erpsysCategory = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            dt2 = erpsysCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = erpsysCategory.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = erpsysCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = erpsysCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
@@ -857,10 +857,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory erpsysCategory = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            dt2 = erpsysCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = erpsysCategory.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = erpsysCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = erpsysCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";

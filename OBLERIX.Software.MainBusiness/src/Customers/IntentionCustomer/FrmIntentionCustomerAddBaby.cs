@@ -710,12 +710,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll_Cat = new BLL_ErpSystemCategory();
 
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
 
             DataRow dr = dt.NewRow();
 
-            dt2 = bll_Cat.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bll_Cat.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bll_Cat.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bll_Cat.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             cmbCus_Grade.DataSource = dt;
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
@@ -736,10 +736,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll_Cat = new BLL_ErpSystemCategory();
 
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            dt2 = bll_Cat.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bll_Cat.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bll_Cat.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bll_Cat.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
@@ -760,10 +760,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll_Cat = new BLL_ErpSystemCategory();
 
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            dt2 = bll_Cat.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bll_Cat.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bll_Cat.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bll_Cat.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
 
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";

@@ -548,15 +548,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dtType = new DataTable();
             BLL_ErpSystemCategory bll_ErpSystemCategory = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
+            DataTable parentCategory = new DataTable();
             // This row is created on the empty table and is never used. The real placeholder row
             // is built after the data is bound.
             DataRow Row = dtType.NewRow();
-            dt1 = bll_ErpSystemCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bll_ErpSystemCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // Takes the first row of the parent-code lookup. If that category code is missing,
-            // dt1.Rows[0] throws. A throw during Shown lands in that handler's catch, before the
+            // parentCategory.Rows[0] throws. A throw during Shown lands in that handler's catch, before the
             // customer fields are filled in.
-            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"], "ID desc").Tables[0];
+            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dtType;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -576,9 +576,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dtType = new DataTable();
             BLL_ErpSystemCategory bll_ErpSystemCategory = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
-            dt1 = bll_ErpSystemCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll_ErpSystemCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dtType;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -595,9 +595,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dtType = new DataTable();
             BLL_ErpSystemCategory bll_ErpSystemCategory = new BLL_ErpSystemCategory();
-            DataTable dt1 = new DataTable();
-            dt1 = bll_ErpSystemCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + dt1.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll_ErpSystemCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dtType = bll_ErpSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dtType;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";

@@ -600,12 +600,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();//客户等级
             BLL_ErpSystemCategory bll_type = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();//客户等级
+            DataTable parentCategory = new DataTable();//客户等级
             DataRow dr2 = dt.NewRow();
-            dt2 = bll_type.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bll_type.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // The first row found for the class code is taken as the parent, and its children
             // become the items. This throws if the parent code is not present.
-            dt = bll_type.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            dt = bll_type.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dt;
             // The value is the item's class code and the display is its name. Saving stores the
             // displayed text, not the code.
@@ -627,9 +627,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();//客户区域
             BLL_ErpSystemCategory bll_type = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();//客户区域
-            dt2 = bll_type.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bll_type.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();//客户区域
+            parentCategory = bll_type.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bll_type.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             // Same pattern as GetCus_Grade: children of the parent category, then a blank first
             // row.
             cmbtxtCus_Region.DataSource = dt;
@@ -649,9 +649,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();//客户来源
             BLL_ErpSystemCategory bll_type = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();//客户来源
-            dt2 = bll_type.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bll_type.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();//客户来源
+            parentCategory = bll_type.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bll_type.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             // Same pattern as GetCus_Grade: children of the parent category, then a blank first
             // row.
             cmbCus_CustomerSource.DataSource = dt;
