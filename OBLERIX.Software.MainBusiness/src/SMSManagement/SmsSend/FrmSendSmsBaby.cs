@@ -48,12 +48,12 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
             {
                 lblName.Text = "短信内容（手机64字/条）（现0字，共0条短信)";
                 richTelPhone.Text = Phone.TrimEnd(',');//去掉最右边的逗号。
-                string[] str1 = richTelPhone.Text.Split(',');
+                string[] phones = richTelPhone.Text.Split(',');
                 List<string> li = new List<string>();
-                foreach (string str2 in str1)
+                foreach (string phone in phones)
                 {
-                    if (!li.Contains(str2))
-                        li.Add(str2);
+                    if (!li.Contains(phone))
+                        li.Add(phone);
                 }
                 string[] newstr1 = li.ToArray();
                 string strmobiles = "";
@@ -153,12 +153,12 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
                     return;
                 }
                 newstr = newstr.TrimEnd(',');//去掉最右边的逗号。
-                string[] str1 = newstr.Split(',');
+                string[] phones = newstr.Split(',');
                 List<string> li = new List<string>();
-                foreach (string str2 in str1)
+                foreach (string phone in phones)
                 {
-                    if (!li.Contains(str2))
-                        li.Add(str2);
+                    if (!li.Contains(phone))
+                        li.Add(phone);
                 }
                 string[] newstr1 = li.ToArray();
                 string strmobiles = "";
