@@ -198,32 +198,32 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             DateTime dt = Convert.ToDateTime(numYear.Value + "-" + numMonth.Value + "-" + numDay.Value);
             // DayOfWeek.ToString gives the English enum member name whatever the UI culture is, so
             // the switch can match on those names.
-            string dt2 = dt.DayOfWeek.ToString();
-            switch (dt2)
+            string weekdayName = dt.DayOfWeek.ToString();
+            switch (weekdayName)
             {
                 case "Monday":
-                    dt2 = "星期一";
+                    weekdayName = "星期一";
                     break;
                 case "Tuesday":
-                    dt2 = "星期二";
+                    weekdayName = "星期二";
                     break;
                 case "Wednesday":
-                    dt2 = "星期三";
+                    weekdayName = "星期三";
                     break;
                 case "Thursday":
-                    dt2 = "星期四";
+                    weekdayName = "星期四";
                     break;
                 case "Friday":
-                    dt2 = "星期五";
+                    weekdayName = "星期五";
                     break;
                 case "Saturday":
-                    dt2 = "星期六";
+                    weekdayName = "星期六";
                     break;
                 case "Sunday":
-                    dt2 = "星期日";
+                    weekdayName = "星期日";
                     break;
             }
-            return dt2;
+            return weekdayName;
         }
         #endregion
        
