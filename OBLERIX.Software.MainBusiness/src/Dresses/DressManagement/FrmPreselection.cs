@@ -105,11 +105,11 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// </summary>
         public void BindDsro_Number()
         {
-            DataTable dt4 = new DataTable();
+            DataTable orderList = new DataTable();
             BLL_ErpDressSaleRentalOrder Rolrbll = new BLL_ErpDressSaleRentalOrder();
             // The full list is loaded here only to tell an empty table from a non-empty one.
-            dt4 = Rolrbll.GetAllList("ID desc").Tables[0];
-            if (dt4.Rows.Count > 0)
+            orderList = Rolrbll.GetAllList("ID desc").Tables[0];
+            if (orderList.Rows.Count > 0)
             {
                 int numMax = Convert.ToInt32(Rolrbll.Get_Max_Dsro_Number());
                 txtDsro_Number.Text = "LFDH00" + Convert.ToInt32(numMax + 1);
@@ -344,13 +344,13 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                             {
                                 maxtime = dt.Rows[0]["maxtime"].ToString();
                             }
-                            DataTable dt1 = new DataTable();
+                            DataTable clashingRentals = new DataTable();
                             // A clash exists when an open rental of this dress is due back on or
                             // after the new pickup date.
-                            dt1 = rlbll.View_DressSaleRentalDetail(" and Dsrd_DressNumber='" + DressNumber.Replace("'", "''") + "' and (Dsro_Type='0') and Dsrd_BackStatus='3' and Dsro_ReservationBackTime>='" + txtDsro_TakeDressTime.Text.Replace("'", "''") + "'").Tables[0];
-                            if (dt1.Rows.Count > 0)
+                            clashingRentals = rlbll.View_DressSaleRentalDetail(" and Dsrd_DressNumber='" + DressNumber.Replace("'", "''") + "' and (Dsro_Type='0') and Dsrd_BackStatus='3' and Dsro_ReservationBackTime>='" + txtDsro_TakeDressTime.Text.Replace("'", "''") + "'").Tables[0];
+                            if (clashingRentals.Rows.Count > 0)
                             {
-                                MessageBoxCustom.Show("（礼服编号：" + DressNumber + "  礼服名称：" + dt1.Rows[0]["Dsrd_DressName"].ToString() + "） 已经撞期，无法租售", "提示消息!", MessageBoxButtons.OK, null);
+                                MessageBoxCustom.Show("（礼服编号：" + DressNumber + "  礼服名称：" + clashingRentals.Rows[0]["Dsrd_DressName"].ToString() + "） 已经撞期，无法租售", "提示消息!", MessageBoxButtons.OK, null);
                                 return;
                             }
                             BLL_ErpSystemConfigure synbll = new BLL_ErpSystemConfigure();
@@ -517,14 +517,14 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
             if (dgv.Rows.Count > 0)
             {
                 BLL_ErpDressFrom rbll = new BLL_ErpDressFrom();
-                DataTable dt11 = new DataTable();
+                DataTable dressRows = new DataTable();
                 string strDutNumber = dgv.CurrentRow.Cells["Dsfm_DressNumber"].Value.ToString();
-                dt11 = rbll.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + strDutNumber.Replace("'", "''") + "'").Tables[0];
-                if (dt11.Rows.Count > 0)
+                dressRows = rbll.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + strDutNumber.Replace("'", "''") + "'").Tables[0];
+                if (dressRows.Rows.Count > 0)
                 {
                     // Image.FromFile keeps the file open for as long as the image lives, and a
                     // missing file throws here with no catch in this handler.
-                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dt11.Rows[0]["Dsfm_PicturePath"]));
+                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\" + dressRows.Rows[0]["Dsfm_PicturePath"]));
  
                 }
             }
