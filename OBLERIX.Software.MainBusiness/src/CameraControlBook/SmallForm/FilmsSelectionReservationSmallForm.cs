@@ -265,16 +265,16 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             if (ClassCode != "")
             {
                 BLL_ErpUser bllff = new BLL_ErpUser();
-                DataTable dt1 = bllff.GetList("User_Department='" + ClassCode + "'", "ID desc").Tables[0];
-                if (dt1.Rows.Count > 0)
+                DataTable departmentUsers = bllff.GetList("User_Department='" + ClassCode + "'", "ID desc").Tables[0];
+                if (departmentUsers.Rows.Count > 0)
                 {
                     TreeNode node;
-                    for (int j = 0; j < dt1.Rows.Count; j++)
+                    for (int j = 0; j < departmentUsers.Rows.Count; j++)
                     {
                         node = new TreeNode();
-                        node.Text = dt1.Rows[j]["User_Name"].ToString();
-                        node.Tag = dt1.Rows[j]["User_EmployeeID"].ToString();
-                        node.Name = dt1.Rows[j]["User_Account"].ToString();
+                        node.Text = departmentUsers.Rows[j]["User_Name"].ToString();
+                        node.Tag = departmentUsers.Rows[j]["User_EmployeeID"].ToString();
+                        node.Name = departmentUsers.Rows[j]["User_Account"].ToString();
                         nodes.Add(node);//将子菜单添加到相应的菜单节点上
                     }
                 }
