@@ -86,12 +86,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           this.btnLatePayment.Enabled = false;
         }
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
     }
 
@@ -131,41 +131,41 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         // handlers read Ord_Type, Ord_Number, Cope, Paid and Arrears by column name, so one cell
         // added or dropped here shifts every value into the wrong column.
         DataGridViewRow dataGridViewRow = new DataGridViewRow();
-        DataGridViewCell dataGridViewCell = (DataGridViewCell) new DataGridViewTextBoxCell();
-        dataGridViewCell.Value = (object) dataTable.Rows[index]["ID"].ToString().Trim();
+        DataGridViewCell dataGridViewCell = new DataGridViewTextBoxCell();
+        dataGridViewCell.Value = dataTable.Rows[index]["ID"].ToString().Trim();
         dataGridViewRow.Cells.Add(dataGridViewCell);
-        DataGridViewCell cell1 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell1.Value = (object) dataTable.Rows[index]["Ord_Number"].ToString().Trim();
+        DataGridViewCell cell1 = new DataGridViewTextBoxCell();
+        cell1.Value = dataTable.Rows[index]["Ord_Number"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell1);
-        DataGridViewCell cell2 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell2 = new DataGridViewTextBoxCell();
         // Ord_Type 0, 1 and 2 map to their own labels, and any other value, including empty, shows
         // as 服务订单. The payment handlers compare against these exact label strings, so changing the
         // text here breaks payment routing.
-        cell2.Value = (object) (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
+        cell2.Value = (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
         dataGridViewRow.Cells.Add(cell2);
-        DataGridViewCell cell3 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell3.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell3 = new DataGridViewTextBoxCell();
+        cell3.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell3);
-        DataGridViewCell cell4 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell4.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell4 = new DataGridViewTextBoxCell();
+        cell4.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell4);
-        DataGridViewCell cell5 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell5.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell5 = new DataGridViewTextBoxCell();
+        cell5.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell5);
-        DataGridViewCell cell6 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell6.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell6 = new DataGridViewTextBoxCell();
+        cell6.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell6);
-        DataGridViewCell cell7 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell7 = new DataGridViewTextBoxCell();
+        cell7.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell7);
-        DataGridViewCell cell8 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell8.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell8 = new DataGridViewTextBoxCell();
+        cell8.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell8);
-        DataGridViewCell cell9 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell9.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell9 = new DataGridViewTextBoxCell();
+        cell9.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell9);
-        DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
+        DataGridViewCell cell10 = new DataGridViewTextBoxCell();
+        cell10.Value = dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
         // Sums the extra-item amounts for this order. The result is expected to have one row whose
         // amount is empty when the order has no extra items.
@@ -176,18 +176,18 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
-        DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell11 = new DataGridViewTextBoxCell();
         // Total due is package price plus extra items. Example: 3000 + 500 = 3500.
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
+        cell11.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
-        DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell12 = new DataGridViewTextBoxCell();
+        cell12.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
-        DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell13 = new DataGridViewTextBoxCell();
         // Extra-items amount on its own, the same value added into the total above.
-        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
+        cell13.Value = Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
-        DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell14 = new DataGridViewTextBoxCell();
         // Sums every payment recorded for this order number. As with extra items, no payments
         // gives an empty amount, which becomes 0.00.
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
@@ -196,39 +196,39 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) paidAmount;
+        cell14.Value = paidAmount;
         dataGridViewRow.Cells.Add(cell14);
-        DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell15 = new DataGridViewTextBoxCell();
         // Owing = package price + extra items − paid. Example: 3000 + 500 − 2000 = 1500.
         // Overpayment gives a negative value.
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
+        cell15.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
-        DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
+        DataGridViewCell cell16 = new DataGridViewTextBoxCell();
+        cell16.Value = dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell16);
-        DataGridViewCell cell17 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell17.Value = (object) dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
+        DataGridViewCell cell17 = new DataGridViewTextBoxCell();
+        cell17.Value = dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell17);
-        DataGridViewCell cell18 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell18.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell18 = new DataGridViewTextBoxCell();
+        cell18.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell18);
-        DataGridViewCell cell19 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell19.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell19 = new DataGridViewTextBoxCell();
+        cell19.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell19);
-        DataGridViewCell cell20 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell20.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell20 = new DataGridViewTextBoxCell();
+        cell20.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell20);
-        DataGridViewCell cell21 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell21.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell21 = new DataGridViewTextBoxCell();
+        cell21.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell21);
-        DataGridViewCell cell22 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell22.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell22 = new DataGridViewTextBoxCell();
+        cell22.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell22);
-        DataGridViewCell cell23 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell23.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell23 = new DataGridViewTextBoxCell();
+        cell23.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell23);
-        DataGridViewCell cell24 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell24.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell24 = new DataGridViewTextBoxCell();
+        cell24.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell24);
         // Rows are only added once the grid has columns defined; otherwise the row is dropped.
         if (this.dgv.Columns.Count != 0)
@@ -297,38 +297,38 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         DataGridViewRow dataGridViewRow = new DataGridViewRow();
-        DataGridViewCell dataGridViewCell = (DataGridViewCell) new DataGridViewTextBoxCell();
-        dataGridViewCell.Value = (object) dataTable.Rows[index]["ID"].ToString().Trim();
+        DataGridViewCell dataGridViewCell = new DataGridViewTextBoxCell();
+        dataGridViewCell.Value = dataTable.Rows[index]["ID"].ToString().Trim();
         dataGridViewRow.Cells.Add(dataGridViewCell);
-        DataGridViewCell cell1 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell1.Value = (object) dataTable.Rows[index]["Ord_Number"].ToString().Trim();
+        DataGridViewCell cell1 = new DataGridViewTextBoxCell();
+        cell1.Value = dataTable.Rows[index]["Ord_Number"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell1);
-        DataGridViewCell cell2 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell2.Value = (object) (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
+        DataGridViewCell cell2 = new DataGridViewTextBoxCell();
+        cell2.Value = (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
         dataGridViewRow.Cells.Add(cell2);
-        DataGridViewCell cell3 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell3.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell3 = new DataGridViewTextBoxCell();
+        cell3.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell3);
-        DataGridViewCell cell4 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell4.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell4 = new DataGridViewTextBoxCell();
+        cell4.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell4);
-        DataGridViewCell cell5 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell5.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell5 = new DataGridViewTextBoxCell();
+        cell5.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell5);
-        DataGridViewCell cell6 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell6.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell6 = new DataGridViewTextBoxCell();
+        cell6.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell6);
-        DataGridViewCell cell7 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell7 = new DataGridViewTextBoxCell();
+        cell7.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell7);
-        DataGridViewCell cell8 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell8.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell8 = new DataGridViewTextBoxCell();
+        cell8.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell8);
-        DataGridViewCell cell9 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell9.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell9 = new DataGridViewTextBoxCell();
+        cell9.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell9);
-        DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
+        DataGridViewCell cell10 = new DataGridViewTextBoxCell();
+        cell10.Value = dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
@@ -336,53 +336,53 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
-        DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
+        DataGridViewCell cell11 = new DataGridViewTextBoxCell();
+        cell11.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
-        DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell12 = new DataGridViewTextBoxCell();
+        cell12.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
-        DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
+        DataGridViewCell cell13 = new DataGridViewTextBoxCell();
+        cell13.Value = Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
-        DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell14 = new DataGridViewTextBoxCell();
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
           paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) paidAmount;
+        cell14.Value = paidAmount;
         dataGridViewRow.Cells.Add(cell14);
-        DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
+        DataGridViewCell cell15 = new DataGridViewTextBoxCell();
+        cell15.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
-        DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
+        DataGridViewCell cell16 = new DataGridViewTextBoxCell();
+        cell16.Value = dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell16);
-        DataGridViewCell cell17 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell17.Value = (object) dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
+        DataGridViewCell cell17 = new DataGridViewTextBoxCell();
+        cell17.Value = dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell17);
-        DataGridViewCell cell18 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell18.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell18 = new DataGridViewTextBoxCell();
+        cell18.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell18);
-        DataGridViewCell cell19 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell19.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell19 = new DataGridViewTextBoxCell();
+        cell19.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell19);
-        DataGridViewCell cell20 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell20.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell20 = new DataGridViewTextBoxCell();
+        cell20.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell20);
-        DataGridViewCell cell21 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell21.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell21 = new DataGridViewTextBoxCell();
+        cell21.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell21);
-        DataGridViewCell cell22 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell22.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell22 = new DataGridViewTextBoxCell();
+        cell22.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell22);
-        DataGridViewCell cell23 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell23.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell23 = new DataGridViewTextBoxCell();
+        cell23.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell23);
-        DataGridViewCell cell24 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell24.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell24 = new DataGridViewTextBoxCell();
+        cell24.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell24);
         if (this.dgv.Columns.Count != 0)
           this.dgv.Rows.Add(dataGridViewRow);
@@ -441,38 +441,38 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         DataGridViewRow dataGridViewRow = new DataGridViewRow();
-        DataGridViewCell dataGridViewCell = (DataGridViewCell) new DataGridViewTextBoxCell();
-        dataGridViewCell.Value = (object) dataTable.Rows[index]["ID"].ToString().Trim();
+        DataGridViewCell dataGridViewCell = new DataGridViewTextBoxCell();
+        dataGridViewCell.Value = dataTable.Rows[index]["ID"].ToString().Trim();
         dataGridViewRow.Cells.Add(dataGridViewCell);
-        DataGridViewCell cell1 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell1.Value = (object) dataTable.Rows[index]["Ord_Number"].ToString().Trim();
+        DataGridViewCell cell1 = new DataGridViewTextBoxCell();
+        cell1.Value = dataTable.Rows[index]["Ord_Number"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell1);
-        DataGridViewCell cell2 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell2.Value = (object) (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
+        DataGridViewCell cell2 = new DataGridViewTextBoxCell();
+        cell2.Value = (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
         dataGridViewRow.Cells.Add(cell2);
-        DataGridViewCell cell3 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell3.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell3 = new DataGridViewTextBoxCell();
+        cell3.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell3);
-        DataGridViewCell cell4 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell4.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell4 = new DataGridViewTextBoxCell();
+        cell4.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell4);
-        DataGridViewCell cell5 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell5.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell5 = new DataGridViewTextBoxCell();
+        cell5.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell5);
-        DataGridViewCell cell6 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell6.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell6 = new DataGridViewTextBoxCell();
+        cell6.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell6);
-        DataGridViewCell cell7 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell7 = new DataGridViewTextBoxCell();
+        cell7.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell7);
-        DataGridViewCell cell8 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell8.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell8 = new DataGridViewTextBoxCell();
+        cell8.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell8);
-        DataGridViewCell cell9 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell9.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell9 = new DataGridViewTextBoxCell();
+        cell9.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell9);
-        DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
+        DataGridViewCell cell10 = new DataGridViewTextBoxCell();
+        cell10.Value = dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
@@ -480,53 +480,53 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
-        DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
+        DataGridViewCell cell11 = new DataGridViewTextBoxCell();
+        cell11.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
-        DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell12 = new DataGridViewTextBoxCell();
+        cell12.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
-        DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
+        DataGridViewCell cell13 = new DataGridViewTextBoxCell();
+        cell13.Value = Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
-        DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell14 = new DataGridViewTextBoxCell();
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
           paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) paidAmount;
+        cell14.Value = paidAmount;
         dataGridViewRow.Cells.Add(cell14);
-        DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
+        DataGridViewCell cell15 = new DataGridViewTextBoxCell();
+        cell15.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
-        DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
+        DataGridViewCell cell16 = new DataGridViewTextBoxCell();
+        cell16.Value = dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell16);
-        DataGridViewCell cell17 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell17.Value = (object) dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
+        DataGridViewCell cell17 = new DataGridViewTextBoxCell();
+        cell17.Value = dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell17);
-        DataGridViewCell cell18 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell18.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell18 = new DataGridViewTextBoxCell();
+        cell18.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell18);
-        DataGridViewCell cell19 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell19.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell19 = new DataGridViewTextBoxCell();
+        cell19.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell19);
-        DataGridViewCell cell20 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell20.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell20 = new DataGridViewTextBoxCell();
+        cell20.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell20);
-        DataGridViewCell cell21 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell21.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell21 = new DataGridViewTextBoxCell();
+        cell21.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell21);
-        DataGridViewCell cell22 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell22.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell22 = new DataGridViewTextBoxCell();
+        cell22.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell22);
-        DataGridViewCell cell23 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell23.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell23 = new DataGridViewTextBoxCell();
+        cell23.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell23);
-        DataGridViewCell cell24 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell24.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell24 = new DataGridViewTextBoxCell();
+        cell24.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell24);
         if (this.dgv.Columns.Count != 0)
           this.dgv.Rows.Add(dataGridViewRow);
@@ -586,43 +586,43 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         DataGridViewRow dataGridViewRow = new DataGridViewRow();
-        DataGridViewCell dataGridViewCell = (DataGridViewCell) new DataGridViewTextBoxCell();
-        dataGridViewCell.Value = (object) dataTable.Rows[index]["ID"].ToString().Trim();
+        DataGridViewCell dataGridViewCell = new DataGridViewTextBoxCell();
+        dataGridViewCell.Value = dataTable.Rows[index]["ID"].ToString().Trim();
         dataGridViewRow.Cells.Add(dataGridViewCell);
-        DataGridViewCell cell1 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell1.Value = (object) dataTable.Rows[index]["Ord_Number"].ToString().Trim();
+        DataGridViewCell cell1 = new DataGridViewTextBoxCell();
+        cell1.Value = dataTable.Rows[index]["Ord_Number"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell1);
-        DataGridViewCell cell2 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell2.Value = (object) (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
+        DataGridViewCell cell2 = new DataGridViewTextBoxCell();
+        cell2.Value = (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
         dataGridViewRow.Cells.Add(cell2);
-        DataGridViewCell cell3 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell3.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell3 = new DataGridViewTextBoxCell();
+        cell3.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell3);
-        DataGridViewCell cell4 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell4.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell4 = new DataGridViewTextBoxCell();
+        cell4.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell4);
-        DataGridViewCell cell5 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell5.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell5 = new DataGridViewTextBoxCell();
+        cell5.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell5);
-        DataGridViewCell cell6 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell6.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell6 = new DataGridViewTextBoxCell();
+        cell6.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell6);
-        DataGridViewCell cell7 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell7 = new DataGridViewTextBoxCell();
         // The single-name column for this line falls back to the second customer name when the
         // first is blank.
         if (!string.IsNullOrEmpty(dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim()))
-          cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+          cell7.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         else
-          cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+          cell7.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell7);
-        DataGridViewCell cell8 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell8.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell8 = new DataGridViewTextBoxCell();
+        cell8.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell8);
-        DataGridViewCell cell9 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell9.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell9 = new DataGridViewTextBoxCell();
+        cell9.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell9);
-        DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
+        DataGridViewCell cell10 = new DataGridViewTextBoxCell();
+        cell10.Value = dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
@@ -630,53 +630,53 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
-        DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
+        DataGridViewCell cell11 = new DataGridViewTextBoxCell();
+        cell11.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
-        DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell12 = new DataGridViewTextBoxCell();
+        cell12.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
-        DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
+        DataGridViewCell cell13 = new DataGridViewTextBoxCell();
+        cell13.Value = Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
-        DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell14 = new DataGridViewTextBoxCell();
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
           paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) paidAmount;
+        cell14.Value = paidAmount;
         dataGridViewRow.Cells.Add(cell14);
-        DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
+        DataGridViewCell cell15 = new DataGridViewTextBoxCell();
+        cell15.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
-        DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
+        DataGridViewCell cell16 = new DataGridViewTextBoxCell();
+        cell16.Value = dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell16);
-        DataGridViewCell cell17 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell17.Value = (object) dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
+        DataGridViewCell cell17 = new DataGridViewTextBoxCell();
+        cell17.Value = dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell17);
-        DataGridViewCell cell18 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell18.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell18 = new DataGridViewTextBoxCell();
+        cell18.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell18);
-        DataGridViewCell cell19 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell19.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell19 = new DataGridViewTextBoxCell();
+        cell19.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell19);
-        DataGridViewCell cell20 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell20.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell20 = new DataGridViewTextBoxCell();
+        cell20.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell20);
-        DataGridViewCell cell21 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell21.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell21 = new DataGridViewTextBoxCell();
+        cell21.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell21);
-        DataGridViewCell cell22 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell22.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell22 = new DataGridViewTextBoxCell();
+        cell22.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell22);
-        DataGridViewCell cell23 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell23.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell23 = new DataGridViewTextBoxCell();
+        cell23.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell23);
-        DataGridViewCell cell24 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell24.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell24 = new DataGridViewTextBoxCell();
+        cell24.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell24);
         if (this.dgv.Columns.Count != 0)
           this.dgv.Rows.Add(dataGridViewRow);
@@ -736,42 +736,42 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         DataGridViewRow dataGridViewRow = new DataGridViewRow();
-        DataGridViewCell dataGridViewCell = (DataGridViewCell) new DataGridViewTextBoxCell();
-        dataGridViewCell.Value = (object) dataTable.Rows[index]["ID"].ToString().Trim();
+        DataGridViewCell dataGridViewCell = new DataGridViewTextBoxCell();
+        dataGridViewCell.Value = dataTable.Rows[index]["ID"].ToString().Trim();
         dataGridViewRow.Cells.Add(dataGridViewCell);
-        DataGridViewCell cell1 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell1.Value = (object) dataTable.Rows[index]["Ord_Number"].ToString().Trim();
+        DataGridViewCell cell1 = new DataGridViewTextBoxCell();
+        cell1.Value = dataTable.Rows[index]["Ord_Number"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell1);
-        DataGridViewCell cell2 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell2.Value = (object) (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
+        DataGridViewCell cell2 = new DataGridViewTextBoxCell();
+        cell2.Value = (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "0" ? "婚纱订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "1" ? "儿童订单" : (dataTable.Rows[index]["Ord_Type"].ToString().Trim() == "2" ? "写真订单" : "服务订单")));
         dataGridViewRow.Cells.Add(cell2);
-        DataGridViewCell cell3 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell3.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell3 = new DataGridViewTextBoxCell();
+        cell3.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell3);
-        DataGridViewCell cell4 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell4.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell4 = new DataGridViewTextBoxCell();
+        cell4.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell4);
-        DataGridViewCell cell5 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell5.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell5 = new DataGridViewTextBoxCell();
+        cell5.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell5);
-        DataGridViewCell cell6 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell6.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell6 = new DataGridViewTextBoxCell();
+        cell6.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell6);
-        DataGridViewCell cell7 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell7 = new DataGridViewTextBoxCell();
         // The same fallback as the portrait list: the second name is used when the first is blank.
         if (!string.IsNullOrEmpty(dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim()))
-          cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+          cell7.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         else
-          cell7.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+          cell7.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell7);
-        DataGridViewCell cell8 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell8.Value = (object) dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
+        DataGridViewCell cell8 = new DataGridViewTextBoxCell();
+        cell8.Value = dataTable.Rows[index]["Ord_CustomerName1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell8);
-        DataGridViewCell cell9 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell9.Value = (object) dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
+        DataGridViewCell cell9 = new DataGridViewTextBoxCell();
+        cell9.Value = dataTable.Rows[index]["Ord_CustomerName2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell9);
-        DataGridViewCell cell10 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell10.Value = (object) dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
+        DataGridViewCell cell10 = new DataGridViewTextBoxCell();
+        cell10.Value = dataTable.Rows[index]["Ord_TakePiecesStatus"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell10);
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
@@ -779,53 +779,53 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
-        DataGridViewCell cell11 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell11.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
+        DataGridViewCell cell11 = new DataGridViewTextBoxCell();
+        cell11.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount));
         dataGridViewRow.Cells.Add(cell11);
-        DataGridViewCell cell12 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell12.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell12 = new DataGridViewTextBoxCell();
+        cell12.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell12);
-        DataGridViewCell cell13 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell13.Value = (object) Convert.ToDecimal((object) extraItemsAmount);
+        DataGridViewCell cell13 = new DataGridViewTextBoxCell();
+        cell13.Value = Convert.ToDecimal((object) extraItemsAmount);
         dataGridViewRow.Cells.Add(cell13);
-        DataGridViewCell cell14 = (DataGridViewCell) new DataGridViewTextBoxCell();
+        DataGridViewCell cell14 = new DataGridViewTextBoxCell();
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
           paidAmount = new decimal(0, 0, 0, false, (byte) 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
-        cell14.Value = (object) paidAmount;
+        cell14.Value = paidAmount;
         dataGridViewRow.Cells.Add(cell14);
-        DataGridViewCell cell15 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell15.Value = (object) (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
+        DataGridViewCell cell15 = new DataGridViewTextBoxCell();
+        cell15.Value = (Convert.ToDecimal(dataTable.Rows[index]["Ord_SeriesPrice"]) + Convert.ToDecimal((object) extraItemsAmount) - Convert.ToDecimal((object) paidAmount));
         dataGridViewRow.Cells.Add(cell15);
-        DataGridViewCell cell16 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell16.Value = (object) dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
+        DataGridViewCell cell16 = new DataGridViewTextBoxCell();
+        cell16.Value = dataTable.Rows[index]["Ord_OrdersPerson"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell16);
-        DataGridViewCell cell17 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell17.Value = (object) dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
+        DataGridViewCell cell17 = new DataGridViewTextBoxCell();
+        cell17.Value = dataTable.Rows[index]["Ord_SeriesName"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell17);
-        DataGridViewCell cell18 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell18.Value = (object) dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
+        DataGridViewCell cell18 = new DataGridViewTextBoxCell();
+        cell18.Value = dataTable.Rows[index]["Ord_SeriesPrice"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell18);
-        DataGridViewCell cell19 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell19.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell19 = new DataGridViewTextBoxCell();
+        cell19.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell19);
-        DataGridViewCell cell20 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell20.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell20 = new DataGridViewTextBoxCell();
+        cell20.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell20);
-        DataGridViewCell cell21 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell21.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell21 = new DataGridViewTextBoxCell();
+        cell21.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell21);
-        DataGridViewCell cell22 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell22.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell22 = new DataGridViewTextBoxCell();
+        cell22.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell22);
-        DataGridViewCell cell23 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell23.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
+        DataGridViewCell cell23 = new DataGridViewTextBoxCell();
+        cell23.Value = dataTable.Rows[index]["Ord_CustomerTelephone1"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell23);
-        DataGridViewCell cell24 = (DataGridViewCell) new DataGridViewTextBoxCell();
-        cell24.Value = (object) dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
+        DataGridViewCell cell24 = new DataGridViewTextBoxCell();
+        cell24.Value = dataTable.Rows[index]["Ord_CustomerTelephone2"].ToString().Trim();
         dataGridViewRow.Cells.Add(cell24);
         if (this.dgv.Columns.Count != 0)
           this.dgv.Rows.Add(dataGridViewRow);
@@ -1132,12 +1132,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
         }
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch (Exception ex)
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
         MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
       }
     }
@@ -1193,12 +1193,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
         }
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch (Exception ex)
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
         MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
       }
     }
@@ -1253,12 +1253,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
         }
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch (Exception ex)
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
         MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
       }
     }
@@ -1314,12 +1314,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
         }
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch (Exception ex)
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
         MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
       }
     }
@@ -1335,12 +1335,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         this.BindSelect();
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
       }
       catch (Exception ex)
       {
         waitForm.CloseForm();
-        waitForm = (WaitForm) null;
+        waitForm = null;
         MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
       }
     }
