@@ -401,8 +401,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             Model_Config configModel = new BLL_Config().GetModel_SysConfig();//获取默认数据库配置
             // Fixed folder under the hidden ShareDirectory$ share on the configured server host;
             // this path is not created here.
-            string reportModelPath = @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\报表模板图片";
-            return reportModelPath;
+            return @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\报表模板图片";
         }
 
         /// <summary>
@@ -429,8 +428,7 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
         public static string CustomerPicture()
         {
             Model_Config configModel = new BLL_Config().GetModel_SysConfig();//获取默认数据库配置
-            string reportModelPath = @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\客户头像";
-            return reportModelPath;
+            return @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\客户头像";
         }
 
 
