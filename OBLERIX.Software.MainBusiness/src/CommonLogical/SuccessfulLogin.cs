@@ -411,14 +411,14 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
         public static string GetDeletePhotoLogsFilePath()
         {
             Model_Config configModel = new BLL_Config().GetModel_SysConfig();//获取默认数据库配置
-            string reportModelPath = @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\DeletePhotoLogs";
+            string deletePhotoLogsPath = @"\\" + configModel.ServerHostOrIP + @"\ShareDirectory$" + @"\DeletePhotoLogs";
             // Created on demand, so the share must allow the current user to create folders or
             // this throws.
-            if (!Directory.Exists(reportModelPath))
+            if (!Directory.Exists(deletePhotoLogsPath))
             {
-                Directory.CreateDirectory(reportModelPath);
+                Directory.CreateDirectory(deletePhotoLogsPath);
             }
-            return reportModelPath;
+            return deletePhotoLogsPath;
         }
 
         /// <summary>
