@@ -1021,8 +1021,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         }
         else
         {
-          string str = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
-          if (str == "婚纱订单")
+          string orderType = this.dgv.CurrentRow.Cells["Ord_Type"].Value.ToString();
+          if (orderType == "婚纱订单")
           {
             // One category dialog serves all business lines, told which one by a Type string
             // matching the business-line names.
@@ -1035,7 +1035,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             if (selectCategory.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str == "儿童订单")
+          if (orderType == "儿童订单")
           {
             OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory selectCategory = new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory();
             selectCategory.Type = "儿童版";
@@ -1046,7 +1046,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             if (selectCategory.ShowDialog() == DialogResult.OK)
               this.BindSelect();
           }
-          if (str == "写真订单")
+          if (orderType == "写真订单")
           {
             OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory selectCategory = new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory();
             selectCategory.Type = "写真版";
@@ -1059,7 +1059,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
           }
           // Only a service row reaches the dialog here. Every other row returns, having already
           // been handled above.
-          if (!(str == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory()
+          if (!(orderType == "服务订单") || new OBLERIX.Software.MainBusiness.FinancialManagement.OrdersReceivables.FrmSelectCategory()
           {
             Type = "服务版",
             Ord_Number = this.dgv.CurrentRow.Cells["Ord_Number"].Value.ToString(),
