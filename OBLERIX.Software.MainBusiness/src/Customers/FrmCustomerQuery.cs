@@ -135,7 +135,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             catch (Exception ex)
             {
                 // The result of the message box is unused.
-                int num = (int)MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -147,7 +147,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             if (this.dgv.SelectedRows.Count == 0)
             {
-                int num = (int)MessageBoxCustom.Show("请选中你要的客户！", "提示消息!", MessageBoxButtons.OK);
+                MessageBoxCustom.Show("请选中你要的客户！", "提示消息!", MessageBoxButtons.OK);
             }
             else
             {

@@ -135,7 +135,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.CustomersQuery
             catch (Exception ex)
             {
                 // The return value is discarded. The box only informs the user.
-                int num = (int)MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK);
             }
         }
 
@@ -147,7 +147,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.CustomersQuery
         {
             if (this.dgv.SelectedRows.Count == 0)
             {
-                int num = (int)MessageBoxCustom.Show("请选中你要的客户！", "提示消息!", MessageBoxButtons.OK);
+                MessageBoxCustom.Show("请选中你要的客户！", "提示消息!", MessageBoxButtons.OK);
             }
             else
             {
