@@ -54,11 +54,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
                 }
                 else
                 {
-                    int num = Convert.ToInt32(base.dgv.CurrentRow.Cells["ID"].Value);
-                    string str = base.dgv.CurrentRow.Cells["Tsc_Name"].Value.ToString();
+                    int id = Convert.ToInt32(base.dgv.CurrentRow.Cells["ID"].Value);
+                    string name = base.dgv.CurrentRow.Cells["Tsc_Name"].Value.ToString();
                     // The "(ID)Name" form is parsed back in btnSave_Click. For example, ID 12 with
                     // name "Lake" gives "(12)Lake", which yields "12".
-                    string item = "(" + num + ")" + str;
+                    string item = "(" + id + ")" + name;
                     base.lst.Items.Add(item);
                 }
             }
@@ -77,11 +77,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
                 {
                     for (int i = 0; i < base.lst.Items.Count; i++)
                     {
-                        string str = base.lst.Items[i].ToString();
+                        string item = base.lst.Items[i].ToString();
                         // Takes the text between the first character and the first ')'. The ID is
                         // numeric, so a ')' inside the name does not reach the ID.
-                        string str2 = str.Substring(1, str.IndexOf(")") - 1);
-                        this.ListArray.Add(str2.ToString());
+                        string id = item.Substring(1, item.IndexOf(")") - 1);
+                        this.ListArray.Add(id.ToString());
                     }
                 }
                 // ListArray is only added to, so saving twice on the same form instance would add
@@ -102,9 +102,9 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.PackagesGoods
         {
             try
             {
-                int num = Convert.ToInt32(base.dgv.CurrentRow.Cells["ID"].Value);
-                string str = base.dgv.CurrentRow.Cells["Tsc_Name"].Value.ToString();
-                string item = "(" + num + ")" + str;
+                int id = Convert.ToInt32(base.dgv.CurrentRow.Cells["ID"].Value);
+                string name = base.dgv.CurrentRow.Cells["Tsc_Name"].Value.ToString();
+                string item = "(" + id + ")" + name;
                 base.lst.Items.Add(item);
             }
             catch (Exception exception)
