@@ -42,12 +42,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
             BLL_ErpCustomer bll = new BLL_ErpCustomer();
             DataTable dt = new DataTable();
             string whereString;
-            string str1 = txtkeyword.Text;
+            string keyword = txtkeyword.Text;
             
-            if (!string.IsNullOrEmpty(str1))
+            if (!string.IsNullOrEmpty(keyword))
             {
-                str1 = str1.Replace("'", "''");
-                whereString = " and (Cus_Name like '%" + str1 + "%' or dbo.tb_Product(Cus_Name) like '%" + str1 + "%' or Cus_Telephone like '%" + str1 + "%' or Cus_Address like '%" + str1 + "%' or Cus_CustomizeNumber like '%" + str1 + "%') and  Cus_Type='儿童'";
+                keyword = keyword.Replace("'", "''");
+                whereString = " and (Cus_Name like '%" + keyword + "%' or dbo.tb_Product(Cus_Name) like '%" + keyword + "%' or Cus_Telephone like '%" + keyword + "%' or Cus_Address like '%" + keyword + "%' or Cus_CustomizeNumber like '%" + keyword + "%') and  Cus_Type='儿童'";
             }
             else
             {
