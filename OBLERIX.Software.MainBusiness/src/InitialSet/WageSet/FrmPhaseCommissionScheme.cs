@@ -206,13 +206,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
                 // shows as a message.
                 if (txtWcs_PerformanceBeginValue.Text.Length >= 11)
                 {
-                    string str = txtWcs_PerformanceBeginValue.Text;
-                    txtWcs_PerformanceBeginValue.Text = str.Substring(0, 10);
+                    string beginValue = txtWcs_PerformanceBeginValue.Text;
+                    txtWcs_PerformanceBeginValue.Text = beginValue.Substring(0, 10);
                 }
                 if (txtWcs_PerformanceEndValue.Text.Length >= 11)
                 {
-                    string str1 = txtWcs_PerformanceEndValue.Text;
-                    txtWcs_PerformanceEndValue.Text = str1.Substring(0, 10);
+                    string endValue = txtWcs_PerformanceEndValue.Text;
+                    txtWcs_PerformanceEndValue.Text = endValue.Substring(0, 10);
                 }
                 DataTable dtRuleByTypeCode = new DataTable();
                 BLL_ErpWageCommissionSet bll = new BLL_ErpWageCommissionSet();
@@ -378,8 +378,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
                 // Same 10-character cut as the tier inputs before converting to decimal.
                 if (txtValue.Text.Length >= 11)
                 {
-                    string str = txtValue.Text;
-                    txtValue.Text = str.Substring(0, 10);
+                    string value = txtValue.Text;
+                    txtValue.Text = value.Substring(0, 10);
                 }
                 BLL_ErpWageCommissionSet bll = new BLL_ErpWageCommissionSet();
                 // The commission is calculated in the BLL from the stored tiers and shown with two
