@@ -333,12 +333,12 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 string[] ps = lists.ToArray();
 
-                string num = "";
+                string phoneList = "";
                 for (int k = 0; k < ps.Length; k++)
                 {
-                    num = num + ps[k] + ",";
+                    phoneList = phoneList + ps[k] + ",";
                 }
-                richTelPhone.Text = num.TrimEnd(',');
+                richTelPhone.Text = phoneList.TrimEnd(',');
 
                 for (int j = 0; j < ps.Length; j++)
                 {
