@@ -199,13 +199,13 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                 
                 // The totals row is added last and filled by cell index, so these indexes must
                 // follow the column order built above.
-                int num = dgv.Rows.Add();
-                dgv.Rows[num].Cells[1].Value = "统计：";
-                dgv.Rows[num].Cells[2].Value = Sum_5.ToString("N2");
-                dgv.Rows[num].Cells[3].Value = Sum_1.ToString("N2");
-                dgv.Rows[num].Cells[4].Value = Sum_2.ToString("N2");
-                dgv.Rows[num].Cells[5].Value = Sum_3.ToString("N2");
-                dgv.Rows[num].Cells[6].Value = Sum_4.ToString("N2");
+                int totalsRow = dgv.Rows.Add();
+                dgv.Rows[totalsRow].Cells[1].Value = "统计：";
+                dgv.Rows[totalsRow].Cells[2].Value = Sum_5.ToString("N2");
+                dgv.Rows[totalsRow].Cells[3].Value = Sum_1.ToString("N2");
+                dgv.Rows[totalsRow].Cells[4].Value = Sum_2.ToString("N2");
+                dgv.Rows[totalsRow].Cells[5].Value = Sum_3.ToString("N2");
+                dgv.Rows[totalsRow].Cells[6].Value = Sum_4.ToString("N2");
             }
             catch (Exception ex)
             {
