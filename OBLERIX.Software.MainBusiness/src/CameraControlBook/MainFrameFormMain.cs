@@ -118,7 +118,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 #region 创建一个7行7列的表格(第一行为星期)
                 tblPanel.Controls.Clear();
                 string[] WeekDay = Enum.GetNames(typeof(EnumPublic.TotalWeeks));
-                int num = 0;
+                int panelNumber = 0;
 
                 //创建一个年份选择器，以今年年份为默认选中的年份
                 nudYears.Value = DateTime.Now.Year;
@@ -168,8 +168,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                             panel.Margin = new Padding(1, 1, 1, 1);
                             panel.Size = new Size(base.Width / 7 - 4, base.Height / 6);
 
-                            num++;
-                            panel.Name = "panel" + num;
+                            panelNumber++;
+                            panel.Name = "panel" + panelNumber;
                             panel.Dock = DockStyle.Fill;
 
                             panel.DoubleClick += new EventHandler(panel_DoubleClick);
