@@ -478,7 +478,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             // dgvMarry is rebuilt by hand from this pickup query: one block per order, with that
             // sub-order's product rows appended to the right.
             DataTable tblA = obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0];
-            bool flag = true;
+            bool productColumnsPending = true;
             //清空主表
             dgvMarry.Columns.Clear();
             dgvMarry.Rows.Clear();
@@ -540,9 +540,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 // OPlist_Type = '2' limits the list to one product type. The sub-order number is
                 // escaped because it sits inside a quoted literal.
                 DataTable dtb = new BLL_ErpOrderProductList().GetListProductList(strSql, "OPlist_ViceNumber= '" + EscapeSqlString(dtaa.Rows[ii]["Ordv_ViceNumber"].ToString().Trim()) + "' and OPlist_Type = '2'").Tables[0];
-                // flag makes sure the product columns are added only once, taken from the first
+                // productColumnsPending makes sure the product columns are added only once, taken from the first
                 // order's result. Later results must have the same column set.
-                if (flag)
+                if (productColumnsPending)
                 {
                     for (int i = 0; i < dtb.Columns.Count; i++)
                     {
@@ -552,7 +552,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         dgvtCol.HeaderText = dtb.Columns[i].ToString().Trim();
                         this.dgvMarry.Columns.Add(dgvtCol);
                     }
-                    flag = false;
+                    productColumnsPending = false;
                 }
                 if (ii == 0)
                 {
