@@ -35,13 +35,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             string[] items; //存储消费返现比例
             // Only the first row is read, which under the "ID desc" sort is the highest ID; with
             // no 'Proportion' row, Rows[0] throws before any box is filled.
-            string str = dt.Rows[0]["Sconfig_Value"].ToString().Trim();
-            item = str.Split('|');
+            string proportionSetting = dt.Rows[0]["Sconfig_Value"].ToString().Trim();
+            item = proportionSetting.Split('|');
             //总张数赋值
             this.txtCardsNo.Text = item[0].Trim();
             //总体套系返现赋值
-            string str1 = item[1].Trim();
-            items = str1.Split(',');
+            string packageRates = item[1].Trim();
+            items = packageRates.Split(',');
 
             // The count before '|' decides how many percentages are read; if it is larger than the
             // number of comma-separated values, items[i-1] throws an IndexOutOfRangeException.
@@ -250,7 +250,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 // Running total of the percentages for slots 1..count.
                 decimal de = 0;//存储系统套系返现每次消费返现比例总和
-                string str = "";
+                string packageRates = "";
                 // Only the enabled slots 1..count are summed and joined; slots beyond the count
                 // are left out of the stored string.
                 try
@@ -265,43 +265,43 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             de += Convert.ToDecimal(this.txtOne.Text.Trim());
                             // The first value starts the string without a leading comma; every
                             // later slot adds "," before its value.
-                            str = this.txtOne.Text.Trim();
+                            packageRates = this.txtOne.Text.Trim();
                             break;
                         case 2:
                             de += Convert.ToDecimal(this.txtTwo.Text.Trim());
-                            str += "," + this.txtTwo.Text.Trim();
+                            packageRates += "," + this.txtTwo.Text.Trim();
                             break;
                         case 3:
                             de += Convert.ToDecimal(this.txtThree.Text.Trim());
-                            str += "," + this.txtThree.Text.Trim();
+                            packageRates += "," + this.txtThree.Text.Trim();
                             break;
                         case 4:
                             de += Convert.ToDecimal(this.txtFour.Text.Trim());
-                            str += "," + this.txtFour.Text.Trim();
+                            packageRates += "," + this.txtFour.Text.Trim();
                             break;
                         case 5:
                             de += Convert.ToDecimal(this.txtFive.Text.Trim());
-                            str += "," + this.txtFive.Text.Trim();
+                            packageRates += "," + this.txtFive.Text.Trim();
                             break;
                         case 6:
                             de += Convert.ToDecimal(this.txtSix.Text.Trim());
-                            str += "," + this.txtSix.Text.Trim();
+                            packageRates += "," + this.txtSix.Text.Trim();
                             break;
                         case 7:
                             de += Convert.ToDecimal(this.txtSeven.Text.Trim());
-                            str += "," + this.txtSeven.Text.Trim();
+                            packageRates += "," + this.txtSeven.Text.Trim();
                             break;
                         case 8:
                             de += Convert.ToDecimal(this.txtEight.Text.Trim());
-                            str += "," + this.txtEight.Text.Trim();
+                            packageRates += "," + this.txtEight.Text.Trim();
                             break;
                         case 9:
                             de += Convert.ToDecimal(this.txtNine.Text.Trim());
-                            str += "," + this.txtNine.Text.Trim();
+                            packageRates += "," + this.txtNine.Text.Trim();
                             break;
                         case 10:
                             de += Convert.ToDecimal(this.txtTen.Text.Trim());
-                            str += "," + this.txtTen.Text.Trim();
+                            packageRates += "," + this.txtTen.Text.Trim();
                             break;
                     }
                 }
@@ -325,7 +325,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     // gives "3|50,30,20"; the Shown handler splits on '|' then ',' and reads
                     // items[0..count-1], so both separators and the order must stay as written
                     // here.
-                    model.Sconfig_Value = this.txtCardsNo.Text.Trim() + "|" + str;
+                    model.Sconfig_Value = this.txtCardsNo.Text.Trim() + "|" + packageRates;
                     // The dialog closes only after a successful update; on failure it stays open
                     // so the values can be saved again.
                     if (!bll.Update(model, "ID", "=", "ID"))
