@@ -971,10 +971,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 DataTable table = new DataTable();
                 BLL_ErpSystemCategory category = new BLL_ErpSystemCategory();
-                DataTable table2 = new DataTable();
+                DataTable parentCategory = new DataTable();
                 DataRow row = table.NewRow();
-                table2 = category.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-                table = category.GetList("Sc_ClassParentID=" + table2.Rows[0]["ID"], "ID desc").Tables[0];
+                parentCategory = category.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+                table = category.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
                 this.cmbCus_Grade.DataSource = table;
                 this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
                 this.cmbCus_Grade.DisplayMember = "Sc_ClassName";

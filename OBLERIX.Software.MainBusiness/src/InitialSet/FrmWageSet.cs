@@ -169,13 +169,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             // zero rows.
             this.dgv.ClearSelection();
             BLL_ErpSystemCategory category = new BLL_ErpSystemCategory();
-            DataTable table2 = new DataTable();
+            DataTable earlyParentCategory = new DataTable();
             // This row is never used. It is replaced before it is filled.
             DataRow row = table.NewRow();
-            table2 = category.GetList("Sc_ClassCode='BEBBAFACDCCFBJFI'", "ID desc").Tables[0];
+            earlyParentCategory = category.GetList("Sc_ClassCode='BEBBAFACDCCFBJFI'", "ID desc").Tables[0];
             // Throws IndexOutOfRange when no category has this class code, because Rows[0] is read
             // without a check.
-            table = category.GetList("Sc_ClassParentID=" + table2.Rows[0]["ID"], "ID desc").Tables[0];
+            table = category.GetList("Sc_ClassParentID=" + earlyParentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbWs_EarlyCommissionScheme.DataSource = table;
             this.cmbWs_EarlyCommissionScheme.ValueMember = "Sc_ClassCode";
             this.cmbWs_EarlyCommissionScheme.DisplayMember = "Sc_ClassName";
@@ -186,12 +186,12 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             // gives if the combo's text is non-empty while this row is selected.
             table.Rows.InsertAt(row, 0);
             this.cmbWs_EarlyCommissionScheme.SelectedIndex = 0;
-            DataTable table3 = new DataTable();
+            DataTable photographyMakeupParentCategory = new DataTable();
             row = table.NewRow();
             // Same parent and query as above. Each combo needs its own table so that choosing in
             // one does not move the other through a shared binding.
-            table3 = category.GetList("Sc_ClassCode='BEBBAFACDCCFBJFI'", "ID desc").Tables[0];
-            table = category.GetList("Sc_ClassParentID=" + table3.Rows[0]["ID"], "ID desc").Tables[0];
+            photographyMakeupParentCategory = category.GetList("Sc_ClassCode='BEBBAFACDCCFBJFI'", "ID desc").Tables[0];
+            table = category.GetList("Sc_ClassParentID=" + photographyMakeupParentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbWs_PhotographyMakeupCommissionScheme.DataSource = table;
             this.cmbWs_PhotographyMakeupCommissionScheme.ValueMember = "Sc_ClassCode";
             this.cmbWs_PhotographyMakeupCommissionScheme.DisplayMember = "Sc_ClassName";

@@ -157,13 +157,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             OBLERIX.BLL.BLL_ErpSystemCategory category = new OBLERIX.BLL.BLL_ErpSystemCategory();
-            System.Data.DataTable table2 = new System.Data.DataTable();
+            System.Data.DataTable parentCategory = new System.Data.DataTable();
             // This row is replaced below before it is used.
             System.Data.DataRow row = dataTable.NewRow();
-            table2 = category.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = category.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // This throws if no category has the class code above, since row 0 is read without a
             // count check. That exception reaches the caller's catch.
-            dataTable = category.GetList("Sc_ClassParentID=" + table2.Rows[0]["ID"], "ID desc").Tables[0];
+            dataTable = category.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_Grade.DataSource = dataTable;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -181,9 +181,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             OBLERIX.BLL.BLL_ErpSystemCategory category = new OBLERIX.BLL.BLL_ErpSystemCategory();
-            System.Data.DataTable table2 = new System.Data.DataTable();
-            table2 = category.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dataTable = category.GetList("Sc_ClassParentID=" + table2.Rows[0]["ID"], "ID desc").Tables[0];
+            System.Data.DataTable parentCategory = new System.Data.DataTable();
+            parentCategory = category.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dataTable = category.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_CustomerSource.DataSource = dataTable;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
@@ -198,9 +198,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dataTable = new System.Data.DataTable();
             OBLERIX.BLL.BLL_ErpSystemCategory category = new OBLERIX.BLL.BLL_ErpSystemCategory();
-            System.Data.DataTable table2 = new System.Data.DataTable();
-            table2 = category.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dataTable = category.GetList("Sc_ClassParentID=" + table2.Rows[0]["ID"], "ID desc").Tables[0];
+            System.Data.DataTable parentCategory = new System.Data.DataTable();
+            parentCategory = category.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dataTable = category.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbtxtCus_Region.DataSource = dataTable;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";

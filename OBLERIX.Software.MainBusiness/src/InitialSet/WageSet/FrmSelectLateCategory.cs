@@ -37,10 +37,10 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
             // code; the parent must exist or Rows[0] throws.
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
-            dt2 = new DataTable();
-            dt2 = bllCategory.GetList("Sc_ClassCode='" + "BEBACDAJDFDDEACGJ" + "'", "ID desc").Tables[0];
-            dt = bllCategory.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = new DataTable();
+            parentCategory = bllCategory.GetList("Sc_ClassCode='" + "BEBACDAJDFDDEACGJ" + "'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbSc_ClassName.DataSource = dt;
             cmbSc_ClassName.ValueMember = "Sc_ClassCode";
             cmbSc_ClassName.DisplayMember = "Sc_ClassName";

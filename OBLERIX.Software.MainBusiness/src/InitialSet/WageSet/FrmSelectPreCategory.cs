@@ -45,12 +45,12 @@ namespace OBLERIX.Software.MainBusiness.InitialSet.WageSet
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
-            DataTable dt2 = new DataTable();
+            DataTable parentCategory = new DataTable();
             // This row is overwritten below before use; the placeholder row is made from the
             // loaded table.
             DataRow dr = dt.NewRow();
-            dt2 = bllCategory.GetList("Sc_ClassCode='" + "BEBBAFACDCCFBJFI" + "'", "ID desc").Tables[0];
-            dt = bllCategory.GetList("Sc_ClassParentID=" + dt2.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='" + "BEBBAFACDCCFBJFI" + "'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbSc_ClassName.DataSource = dt;
             cmbSc_ClassName.ValueMember = "Sc_ClassCode";
             cmbSc_ClassName.DisplayMember = "Sc_ClassName";
