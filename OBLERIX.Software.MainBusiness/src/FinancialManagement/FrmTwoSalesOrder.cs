@@ -525,16 +525,16 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     BLL_ErpPayment Paymentbll=new BLL_ErpPayment();
                     // Queries the payment total for each row separately, unlike bind, which loads
                     // all totals once.
-                    DataTable dt1 = Paymentbll.GetSum(" Pay_OrdNumber='" + dt.Rows[i]["Tsorder_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
+                    DataTable paymentSum = Paymentbll.GetSum(" Pay_OrdNumber='" + dt.Rows[i]["Tsorder_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
                     decimal Pmoney;
                     // Reads the first row of the total, and an empty total counts as 0 paid.
-                    if (string.IsNullOrEmpty(dt1.Rows[0]["Pay_AmountOf"].ToString()))
+                    if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
                     {
                         Pmoney = 0.00M;
                     }
                     else
                     {
-                        Pmoney = Convert.ToDecimal(dt1.Rows[0]["Pay_AmountOf"]);
+                        Pmoney = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
                     }
                     cell.Value = Pmoney;
                     row.Cells.Add(cell);

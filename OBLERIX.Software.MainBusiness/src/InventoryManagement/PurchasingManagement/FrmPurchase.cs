@@ -113,16 +113,16 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
 
                     Dncellt = new DataGridViewTextBoxCell();
                     BLL_ErpProduct b = new BLL_ErpProduct();
-                    DataTable dt1;
+                    DataTable productRows;
                     // A stored price of exactly "0.00" counts as unset and falls back to the
                     // product's cost price. Any other text, such as "0" or "0.0", is shown as
                     // stored.
                     if (dt.Rows[i]["Ppt_PurchasePrice"].ToString().Trim()=="0.00")
                     {
-                        dt1 = b.GetList("Prod_Number='" + SqlText(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "'", "ID desc").Tables[0];
-                        if (dt1.Rows.Count > 0)
+                        productRows = b.GetList("Prod_Number='" + SqlText(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "'", "ID desc").Tables[0];
+                        if (productRows.Rows.Count > 0)
                         {
-                            Dncellt.Value = dt1.Rows[0]["Prod_CostPrice"].ToString();
+                            Dncellt.Value = productRows.Rows[0]["Prod_CostPrice"].ToString();
                         }
                         else
                         {

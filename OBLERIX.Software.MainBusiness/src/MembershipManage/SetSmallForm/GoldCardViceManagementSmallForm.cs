@@ -858,17 +858,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 
                     List<CommandInfo> listCom = new List<CommandInfo>();
 
-                    DataTable dt1 = bll_ViceCard.GetMemberViceCard_TopOne("Mvc_ViceNumber", "", "ID DESC").Tables[0];
+                    DataTable lastViceCard = bll_ViceCard.GetMemberViceCard_TopOne("Mvc_ViceNumber", "", "ID DESC").Tables[0];
 
                     string StrMVC_ViceNumber = "";
 
-                    if (dt1.Rows.Count == 0)
+                    if (lastViceCard.Rows.Count == 0)
                     {
                         StrMVC_ViceNumber = "0000000000";
                     }
                     else
                     {
-                        StrMVC_ViceNumber = dt1.Rows[0]["Mvc_ViceNumber"].ToString().Trim();
+                        StrMVC_ViceNumber = lastViceCard.Rows[0]["Mvc_ViceNumber"].ToString().Trim();
 
                         StrMVC_ViceNumber = StrMVC_ViceNumber.Substring(1, StrMVC_ViceNumber.Length - 1);
                     }

@@ -116,46 +116,46 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                 else
                 {
                     this.dgv.Rows.Clear();
-                    DataTable table2 = new DataTable();
-                    table2 = new BLL_ErpDressSaleRentalDetail().GetList(" Dsrd_Number='" + EscapeSql(this.Dsrd_Number) + "'", "ID desc").Tables[0];
-                    if (table2.Rows.Count > 0)
+                    DataTable rentalDetails = new DataTable();
+                    rentalDetails = new BLL_ErpDressSaleRentalDetail().GetList(" Dsrd_Number='" + EscapeSql(this.Dsrd_Number) + "'", "ID desc").Tables[0];
+                    if (rentalDetails.Rows.Count > 0)
                     {
-                        for (int j = 0; j < table2.Rows.Count; j++)
+                        for (int j = 0; j < rentalDetails.Rows.Count; j++)
                         {
                             DataGridViewRow row2 = new DataGridViewRow();
                             DataGridViewTextBoxCell cell3 = null;
                             cell3 = new DataGridViewTextBoxCell {
-                                Value = table2.Rows[j]["Dsrd_DressNumber"].ToString().Trim()
+                                Value = rentalDetails.Rows[j]["Dsrd_DressNumber"].ToString().Trim()
                             };
                             row2.Cells.Add(cell3);
                             cell3 = new DataGridViewTextBoxCell {
-                                Value = table2.Rows[j]["Dsrd_DressName"].ToString().Trim()
+                                Value = rentalDetails.Rows[j]["Dsrd_DressName"].ToString().Trim()
                             };
                             row2.Cells.Add(cell3);
                             cell3 = new DataGridViewTextBoxCell {
-                                Value = table2.Rows[j]["Dsrd_SaleRentalQuantity"].ToString().Trim()
+                                Value = rentalDetails.Rows[j]["Dsrd_SaleRentalQuantity"].ToString().Trim()
                             };
                             row2.Cells.Add(cell3);
                             cell3 = new DataGridViewTextBoxCell();
-                            if (table2.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "1")
+                            if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "1")
                             {
                                 cell3.Value = "已还";
                             }
-                            if (table2.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "2")
+                            if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "2")
                             {
                                 cell3.Value = "报损";
                             }
-                            if (table2.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "3")
+                            if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "3")
                             {
                                 cell3.Value = "未还";
                             }
                             row2.Cells.Add(cell3);
                             cell3 = new DataGridViewTextBoxCell {
-                                Value = table2.Rows[j]["Dsrd_UpdateName"].ToString().Trim()
+                                Value = rentalDetails.Rows[j]["Dsrd_UpdateName"].ToString().Trim()
                             };
                             row2.Cells.Add(cell3);
                             cell3 = new DataGridViewTextBoxCell {
-                                Value = table2.Rows[j]["Dsrd_BackTime"].ToString().Trim()
+                                Value = rentalDetails.Rows[j]["Dsrd_BackTime"].ToString().Trim()
                             };
                             row2.Cells.Add(cell3);
                             this.dgv.Rows.Add(row2);
