@@ -401,8 +401,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 // This reads the edited cell from CurrentRow rather than from e.RowIndex. A
                 // non-numeric quantity is reset to "1", and that reset raises this event again
                 // with a valid value, which then refreshes the totals.
-                string str = dgv1.CurrentRow.Cells["Pgm_Quantity"].Value.ToString();
-                bool isNumber = Command_Validate.IsNumber(str);
+                string quantity = dgv1.CurrentRow.Cells["Pgm_Quantity"].Value.ToString();
+                bool isNumber = Command_Validate.IsNumber(quantity);
                 if (!isNumber)
                 {
                     MessageBoxCustom.Show("只能输入纯数字！", "提示消息!", MessageBoxButtons.OK);
@@ -507,8 +507,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         {
             if (dgv2.Rows.Count > 0)
             {
-                string str = dgv2.CurrentRow.Cells["Pgm_Quantity2"].Value.ToString();
-                bool isNumber = Command_Validate.IsNumber(str);
+                string quantity = dgv2.CurrentRow.Cells["Pgm_Quantity2"].Value.ToString();
+                bool isNumber = Command_Validate.IsNumber(quantity);
                 if (!isNumber)
                 {
                     MessageBoxCustom.Show("只能输入纯数字！", "提示消息!", MessageBoxButtons.OK);
@@ -617,8 +617,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         {
             if (dgv3.Rows.Count > 0)
             {
-                string str = dgv3.CurrentRow.Cells["Pgm_Quantity3"].Value.ToString();
-                bool isNumber = Command_Validate.IsNumber(str);
+                string quantity = dgv3.CurrentRow.Cells["Pgm_Quantity3"].Value.ToString();
+                bool isNumber = Command_Validate.IsNumber(quantity);
                 if (!isNumber)
                 {
                     MessageBoxCustom.Show("只能输入纯数字！", "提示消息!", MessageBoxButtons.OK);
@@ -718,8 +718,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         {
             if (dgv4.Rows.Count > 0)
             {
-                string str = dgv4.CurrentRow.Cells["Pgm_Quantity4"].Value.ToString();
-                bool isNumber = Command_Validate.IsNumber(str);
+                string quantity = dgv4.CurrentRow.Cells["Pgm_Quantity4"].Value.ToString();
+                bool isNumber = Command_Validate.IsNumber(quantity);
                 if (!isNumber)
                 {
                     MessageBoxCustom.Show("只能输入纯数字！", "提示消息!", MessageBoxButtons.OK);

@@ -67,12 +67,12 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                 BindDsro_Number();
                 if (!string.IsNullOrEmpty(Dsfm_DressNumber))
                 {
-                    string[] str = Dsfm_DressNumber.Split(',');
-                    for (int i = 0; i < str.Length; i++)
+                    string[] dressNumbers = Dsfm_DressNumber.Split(',');
+                    for (int i = 0; i < dressNumbers.Length; i++)
                     {
                         // Each number is expected to exist. An unknown number leaves the table
                         // empty, and Rows[0] throws, which the catch below shows as a message.
-                        dt = BLL_ErpDressFrom.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + SqlEscape(str[i]) + "'").Tables[0];
+                        dt = BLL_ErpDressFrom.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + SqlEscape(dressNumbers[i]) + "'").Tables[0];
                         // Cells are added in grid column order: number, name, quantity, cost
                         // price, sale price. Save reads them back by column name, so this order
                         // must match the columns.

@@ -53,10 +53,10 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
                     // Dsfm_DressNumber holds comma-separated dress numbers; each must exist, since
                     // an unknown number makes Rows[0] throw, which stops adding the remaining
                     // dresses and shows the error.
-                    string[] array = this.Dsfm_DressNumber.Split(',');
-                    for (int i = 0; i < array.Length; i++)
+                    string[] dressNumbers = this.Dsfm_DressNumber.Split(',');
+                    for (int i = 0; i < dressNumbers.Length; i++)
                     {
-                        dt = eDF.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + array[i].Replace("'", "''") + "'").Tables[0];
+                        dt = eDF.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + dressNumbers[i].Replace("'", "''") + "'").Tables[0];
                         DataGridViewRow dgvr = new DataGridViewRow();
                         DataGridViewCell cell = null;
                         cell = new DataGridViewTextBoxCell();
