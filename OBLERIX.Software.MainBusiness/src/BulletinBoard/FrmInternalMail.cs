@@ -98,15 +98,15 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                 //用户名
                 if (this.dgv.Rows.Count > 0)
                 {
-                    string str = "";
+                    string userNames = "";
                     string strEmployeeID = "";
                     for (int i = 0; i < this.dgv.Rows.Count; i++)
                     {
-                        str = str + this.dgv.Rows[i].Cells["User_Name"].Value.ToString() + ",";
+                        userNames = userNames + this.dgv.Rows[i].Cells["User_Name"].Value.ToString() + ",";
                         strEmployeeID = strEmployeeID + this.dgv.Rows[i].Cells["User_EmployeeID"].Value.ToString() + ",";
                     }
 
-                    this.txtImail_ToName.Text = str.Substring(0, str.Length - 1);
+                    this.txtImail_ToName.Text = userNames.Substring(0, userNames.Length - 1);
                     this.lblImail_ToName.Text = strEmployeeID.Substring(0, strEmployeeID.Length - 1);
 
                     int len = this.txtImail_ToName.Text.Length - this.txtImail_ToName.Text.Replace(",", "").Length;
