@@ -72,7 +72,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void FrmFrmOrdersReceivables_Shown(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         if (OBLERIX.BLL.BLL_ErpUser.GetRights(OBLERIX.BLL.BLL_ErpUser.CurrentUserRights.OrdersReceivablesCompetence, OBLERIX.CustomAttributes.OperatingAuthority.付款))
@@ -868,7 +868,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         if (this.dgv.SelectedRows.Count == 0)
         {
-          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, null);
         }
         else
         {
@@ -923,7 +923,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       catch (Exception ex)
       {
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -937,7 +937,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         if (this.dgv.SelectedRows.Count == 0)
         {
-          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, null);
         }
         else
         {
@@ -990,7 +990,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       catch (Exception ex)
       {
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1017,7 +1017,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         }
         if (this.dgv.SelectedRows.Count == 0)
         {
-          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+          MessageBoxCustom.Show("请选中你要收款的客户！", "提示消息!", MessageBoxButtons.OK, null);
         }
         else
         {
@@ -1073,7 +1073,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       catch (Exception ex)
       {
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1084,7 +1084,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void chkXz_Click(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         // Setting Checked from code does not raise Click, so clearing the other boxes here does
@@ -1138,7 +1138,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         waitForm.CloseForm();
         waitForm = null;
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1149,7 +1149,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void chkEt_Click(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         this.chkHs.Checked = false;
@@ -1199,7 +1199,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         waitForm.CloseForm();
         waitForm = null;
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1209,7 +1209,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void chkHs_Click(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         this.chkEt.Checked = false;
@@ -1259,7 +1259,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         waitForm.CloseForm();
         waitForm = null;
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1270,7 +1270,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void chkFw_Click(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         this.chkHs.Checked = false;
@@ -1320,7 +1320,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         waitForm.CloseForm();
         waitForm = null;
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
@@ -1330,7 +1330,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
     protected override void btnSlect_Click(object sender, EventArgs e)
     {
       WaitForm waitForm = new WaitForm();
-      waitForm.ShowForm((IWin32Window) this);
+      waitForm.ShowForm(this);
       try
       {
         this.BindSelect();
@@ -1341,7 +1341,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       {
         waitForm.CloseForm();
         waitForm = null;
-        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, (BackgroundWorker) null);
+        MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
       }
     }
 
