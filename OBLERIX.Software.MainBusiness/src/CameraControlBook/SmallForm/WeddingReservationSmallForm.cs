@@ -758,7 +758,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             if (e.KeyCode == Keys.Enter)
             {
                 // Passes null arguments, so the double-click handler must not read e.
-                this.lstTextQuery_MouseDoubleClick((object)this, (MouseEventArgs)null);
+                this.lstTextQuery_MouseDoubleClick(this, null);
             }
         }
         DataTable tbl_TextQuery = new DataTable();
