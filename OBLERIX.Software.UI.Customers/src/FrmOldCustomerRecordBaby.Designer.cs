@@ -227,7 +227,7 @@ namespace OBLERIX.Software.UI.Customers
             // lblId
             // 
             this.lblId.AutoSize = true;
-            this.lblId.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, ((System.Drawing.GraphicsUnit)(System.Drawing.GraphicsUnit.Pixel)), ((byte)(134)));
+            this.lblId.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             this.lblId.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(119)))), ((int)(((byte)(113)))), ((int)(((byte)(113)))));
             this.lblId.Location = new System.Drawing.Point(111, 210);
             this.lblId.Name = "lblId";
