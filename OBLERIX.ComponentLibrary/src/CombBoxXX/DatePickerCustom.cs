@@ -13,8 +13,8 @@ namespace CombBoxXX
         Form FrmCalendar;
         string _dttext;
         System.Windows.Forms.Panel panel;
-        System.Windows.Forms.NumericUpDown num1;
-        System.Windows.Forms.NumericUpDown num2;
+        System.Windows.Forms.NumericUpDown numHour;
+        System.Windows.Forms.NumericUpDown numMinute;
         private bool _isshowtime = false;
         /// <summary>
         /// This matches the text box's designer font, so Font reads correctly before any set.
@@ -48,35 +48,35 @@ namespace CombBoxXX
             InitializeComponent();
             panel = new System.Windows.Forms.Panel();
             panel.Size = new System.Drawing.Size(120, 25);
-            System.Windows.Forms.Label l1 = new System.Windows.Forms.Label();
-            l1.Name = "";
-            l1.Text = "时";
-            l1.Width = 15;
-            l1.Location = new System.Drawing.Point(0, 5);
-            num1 = new System.Windows.Forms.NumericUpDown();
-            num1.Name = "numHour";
+            System.Windows.Forms.Label lblHour = new System.Windows.Forms.Label();
+            lblHour.Name = "";
+            lblHour.Text = "时";
+            lblHour.Width = 15;
+            lblHour.Location = new System.Drawing.Point(0, 5);
+            numHour = new System.Windows.Forms.NumericUpDown();
+            numHour.Name = "numHour";
             // Height is read before resizing, so the spinner keeps its default height.
-            num1.Size = new System.Drawing.Size(35, num1.Height);
-            num1.Maximum = 23;
-            num1.Minimum = 0;
+            numHour.Size = new System.Drawing.Size(35, numHour.Height);
+            numHour.Maximum = 23;
+            numHour.Minimum = 0;
             // Row layout: the hour spinner starts at 17, the minute label at 54, and the minute
             // spinner at 71, ending at 106 inside the 120-wide panel.
-            num1.Location = new System.Drawing.Point(l1.Width + 2, 2);
-            System.Windows.Forms.Label l2 = new System.Windows.Forms.Label();
-            l2.Name = "";
-            l2.Text = "分";
-            l2.Width = 15;
-            l2.Location = new System.Drawing.Point(num1.Location.X + num1.Width + 2, l1.Location.Y);
-            num2 = new System.Windows.Forms.NumericUpDown();
-            num2.Name = "numMinute";
-            num2.Size = new System.Drawing.Size(35, num2.Height);
-            num2.Maximum = 59;
-            num2.Minimum = 0;
-            num2.Location = new System.Drawing.Point(l2.Location.X + l2.Width + 2, num1.Location.Y);
-            panel.Controls.Add(l1);
-            panel.Controls.Add(num1);
-            panel.Controls.Add(l2);
-            panel.Controls.Add(num2);
+            numHour.Location = new System.Drawing.Point(lblHour.Width + 2, 2);
+            System.Windows.Forms.Label lblMinute = new System.Windows.Forms.Label();
+            lblMinute.Name = "";
+            lblMinute.Text = "分";
+            lblMinute.Width = 15;
+            lblMinute.Location = new System.Drawing.Point(numHour.Location.X + numHour.Width + 2, lblHour.Location.Y);
+            numMinute = new System.Windows.Forms.NumericUpDown();
+            numMinute.Name = "numMinute";
+            numMinute.Size = new System.Drawing.Size(35, numMinute.Height);
+            numMinute.Maximum = 59;
+            numMinute.Minimum = 0;
+            numMinute.Location = new System.Drawing.Point(lblMinute.Location.X + lblMinute.Width + 2, numHour.Location.Y);
+            panel.Controls.Add(lblHour);
+            panel.Controls.Add(numHour);
+            panel.Controls.Add(lblMinute);
+            panel.Controls.Add(numMinute);
             //确定按钮
             btnOK = new Button();
             btnOK.Text = "确定";
@@ -274,8 +274,8 @@ namespace CombBoxXX
                     DateTime SelectTime = Convert.ToDateTime(textBoxEx1.Text);
                     H = SelectTime.Hour;
                     M = Convert.ToDateTime(textBoxEx1.Text).Minute;
-                    num1.Value = H;
-                    num2.Value = M;
+                    numHour.Value = H;
+                    numMinute.Value = M;
                 }
             }
 
@@ -307,14 +307,14 @@ namespace CombBoxXX
                 string H = "";
                 string M = "";
                 // Each part is padded to two digits: hour 7 and minute 5 give " 07:05".
-                if (num1.Value.ToString().Trim().Length > 1)
-                    H = num1.Value.ToString().Trim();
+                if (numHour.Value.ToString().Trim().Length > 1)
+                    H = numHour.Value.ToString().Trim();
                 else
-                    H = "0" + num1.Value.ToString().Trim();
-                if (num2.Value.ToString().Trim().Length > 1)
-                    M = num2.Value.ToString().Trim();
+                    H = "0" + numHour.Value.ToString().Trim();
+                if (numMinute.Value.ToString().Trim().Length > 1)
+                    M = numMinute.Value.ToString().Trim();
                 else
-                    M = "0" + num2.Value.ToString().Trim();
+                    M = "0" + numMinute.Value.ToString().Trim();
                 textBoxEx1.Text = dt + " " + H + ":" + M;
             }
             else
@@ -342,7 +342,7 @@ namespace CombBoxXX
         /// </summary>
         private Point GetPoint(Point sPos, Control ConToShow)
         {
-            Point point1 = new Point(sPos.X, sPos.Y);
+            Point popupLocation = new Point(sPos.X, sPos.Y);
             //需要新弹出的控件宽度、高度
             int ConW = ConToShow.Width, ConH = ConToShow.Height;
             //屏幕的分辨率高度、宽度
@@ -352,15 +352,15 @@ namespace CombBoxXX
             //如果纵向超出屏幕，那么弹出框就向上移
             if (sPos.Y + ConH > SH)
             {
-                point1.Y = SH - ConH;
+                popupLocation.Y = SH - ConH;
             }
             //如果横向超出屏幕，那么弹出框就向左移
             if (sPos.X + ConW > SW)
             {
-                point1.X = SW - ConW;
+                popupLocation.X = SW - ConW;
 
             }
-            return point1;
+            return popupLocation;
         }
 
         /// <summary>
