@@ -195,7 +195,7 @@ namespace CameraDemo
             {
                 // The frame reaches this code through the clipboard, which is read on the next
                 // line.
-                CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 30, 0, (int)0);
+                CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 30, 0, 0);
                 IDataObject iD = Clipboard.GetDataObject();
                 if (iD.GetDataPresent(typeof(Bitmap)))
                 {
@@ -245,7 +245,7 @@ namespace CameraDemo
         {
             // Sent before the window is destroyed. Clearing the clipboard and isOpen lets
             // OpenCamera reconnect later.
-            CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 11, 0, (int)0);
+            CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 11, 0, 0);
             CameraDemo.Camera.DestroyWindow(this.hHwnd);
             Clipboard.Clear();
             isOpen = false;
@@ -259,7 +259,7 @@ namespace CameraDemo
         {
             if (this.isOpen)
             {
-                CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 42, 0, (int)0);
+                CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 42, 0, 0);
             }
             else
             {
@@ -283,7 +283,7 @@ namespace CameraDemo
                     // The file name is sent first, then recording starts. The label notes that a
                     // click on the video area also ends recording.
                     CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 20, 0, savefiledialog.FileName);
-                    CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 62, 0, (int)0);
+                    CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 62, 0, 0);
                 }
             }
             else
@@ -300,7 +300,7 @@ namespace CameraDemo
         private void btn_stopKinescope_Click(object sender, EventArgs e)
         {
             // Sent without checking isOpen.
-            CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 68, 0, (int)0);
+            CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 68, 0, 0);
         }
 
 
