@@ -134,8 +134,8 @@ namespace OBLERIX.ComponentLibrary
         /// </summary>
         private void PaintingCharts_Year()
         {
-            Panel panelDay = null;
-            Label lblDay = null;
+            Panel yearPanel = null;
+            Label yearLabel = null;
             int j = 0;
             // The header always shows twelve years, e.g. CurrentYear 2015 gives "2015-2026"; the
             // paging clicks parse this exact format.
@@ -143,41 +143,41 @@ namespace OBLERIX.ComponentLibrary
             lblYear.Location = new Point(73, lblYear.Location.Y);
             for (int i = 0; i < this.tblPanelYear.RowCount; i++)
             {
-                for (int j2 = 0; j2 < this.tblPanelYear.ColumnCount; j2++)
+                for (int column = 0; column < this.tblPanelYear.ColumnCount; column++)
                 {
-                    panelDay = new Panel();
+                    yearPanel = new Panel();
                     if (CurrentYear == CurrentYear + j)
                     {
-                        panelDay.BackColor = GetColor(ColorType.选中);
+                        yearPanel.BackColor = GetColor(ColorType.选中);
                     }
                     else
                     {
-                        panelDay.BackColor = GetColor(ColorType.默认);
+                        yearPanel.BackColor = GetColor(ColorType.默认);
                     }
-                    panelDay.Margin = new Padding(1, 1, 1, 1);
+                    yearPanel.Margin = new Padding(1, 1, 1, 1);
                     // The name is built by string concatenation, so 2015 with j = 3 gives
                     // "panel_20153"; Tag holds the real year 2018 as an int, and the handlers read
                     // the year only from Tag.
-                    panelDay.Name = "panel_" + CurrentYear + j;
-                    panelDay.Tag = CurrentYear + j;
-                    panelDay.Dock = DockStyle.Fill;
-                    panelDay.MouseEnter += new EventHandler(panel_MouseEnter);
-                    panelDay.MouseLeave += new EventHandler(panel_MouseLeave);
-                    panelDay.Click += new EventHandler(panel_Click);
-                    lblDay = new Label();
-                    lblDay.Name = "lblYear" + CurrentYear + j;
-                    lblDay.Font = new Font("微软雅黑", 9F);
-                    lblDay.ForeColor = GetColor(ColorType.字体);
-                    lblDay.AutoSize = false;
-                    lblDay.Size = new Size(50, 20);
-                    lblDay.Text = (CurrentYear + j).ToString();
-                    lblDay.Tag = CurrentYear + j;
-                    lblDay.Location = new Point(8, 12);
-                    lblDay.MouseEnter += new EventHandler(lable_MouseEnter);
-                    lblDay.MouseLeave += new EventHandler(lable_MouseLeave);
-                    lblDay.Click += new EventHandler(lable_Click);
-                    panelDay.Controls.Add(lblDay);
-                    this.tblPanelYear.Controls.Add(panelDay);
+                    yearPanel.Name = "panel_" + CurrentYear + j;
+                    yearPanel.Tag = CurrentYear + j;
+                    yearPanel.Dock = DockStyle.Fill;
+                    yearPanel.MouseEnter += new EventHandler(panel_MouseEnter);
+                    yearPanel.MouseLeave += new EventHandler(panel_MouseLeave);
+                    yearPanel.Click += new EventHandler(panel_Click);
+                    yearLabel = new Label();
+                    yearLabel.Name = "lblYear" + CurrentYear + j;
+                    yearLabel.Font = new Font("微软雅黑", 9F);
+                    yearLabel.ForeColor = GetColor(ColorType.字体);
+                    yearLabel.AutoSize = false;
+                    yearLabel.Size = new Size(50, 20);
+                    yearLabel.Text = (CurrentYear + j).ToString();
+                    yearLabel.Tag = CurrentYear + j;
+                    yearLabel.Location = new Point(8, 12);
+                    yearLabel.MouseEnter += new EventHandler(lable_MouseEnter);
+                    yearLabel.MouseLeave += new EventHandler(lable_MouseLeave);
+                    yearLabel.Click += new EventHandler(lable_Click);
+                    yearPanel.Controls.Add(yearLabel);
+                    this.tblPanelYear.Controls.Add(yearPanel);
                     j++;
                 }
             }
@@ -207,21 +207,21 @@ namespace OBLERIX.ComponentLibrary
         //年panel_MouseLeave
         private void panel_MouseLeave(object sender, EventArgs e)
         {
-            Panel CurrentLabel = sender as Panel;
-            if (Convert.ToInt32(CurrentLabel.Tag) == CurrentYear)
+            Panel CurrentPanel = sender as Panel;
+            if (Convert.ToInt32(CurrentPanel.Tag) == CurrentYear)
             {
-                CurrentLabel.BackColor = GetColor(ColorType.选中);
+                CurrentPanel.BackColor = GetColor(ColorType.选中);
             }
             else
             {
-                CurrentLabel.BackColor = GetColor(ColorType.默认);
+                CurrentPanel.BackColor = GetColor(ColorType.默认);
             }
         }
         //年panel_MouseEnter
         private void panel_MouseEnter(object sender, EventArgs e)
         {
-            Panel CurrentLabel = sender as Panel;
-            CurrentLabel.BackColor = GetColor(ColorType.移过);
+            Panel CurrentPanel = sender as Panel;
+            CurrentPanel.BackColor = GetColor(ColorType.移过);
         }
         //当前年_MouseEnter
         private void lblToYear_MouseEnter(object sender, EventArgs e)
@@ -334,16 +334,16 @@ namespace OBLERIX.ComponentLibrary
                     // This relies on the grid holding the twelve panels in the order
                     // PaintingCharts_Year added them; it recolours the cells for the year just
                     // parsed.
-                    Panel CurrentLabel = (Panel)this.tblPanelYear.Controls[i];
-                    if (CurrentLabel != null)
+                    Panel CurrentPanel = (Panel)this.tblPanelYear.Controls[i];
+                    if (CurrentPanel != null)
                     {
-                        if (Convert.ToInt32(CurrentLabel.Tag) == CurrentYear)
+                        if (Convert.ToInt32(CurrentPanel.Tag) == CurrentYear)
                         {
-                            CurrentLabel.BackColor = GetColor(ColorType.选中);
+                            CurrentPanel.BackColor = GetColor(ColorType.选中);
                         }
                         else
                         {
-                            CurrentLabel.BackColor = GetColor(ColorType.默认);
+                            CurrentPanel.BackColor = GetColor(ColorType.默认);
                         }
                     }
                 }
