@@ -534,7 +534,7 @@ namespace OBLERIX.ComponentLibrary
         {
             Panel panel = null;
             Label label = null;
-            int RowCount=0;
+            int yearOffset=0;
             // panelYear is laid out at x = 220, outside the 216 px wide panel1, so it stays out of
             // view. It is moved onto the month panel's spot whenever the year grid is drawn.
             panelYear.Location = panelMonth.Location; 
@@ -548,9 +548,9 @@ namespace OBLERIX.ComponentLibrary
                 for (int j = 0; j < tblPanelYear.ColumnCount; j++)
                 {
                     panel = new Panel();
-                    // RowCount counts cells, not rows. It runs 0 to 11 and is the offset from the
+                    // yearOffset counts cells. It runs 0 to 11 and is the offset from the
                     // first year of the page.
-                    if (CurrentYear == CurrentYear + RowCount)
+                    if (CurrentYear == CurrentYear + yearOffset)
                     {
                         panel.BackColor = GetColor(ColorType.选中);
                     }
@@ -559,21 +559,21 @@ namespace OBLERIX.ComponentLibrary
                         panel.BackColor = GetColor(ColorType.默认);
                     }
                     panel.Margin = new Padding(1, 1, 1, 1);                    
-                    panel.Name = "panel_" + this.CurrentYear + RowCount;
-                    panel.Tag = (CurrentYear + RowCount);
+                    panel.Name = "panel_" + this.CurrentYear + yearOffset;
+                    panel.Tag = (CurrentYear + yearOffset);
                     panel.Dock = DockStyle.Fill;
                     panel.MouseEnter += new EventHandler(panel_MouseEnter);
                     panel.MouseLeave += new EventHandler(panel_MouseLeave);
                     panel.Click += new EventHandler(panel_Click);
 
                     label = new Label();
-                    label.Name = "lblYear" + this.CurrentYear + RowCount;
+                    label.Name = "lblYear" + this.CurrentYear + yearOffset;
                     label.Font = new Font("微软雅黑", 9);
                     label.ForeColor = GetColor(ColorType.字体);
                     label.AutoSize = false;
                     label.Size = new Size(50, 20);
-                    label.Text = (CurrentYear + RowCount).ToString();
-                    label.Tag = (CurrentYear + RowCount);
+                    label.Text = (CurrentYear + yearOffset).ToString();
+                    label.Tag = (CurrentYear + yearOffset);
                     label.Location = new Point(8, 12);
                     label.MouseEnter += new EventHandler(lable_MouseEnter);
                     label.MouseLeave += new EventHandler(lable_MouseLeave);
@@ -581,7 +581,7 @@ namespace OBLERIX.ComponentLibrary
 
                     panel.Controls.Add(label);
                     tblPanelYear.Controls.Add(panel);
-                    RowCount++;
+                    yearOffset++;
                 }
             }
 
