@@ -359,18 +359,18 @@ namespace OBLERIX.Software.PhotoStudio
                     this.Text = this.Text.Replace("{0}", "   当前选择用户：" + CurrentUserModel.User_Name + "[" + CurrentUserModel.User_Account + "]");
                     //将原先已经有的权限显示在右边
                     string[] arrRoles = CurrentUserModel.User_BelongRoles.Split(',');
-                    foreach (string employeeId in arrRoles)
+                    foreach (string roleMark in arrRoles)
                     {
-                        if (employeeId.Trim().ToLower() == RModelList[i].Rp_RoleMark.Trim().ToLower()
+                        if (roleMark.Trim().ToLower() == RModelList[i].Rp_RoleMark.Trim().ToLower()
                             && !this.listViewHaveRoles.Items.ContainsKey(RModelList[i].Rp_RoleMark))
                         {
-                            ListViewItem itemRoleU2 = new ListViewItem();
-                            itemRoleU2.Text = itemRoleU.Text;
-                            itemRoleU2.Name = RModelList[i].Rp_RoleMark;
-                            itemRoleU2.Tag = RModelList[i];
-                            itemRoleU2.ImageIndex = itemRoleU.ImageIndex;
-                            itemRoleU2.ToolTipText = itemRoleU.ToolTipText;
-                            this.listViewHaveRoles.Items.Add(itemRoleU2);
+                            ListViewItem itemHaveRole = new ListViewItem();
+                            itemHaveRole.Text = itemRoleU.Text;
+                            itemHaveRole.Name = RModelList[i].Rp_RoleMark;
+                            itemHaveRole.Tag = RModelList[i];
+                            itemHaveRole.ImageIndex = itemRoleU.ImageIndex;
+                            itemHaveRole.ToolTipText = itemRoleU.ToolTipText;
+                            this.listViewHaveRoles.Items.Add(itemHaveRole);
                         }
                     }
                 }
