@@ -1256,11 +1256,11 @@ namespace OBLERIX.Software.PhotoStudio
             }
             else if (item.KeyName.Trim().Length > 0 && item.IsChildMenu)
             {
-                foreach (Model_SystemToolsMenu.Item item2 in item.ChildItems)
+                foreach (Model_SystemToolsMenu.Item childItem in item.ChildItems)
                 {
-                    if (!item2.Disable)
+                    if (!childItem.Disable)
                     {
-                        SetSystemMenuPet(systemMenuPet, item2);
+                        SetSystemMenuPet(systemMenuPet, childItem);
                     }
                 }
             }
@@ -1268,12 +1268,12 @@ namespace OBLERIX.Software.PhotoStudio
 
         private void SetPrivilegesAllThreeState(bool threeState, Control.ControlCollection controls)
         {
-            UpdateControl handler1 = null;
+            UpdateControl roleCountHandler = null;
             bool IsGreenTick = false;
             if (this.InvokeRequired)
             {
-                if (handler1 == null)
-                    handler1 = delegate
+                if (roleCountHandler == null)
+                    roleCountHandler = delegate
                     {
                         // With no roles, checkboxes are drawn with the green tick style.
                         if (listViewHaveRoles.Items.Count <= 0)
@@ -1281,7 +1281,7 @@ namespace OBLERIX.Software.PhotoStudio
                             IsGreenTick = true;
                         }
                     };
-                base.Invoke(handler1);
+                base.Invoke(roleCountHandler);
             }
             else
             {
