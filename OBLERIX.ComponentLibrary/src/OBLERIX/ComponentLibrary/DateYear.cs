@@ -262,10 +262,10 @@ namespace OBLERIX.ComponentLibrary
         {
             if (IsPanel)
             {
-                Panel CurrentDateTimeYearLabel = objControls as Panel;
-                if (CurrentDateTimeYearLabel != null)
+                Panel CurrentDateTimeYearPanel = objControls as Panel;
+                if (CurrentDateTimeYearPanel != null)
                 {
-                    CurrentYear = Convert.ToInt32(CurrentDateTimeYearLabel.Tag);
+                    CurrentYear = Convert.ToInt32(CurrentDateTimeYearPanel.Tag);
                     this.txtYearValue.Text = CurrentYear.ToString();
                 }
             }
