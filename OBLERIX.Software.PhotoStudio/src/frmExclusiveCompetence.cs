@@ -160,8 +160,7 @@ namespace OBLERIX.Software.PhotoStudio
             }
             GetRolePrivilegesChecked(this.tableLayoutPanelRoles, CurrentRoleUrhModel, PropertyCategory.Permission);
             GetRolePrivilegesChecked(this.tableLayoutPanelScreenShowRoles, CurrentRoleUrhModel, PropertyCategory.SystemInterface);
-            string permissionValue = CurrentRoleUrhDal.GetPermissionValue(CurrentRoleUrhModel);
-            return permissionValue;
+            return CurrentRoleUrhDal.GetPermissionValue(CurrentRoleUrhModel);
         }
 
         private void GetRolePrivilegesChecked(TableLayoutPanel _tableLayoutPanel, Model_UserRights urighModel, PropertyCategory pCategory)
