@@ -213,8 +213,8 @@ namespace OBLERIX.Software.PhotoStudio
         /// </summary>
         protected override void toolStripMenuItemID_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem mIMID = (ToolStripMenuItem)sender;
-            string[] strArray = (string[])mIMID.Tag;
+            ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
+            string[] strArray = (string[])menuItem.Tag;
             stxtUserName.Text = strArray[0];
 
             if ((strArray.Length == 3) && (strArray[2].Trim() != ""))
@@ -223,7 +223,7 @@ namespace OBLERIX.Software.PhotoStudio
                 schbRememberPwd.Checked = true;
             }
 
-            spalHead.BackgroundImage = mIMID.Image;
+            spalHead.BackgroundImage = menuItem.Image;
             SuccessfulLogin.HeadImge = spalHead.BackgroundImage;
             loginUserModel.User_Name = strArray[1];
             stxtPwd.Focus();
@@ -275,30 +275,30 @@ namespace OBLERIX.Software.PhotoStudio
             }
             else
             {
-                string[] bbb = cfModel.HistoryUsers.Split('|');
-                for (int i = 0; i < bbb.Length; i++)
+                string[] historyUsers = cfModel.HistoryUsers.Split('|');
+                for (int i = 0; i < historyUsers.Length; i++)
                 {
-                    string[] aaa = bbb[i].Split(':');
-                    if (aaa[0].ToLower() == loginUserModel.User_Account.ToLower())
+                    string[] userParts = historyUsers[i].Split(':');
+                    if (userParts[0].ToLower() == loginUserModel.User_Account.ToLower())
                     {
                         if (this.schbRememberPwd.Checked)
                         {
-                            bbb[i] = current + ":" + @pwd;
+                            historyUsers[i] = current + ":" + @pwd;
                         }
                         else
                         {
-                            bbb[i] = current + ":";
+                            historyUsers[i] = current + ":";
                         }
 
                     }
 
                     if (i == 0)
                     {
-                        cfModel.HistoryUsers = bbb[i];
+                        cfModel.HistoryUsers = historyUsers[i];
                     }
                     else
                     {
-                        cfModel.HistoryUsers = cfModel.HistoryUsers + "|" + bbb[i];
+                        cfModel.HistoryUsers = cfModel.HistoryUsers + "|" + historyUsers[i];
                     }
 
                 }
