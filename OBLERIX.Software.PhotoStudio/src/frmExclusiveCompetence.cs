@@ -1169,13 +1169,13 @@ namespace OBLERIX.Software.PhotoStudio
             foreach (PropertyInfo pi in urh.GetType().GetProperties())
             {
                 string pname = pi.Name;
-                var pcategory = ControlPropertyAttribute.GetControlPropertyAttribute(pi);
-                if (pcategory != null && pcategory.Category == category)
+                var attribute = ControlPropertyAttribute.GetControlPropertyAttribute(pi);
+                if (attribute != null && attribute.Category == category)
                 {
-                    Model_ErpPermissionTemplate ett = GetPermissionTemplate(pname);
-                    if (ett != null)
+                    Model_ErpPermissionTemplate template = GetPermissionTemplate(pname);
+                    if (template != null)
                     {
-                        retList.Add(ett);
+                        retList.Add(template);
                     }
                 }
             }
