@@ -183,18 +183,18 @@ namespace OBLERIX.Software.PhotoStudio
             {
                 if (this.CbxOperatingAuthorityList.GetItemChecked(i))
                 {
-                    ItemValue mov = (ItemValue)this.CbxOperatingAuthorityList.Items[i];
+                    ItemValue checkedItem = (ItemValue)this.CbxOperatingAuthorityList.Items[i];
                     Array arryEnum = Enum.GetValues(typeof(OperatingAuthority));
                     // Walks all enum values to find the one matching the checked item. Each
                     // checked item matches exactly one member, so AddValue runs once per ticked
                     // box.
                     foreach (int value in arryEnum)
                     {
-                        OperatingAuthority omEnum = (OperatingAuthority)value;
-                        if (omEnum == (OperatingAuthority)mov.Value)
+                        OperatingAuthority authority = (OperatingAuthority)value;
+                        if (authority == (OperatingAuthority)checkedItem.Value)
                         {
                             //添加权限值
-                            PetModel.AddValue(omEnum);
+                            PetModel.AddValue(authority);
                         }
                     }
                 }
