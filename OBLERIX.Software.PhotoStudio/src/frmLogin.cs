@@ -498,8 +498,7 @@ namespace OBLERIX.Software.PhotoStudio
         /// <returns>图片扩展名</returns>
         public static string GetImageExtension(Image p_Image)
         {
-            Type temp = typeof(System.Drawing.Imaging.ImageFormat);
-            System.Reflection.PropertyInfo[] pInfo = temp.GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
+            System.Reflection.PropertyInfo[] pInfo = typeof(System.Drawing.Imaging.ImageFormat).GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public);
             for (int i = 0; i != pInfo.Length; ++i)
             {
                 System.Drawing.Imaging.ImageFormat thisFormat = (System.Drawing.Imaging.ImageFormat)pInfo[i].GetValue(null, null);
