@@ -181,8 +181,8 @@ namespace OBLERIX.Software.PhotoStudio
                 itemRoleU.Tag = SimpleUserModelList[i];
                  // User_Sex must parse to a SexEnum member name, or Enum.Parse throws and binding
                  // stops partway. Image 0 marks 男 and image 1 marks any other value.
-                 EnumPublic.SexEnum sn = (EnumPublic.SexEnum)Enum.Parse(typeof(EnumPublic.SexEnum), SimpleUserModelList[i].User_Sex);
-                if (sn == EnumPublic.SexEnum.男)
+                 EnumPublic.SexEnum sex = (EnumPublic.SexEnum)Enum.Parse(typeof(EnumPublic.SexEnum), SimpleUserModelList[i].User_Sex);
+                if (sex == EnumPublic.SexEnum.男)
                 {
                     itemRoleU.ImageIndex = 0;
                 }
