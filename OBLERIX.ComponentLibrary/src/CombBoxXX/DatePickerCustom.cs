@@ -263,7 +263,7 @@ namespace CombBoxXX
 
             FrmCalendar.Show();
 
-            int H, M;
+            int hour, minute;
             // Empty text leaves the calendar and spinners as they were. Text that
             // Convert.ToDateTime cannot parse throws here.
             if (textBoxEx1.Text.ToString().Trim() != "")
@@ -272,10 +272,10 @@ namespace CombBoxXX
                 if (IsShowTime)
                 {
                     DateTime SelectTime = Convert.ToDateTime(textBoxEx1.Text);
-                    H = SelectTime.Hour;
-                    M = Convert.ToDateTime(textBoxEx1.Text).Minute;
-                    numHour.Value = H;
-                    numMinute.Value = M;
+                    hour = SelectTime.Hour;
+                    minute = Convert.ToDateTime(textBoxEx1.Text).Minute;
+                    numHour.Value = hour;
+                    numMinute.Value = minute;
                 }
             }
 
@@ -304,18 +304,18 @@ namespace CombBoxXX
             string dt = Calendar.SelectionRange.Start.ToString("yyyy-MM-dd");//日
             if (IsShowTime)
             {
-                string H = "";
-                string M = "";
+                string hour = "";
+                string minute = "";
                 // Each part is padded to two digits: hour 7 and minute 5 give " 07:05".
                 if (numHour.Value.ToString().Trim().Length > 1)
-                    H = numHour.Value.ToString().Trim();
+                    hour = numHour.Value.ToString().Trim();
                 else
-                    H = "0" + numHour.Value.ToString().Trim();
+                    hour = "0" + numHour.Value.ToString().Trim();
                 if (numMinute.Value.ToString().Trim().Length > 1)
-                    M = numMinute.Value.ToString().Trim();
+                    minute = numMinute.Value.ToString().Trim();
                 else
-                    M = "0" + numMinute.Value.ToString().Trim();
-                textBoxEx1.Text = dt + " " + H + ":" + M;
+                    minute = "0" + numMinute.Value.ToString().Trim();
+                textBoxEx1.Text = dt + " " + hour + ":" + minute;
             }
             else
                 textBoxEx1.Text = dt;         //赋值
