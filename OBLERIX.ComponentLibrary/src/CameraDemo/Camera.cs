@@ -196,13 +196,13 @@ namespace CameraDemo
                 // The frame reaches this code through the clipboard, which is read on the next
                 // line.
                 CameraDemo.Camera.SendMessage(this.hHwnd, 0x400 + 30, 0, 0);
-                IDataObject iD = Clipboard.GetDataObject();
-                if (iD.GetDataPresent(typeof(Bitmap)))
+                IDataObject clipboardData = Clipboard.GetDataObject();
+                if (clipboardData.GetDataPresent(typeof(Bitmap)))
                 {
-                    Image _image = (Image)iD.GetData(typeof(Bitmap));
+                    Image capturedImage = (Image)clipboardData.GetData(typeof(Bitmap));
                     // Stretched to width×height regardless of aspect ratio. For example, a 640×480
                     // frame becomes 1240×1100 with the defaults.
-                    Image VideoPhotograph = _image.GetThumbnailImage(this.width, this.height, null, new System.IntPtr(0));
+                    Image VideoPhotograph = capturedImage.GetThumbnailImage(this.width, this.height, null, new System.IntPtr(0));
                     if (this.IsSaveImageFile)
                     {
                         SaveFileDialog savefiledialog = new SaveFileDialog();
