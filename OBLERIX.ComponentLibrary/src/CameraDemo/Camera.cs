@@ -202,7 +202,7 @@ namespace CameraDemo
                     Image capturedImage = (Image)clipboardData.GetData(typeof(Bitmap));
                     // Stretched to width×height regardless of aspect ratio. For example, a 640×480
                     // frame becomes 1240×1100 with the defaults.
-                    Image VideoPhotograph = capturedImage.GetThumbnailImage(this.width, this.height, null, new System.IntPtr(0));
+                    Image VideoPhotograph = capturedImage.GetThumbnailImage(this.width, this.height, null, System.IntPtr.Zero);
                     if (this.IsSaveImageFile)
                     {
                         SaveFileDialog savefiledialog = new SaveFileDialog();
