@@ -16,7 +16,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 22: 其他收支's 打印 finds its grid's columns, and a recharge plan saved without an end date stays valid (the
+    /// 其他收支's 打印 finds its grid's columns, and a recharge plan saved without an end date stays valid (the
     /// card number the card screen shows is checked in CardsExpendituresSmsTests).
     /// </summary>
     [Collection("WinForms")]

@@ -17,7 +17,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 18, points 3, 4 and 7 behind the studio server's check: the gold card member list, expenditures in
+    /// Behind the studio server's check: the gold card member list, expenditures in
     /// 其他收支, and importing SMS numbers.
     /// </summary>
     [Collection("WinForms")]

@@ -16,7 +16,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 18, dresses and purchases behind the software check: a dress needs its picture, which 礼服管理 and 礼服图片
+    /// Dresses and purchases behind the software check: a dress needs its picture, which 礼服管理 and 礼服图片
     /// show; 礼服管理's view counts rentals and sales from their records and drops a sold dress; 出租管理 prints a
     /// payment's receipt and refunds the deposit once; 采购's 全部 list names purchase states after the enum.
     /// </summary>

@@ -14,7 +14,7 @@ using static OBLERIX.Tests.Jobs.Screen;
 namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 18, points 1 and 2 behind the software check: dresses entered on 礼服资料 are rented from 礼服管理 and
+    /// Behind the software check: dresses entered on 礼服资料 are rented from 礼服管理 and
     /// returned from 出租管理; a product entered on 商品设置 is requested, bought from a supplier and accepted, and its
     /// stock rises.
     /// </summary>
