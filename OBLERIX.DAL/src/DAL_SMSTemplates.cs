@@ -166,148 +166,148 @@ namespace OBLERIX.DAL
                 txtSql += ";" + ordDal.GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", "(日期 between '" + Convert.ToDateTime(sdate).ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + Convert.ToDateTime(sdate).AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')", "", "sum(金额) as 金额");
                 txtSql += ";" + ordDal.GetView_CustomReturnExecuteSql("BView_FinanceReportDay_SMSStatistics", "(日期 between '" + Convert.ToDateTime(sdate).ToString("yyyy-MM-dd HH:mm:ss") + "' and '" + Convert.ToDateTime(sdate).AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss") + "')", "", "金额,类别,付款方式,日期,模块");
                 DataSet ds = ordDal.GetView_Custom(txtSql);
-                DataTable dt = ds.Tables["ds"];
-                DataRow[] dr0 = dt.Select("Ord_Type = '0'");
-                DataRow[] dr1 = dt.Select("Ord_Type = '1'");
-                DataRow[] dr2 = dt.Select("Ord_Type = '2'");
-                DataRow[] dr3 = dt.Select("Ord_Type = '3'");
-                DataRow[] dr4 = dt.Select("Ord_Type = '4'");
-                DataRow[] dr5 = dt.Select("Ord_Class = '0'");
-                System.Data.DataTable dts = ds.Tables["ds1"];
-                dts.PrimaryKey = new System.Data.DataColumn[] { dts.Columns["Sc_ClassCode"] };
-                System.Collections.Hashtable hs = new System.Collections.Hashtable();
-                decimal totalPerformance = 0; decimal main = 0; decimal outsource = 0; decimal faceTest = 0; decimal communityRevenue = 0; decimal others = 0; decimal marryCode = 0; decimal others1 = 0;
-                decimal others2 = 0;   decimal others3 = 0;  decimal paymentForTheDress = 0;   decimal refundOfTheDress = 0;
+                DataTable orders = ds.Tables["ds"];
+                DataRow[] weddingOrders = orders.Select("Ord_Type = '0'");
+                DataRow[] childOrders = orders.Select("Ord_Type = '1'");
+                DataRow[] portraitOrders = orders.Select("Ord_Type = '2'");
+                DataRow[] serviceOrders = orders.Select("Ord_Type = '3'");
+                DataRow[] ceremonyOrders = orders.Select("Ord_Type = '4'");
+                DataRow[] intentionOrders = orders.Select("Ord_Class = '0'");
+                System.Data.DataTable paymentCategories = ds.Tables["ds1"];
+                paymentCategories.PrimaryKey = new System.Data.DataColumn[] { paymentCategories.Columns["Sc_ClassCode"] };
+                System.Collections.Hashtable amountsByMethod = new System.Collections.Hashtable();
+                decimal totalPerformance = 0; decimal orderDeposits = 0; decimal orderTopUps = 0; decimal laterIncome = 0; decimal communityRevenue = 0; decimal otherIncome = 0; decimal memberRecharge = 0; decimal serviceCardRecharge = 0;
+                decimal expenditure = 0;   decimal cashExpenditure = 0;  decimal paymentForTheDress = 0;   decimal refundOfTheDress = 0;
                 decimal dressEssentialLoss = 0;
-                System.Data.DataTable dt1 = ds.Tables["ds2"];
-                for (int i = 0; i < dt1.Rows.Count; i++)
+                System.Data.DataTable performance = ds.Tables["ds2"];
+                for (int i = 0; i < performance.Rows.Count; i++)
                 {
-                    if (!string.IsNullOrEmpty(dt1.Rows[i]["金额"].ToString().Trim()))
+                    if (!string.IsNullOrEmpty(performance.Rows[i]["金额"].ToString().Trim()))
                     {
-                        totalPerformance += Convert.ToDecimal(dt1.Rows[i]["金额"]);
+                        totalPerformance += Convert.ToDecimal(performance.Rows[i]["金额"]);
                     }
                 }
-                System.Data.DataTable dt2 = ds.Tables["ds3"];
-                DataRow[] dr6 = dt2.Select("模块 = '订单收款'");
+                System.Data.DataTable statistics = ds.Tables["ds3"];
+                DataRow[] orderPayments = statistics.Select("模块 = '订单收款'");
 
-                for (int i = 0; i < dr6.Length; i++)
+                for (int i = 0; i < orderPayments.Length; i++)
                 {
-                    if (dr6[i]["类别"].ToString().Trim() == "全款" || dr6[i]["类别"].ToString().Trim() == "预约收款")
+                    if (orderPayments[i]["类别"].ToString().Trim() == "全款" || orderPayments[i]["类别"].ToString().Trim() == "预约收款")
                     {
-                        main += Convert.ToDecimal(dr6[i]["金额"]);
+                        orderDeposits += Convert.ToDecimal(orderPayments[i]["金额"]);
                     }
-                    else if (dr6[i]["类别"].ToString().Trim() == "预约补款")
+                    else if (orderPayments[i]["类别"].ToString().Trim() == "预约补款")
                     {
-                        outsource += Convert.ToDecimal(dr6[i]["金额"]);
+                        orderTopUps += Convert.ToDecimal(orderPayments[i]["金额"]);
                     }
-                    else if (dr6[i]["类别"].ToString().Trim() == "后期收款")
+                    else if (orderPayments[i]["类别"].ToString().Trim() == "后期收款")
                     {
-                        if (dr6[i]["付款方式"].ToString().Trim() != "储值卡扣款" && dr6[i]["付款方式"].ToString().Trim() != "代金券" && dr6[i]["付款方式"].ToString().Trim() != "BEBACCAFEGECFBJFD" && dr6[i]["付款方式"].ToString().Trim() != "BEBCABAJBDFBBJGID")
+                        if (orderPayments[i]["付款方式"].ToString().Trim() != "储值卡扣款" && orderPayments[i]["付款方式"].ToString().Trim() != "代金券" && orderPayments[i]["付款方式"].ToString().Trim() != "BEBACCAFEGECFBJFD" && orderPayments[i]["付款方式"].ToString().Trim() != "BEBCABAJBDFBBJGID")
                         {//不是使用储值卡扣款、代金券
-                            faceTest += Convert.ToDecimal(dr6[i]["金额"]);
+                            laterIncome += Convert.ToDecimal(orderPayments[i]["金额"]);
                         }
                     }
                 }
-                DataRow[] dr7 = dt2.Select("模块 = '其它收款'");
+                DataRow[] otherPayments = statistics.Select("模块 = '其它收款'");
 
-                for (int i = 0; i < dr7.Length; i++)
+                for (int i = 0; i < otherPayments.Length; i++)
                 {
-                    if (dr7[i]["类别"].ToString().Trim() == "收入")
+                    if (otherPayments[i]["类别"].ToString().Trim() == "收入")
                     {
-                        others += Convert.ToDecimal(dr7[i]["金额"]);
+                        otherIncome += Convert.ToDecimal(otherPayments[i]["金额"]);
                     }
-                    else if (dr7[i]["类别"].ToString().Trim() == "支出")
+                    else if (otherPayments[i]["类别"].ToString().Trim() == "支出")
                     {
-                        others2 += Convert.ToDecimal(dr7[i]["金额"]);
-                        if (dr7[i]["付款方式"].ToString().Trim() == "BEBACCAFFHEAJICDF" || dr7[i]["付款方式"].ToString().Trim() == "现金")
+                        expenditure += Convert.ToDecimal(otherPayments[i]["金额"]);
+                        if (otherPayments[i]["付款方式"].ToString().Trim() == "BEBACCAFFHEAJICDF" || otherPayments[i]["付款方式"].ToString().Trim() == "现金")
                         {
-                            others3 += Convert.ToDecimal(dr7[i]["金额"]);
+                            cashExpenditure += Convert.ToDecimal(otherPayments[i]["金额"]);
                         }
                     }
-                    else if (dr7[i]["类别"].ToString().Trim() == "财务支出")
+                    else if (otherPayments[i]["类别"].ToString().Trim() == "财务支出")
                     {
-                        others2 += Convert.ToDecimal(dr7[i]["金额"]);
+                        expenditure += Convert.ToDecimal(otherPayments[i]["金额"]);
                     }
                 }
-                DataRow[] dr8 = dt2.Select("模块 = '会员充值'");
+                DataRow[] memberRecharges = statistics.Select("模块 = '会员充值'");
 
-                for (int i = 0; i < dr8.Length; i++)
+                for (int i = 0; i < memberRecharges.Length; i++)
                 {
-                    marryCode += Convert.ToDecimal(dr8[i]["金额"]);
+                    memberRecharge += Convert.ToDecimal(memberRecharges[i]["金额"]);
                 }
-                DataRow[] dr9 = dt2.Select("模块 = '服务消费'");
+                DataRow[] serviceConsumptions = statistics.Select("模块 = '服务消费'");
 
-                for (int i = 0; i < dr9.Length; i++)
+                for (int i = 0; i < serviceConsumptions.Length; i++)
                 {
-                    others1 += Convert.ToDecimal(dr9[i]["金额"]);
+                    serviceCardRecharge += Convert.ToDecimal(serviceConsumptions[i]["金额"]);
                 }
-                DataRow[] dr10 = dt2.Select("模块 = '摄友会收款'");
+                DataRow[] communityPayments = statistics.Select("模块 = '摄友会收款'");
 
-                for (int i = 0; i < dr10.Length; i++)
+                for (int i = 0; i < communityPayments.Length; i++)
                 {
-                    communityRevenue += Convert.ToDecimal(dr10[i]["金额"]);
+                    communityRevenue += Convert.ToDecimal(communityPayments[i]["金额"]);
                 }
-                DataRow[] dr11 = dt2.Select("模块 = '礼服押金'");
+                DataRow[] dressDeposits = statistics.Select("模块 = '礼服押金'");
 
-                for (int i = 0; i < dr11.Length; i++)
+                for (int i = 0; i < dressDeposits.Length; i++)
                 {
-                    paymentForTheDress += Convert.ToDecimal(dr11[i]["金额"]);
+                    paymentForTheDress += Convert.ToDecimal(dressDeposits[i]["金额"]);
                 }
-                DataRow[] dr12 = dt2.Select("模块 = '礼服退款'");
+                DataRow[] dressRefunds = statistics.Select("模块 = '礼服退款'");
 
-                for (int i = 0; i < dr12.Length; i++)
+                for (int i = 0; i < dressRefunds.Length; i++)
                 {
-                    refundOfTheDress += Convert.ToDecimal(dr12[i]["金额"]);
+                    refundOfTheDress += Convert.ToDecimal(dressRefunds[i]["金额"]);
                 }
-                DataRow[] dr13 = dt2.Select("模块 = '礼服报损'");
+                DataRow[] dressLosses = statistics.Select("模块 = '礼服报损'");
 
-                for (int i = 0; i < dr13.Length; i++)
+                for (int i = 0; i < dressLosses.Length; i++)
                 {
-                    dressEssentialLoss += Convert.ToDecimal(dr13[i]["金额"]);
+                    dressEssentialLoss += Convert.ToDecimal(dressLosses[i]["金额"]);
                 }
 
 
                 //返现支出
-                DataRow[] drCashback = dt2.Select("模块 = '会员返现'");
+                DataRow[] drCashback = statistics.Select("模块 = '会员返现'");
                 for (int i = 0; i < drCashback.Length; i++)
                 {
-                    others2 += Convert.ToDecimal(drCashback[i]["金额"]);
-                    others3 += Convert.ToDecimal(drCashback[i]["金额"]);
+                    expenditure += Convert.ToDecimal(drCashback[i]["金额"]);
+                    cashExpenditure += Convert.ToDecimal(drCashback[i]["金额"]);
                 }
                 //摄友会返还款
-                DataRow[] drRefundSyh = dt2.Select("模块 = '摄友会返还款'");
+                DataRow[] drRefundSyh = statistics.Select("模块 = '摄友会返还款'");
                 for (int i = 0; i < drRefundSyh.Length; i++)
                 {
-                    others2 += Convert.ToDecimal(drRefundSyh[i]["金额"]);
+                    expenditure += Convert.ToDecimal(drRefundSyh[i]["金额"]);
                 }
 
                 #region 获取现金
-                for (int i = 0; i < dt2.Rows.Count; i++)
+                for (int i = 0; i < statistics.Rows.Count; i++)
                 {
                     //添加除礼服退款以外的记录
-                    if (dt2.Rows[i]["模块"].ToString().Trim() != "礼服退款" && dt2.Rows[i]["类别"].ToString().Trim() != "支出" && dt2.Rows[i]["类别"].ToString().Trim() != "财务支出")
+                    if (statistics.Rows[i]["模块"].ToString().Trim() != "礼服退款" && statistics.Rows[i]["类别"].ToString().Trim() != "支出" && statistics.Rows[i]["类别"].ToString().Trim() != "财务支出")
                     {
-                        System.Data.DataRow dr14 = dts.Rows.Find(dt2.Rows[i]["付款方式"].ToString().Trim());
-                        if (dr14 != null)
+                        System.Data.DataRow category = paymentCategories.Rows.Find(statistics.Rows[i]["付款方式"].ToString().Trim());
+                        if (category != null)
                         {
-                            if (hs.ContainsKey(dr14["Sc_ClassName"].ToString().Trim()))
+                            if (amountsByMethod.ContainsKey(category["Sc_ClassName"].ToString().Trim()))
                             {
-                                hs[dr14["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(hs[dr14["Sc_ClassName"].ToString().Trim()].ToString()) + Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                                amountsByMethod[category["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(amountsByMethod[category["Sc_ClassName"].ToString().Trim()].ToString()) + Convert.ToDecimal(statistics.Rows[i]["金额"]);
                             }
                             else
                             {
-                                hs[dr14["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                                amountsByMethod[category["Sc_ClassName"].ToString().Trim()] = Convert.ToDecimal(statistics.Rows[i]["金额"]);
                             }
                         }
                         else
                         {
-                            if (hs.ContainsKey(dt2.Rows[i]["付款方式"].ToString().Trim()))
+                            if (amountsByMethod.ContainsKey(statistics.Rows[i]["付款方式"].ToString().Trim()))
                             {
-                                hs[dt2.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(hs[dt2.Rows[i]["付款方式"].ToString().Trim()].ToString()) + Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                                amountsByMethod[statistics.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(amountsByMethod[statistics.Rows[i]["付款方式"].ToString().Trim()].ToString()) + Convert.ToDecimal(statistics.Rows[i]["金额"]);
                             }
                             else
                             {
-                                hs[dt2.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(dt2.Rows[i]["金额"]);
+                                amountsByMethod[statistics.Rows[i]["付款方式"].ToString().Trim()] = Convert.ToDecimal(statistics.Rows[i]["金额"]);
                             }
                         }
                     }
@@ -315,74 +315,74 @@ namespace OBLERIX.DAL
 
 
 
-                string HandleValue = "；进帐方式：";
-                decimal SupplierManagementFees = 0;
-                foreach (System.Collections.DictionaryEntry de in hs)
+                string incomeMethods = "；进帐方式：";
+                decimal cashIncome = 0;
+                foreach (System.Collections.DictionaryEntry de in amountsByMethod)
                 {
                     if (de.Key.ToString().Trim() == "现金")
                     {
-                        SupplierManagementFees += Convert.ToDecimal(de.Value);
+                        cashIncome += Convert.ToDecimal(de.Value);
                     }
                     if (Convert.ToDecimal(de.Value) != 0)
                     {
-                        HandleValue += de.Key.ToString().Trim() + "：" + de.Value.ToString().Trim() + "；";
+                        incomeMethods += de.Key.ToString().Trim() + "：" + de.Value.ToString().Trim() + "；";
                     }
                 }
                 #endregion
 
-                decimal total = main + outsource + faceTest + communityRevenue + others + marryCode+others1 + dressEssentialLoss;
-                decimal net = total - others2;
-                string str = "";
-                if (dr0.Length > 0)
-                    str += "婚纱：" + dr0.Length + "；";
-                if (dr1.Length > 0)
-                    str += "儿童：" + dr1.Length + "；";
-                if (dr2.Length > 0)
-                    str += "写真：" + dr2.Length + "；";
-                if (dr3.Length > 0)
-                    str += "服务：" + dr3.Length + "；";
-                if (dr4.Length > 0)
-                    str += "婚庆：" + dr4.Length + "；";
-                if (dr5.Length > 0)
-                    result += "其中意向：" + dr5.Length + "；";
-                if (!string.IsNullOrEmpty(str))
-                    str = "订单数：" + str;
+                decimal total = orderDeposits + orderTopUps + laterIncome + communityRevenue + otherIncome + memberRecharge+serviceCardRecharge + dressEssentialLoss;
+                decimal net = total - expenditure;
+                string orderCounts = "";
+                if (weddingOrders.Length > 0)
+                    orderCounts += "婚纱：" + weddingOrders.Length + "；";
+                if (childOrders.Length > 0)
+                    orderCounts += "儿童：" + childOrders.Length + "；";
+                if (portraitOrders.Length > 0)
+                    orderCounts += "写真：" + portraitOrders.Length + "；";
+                if (serviceOrders.Length > 0)
+                    orderCounts += "服务：" + serviceOrders.Length + "；";
+                if (ceremonyOrders.Length > 0)
+                    orderCounts += "婚庆：" + ceremonyOrders.Length + "；";
+                if (intentionOrders.Length > 0)
+                    result += "其中意向：" + intentionOrders.Length + "；";
+                if (!string.IsNullOrEmpty(orderCounts))
+                    orderCounts = "订单数：" + orderCounts;
 
-                string str1 = "总收入:" + total + "；支出:" + others2 + "；";
+                string financeStatistics = "总收入:" + total + "；支出:" + expenditure + "；";
                 if (!totalPerformance.Equals(0))
-                    str1 += "总业绩：" + totalPerformance + "；";
+                    financeStatistics += "总业绩：" + totalPerformance + "；";
                 if (!net.Equals(0))
-                    str1 += "净收入：" + net + "；";
-                if (!main.Equals(0))
-                    str1 += "订单定金：" + main + "；";
-                if (!outsource.Equals(0))
-                    str1 += "订单补款：" + outsource + "；";
-                if (!faceTest.Equals(0))
-                    str1 += "后期收入：" + faceTest + "；";
-                if (!others.Equals(0))
-                    str1 += "其它收入：" + others + "；";
-                if (!marryCode.Equals(0))
-                    str1 += "会员充值：" + marryCode + "；";
-                if (!others1.Equals(0))
-                    str1 += "服务卡充值：" + others1 + "；";
+                    financeStatistics += "净收入：" + net + "；";
+                if (!orderDeposits.Equals(0))
+                    financeStatistics += "订单定金：" + orderDeposits + "；";
+                if (!orderTopUps.Equals(0))
+                    financeStatistics += "订单补款：" + orderTopUps + "；";
+                if (!laterIncome.Equals(0))
+                    financeStatistics += "后期收入：" + laterIncome + "；";
+                if (!otherIncome.Equals(0))
+                    financeStatistics += "其它收入：" + otherIncome + "；";
+                if (!memberRecharge.Equals(0))
+                    financeStatistics += "会员充值：" + memberRecharge + "；";
+                if (!serviceCardRecharge.Equals(0))
+                    financeStatistics += "服务卡充值：" + serviceCardRecharge + "；";
                 if (!communityRevenue.Equals(0))
-                    str1 += "摄友会收款：" + communityRevenue + "；";
+                    financeStatistics += "摄友会收款：" + communityRevenue + "；";
                 if (!dressEssentialLoss.Equals(0))
-                    str1 += "当天礼服报损：" + dressEssentialLoss + "；";
-                if (!others2.Equals(0))
-                    str1 += "支出：" + others2 + "；";
+                    financeStatistics += "当天礼服报损：" + dressEssentialLoss + "；";
+                if (!expenditure.Equals(0))
+                    financeStatistics += "支出：" + expenditure + "；";
                 if (!paymentForTheDress.Equals(0))
-                    str1 += "当天押金：" + paymentForTheDress + "；";
+                    financeStatistics += "当天押金：" + paymentForTheDress + "；";
                 if (!refundOfTheDress.Equals(0))
-                    str1 += "当天退押金：" + refundOfTheDress + "；";
-                if (!string.IsNullOrEmpty(str1))
-                    str1 = "财务统计：" + str1;
+                    financeStatistics += "当天退押金：" + refundOfTheDress + "；";
+                if (!string.IsNullOrEmpty(financeStatistics))
+                    financeStatistics = "财务统计：" + financeStatistics;
 
-                if (!string.IsNullOrEmpty(str))
-                    result += str;
-                if (!string.IsNullOrEmpty(str1))
-                    result += str1;
-                result += HandleValue.Trim('；') + "柜台现金：" + (SupplierManagementFees - others3 - refundOfTheDress);
+                if (!string.IsNullOrEmpty(orderCounts))
+                    result += orderCounts;
+                if (!string.IsNullOrEmpty(financeStatistics))
+                    result += financeStatistics;
+                result += incomeMethods.Trim('；') + "柜台现金：" + (cashIncome - cashExpenditure - refundOfTheDress);
             }
             return result;
         }
@@ -543,30 +543,30 @@ namespace OBLERIX.DAL
 
             string time = SqlText(timeS);
 
-            int Num = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
-            int Num1 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='1' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
-            int Num2 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='2' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
-            int Num3 = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Class='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int weddingCount = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int childCount = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='1' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int portraitCount = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Type='2' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
+            int intentionCount = Convert.ToInt32(aveDal.GetOrderCount(" Ord_Class='0' and Ord_CreateDatetime>='" + time + "' and Ord_CreateDatetime<='" + time + " 23:59:59.000'").Tables[0].Rows[0]["CountSum"]);
 
-            if (Num > 0 || Num1 > 0 || Num2 > 0 || Num3 > 0)
+            if (weddingCount > 0 || childCount > 0 || portraitCount > 0 || intentionCount > 0)
             {
                 returnValue += "订单数:";
             }
-            if (Num > 0)
+            if (weddingCount > 0)
             {
-                returnValue += " 婚纱：" + Num + " ；";
+                returnValue += " 婚纱：" + weddingCount + " ；";
             }
-            if (Num1 > 0)
+            if (childCount > 0)
             {
-                returnValue += " 儿童：" + Num1 + " ；";
+                returnValue += " 儿童：" + childCount + " ；";
             }
-            if (Num2 > 0)
+            if (portraitCount > 0)
             {
-                returnValue += " 写真：" + Num2 + " ；";
+                returnValue += " 写真：" + portraitCount + " ；";
             }
-            if (Num3 > 0)
+            if (intentionCount > 0)
             {
-                returnValue += " 意向：" + Num3 + " ；";
+                returnValue += " 意向：" + intentionCount + " ；";
             }
 
             return returnValue;
