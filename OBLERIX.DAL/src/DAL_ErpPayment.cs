@@ -110,14 +110,14 @@ namespace OBLERIX.DAL
 
                    decimal DressPaymentproduction = 0;
                    string StrDressPaymentproduction = " select sum(Pay_AmountOf) as Pay_AmountOf  from Vw_OrdersWagePaymentRecords";
-                   DataTable dt4 = SQLHelper.Query(StrDressPaymentproduction).Tables[0];
-                   if (string.IsNullOrEmpty(dt4.Rows[0]["Pay_AmountOf"].ToString()))
+                   DataTable productionPayments = SQLHelper.Query(StrDressPaymentproduction).Tables[0];
+                   if (string.IsNullOrEmpty(productionPayments.Rows[0]["Pay_AmountOf"].ToString()))
                    {
                        DressPaymentproduction = 0;
                    }
                    else
                    {
-                       DressPaymentproduction = Convert.ToDecimal(dt4.Rows[0]["Pay_AmountOf"]);
+                       DressPaymentproduction = Convert.ToDecimal(productionPayments.Rows[0]["Pay_AmountOf"]);
                    }
 
 
