@@ -63,8 +63,8 @@ namespace OBLERIX.DAL
                 string _User = dt.Rows[0]["User_EmployeeID"].ToString().Trim();
                 string _User_EmployeeID = (Convert.ToInt32(_User) + 1).ToString();
 
-                int len1 = _User_EmployeeID.Length;
-                for (int i = 0; i < (_User.Length - len1); i++)
+                int nextNumberLength = _User_EmployeeID.Length;
+                for (int i = 0; i < (_User.Length - nextNumberLength); i++)
                 {
                     _User_EmployeeID = "0" + _User_EmployeeID;
                 }
