@@ -60,12 +60,12 @@ namespace OBLERIX.DAL.N8Process
                 {
                     // The casts assume element-only children. Comments are ignored by the reader
                     // settings, but whitespace or text nodes would throw.
-                    XmlElement xe1 = (XmlElement)xn;
-                    if (xe1.Name != "N8Pages")
+                    XmlElement pagesElement = (XmlElement)xn;
+                    if (pagesElement.Name != "N8Pages")
                     {
                         continue;
                     }
-                    XmlNodeList xmlnodeList2 = xe1.ChildNodes;
+                    XmlNodeList xmlnodeList2 = pagesElement.ChildNodes;
                     foreach (XmlNode n in xmlnodeList2)
                     {
                         XmlElement xe = (XmlElement)n;
@@ -85,16 +85,16 @@ namespace OBLERIX.DAL.N8Process
                         if (xmlelement.Name == "CellList")
                         {
                             XmlNodeList xmlnodeList3 = xmlelement.ChildNodes;
-                            foreach (XmlNode n2 in xmlnodeList3)
+                            foreach (XmlNode cellNode in xmlnodeList3)
                             {
                                 N8PageCell tList = new N8PageCell();
-                                XmlElement xe2 = (XmlElement)n2;
+                                XmlElement cellElement = (XmlElement)cellNode;
 
-                                tList.N8PageCellWidth = xe2.GetAttribute("Width").ToString();
-                                tList.N8PageCellHeight = xe2.GetAttribute("Height").ToString();
-                                tList.N8PageCellxPos = xe2.GetAttribute("xPos").ToString();
-                                tList.N8PageCellyPos = xe2.GetAttribute("yPos").ToString();
-                                tList.N8PageCellFileName = xe2.GetAttribute("FileName").ToString();
+                                tList.N8PageCellWidth = cellElement.GetAttribute("Width").ToString();
+                                tList.N8PageCellHeight = cellElement.GetAttribute("Height").ToString();
+                                tList.N8PageCellxPos = cellElement.GetAttribute("xPos").ToString();
+                                tList.N8PageCellyPos = cellElement.GetAttribute("yPos").ToString();
+                                tList.N8PageCellFileName = cellElement.GetAttribute("FileName").ToString();
                                 nAlbum.ListItem.Add(tList);
                             }
                         }
