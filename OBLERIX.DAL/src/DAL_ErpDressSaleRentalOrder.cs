@@ -47,17 +47,17 @@ namespace OBLERIX.DAL
             string sql = " delete from tb_ErpDressSaleRentalOrder where Dsro_Number='" + SqlText.Escape(number) + "'";
             SQLHelper.ExecuteSql(sql);
 
-            string sql1 = " delete from tb_ErpDressSaleRentalDetail where Dsrd_Number='" + SqlText.Escape(number) + "'";
-            SQLHelper.ExecuteSql(sql1);
+            string detailSql = " delete from tb_ErpDressSaleRentalDetail where Dsrd_Number='" + SqlText.Escape(number) + "'";
+            SQLHelper.ExecuteSql(detailSql);
 
-            string sql2 = " delete from tb_ErpDressRefundRecord where DRR_Number='" + SqlText.Escape(number) + "'";
-            SQLHelper.ExecuteSql(sql2);
+            string refundSql = " delete from tb_ErpDressRefundRecord where DRR_Number='" + SqlText.Escape(number) + "'";
+            SQLHelper.ExecuteSql(refundSql);
 
-            string sql3 = " delete from tb_ErpDressDepositReceivables where DDR_Number='" + SqlText.Escape(number) + "'";
-            SQLHelper.ExecuteSql(sql3);
+            string depositSql = " delete from tb_ErpDressDepositReceivables where DDR_Number='" + SqlText.Escape(number) + "'";
+            SQLHelper.ExecuteSql(depositSql);
 
-            string sql4 = " delete from tb_ErpPayment where Pay_OrdNumber='" + SqlText.Escape(number) + "'";
-            SQLHelper.ExecuteSql(sql4);
+            string paymentSql = " delete from tb_ErpPayment where Pay_OrdNumber='" + SqlText.Escape(number) + "'";
+            SQLHelper.ExecuteSql(paymentSql);
             return 1;
         }
 

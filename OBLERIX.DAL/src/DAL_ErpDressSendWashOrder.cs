@@ -35,8 +35,8 @@ namespace OBLERIX.DAL
             string sql = " delete from tb_ErpDressSendWashOrder where Dswo_Number='" + SqlText.Escape(number) + "'";
             SQLHelper.ExecuteSql(sql);
 
-            string sql1 = " delete from tb_ErpDressSendWashDetail where Dswd_Number='" + SqlText.Escape(number) + "'";
-            SQLHelper.ExecuteSql(sql1);
+            string detailSql = " delete from tb_ErpDressSendWashDetail where Dswd_Number='" + SqlText.Escape(number) + "'";
+            SQLHelper.ExecuteSql(detailSql);
 
             return 1;
         }
