@@ -788,9 +788,9 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         private object DataRowToModelByEntity<T>(string json)
         {
-            T t1 = Activator.CreateInstance<T>();
-            object info2 = JsonConvert.DeserializeObject(json, t1.GetType());
-            return info2;
+            T instance = Activator.CreateInstance<T>();
+            object model = JsonConvert.DeserializeObject(json, instance.GetType());
+            return model;
         }
         #endregion
 
@@ -1386,9 +1386,9 @@ namespace OBLERIX.DAL
         {
             JsonSerializerSettings jsonSetting = new JsonSerializerSettings();
             jsonSetting.NullValueHandling = NullValueHandling.Ignore;
-            T t1 = Activator.CreateInstance<T>();
-            t1 = JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(dt),jsonSetting);
-            return t1;
+            T entity = Activator.CreateInstance<T>();
+            entity = JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(dt),jsonSetting);
+            return entity;
         }
 
         /// <summary>
