@@ -40,9 +40,9 @@ namespace OBLERIX.DAL
             {
                 // All rows built for one call are written in a single transaction; an empty list
                 // counts as failure, so a fully deduplicated batch also returns false.
-                int num = SQLHelper.ExecuteSqlTran(sqlList);
+                int affectedRows = SQLHelper.ExecuteSqlTran(sqlList);
 
-                if (num > 0)
+                if (affectedRows > 0)
                 {
                     isSuccess = true;
                 }
@@ -349,9 +349,9 @@ namespace OBLERIX.DAL
                 List<CommandInfo> sqlList = GetAddTemplateMessageRecordCommandInfo(orderNumberOrViceNumber, customerName, openID, smsContent, mTemplate, sendDateTime, sendEvent, shopID, sendSMSSendSender);
                 if (sqlList.Count > 0)
                 {
-                    int num = SQLHelper.ExecuteSqlTran(sqlList);
+                    int affectedRows = SQLHelper.ExecuteSqlTran(sqlList);
 
-                    if (num > 0)
+                    if (affectedRows > 0)
                     {
                         isSuccess = true;
                     }
