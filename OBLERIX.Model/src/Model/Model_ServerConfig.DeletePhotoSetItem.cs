@@ -23,35 +23,35 @@ namespace OBLERIX.Model
                     if(setValue.Trim().Length > 0)
                     {
                         string[] set = setValue.Trim().Split(new char[] { '|' });
-                        string[] _1set, _2set, _3set;
+                        string[] dayRules, dayRule, backupDayRule;
                         // When the type name fails Enum.Parse, the outer catch drops the entire
                         // rule, including any valid day values.
                         if (set.Length == 2) //正确数据格式
                         {
                             dType = (Model_ErpOrder.DirectoryType)Enum.Parse(typeof(Model_ErpOrder.DirectoryType), set[0]);
-                            _1set = set[1].Split(new char[] { ',' });
+                            dayRules = set[1].Split(new char[] { ',' });
 
-                            if (_1set.Length == 2)//60:false,60:false
+                            if (dayRules.Length == 2)//60:false,60:false
                             {
-                                _2set = _1set[0].Split(new char[] { ':' });
-                                _3set = _1set[1].Split(new char[] { ':' });
-                                if (_2set.Length == 2)
+                                dayRule = dayRules[0].Split(new char[] { ':' });
+                                backupDayRule = dayRules[1].Split(new char[] { ':' });
+                                if (dayRule.Length == 2)
                                 {
                                     try
                                     {
                                         // If the day count parses but the bool does not, Xday is
                                         // kept while IsDelete stays false.
-                                        Xday = Convert.ToInt32(_2set[0]);
-                                        IsDelete = Convert.ToBoolean(_2set[1]);
+                                        Xday = Convert.ToInt32(dayRule[0]);
+                                        IsDelete = Convert.ToBoolean(dayRule[1]);
                                     }
                                     catch { }
                                 }
-                                if (_3set.Length == 2)
+                                if (backupDayRule.Length == 2)
                                 {
                                     try
                                     {
-                                        Xday_bak = Convert.ToInt32(_3set[0]);
-                                        IsDelete_bak = Convert.ToBoolean(_3set[1]);
+                                        Xday_bak = Convert.ToInt32(backupDayRule[0]);
+                                        IsDelete_bak = Convert.ToBoolean(backupDayRule[1]);
                                     }
                                     catch { }
                                 }
