@@ -789,8 +789,7 @@ namespace OBLERIX.DAL
         private object DataRowToModelByEntity<T>(string json)
         {
             T instance = Activator.CreateInstance<T>();
-            object model = JsonConvert.DeserializeObject(json, instance.GetType());
-            return model;
+            return JsonConvert.DeserializeObject(json, instance.GetType());
         }
         #endregion
 

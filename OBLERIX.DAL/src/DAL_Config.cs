@@ -181,8 +181,7 @@ namespace OBLERIX.DAL
                     xmlHe.CreateOrUpdateXmlNodeXPath("//sys_configuration", StrName, OBJVALUE.ToString());
                 }
             }
-            bool RESBOOL = xmlHe.XmlSave();
-            return RESBOOL;
+            return xmlHe.XmlSave();
         }
         #endregion
 

@@ -55,8 +55,7 @@ namespace OBLERIX.DAL
         {
             sxmlDal.UpdateXMLConfig(model);
             scfModel.Sconfig_Value = sxmlDal.XmlString;
-            bool state = scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
-            return state;
+            return scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
         }
     }
 }

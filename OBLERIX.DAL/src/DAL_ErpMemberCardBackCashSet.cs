@@ -33,8 +33,7 @@ namespace OBLERIX.DAL
             Mcb_CashBackAmount 
             from tb_ErpMemberCardBackCashSet 
             Left Join tb_ErpMemberCardViceCard on Mcb_ViceNumber = Mvc_ViceNumber Where Mcb_Number = '" + (memberNumber ?? string.Empty).Replace("'", "''") + "' order by Mcb_CashBackGroup DESC,Mcb_No ASC";
-            DataTable dt = SQLHelper.Query(StrCmdType).Tables[0];
-            return dt;
+            return SQLHelper.Query(StrCmdType).Tables[0];
         }
     }
 }

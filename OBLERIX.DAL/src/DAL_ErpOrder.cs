@@ -811,8 +811,7 @@ namespace OBLERIX.DAL
                             inner join [tempTB_AggregationCustomer] on tempTB_AggregationCustomer.GP_OrderNumber=tb_ErpOrder.Ord_Number";
 
             SQLString += " where  tb_ErpOrder.Ord_Number = '" + ordNumber + "'";
-            DataTable dtOrderInfo = GetViewDataSetByCustomer(SQLString).Tables[0];
-            return dtOrderInfo;
+            return GetViewDataSetByCustomer(SQLString).Tables[0];
         }
         #endregion
         /// <summary>
@@ -822,8 +821,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public OBLERIX.Model.Model_ErpOrder GetModelByEntity(int id)
         {
-            var model = (Model_ErpOrder)DataRowToModelByEntity<Model_ErpOrder>(id);
-            return model;
+            return (Model_ErpOrder)DataRowToModelByEntity<Model_ErpOrder>(id);
         }
     }
 }

@@ -234,8 +234,7 @@ namespace OBLERIX.DAL
          /// <returns></returns>
          public DataTable GetCloudSelectFilmDataTable(string whereString)
          {
-             DataTable dt = SQLHelper.Query("select  [ID],[Ordv_Number],[Ordv_ViceNumber],[Ordv_DigitalNumber],[Ordv_SelectedPhotoType],[Ordv_FilmSelectionStatus] ,[Ordv_SelectionFilm],[Ordv_SelectionDesign],[Ordv_CloudSelectFilmStatus],[Ordv_CloudLookStatus],[Ordv_CloudUniquelyIdentify],[Ordv_CloudDesignUniquelyIdentify]FROM [dbo].[tb_ErpOrderDigital] where 1=1 " + whereString).Tables[0];
-             return dt;
+             return SQLHelper.Query("select  [ID],[Ordv_Number],[Ordv_ViceNumber],[Ordv_DigitalNumber],[Ordv_SelectedPhotoType],[Ordv_FilmSelectionStatus] ,[Ordv_SelectionFilm],[Ordv_SelectionDesign],[Ordv_CloudSelectFilmStatus],[Ordv_CloudLookStatus],[Ordv_CloudUniquelyIdentify],[Ordv_CloudDesignUniquelyIdentify]FROM [dbo].[tb_ErpOrderDigital] where 1=1 " + whereString).Tables[0];
          }
 
 

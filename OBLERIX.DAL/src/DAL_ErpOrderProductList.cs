@@ -132,8 +132,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public static string GetPorductUniquelyIdentity()
         {
-            string no = "SP" + Guid.NewGuid().ToString("N").ToUpper();
-            return no;
+            return "SP" + Guid.NewGuid().ToString("N").ToUpper();
 
         }
     }

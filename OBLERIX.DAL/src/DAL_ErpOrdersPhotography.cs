@@ -71,8 +71,7 @@ namespace OBLERIX.DAL
         {
             if (!string.IsNullOrEmpty(timeWhere))
             {
-                DataTable dt = this.GetList(timeWhere, "ID asc").Tables[0];
-                return dt;
+                return this.GetList(timeWhere, "ID asc").Tables[0];
             }
             else
             {

@@ -121,8 +121,7 @@ namespace OBLERIX.DAL
                    }
 
 
-                   decimal sumArrears = OrdTotal + plusTotal + savTotal+ DressSalesRentalOrder - DressPaymentproduction;
-                   return sumArrears;
+                   return OrdTotal + plusTotal + savTotal+ DressSalesRentalOrder - DressPaymentproduction;
         }
 
           /// <summary>

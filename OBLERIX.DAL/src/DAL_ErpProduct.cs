@@ -147,8 +147,7 @@ namespace OBLERIX.DAL
             SqlParameter[] parameters ={
                                 new SqlParameter("@Prod_Number",@ProdNumber)
                                 };
-            CommandInfo cmdInt = new CommandInfo(sqlWhere, parameters);
-            return cmdInt;
+            return new CommandInfo(sqlWhere, parameters);
         }
         /// <summary>
         /// 根据商品编号列表查询商品数据

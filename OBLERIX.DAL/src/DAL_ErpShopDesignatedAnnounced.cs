@@ -50,8 +50,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public string GetAllDatatableByTop(int size,string EmployeeID)
         {
-            string strSql = "select top " + size + " * from  [dbo].[Vw_ErpShopBulletin] where (  可看指定人ID like '%" + (EmployeeID ?? "").Replace("'", "''") + "%'  or 可看指定人ID is null or 可看指定人ID='1' )";
-            return strSql;
+            return "select top " + size + " * from  [dbo].[Vw_ErpShopBulletin] where (  可看指定人ID like '%" + (EmployeeID ?? "").Replace("'", "''") + "%'  or 可看指定人ID is null or 可看指定人ID='1' )";
         }
         #endregion 获取指定公告前几条
         #endregion 指定公告管理

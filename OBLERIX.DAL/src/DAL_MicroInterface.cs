@@ -66,8 +66,7 @@ namespace OBLERIX.DAL
         {
             sxmlDal.UpdateXMLConfig(model);
             scfModel.Sconfig_Value = sxmlDal.XmlString;
-            bool b = scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
-            return b;
+            return scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
         }
         #endregion
 
@@ -109,8 +108,7 @@ namespace OBLERIX.DAL
         public bool UpdateMicroInterfaceCustommenuModel(OBLERIX.Model.Model_ErpSystemConfigure _CustommenuModelModel)
         {
 
-            bool b = scfDal.Update(_CustommenuModelModel, "Sconfig_Code", "=", "ID");
-            return b;
+            return scfDal.Update(_CustommenuModelModel, "Sconfig_Code", "=", "ID");
         }
         #endregion
     }

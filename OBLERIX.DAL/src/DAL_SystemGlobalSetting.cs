@@ -69,8 +69,7 @@ namespace OBLERIX.DAL
             scfModel.Sconfig_Value = sxmlDal.XmlString;
             // The update is keyed on the configuration code, so the record loaded or added in the
             // constructor must keep that code.
-            bool isUpdate = scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
-            return isUpdate;
+            return scfDal.Update(scfModel, "Sconfig_Code", "=", "ID");
         }
 
         #region 数据库维护

@@ -67,8 +67,7 @@ namespace OBLERIX.DAL.BaseDAL
 		public OBLERIX.Model.Model_FTPServiceUserAccount GetMod(int id)
 		{
 			DataRow dr = GetDataRow(id);
-			OBLERIX.Model.Model_FTPServiceUserAccount model = (new Model_FTPServiceUserAccount()).DataRowToModel(dr);
-			return model;
+			return (new Model_FTPServiceUserAccount()).DataRowToModel(dr);
 		}
 	}
 }

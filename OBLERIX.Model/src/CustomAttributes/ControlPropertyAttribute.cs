@@ -106,8 +106,7 @@ namespace OBLERIX.CustomAttributes
                 // With no AttributeUsage declared, AllowMultiple is false, so a property carries
                 // at most one. Null comes back when the property has none, and callers must check
                 // for it.
-                ControlPropertyAttribute des = (ControlPropertyAttribute)oAttribute[0];
-                return des;
+                return (ControlPropertyAttribute)oAttribute[0];
             }
             return null;
 

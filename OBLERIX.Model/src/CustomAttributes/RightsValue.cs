@@ -263,8 +263,7 @@ namespace OBLERIX.CustomAttributes
             // ErrorPrivilegeValue.
             try
             {
-                OperatingAuthority operatingAuthority = (OperatingAuthority)Enum.Parse(typeof(OperatingAuthority), _keyName);
-                return operatingAuthority;
+                return (OperatingAuthority)Enum.Parse(typeof(OperatingAuthority), _keyName);
             }
             catch
             {//不使用Enum.IsDefined避免在调用Enum.IsDefined时，触发异常的性能问题
@@ -370,8 +369,7 @@ namespace OBLERIX.CustomAttributes
             {
                 try
                 {
-                    OperatingAuthority operatingAuthority = (OperatingAuthority)Enum.Parse(typeof(OperatingAuthority), keyName);
-                    return operatingAuthority;
+                    return (OperatingAuthority)Enum.Parse(typeof(OperatingAuthority), keyName);
                 }
                 catch
                 {//不使用Enum.IsDefined避免在调用Enum.IsDefined时，触发异常的性能问题

@@ -417,8 +417,7 @@ namespace OBLERIX.Model
         {
             // Builds a fresh list on every call, so edits to the returned object are lost unless
             // the caller writes list.ToString() back through a Set...Value method.
-            PhotoDirectoryList photoDirectoryList = new PhotoDirectoryList(convertPath);
-            return photoDirectoryList;
+            return new PhotoDirectoryList(convertPath);
         }
 
         /// <summary>
