@@ -146,27 +146,27 @@ namespace OBLERIX.DAL
                 // The identity sets how often the same text may go to the same number: once a year
                 // for these events, once a day for 921/929, and once a month otherwise.
                 if ((((((model.SR_StartSendDatetime >= new DateTime(1900, 1, 1))
-                    && (sendEvent == 114))
-                    || ((sendEvent >= 315)
-                    && (sendEvent <= 318)))
-                    || ((sendEvent >= 217)
-                    && (sendEvent <= 220)))))
+                    && (sendEvent == (int)EnumPublic.SmsSendEvent.客人生日前X天))
+                    || ((sendEvent >= (int)EnumPublic.SmsSendEvent.客人婚礼前X天)
+                    && (sendEvent <= (int)EnumPublic.SmsSendEvent.女宾生日前X天发短信给男宾)))
+                    || ((sendEvent >= (int)EnumPublic.SmsSendEvent.宝宝生日前X天)
+                    && (sendEvent <= (int)EnumPublic.SmsSendEvent.家长生日前X天)))))
                 {
                     identity = SDKSecurity.MD5Encrypt(tbln + smsContent + sendDateTime.Year.ToString());
                 }
-                else if (((sendEvent == 921) || sendEvent == 929))
+                else if (((sendEvent == (int)EnumPublic.SmsSendEvent.员工生日前X天) || sendEvent == (int)EnumPublic.SmsSendEvent.员工生日前X天发送短信给X手机号))
                 {
                     identity = SDKSecurity.MD5Encrypt(tbln + smsContent + sendDateTime.ToString("yyyy-MM-dd"));
                 }
-                else if ((sendEvent == 922))
+                else if ((sendEvent == (int)EnumPublic.SmsSendEvent.每天X时X分发送财务短信到X手机))
                 {
                     // Event 922 hashes the template ID instead of the content, so texts from the
                     // same template count as one per number per day.
                     identity = SDKSecurity.MD5Encrypt(tbln + templatesID.ToString() + sendDateTime.ToString("yyyy-MM-dd"));
                 }
-                else if (((((sendEvent == 926))
-                    || (sendEvent == 927))
-                    || (sendEvent == 928)))
+                else if (((((sendEvent == (int)EnumPublic.SmsSendEvent.客户来电挂机后X分钟))
+                    || (sendEvent == (int)EnumPublic.SmsSendEvent.未知来电挂机后X分钟))
+                    || (sendEvent == (int)EnumPublic.SmsSendEvent.员工来电挂机后X分钟)))
                 {
                     //年 s : 月 m : 日 d : 小时 hm: 分钟 mi
                     //922:4:s
