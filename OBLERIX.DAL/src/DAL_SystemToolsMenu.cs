@@ -203,13 +203,13 @@ namespace OBLERIX.DAL
                 try
                 {
                     // Inner text is "text|description". The description is optional.
-                    string[] array = xmlNode.InnerText.Trim().Split('|');
+                    string[] textAndDescription = xmlNode.InnerText.Trim().Split('|');
                     item.ClassFullName = xmlNode.Attributes["classFullName"].Value.Trim();
                     item.DllFileKey = xmlNode.Attributes["dllFileKey"].Value.Trim();
                     item.Disable = Convert.ToBoolean(xmlNode.Attributes["disable"].Value.Trim());
                     item.Icon = xmlNode.Attributes["icon"].Value.Trim();
                     item.OpenMode = xmlNode.Attributes["OpenMode"].Value.Trim();
-                    item.Text = array[0];
+                    item.Text = textAndDescription[0];
                     try
                     {
                         if (xmlNode.Attributes["videourl"] != null)
@@ -225,7 +225,7 @@ namespace OBLERIX.DAL
                     {
 
                     }
-                    if (array.Length > 1) item.Description = array[1];
+                    if (textAndDescription.Length > 1) item.Description = textAndDescription[1];
                     item.KeyName = "Q" + xmlNode.Attributes["keyName"].Value.Trim();
                 }
                 catch (Exception ex)
@@ -263,13 +263,13 @@ namespace OBLERIX.DAL
                         XmlNode xmlToolsNode = itemXmlNodeList[j];
                         try
                         {
-                            string[] array = xmlToolsNode.InnerText.Trim().Split('|');
+                            string[] textAndDescription = xmlToolsNode.InnerText.Trim().Split('|');
                             item.ClassFullName = xmlToolsNode.Attributes["classFullName"].Value.Trim();
                             item.DllFileKey = xmlToolsNode.Attributes["dllFileKey"].Value.Trim();
                             item.Disable = Convert.ToBoolean(xmlToolsNode.Attributes["disable"].Value.Trim());
                             item.Icon = xmlToolsNode.Attributes["icon"].Value.Trim();
                             item.OpenMode = xmlToolsNode.Attributes["OpenMode"].Value.Trim();
-                            item.Text = array[0];
+                            item.Text = textAndDescription[0];
                             try
                             {
                                 if (xmlToolsNode.Attributes["videourl"] != null)
@@ -285,7 +285,7 @@ namespace OBLERIX.DAL
                             {
 
                             }
-                            if (array.Length > 1) item.Description = array[1];
+                            if (textAndDescription.Length > 1) item.Description = textAndDescription[1];
                             // Tool keys combine the group key with their own key, for example
                             // "GFile" + "Open".
                             item.KeyName = group.KeyName + xmlToolsNode.Attributes["keyName"].Value.Trim();
