@@ -108,20 +108,20 @@ namespace OBLERIX.DAL
 
                    //副单制作费
 
-                   decimal DressPaymentproduction = 0;
-                   string StrDressPaymentproduction = " select sum(Pay_AmountOf) as Pay_AmountOf  from Vw_OrdersWagePaymentRecords";
-                   DataTable productionPayments = SQLHelper.Query(StrDressPaymentproduction).Tables[0];
+                   decimal ProductionFee = 0;
+                   string StrProductionFee = " select sum(Pay_AmountOf) as Pay_AmountOf  from Vw_OrdersWagePaymentRecords";
+                   DataTable productionPayments = SQLHelper.Query(StrProductionFee).Tables[0];
                    if (string.IsNullOrEmpty(productionPayments.Rows[0]["Pay_AmountOf"].ToString()))
                    {
-                       DressPaymentproduction = 0;
+                       ProductionFee = 0;
                    }
                    else
                    {
-                       DressPaymentproduction = Convert.ToDecimal(productionPayments.Rows[0]["Pay_AmountOf"]);
+                       ProductionFee = Convert.ToDecimal(productionPayments.Rows[0]["Pay_AmountOf"]);
                    }
 
 
-                   return OrdTotal + plusTotal + savTotal+ DressSalesRentalOrder - DressPaymentproduction;
+                   return OrdTotal + plusTotal + savTotal+ DressSalesRentalOrder - ProductionFee;
         }
 
           /// <summary>
