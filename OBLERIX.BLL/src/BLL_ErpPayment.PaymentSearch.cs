@@ -288,31 +288,31 @@ namespace OBLERIX.BLL
                     // Convert.ToInt32 throws.
                     var customerList = tempCustomerData.AsEnumerable().Where(x => Convert.ToInt32(x["GP_OrderNumber"]) == Convert.ToInt32(orderRow["Ord_Number"])).ToList();
                     var amountList = amountData.AsEnumerable().Where(x => Convert.ToInt32(x["Order_Number"]) == Convert.ToInt32(orderRow["Ord_Number"])).ToList();
-                    dynamic dt1 = new ExpandoObject();
-                    dt1.Ord_Number = orderRow["Ord_Number"].ToString().Trim();
-                    dt1.Ord_SinceOrderNumber = orderRow["Ord_SinceOrderNumber"].ToString().Trim();
-                    dt1.Ord_Type = orderRow["Ord_Type"].ToString().Trim();
-                    dt1.Ord_PhotographyCategory = orderRow["Ord_PhotographyCategory"].ToString().Trim();
-                    dt1.Ord_OrderPersonName = orderRow["Ord_OrderPersonName"].ToString().Trim();
-                    dt1.Ord_SeriesName = orderRow["Ord_SeriesName"].ToString().Trim();
-                    dt1.Ord_SeriesPrice = orderRow["Ord_SeriesPrice"].ToString().Trim();
-                    dt1.Ord_SaveOrderDateTime = orderRow["Ord_SaveOrderDateTime"].ToString().Trim();
+                    dynamic orderItem = new ExpandoObject();
+                    orderItem.Ord_Number = orderRow["Ord_Number"].ToString().Trim();
+                    orderItem.Ord_SinceOrderNumber = orderRow["Ord_SinceOrderNumber"].ToString().Trim();
+                    orderItem.Ord_Type = orderRow["Ord_Type"].ToString().Trim();
+                    orderItem.Ord_PhotographyCategory = orderRow["Ord_PhotographyCategory"].ToString().Trim();
+                    orderItem.Ord_OrderPersonName = orderRow["Ord_OrderPersonName"].ToString().Trim();
+                    orderItem.Ord_SeriesName = orderRow["Ord_SeriesName"].ToString().Trim();
+                    orderItem.Ord_SeriesPrice = orderRow["Ord_SeriesPrice"].ToString().Trim();
+                    orderItem.Ord_SaveOrderDateTime = orderRow["Ord_SaveOrderDateTime"].ToString().Trim();
                     if (customerList.Count > 0)
                     {
                         // Only the first matching customer row is used. An order with no customer
                         // row gets empty strings.
                         DataRow customerRow = customerList[0];
-                        dt1.Cus_Name = customerRow["Cus_Name"].ToString().Trim();
-                        dt1.Cus_Sex_cs = customerRow["Cus_Sex_cs"].ToString().Trim();
-                        dt1.Cus_Telephone = customerRow["Cus_Telephone"].ToString().Trim();
-                        dt1.Mc_CradNumber = customerRow["Mc_CradNumber"].ToString().Trim();
+                        orderItem.Cus_Name = customerRow["Cus_Name"].ToString().Trim();
+                        orderItem.Cus_Sex_cs = customerRow["Cus_Sex_cs"].ToString().Trim();
+                        orderItem.Cus_Telephone = customerRow["Cus_Telephone"].ToString().Trim();
+                        orderItem.Mc_CradNumber = customerRow["Mc_CradNumber"].ToString().Trim();
                     }
                     else
                     {
-                        dt1.Cus_Name = "";
-                        dt1.Cus_Sex_cs = "";
-                        dt1.Cus_Telephone = "";
-                        dt1.Mc_CradNumber = "";
+                        orderItem.Cus_Name = "";
+                        orderItem.Cus_Sex_cs = "";
+                        orderItem.Cus_Telephone = "";
+                        orderItem.Mc_CradNumber = "";
                     }
                     decimal seriesPrice = 0, paymentAmount = 0, plusPrice = 0;
                     if (amountList.Count > 0)
@@ -327,17 +327,17 @@ namespace OBLERIX.BLL
                         if (!string.IsNullOrEmpty(amountRow["加挑金额"].ToString()))
                             plusPrice = Convert.ToDecimal(amountRow["加挑金额"]);
                     }
-                    dt1.CopeAmount = seriesPrice + plusPrice;
-                    dt1.PlusPickAmount = plusPrice;
-                    dt1.PaymentAmount = paymentAmount;
+                    orderItem.CopeAmount = seriesPrice + plusPrice;
+                    orderItem.PlusPickAmount = plusPrice;
+                    orderItem.PaymentAmount = paymentAmount;
                     // The balance is the package amount plus extra picks minus the amount paid.
                     // For example, 3000 + 500 - 2000 gives 1500. An overpaid order gives a
                     // negative balance.
-                    dt1.ArrearAmount = seriesPrice + plusPrice - paymentAmount;
+                    orderItem.ArrearAmount = seriesPrice + plusPrice - paymentAmount;
                     // Every row carries the same pickup status, which is the filter value or "未取"
                     // when no pickupstatus key was sent.
-                    dt1.PickupStatus = pickupStatus;
-                    newList.Add(dt1);
+                    orderItem.PickupStatus = pickupStatus;
+                    newList.Add(orderItem);
                 }
             }
 
