@@ -496,7 +496,7 @@ namespace OBLERIX.BLL
                 }
 
                 List<object> ListData = new List<object>();
-                DataTable dt1 = new DataTable();
+                DataTable clientTable = new DataTable();
                 if (!string.IsNullOrEmpty(ods))
                 {
                     ods = "Hct_Oddnumber in (" + ods.TrimEnd(',') + ")";
@@ -524,8 +524,8 @@ namespace OBLERIX.BLL
                 else (case when (select Sum(Hpt_PickupStatus) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber) = (select Count(ID) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber) then 'OK' else '部分OK' end) end) end) AS Hpt_PickupStatus,
                 isnull((select top 1 dbo.fn_CheckDateTimeReturn_Date(dbo.fn_CheckDateTime(Hpt_PickupDateTime)) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber Order By Hpt_PickupDateTime DESC),'') AS Hpt_PickupDateTime,
                 isnull((select top 1 dbo.fn_CheckUserIDGetUserName(Hpt_PickupName) from tb_ErpHospitalProduct where Hpt_OrderNumber = Hct_Oddnumber Order By Hpt_PickupDateTime DESC),'') AS Hpt_PickupName";
-                    dt1 = dal.GetViewDataSetByCustomer("select " + cols + " from tb_ErpHospitalClient where " + ods).Tables[0];
-                    foreach (DataRow dr in dt1.Rows.Cast<DataRow>().OrderBy(r => newOrderSubList.IndexOf(r["Hct_Oddnumber"].ToString())))
+                    clientTable = dal.GetViewDataSetByCustomer("select " + cols + " from tb_ErpHospitalClient where " + ods).Tables[0];
+                    foreach (DataRow dr in clientTable.Rows.Cast<DataRow>().OrderBy(r => newOrderSubList.IndexOf(r["Hct_Oddnumber"].ToString())))
                     {
                         dynamic d = new ExpandoObject();
                         d.ID = dr["ID"].ToString();
@@ -577,7 +577,7 @@ namespace OBLERIX.BLL
 
                 dynamic ExpandoObjects = new ExpandoObject();
                 ExpandoObjects.PageIndex = pageIndex;
-                ExpandoObjects.PageSize = dt1.Rows.Count;
+                ExpandoObjects.PageSize = clientTable.Rows.Count;
                 ExpandoObjects.PageCount = pageCount;
                 ExpandoObjects.TotalCount = totalCount;
                 ExpandoObjects.List = ListData;
