@@ -33,19 +33,19 @@ namespace OBLERIX.BLL
             // If the introducer has no orders, the result is an empty list, not null.
             foreach (DataRow item in dtOrder.Rows)
             {
-                dynamic list1 = new ExpandoObject();
+                dynamic orderEntry = new ExpandoObject();
                 // Each value is trimmed, so padding from fixed-width columns never reaches the
                 // caller. A DBNull value becomes an empty string.
-                list1.订单号 = item["订单号"].ToString().Trim();
-                list1.订单类型 = item["订单类型"].ToString().Trim();
-                list1.客户姓名 = item["客户姓名"].ToString().Trim();
-                list1.客户性别 = item["客户性别"].ToString().Trim();
-                list1.客户电话 = item["客户电话"].ToString().Trim();
-                list1.套系名称 = item["套系名称"].ToString().Trim();
-                list1.套系价格 = item["套系价格"].ToString().Trim();
-                list1.接单人 = item["接单人"].ToString().Trim();
-                list1.欠款 = item["欠款"].ToString().Trim();
-                list.Add(list1);
+                orderEntry.订单号 = item["订单号"].ToString().Trim();
+                orderEntry.订单类型 = item["订单类型"].ToString().Trim();
+                orderEntry.客户姓名 = item["客户姓名"].ToString().Trim();
+                orderEntry.客户性别 = item["客户性别"].ToString().Trim();
+                orderEntry.客户电话 = item["客户电话"].ToString().Trim();
+                orderEntry.套系名称 = item["套系名称"].ToString().Trim();
+                orderEntry.套系价格 = item["套系价格"].ToString().Trim();
+                orderEntry.接单人 = item["接单人"].ToString().Trim();
+                orderEntry.欠款 = item["欠款"].ToString().Trim();
+                list.Add(orderEntry);
             }
             return list;
         }
