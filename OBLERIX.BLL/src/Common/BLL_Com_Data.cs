@@ -115,8 +115,8 @@ namespace OBLERIX.BLL.Common
                             StrYear = StrMaskDateValue.Trim().Substring(0, 4);
                             if (!(Convert.ToInt32(StrYear) < 1900))
                             {
-                                string str1 = StrMaskDateValue.Trim().Substring(5, StrMaskDateValue.Trim().Length - 5);
-                                if (str1 == "02-29" || str1 == "02-30")
+                                string monthDay = StrMaskDateValue.Trim().Substring(5, StrMaskDateValue.Trim().Length - 5);
+                                if (monthDay == "02-29" || monthDay == "02-30")
                                 {
                                     if (!string.IsNullOrEmpty(StrchkExValue.Trim()))
                                     {
@@ -713,8 +713,8 @@ namespace OBLERIX.BLL.Common
             DataTable data = bll.GetAllList("ID desc").Tables[0];
             DataRow[] dr = data.Select("sc_classcode='" + EscapeQuote(CategoryCode) + "'");
 
-            dynamic s1 = new ExpandoObject();
-            IDictionary<string, object> dic = (IDictionary<string, object>)s1;
+            dynamic category = new ExpandoObject();
+            IDictionary<string, object> dic = (IDictionary<string, object>)category;
             for (int i = 0; i < dr.Length; i++)
             {
                 dic.Add("sc_classcode", dr[i]["sc_classcode"].ToString());
@@ -722,7 +722,7 @@ namespace OBLERIX.BLL.Common
                 dic.Add("ID", dr[i]["ID"].ToString());
                 dic.Add("List", GetSystemCategoryDataList(data, dr[i]["ID"].ToString()));
             }
-            return s1;
+            return category;
         }
 
         private static List<dynamic> GetSystemCategoryDataList(DataTable dt, string id)
@@ -731,13 +731,13 @@ namespace OBLERIX.BLL.Common
             List<dynamic> myList = new List<dynamic>();
             for (int i = 0; i < dr.Length; i++)
             {
-                dynamic s1 = new ExpandoObject();
-                IDictionary<string, object> dic = (IDictionary<string, object>)s1;
+                dynamic category = new ExpandoObject();
+                IDictionary<string, object> dic = (IDictionary<string, object>)category;
                 dic.Add("sc_classcode", dr[i]["sc_classcode"].ToString());
                 dic.Add("Sc_ClassName", dr[i]["Sc_ClassName"].ToString());
                 dic.Add("ID", dr[i]["ID"].ToString());
                 dic.Add("List", GetSystemCategoryDataList(dt, dr[i]["ID"].ToString()));
-                myList.Add(s1);
+                myList.Add(category);
             }
             return myList;
         }
@@ -749,33 +749,33 @@ namespace OBLERIX.BLL.Common
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
             DataTable data = bll.GetAllList("ID desc").Tables[0];
             DataRow[] dr = data.Select("Sc_ClassName='" + EscapeQuote(CategoryCode) + "'");
-            string s1 = "";
+            string condition = "";
             for (int i = 0; i < dr.Length; i++)
             {
-                s1 = "  Oiae_ProjectName='" + EscapeQuote(dr[i]["Sc_ClassName"].ToString()) + "' ";
+                condition = "  Oiae_ProjectName='" + EscapeQuote(dr[i]["Sc_ClassName"].ToString()) + "' ";
                 string str = GetSystemCategorySqlDataList(data, dr[i]["ID"].ToString());
                 if (!string.IsNullOrEmpty(str))
                 {
-                    s1 += str;
+                    condition += str;
                 }
             }
-            return s1;
+            return condition;
         }
 
         private static string GetSystemCategorySqlDataList(DataTable dt, string id)
         {
-            string s1 = "";
+            string condition = "";
             DataRow[] dr = dt.Select(" sc_classparentID='" + EscapeQuote(id) + "' ");
             for (int i = 0; i < dr.Length; i++)
             {
-                s1 += " or Oiae_ProjectName='" + EscapeQuote(dr[i]["Sc_ClassName"].ToString()) + "' ";
+                condition += " or Oiae_ProjectName='" + EscapeQuote(dr[i]["Sc_ClassName"].ToString()) + "' ";
                 string str = GetSystemCategorySqlDataList(dt, dr[i]["ID"].ToString());
                 if (!string.IsNullOrEmpty(str))
                 {
-                    s1 += str;
+                    condition += str;
                 }
             }
-            return s1;
+            return condition;
         }
         #endregion
 
