@@ -190,15 +190,15 @@ namespace OBLERIX.BLL
             }
             // Scans the whole string rather than stopping at the first match. The full-width space
             // counts as full-width.
-            bool s1 = false;
+            bool containsFullWidth = false;
             for (int i = 0; i < s.Length; ++i)
             {
                 if (IsQaJiaoChar(s[i]))
                 {
-                    s1 = true;
+                    containsFullWidth = true;
                 }
             }
-            return s1;
+            return containsFullWidth;
         }
 
 
