@@ -172,24 +172,24 @@ namespace OBLERIX.BLL
             // the type filter in GetBulletinList.
             List<object> ls = new List<object>();
 
-            dynamic s1 = new ExpandoObject();
-            s1.TypeName = "日常公告";
-            ls.Add(s1);
-            dynamic s2 = new ExpandoObject();
-            s2.TypeName = "规章制度";
-            ls.Add(s2);
-            dynamic s3 = new ExpandoObject();
-            s3.TypeName = "荣誉表彰";
-            ls.Add(s3);
-            dynamic s4 = new ExpandoObject();
-            s4.TypeName = "惩罚警示";
-            ls.Add(s4);
-            dynamic s5 = new ExpandoObject();
-            s5.TypeName = "员工手册";
-            ls.Add(s5);
-            dynamic s6 = new ExpandoObject();
-            s6.TypeName = "学习资料";
-            ls.Add(s6);
+            dynamic dailyNotices = new ExpandoObject();
+            dailyNotices.TypeName = "日常公告";
+            ls.Add(dailyNotices);
+            dynamic rulesAndRegulations = new ExpandoObject();
+            rulesAndRegulations.TypeName = "规章制度";
+            ls.Add(rulesAndRegulations);
+            dynamic honours = new ExpandoObject();
+            honours.TypeName = "荣誉表彰";
+            ls.Add(honours);
+            dynamic penaltyWarnings = new ExpandoObject();
+            penaltyWarnings.TypeName = "惩罚警示";
+            ls.Add(penaltyWarnings);
+            dynamic staffHandbook = new ExpandoObject();
+            staffHandbook.TypeName = "员工手册";
+            ls.Add(staffHandbook);
+            dynamic studyMaterials = new ExpandoObject();
+            studyMaterials.TypeName = "学习资料";
+            ls.Add(studyMaterials);
             
             return new Result<object> { Data = ls, Status = true, StatusCode = 1, StatusMsg = "成功" };
         }
