@@ -1741,8 +1741,8 @@ namespace OBLERIX.BLL
                 ordv_ViceNumber = pCategoryTheme[0].Trim();
                 if (pCategoryTheme.Length == 2)
                 {
-                    string[] str1 = pCategoryTheme[1].Trim().Split('?');
-                    foreach (string s in str1)
+                    string[] themeTexts = pCategoryTheme[1].Trim().Split('?');
+                    foreach (string s in themeTexts)
                     {
 
                         //划分细致的主题属性如："标记","颜色"......
