@@ -1154,12 +1154,12 @@ namespace OBLERIX.BLL
                                 bool isOk = bll.Add(new Model_CustomerAndWxOpen { CreateTime = DateTime.Now, CustomerId = customerModel.Cus_CustomerNumber, WxOpenId = openid, APPID = appid, Type = 0 });
                                 if (isOk)
                                 {
-                                    DataTable dt2 = bll.GetCustomerDataByCustomerID(customerModel.Cus_CustomerNumber);
+                                    DataTable wxBindings = bll.GetCustomerDataByCustomerID(customerModel.Cus_CustomerNumber);
                                     string Comment_Record = "";
-                                    for (int i = 0; i < dt2.Rows.Count; i++)
+                                    for (int i = 0; i < wxBindings.Rows.Count; i++)
                                     {
                                         if (!string.IsNullOrEmpty(Comment_Record)) Comment_Record += "/";
-                                        Comment_Record += dt2.Rows[i]["APPID"] + ":" + dt2.Rows[i]["WxOpenId"];
+                                        Comment_Record += wxBindings.Rows[i]["APPID"] + ":" + wxBindings.Rows[i]["WxOpenId"];
                                     }
                                     customerModel.Cus_OpenID = Comment_Record;
                                     customerBll.Update(customerModel, "ID", "=", "ID");
@@ -1230,12 +1230,12 @@ namespace OBLERIX.BLL
 
                         if (bllWx.DeleteByOpenId(openId, appid))
                         {
-                            DataTable dt2 = bllWx.GetCustomerDataByCustomerID(dt.Rows[0]["CustomerId"].ToString());
+                            DataTable wxBindings = bllWx.GetCustomerDataByCustomerID(dt.Rows[0]["CustomerId"].ToString());
                             string Comment_Record = "";
-                            for (int i = 0; i < dt2.Rows.Count; i++)
+                            for (int i = 0; i < wxBindings.Rows.Count; i++)
                             {
                                 if (!string.IsNullOrEmpty(Comment_Record)) Comment_Record += "/";
-                                Comment_Record += dt2.Rows[i]["APPID"] + ":" + dt2.Rows[i]["WxOpenId"];
+                                Comment_Record += wxBindings.Rows[i]["APPID"] + ":" + wxBindings.Rows[i]["WxOpenId"];
                             }
                             BLL_ErpCustomer erpbll = new BLL_ErpCustomer();
                             Model_ErpCustomer customerModel = new Model_ErpCustomer();
