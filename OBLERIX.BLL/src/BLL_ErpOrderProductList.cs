@@ -853,10 +853,10 @@ namespace OBLERIX.BLL
             if (!string.IsNullOrEmpty(vCode))
             {
                 strSql = " select 取件状态 from  tb_ErpOrderDigital Left Join CView_OrderPickupStatusVice on OPlist_ViceNumber = Ordv_ViceNumber where Ordv_ViceNumber = '" + SqlEscape(vCode) + "'";
-                DataTable dt2 = dal.GetViewDataSetByCustomer(strSql).Tables[0];
+                DataTable pickupStatusTable = dal.GetViewDataSetByCustomer(strSql).Tables[0];
                 // Expects a digital record with this vice number. When no row comes back, Rows[0]
                 // throws.
-                if (dt2.Rows[0]["取件状态"].ToString().Trim() == "OK")
+                if (pickupStatusTable.Rows[0]["取件状态"].ToString().Trim() == "OK")
                 {
                     // When pickup is done, the data is still returned, but with Status false.
                     return new Result<DataTable>() { Data = dt, Status = false, StatusCode = -1, StatusMsg = "商品取件已完成" };
