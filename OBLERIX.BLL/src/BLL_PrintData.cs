@@ -49,19 +49,19 @@ namespace OBLERIX.BLL
                 printHashTable["PrintTitle"] = modelInfo.Company_Name;
             string sql = orbll.GetView_CustomReturnExecuteSql("tb_ErpCompanyInfo", "Company_DividedShop = '" + ToSqlValue(companyId) + "'", "", "Company_Telephone", -1, "");
             sql += ";" + orbll.GetView_CustomReturnExecuteSql("tb_ErpOrder left join tempTB_AggregationCustomer on tb_ErpOrder.Ord_Number = GP_OrderNumber", "Ord_Number = '" + ToSqlValue(StrOrdNumber) + "' ", "", "case when Ord_SinceOrderNumber != '' then Ord_SinceOrderNumber else Ord_Number end Ord_SinceOrderNumber,Ord_SeriesPrice,Ord_Type,Cus_Name AS 客户姓名,Ord_OrderPersonName as 接单人 ", -1, "");
-            DataSet ds3 = orbll.GetView_Custom(sql);
-            DataTable tbl_Info = ds3.Tables["ds"], tbl_Order = ds3.Tables["ds1"];
+            DataSet infoAndOrder = orbll.GetView_Custom(sql);
+            DataTable tbl_Info = infoAndOrder.Tables["ds"], tbl_Order = infoAndOrder.Tables["ds1"];
 
             if (tbl_Order.Rows.Count > 0)
             {
                 //获得客户信息
                 Hashtable htClient = GetClientInfo(StrOrdNumber, tbl_Order.Rows[0]["Ord_Type"].ToString().Trim());
                 //查找数据
-                DataTable dt1 = ptbll.View_ErpPayment("Pay_OrdNumber='" + ToSqlValue(StrOrdNumber) + "'").Tables[0];
+                DataTable paymentTable = ptbll.View_ErpPayment("Pay_OrdNumber='" + ToSqlValue(StrOrdNumber) + "'").Tables[0];
                 DataRow[] rows = new DataRow[0];
                 try
                 {
-                    rows = dt1.Select("  ID  in (" + SelectIID + ") ");
+                    rows = paymentTable.Select("  ID  in (" + SelectIID + ") ");
                 }
                 catch
                 {
@@ -69,7 +69,7 @@ namespace OBLERIX.BLL
                 if (rows.Length == 0)
                 {
                     List<DataRow> plist = new List<DataRow>();
-                    foreach (DataRow r in dt1.Rows)
+                    foreach (DataRow r in paymentTable.Rows)
                     {
                         plist.Add(r);
                     }
@@ -106,16 +106,16 @@ namespace OBLERIX.BLL
 
                     var otherProStr = otherPayProject.Split(',');
                     //去重复项
-                    List<string> list1 = new List<string>();
+                    List<string> distinctProjects = new List<string>();
                     foreach (var p in otherProStr)
                     {
-                        if (!list1.Contains(p))
+                        if (!distinctProjects.Contains(p))
                         {
-                            list1.Add(p);
+                            distinctProjects.Add(p);
                         }
                     }
                     //抽出数组
-                    var projectArr = list1.ToArray();
+                    var projectArr = distinctProjects.ToArray();
                     if (projectArr.Length > 0)
                     {
                         for (int i = 0; i < projectArr.Length; i++)
@@ -184,15 +184,15 @@ namespace OBLERIX.BLL
                 printHashTable["PrintTitle"] = modelInfo.Company_Name;
             string sql = orbll.GetView_CustomReturnExecuteSql("tb_ErpCompanyInfo", "Company_DividedShop = '" + ToSqlValue(companyId) + "'", "", "Company_Telephone", -1, "");
             sql += ";" + orbll.GetView_CustomReturnExecuteSql("tb_ErpTwoSalesOrder", "Tsorder_Number = '" + ToSqlValue(StrOrdNumber) + "'", "", "*", -1, "");
-            DataSet ds3 = orbll.GetView_Custom(sql);
-            DataTable tbl_Info = ds3.Tables["ds"], tbl_Order = ds3.Tables["ds1"];
+            DataSet infoAndOrder = orbll.GetView_Custom(sql);
+            DataTable tbl_Info = infoAndOrder.Tables["ds"], tbl_Order = infoAndOrder.Tables["ds1"];
 
             if (tbl_Order.Rows.Count > 0)
             {
                 //查找数据
-                DataTable dt1 = ptbll.View_ErpPayment("Pay_OrdNumber='" + ToSqlValue(StrOrdNumber) + "'").Tables[0];
+                DataTable paymentTable = ptbll.View_ErpPayment("Pay_OrdNumber='" + ToSqlValue(StrOrdNumber) + "'").Tables[0];
 
-                return CreateIndividualOrderPrintData(PrintPageCount, tbl_Info, tbl_Order, dt1, printHashTable, User_EmployeeID);
+                return CreateIndividualOrderPrintData(PrintPageCount, tbl_Info, tbl_Order, paymentTable, printHashTable, User_EmployeeID);
             }
             else
             {
@@ -226,8 +226,8 @@ namespace OBLERIX.BLL
             if (!printHashTable.ContainsKey("PrintTitle"))
                 printHashTable["PrintTitle"] = modelInfo.Company_Name;
             string sql = orbll.GetView_CustomReturnExecuteSql("tb_ErpCompanyInfo", "Company_DividedShop = '" + ToSqlValue(companyId) + "'", "", "Company_Telephone", -1, "");
-            DataSet ds3 = orbll.GetView_Custom(sql);
-            DataTable tbl_Info = ds3.Tables["ds"];
+            DataSet infoAndOrder = orbll.GetView_Custom(sql);
+            DataTable tbl_Info = infoAndOrder.Tables["ds"];
 
             //查找当前流水账的数据
             DataTable tbl_Order = BLL_ErpOrderView.GetData_FinancialManagementIncomeExpenditureStatistics(" where ID = '"+ToSqlValue(StrOrdNumber)+"' ", "");
@@ -275,10 +275,10 @@ namespace OBLERIX.BLL
                 printPageTypeList.Add(splitLineList);
 
                 //显示数据 
-                DataRow[] dr1 = UserDt.Select(" User_EmployeeID = '" + tbl2.Rows[0]["取款人"].ToString() + "' ");//取款人
+                DataRow[] withdrawerRows = UserDt.Select(" User_EmployeeID = '" + tbl2.Rows[0]["取款人"].ToString() + "' ");//取款人
                 splitLineList = new List<PrintConfig>();
                 splitLineList.Add(new PrintConfig { TypeList = GetParamTypeList("复位"), TextInfo = "  支付人：" });
-                splitLineList.Add(new PrintConfig { TypeList = GetParamTypeList("下划线"), TextInfo = dr1.Length > 0 ? dr1[0]["User_Name"].ToString() : ToDataSpace(dr1.Length > 0 ? dr1[0]["User_Name"].ToString() : "", 22) ?? "" });
+                splitLineList.Add(new PrintConfig { TypeList = GetParamTypeList("下划线"), TextInfo = withdrawerRows.Length > 0 ? withdrawerRows[0]["User_Name"].ToString() : ToDataSpace(withdrawerRows.Length > 0 ? withdrawerRows[0]["User_Name"].ToString() : "", 22) ?? "" });
                 printPageTypeList.Add(splitLineList);
                 printPageTypeList.Add(DrawLine());
 
