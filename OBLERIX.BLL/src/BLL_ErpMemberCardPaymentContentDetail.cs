@@ -22,7 +22,7 @@ namespace OBLERIX.BLL
             // "no data" result.
             if(strList.Count>0)
             {
-                List<object> list1 = new List<object>();
+                List<object> detailList = new List<object>();
                 // Single quotes are doubled so each number stays inside its own quoted SQL
                 // literal; a null entry passes unchanged and joins as an empty literal.
                 string str = string.Join("','", strList.Select(s => s == null ? s : s.Replace("'", "''")).ToArray());
@@ -30,23 +30,23 @@ namespace OBLERIX.BLL
                 DataTable dt = GetList("Mcpcd_PaymentNumber in ('" + str + "')", "ID desc").Tables[0];
                 foreach (DataRow dr in dt.Rows)
                 {
-                    dynamic d1 = new System.Dynamic.ExpandoObject();
-                    d1.ID = dr["ID"].ToString();
-                    d1.Mcpcd_PaymentNumber = dr["Mcpcd_PaymentNumber"].ToString();
-                    d1.Mcpcd_ServiceNumber = dr["Mcpcd_ServiceNumber"].ToString() ;
-                    d1.Mcpcd_ServiceContent = dr["Mcpcd_ServiceContent"].ToString() ;
-                    d1.Mcpcd_Count = LinQExtensions.ToLowerString(dr["Mcpcd_Count"]);
-                    d1.Mcpcd_CreateDatetime = dr["Mcpcd_CreateDatetime"].ToString();
-                    d1.Mcpcd_CreateName = BLL_ErpOrderView.GetUserName(dr["Mcpcd_CreateName"]) ;
-                    list1.Add(d1);
+                    dynamic detail = new System.Dynamic.ExpandoObject();
+                    detail.ID = dr["ID"].ToString();
+                    detail.Mcpcd_PaymentNumber = dr["Mcpcd_PaymentNumber"].ToString();
+                    detail.Mcpcd_ServiceNumber = dr["Mcpcd_ServiceNumber"].ToString() ;
+                    detail.Mcpcd_ServiceContent = dr["Mcpcd_ServiceContent"].ToString() ;
+                    detail.Mcpcd_Count = LinQExtensions.ToLowerString(dr["Mcpcd_Count"]);
+                    detail.Mcpcd_CreateDatetime = dr["Mcpcd_CreateDatetime"].ToString();
+                    detail.Mcpcd_CreateName = BLL_ErpOrderView.GetUserName(dr["Mcpcd_CreateName"]) ;
+                    detailList.Add(detail);
                 }
                 // A query that matches no rows gets the same failure result as an empty input
                 // list.
-                if (list1.Count > 0)
+                if (detailList.Count > 0)
                 {
                     return new OBLERIX.Command.Result<object>
                     {
-                        Data = list1,
+                        Data = detailList,
                         Status = true,
                         StatusCode = 1,
                         StatusMsg = "成功"
