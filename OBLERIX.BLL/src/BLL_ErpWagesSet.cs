@@ -1695,7 +1695,7 @@ namespace OBLERIX.BLL
                                 // the deputy share. Example: 2 openers with ratios 6/4 and 1000
                                 // paid gives 600 and 400.
                                 Boolean isMain = row["Pay_OpenSingle"].ToString().ToLower().Trim(',').StartsWith(uEmployeeID.Trim().ToLower());
-                                WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, ((decimal)Convert.ToDecimal(row["PaidAmount"])), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain: isMain, cpType: CommissionPercentageType.LaterOtherTwoSales);
+                                WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, Convert.ToDecimal(row["PaidAmount"]), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain: isMain, cpType: CommissionPercentageType.LaterOtherTwoSales);
                                 pcInof.Performance = pcInof.Performance + WageDataRow.CurrentPerformance;
                                 pcInof.WageDataRowObjList.Add(WageDataRow);
                             }
@@ -1869,7 +1869,7 @@ namespace OBLERIX.BLL
                                         WageDataRow.ResponsiblePosition = "副门市";
                                     }
                                     WageDataRow.ReceiptRow = row;
-                                    WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, ((decimal)Convert.ToDecimal(row["PaidAmount"])), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.MainStoreProportion);
+                                    WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, Convert.ToDecimal(row["PaidAmount"]), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.MainStoreProportion);
                                     pcInof.Performance += WageDataRow.CurrentPerformance;
                                     pcInof.WageDataRowObjList.Add(WageDataRow);
                                 }
@@ -1936,7 +1936,7 @@ namespace OBLERIX.BLL
                                         newWageDataRow.OrderCustomer = WageDataRow.OrderCustomer;
                                         newWageDataRow.SatisfactionScore = WageDataRow.SatisfactionScore;
                                         newWageDataRow.ReceiptRow = row;
-                                        newWageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, ((decimal)Convert.ToDecimal(row["PaidAmount"])), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.MainStoreProportion);
+                                        newWageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, Convert.ToDecimal(row["PaidAmount"]), row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.MainStoreProportion);
                                         pcInof.Performance += newWageDataRow.CurrentPerformance;
                                         pcInof.WageDataRowObjList.Add(newWageDataRow);
                                     }
