@@ -71,8 +71,7 @@ namespace OBLERIX.BLL
   
         public TokenModel GetLoginTokenListByToken(string token)
         {
-            var tem = loginTokenList.Find(p => p.Token == token);
-            return tem;
+            return loginTokenList.Find(p => p.Token == token);
         }
 
         private string GetTokenValue(string EnterpriseId)

@@ -186,8 +186,7 @@ namespace OBLERIX.BLL
                     }
                 }
             }
-            DataTable dts = GetList(StrWhere, "ID desc").Tables[0];
-            return dts;
+            return GetList(StrWhere, "ID desc").Tables[0];
         }
 
 
@@ -199,8 +198,7 @@ namespace OBLERIX.BLL
         {
             StrText = SqlEscape(StrText);
             string StrWhere = " and Cus_Name like '%" + StrText + "%' or Cus_Telephone like '%" + StrText + "%' Or dbo.f_GetPy(Cus_Name) like '%" + StrText + "%' ";
-            DataTable dts = dal.View_ErpLikeName(StrWhere).Tables[0];           
-            return dts;
+            return dal.View_ErpLikeName(StrWhere).Tables[0];
         }
 
         /// <summary>
@@ -710,8 +708,7 @@ namespace OBLERIX.BLL
             string sql = "  select  Cus_Name,Cus_CustomerNumber,Cus_Telephone,GM_Master,GM_ProtagonistCustomer,GM_Relation";
             sql += " from  tb_ErpCustomerGroupMembers  left join tb_ErpCustomer  on Cus_CustomerNumber=GM_CustomerID ";
             sql += " where GM_CustomerGroupID='" + SqlEscape(GroupId) + "'";
-            DataTable data = dal.GetViewDataSetByCustomer(sql).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(sql).Tables[0];
         }
         /// <summary>
         /// 根据客户编号返回客户数据
@@ -721,8 +718,7 @@ namespace OBLERIX.BLL
         public DataTable GetCustomerByNumber(string number)
         {
             string sql = " select * from tb_ErpCustomer where " + " Cus_CustomerNumber = '" + SqlEscape(number) + "'";
-            DataTable data = dal.GetViewDataSetByCustomer(sql).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(sql).Tables[0];
         }
 
 
@@ -873,8 +869,7 @@ namespace OBLERIX.BLL
                 + "Where dbo.fn_ConvertDate(GregorianCalendar_DayForMarriage) is not null "
                 + StrQueryCondition + " "
                 + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -917,8 +912,7 @@ namespace OBLERIX.BLL
                + "Where dbo.fn_ConvertDate(GregorianCalendar_NowYearDayForMarriage) is not null "
                + StrQueryCondition + " "
                + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -963,8 +957,7 @@ namespace OBLERIX.BLL
                + "Where Cus_Birthday <> '' and Cus_Birthday is not null And Cus_Type != '儿童' "
                + StrQueryCondition + " "
                + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -1010,8 +1003,7 @@ namespace OBLERIX.BLL
                + "And Ord_Type = '1' "
                + StrQueryCondition + " "
                + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -1048,8 +1040,7 @@ namespace OBLERIX.BLL
                + "where tb_ErpCustomer.Cus_CustomerNumber <> '' "
                + StrQueryCondition + " "
                + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -1078,8 +1069,7 @@ namespace OBLERIX.BLL
                 + "where Mc_Status = '1' And Mc_CradNumber<>'' And Cus_Name<>'' "
                 + StrQueryCondition + " "
                 + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -1106,8 +1096,7 @@ namespace OBLERIX.BLL
                 + "where Hct_BirthdayType = 1 and Hct_BabyBirthday >= GETDATE() "
                 + StrQueryCondition + " "
                 + StrOrderBy;
-            DataTable data = dal.GetViewDataSetByCustomer(strSQL).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(strSQL).Tables[0];
         }
 
         /// <summary>
@@ -1283,8 +1272,7 @@ namespace OBLERIX.BLL
         {
             string sql =
                 "with t1 AS (select Mcse_Number,Sum(Mcse_ServiceCount) AS Mcse_ServiceCount from tb_ErpMemberCardServiceContent Group By Mcse_Number),t2 AS (select Mvc_Number,Count(ID) AS Mvc_ViceBCount from tb_ErpMemberCardViceCard Where Mvc_Status = '1' AND Mvc_ViceCardType = '返现副卡' Group By Mvc_Number),t3 AS (select Mvc_Number,Count(ID) AS Mvc_VicePCount from tb_ErpMemberCardViceCard Where Mvc_Status = '1' AND Mvc_ViceCardType = '积分副卡' Group By Mvc_Number),tA AS (select Mcpt_Number,Sum(Mcpt_PaymentAmount) AS Mcpt_PaymentAmount from (select Mcpt_Number,(Mcpt_PaymentAmount + Mcpt_DiscountAmount) AS Mcpt_PaymentAmount from tb_ErpMemberCardPayment) as tb Group By Mcpt_Number),tA2 AS (select Mcpo_Number,sum(Mcpo_OrderAmount) AS Mcpo_OrderAmount from tb_ErpMemberCardPaymentOrder Group By Mcpo_Number ),t4 AS (select Mcpo_Number,Mcpo_OrderAmount - isnull(Mcpt_PaymentAmount,0) AS 欠款 from tA Left Join tA2 on Mcpt_Number = Mcpo_Number),t5 AS (select Mcpo_Number,sum(欠款) AS 欠款 from t4 Group By Mcpo_Number)select  Mc_Number,cus_customernumber,Mc_CradNumber AS 会员卡号,(Cus_Name + case when isnull(Mc_SecondQueryName,'') = '' then '' else '/' + Mc_SecondQueryName end) AS 持卡人,Cus_Sex AS 性别,Cus_Telephone AS 电话,'积分卡' AS 类型,Mc_CardType AS 等级,isnull(Mcps_TotalPoints,0) AS 总积分,isnull(Mcps_AvailablePoints,0) AS 积分,isnull(欠款,0) AS 欠款,Mc_TotalMoney AS 总充值金额,Mc_Money AS 金额,isnull(Mcdt_Discount,0) AS 折扣,isnull(Mcbc_PackagesMoney,0) AS 套系金额,isnull(Mcbc_AlreadyCashBack,0) AS 已返金额,isnull(Mcbc_AlreadyWithdrawCash,0) AS 已取出金额,isnull(Mvc_ViceBCount,0) AS 返现副卡,isnull(Mvc_VicePCount,0) AS 积分副卡,isnull(Mcse_ServiceCount,0) AS 服务次数,Mc_Remark AS 备注,Cus_BirthdayLunar,Cus_Birthday AS 客户生日,Mc_CreateDatetime AS 办卡日期 FROM dbo.tb_ErpMemberCard Left Join dbo.tb_ErpCustomer on Cus_CustomerNumber = Mc_CustomerNumber Left Join tb_ErpMemberCardPoints on Mcps_Number = Mc_Number Left Join tb_ErpMemberCardDiscount on Mcdt_Number = Mc_Number Left Join tb_ErpMemberCardBackCash on Mcbc_Number = Mc_Number Left Join t1 on Mcse_Number = Mc_Number Left Join t2 on t2.Mvc_Number = Mc_Number Left Join t3 on t3.Mvc_Number = Mc_Number Left Join t5 on Mcpo_Number = Mc_Number where   cus_customernumber in ('" + string.Join("','", customerIdList.Select(id => SqlEscape(id)).ToArray()) + "')  and Mc_Status = '1' Order by Mc_CreateDatetime DESC;";
-            DataTable data = dal.GetViewDataSetByCustomer(sql).Tables[0];
-            return data;
+            return dal.GetViewDataSetByCustomer(sql).Tables[0];
         }
 
         /// <summary>

@@ -40,8 +40,7 @@ namespace OBLERIX.BLL
             // Single quotes are doubled so the number stays inside the SQL literal; null becomes
             // an empty string.
             string SQL = @" select * from tb_ErpHospitalClient where Hct_Oddnumber = '" + (Oddnumber ?? string.Empty).Replace("'", "''") + "'";
-            DataTable hostpitalModel = this.dal.GetViewDataSetByCustomer(SQL).Tables[0];
-            return hostpitalModel;
+            return this.dal.GetViewDataSetByCustomer(SQL).Tables[0];
         }
     }
 }

@@ -75,8 +75,7 @@ namespace OBLERIX.BLL
             dataDynamic.PageCount = pageCount;            //总页数
             dataDynamic.TotalCount = totalCount;            //总条数
             dataDynamic.List = memberList;                  //数据集合
-            Result result=new Result<object>(){Data=dataDynamic,Status=true,StatusCode=1,StatusMsg="成功"};
-            return result;
+            return new Result<object>(){Data=dataDynamic,Status=true,StatusCode=1,StatusMsg="成功"};
         }
     }
 }

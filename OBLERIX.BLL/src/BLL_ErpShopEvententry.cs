@@ -26,14 +26,12 @@ namespace OBLERIX.BLL
         //删除
         public string detele(string ID)
         {
-            string result = ctdal.detele(ID);
-            return result;
+            return ctdal.detele(ID);
         }
         //查询
         public string Name(string ID)
         {
-            string result = ctdal.Name(ID);
-            return result;
+            return ctdal.Name(ID);
         }
         #region//事件录入分页方法
         /// <summary>

@@ -1241,8 +1241,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public DataTable GetUserByList(int departCode, string diviShopCode, bool b = true)
         {
-            DataTable dt = dal.GetUserList(departCode, diviShopCode, b);
-            return dt;
+            return dal.GetUserList(departCode, diviShopCode, b);
         }
 
 
@@ -1366,8 +1365,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public DataTable SearchErpUserDataByOpenId(string openId, string appid)
         {
-            DataTable dt = dal.SearchErpUserDataByOpenId(openId, appid);
-            return dt;
+            return dal.SearchErpUserDataByOpenId(openId, appid);
         }
 
         #endregion

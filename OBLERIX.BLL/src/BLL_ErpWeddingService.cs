@@ -319,8 +319,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public DataTable GetWeddingServiceDataByOrderNumber(string ordNumber)
         {
-            DataTable dtService = dal.GetWeddingServiceDataByOrderNumber(ordNumber);
-            return dtService;
+            return dal.GetWeddingServiceDataByOrderNumber(ordNumber);
         }
 
         /// <summary>

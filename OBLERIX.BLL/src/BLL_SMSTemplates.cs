@@ -174,8 +174,7 @@ namespace OBLERIX.BLL
             // The comparison is an exact string equality on yyyy-MM-dd. A validity time stored
             // with a time part or in a different format never matches.
             string sql = " [Mcvy_Type]=" + carType.ToString() + " and len([Mcvy_ValidityTime])>1 and [Mcvy_ValidityTime]='" + SDateTime.Now.AddDays(xDay).ToString("yyyy-MM-dd") + @"'";
-            DataTable dtVipValidityEmployees = dal.GetMemberCardValidList(sql);
-            return dtVipValidityEmployees;
+            return dal.GetMemberCardValidList(sql);
         }
 
         /// <summary>
@@ -208,8 +207,7 @@ namespace OBLERIX.BLL
         private System.Data.DataTable GetXDayBirthdayEmployeeList(int xDay)
         {
             string sql = "  GregorianCalendar_NowYearBirthday='" + SDateTime.Now.AddDays(xDay).ToString("yyyy-MM-dd") + "'";
-            DataTable dtVipValidityEmployees = dal.GetMemorialDayEmployeeList(sql);
-            return dtVipValidityEmployees;
+            return dal.GetMemorialDayEmployeeList(sql);
         }
 
         /// <summary>

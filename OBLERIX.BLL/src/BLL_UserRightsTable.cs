@@ -67,8 +67,7 @@ namespace OBLERIX.BLL
             // separately. The same trimmed roles and competence are then passed on for the
             // permission lookup.
             strBelongRoles = (modelMemberCard.Urt_BelongRoles).Trim();
-            Model_UserRights bl = BLL_ErpUser.GetUserPermission(modelMemberCard.Urt_BelongRoles.Trim(), modelMemberCard.Urt_Competence.Trim());
-            return bl;
+            return BLL_ErpUser.GetUserPermission(modelMemberCard.Urt_BelongRoles.Trim(), modelMemberCard.Urt_Competence.Trim());
         }
         protected override StandardInterface.IBaseDataLaye IDal
         {

@@ -107,8 +107,7 @@ namespace OBLERIX.BLL
         /// <returns>清除掉回车后的字符串</returns>
         public static string ClearSpecialCharacter(object objText)
         {
-            string strText = objText.ToString().Trim().Replace("\r", "").Replace("\n", "").Replace("\t", "");
-            return strText;
+            return objText.ToString().Trim().Replace("\r", "").Replace("\n", "").Replace("\t", "");
         }
 
         /// <summary>

@@ -76,8 +76,7 @@ namespace OBLERIX.BLL
             // Server file names are reduced to the original name first, so the same photo matches
             // whatever prefix or path it was stored under.
             string photoNameTemp = SelectPhotoHandling.ServerFileNameToOriginalName(photoName).ToUpper();
-            bool isBelongs = this.PhotoList.Contains(photoNameTemp);
-            return isBelongs;
+            return this.PhotoList.Contains(photoNameTemp);
         }
 
         public void AddPhoto(string photoName)

@@ -873,8 +873,7 @@ namespace OBLERIX.BLL
         {
             // Explanation files for a photo live in its base photo folder under
             // Explain\productName\.
-            string directoryPath = GetFullPath(ServerFileNameToOriginalDirectory(photoFullPath)) + SelectPhotoHandling.PhotoType.Explain.ToString() + "\\" + productName + "\\";
-            return directoryPath;
+            return GetFullPath(ServerFileNameToOriginalDirectory(photoFullPath)) + SelectPhotoHandling.PhotoType.Explain.ToString() + "\\" + productName + "\\";
         }
 
 
@@ -2072,8 +2071,7 @@ namespace OBLERIX.BLL
         {
             // Numbers longer than six digits are not cut. They lengthen the name and break the
             // fixed 27-character prefix.
-            string fby = number.ToString().PadLeft(6, '0');
-            return fby;
+            return number.ToString().PadLeft(6, '0');
         }
 
         /// <summary>

@@ -555,8 +555,7 @@ namespace OBLERIX.BLL
         /// <returns>count</returns>
         public int GetSelectedPhotoSumCount()
         {
-            int count = GetSelectedPhotoAllList().Count;
-            return count;
+            return GetSelectedPhotoAllList().Count;
         }
         /// <summary>
         /// 获得选片照片的总数量，含精修，装书
@@ -566,8 +565,7 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public int GetSelectedPhotoSumCount(List<string> actualPhotoPathList)
         {
-            int count = GetSelectedPhotoAllList(actualPhotoPathList).Count;
-            return count;
+            return GetSelectedPhotoAllList(actualPhotoPathList).Count;
         }
 
         /// <summary>
