@@ -25,29 +25,29 @@ namespace OBLERIX.BLL
             //传回集合
             List<object> getdata = new List<object>();
             //沟通方式：电话
-            dynamic data1 = new ExpandoObject();
-            data1.GouTongMethod = "电话";
-            getdata.Add(data1);
+            dynamic phoneMethod = new ExpandoObject();
+            phoneMethod.GouTongMethod = "电话";
+            getdata.Add(phoneMethod);
             //沟通方式：QQ
-            dynamic data2 = new ExpandoObject();
-            data2.GouTongMethod = "QQ";
-            getdata.Add(data2);
+            dynamic qqMethod = new ExpandoObject();
+            qqMethod.GouTongMethod = "QQ";
+            getdata.Add(qqMethod);
             //沟通方式：邮件
-            dynamic data3 = new ExpandoObject();
-            data3.GouTongMethod = "邮件";
-            getdata.Add(data3);
+            dynamic emailMethod = new ExpandoObject();
+            emailMethod.GouTongMethod = "邮件";
+            getdata.Add(emailMethod);
             //沟通方式：短信
-            dynamic data4 = new ExpandoObject();
-            data4.GouTongMethod = "短信";
-            getdata.Add(data4);
+            dynamic smsMethod = new ExpandoObject();
+            smsMethod.GouTongMethod = "短信";
+            getdata.Add(smsMethod);
             //沟通方式：面谈
-            dynamic data5 = new ExpandoObject();
-            data5.GouTongMethod = "面谈";
-            getdata.Add(data5);
+            dynamic faceToFaceMethod = new ExpandoObject();
+            faceToFaceMethod.GouTongMethod = "面谈";
+            getdata.Add(faceToFaceMethod);
             //沟通方式：其它
-            dynamic data6 = new ExpandoObject();
-            data6.GouTongMethod = "其它";
-            getdata.Add(data6);
+            dynamic otherMethod = new ExpandoObject();
+            otherMethod.GouTongMethod = "其它";
+            getdata.Add(otherMethod);
             return new Result<Object> { Data = getdata, Status = true, StatusCode = 1, StatusMsg = "成功" };
         }
         /// <summary>
