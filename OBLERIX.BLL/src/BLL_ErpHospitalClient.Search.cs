@@ -140,31 +140,31 @@ namespace OBLERIX.BLL
                             break;
                         case "Hct_CreateDatetime_Start":
                             searchDBTables["tb_ErpHospitalClient"] = true;
-                            string bStart2 = SearchTextDictionary[item];
-                            string bEnd2 = "";
+                            string createdStart = SearchTextDictionary[item];
+                            string createdEnd = "";
                             if (SearchTextDictionary.ContainsKey("Hct_CreateDatetime_End"))
                             {
-                                bEnd2 = SearchTextDictionary["Hct_CreateDatetime_End"];
+                                createdEnd = SearchTextDictionary["Hct_CreateDatetime_End"];
                             }
                             if (!string.IsNullOrEmpty(whereClient))
                             {
                                 whereClient += " And ";
                             }
-                            whereClient += BLL_Com_Data.GetDateTime("Hct_CreateDatetime", bStart2, bEnd2, 1, "");
+                            whereClient += BLL_Com_Data.GetDateTime("Hct_CreateDatetime", createdStart, createdEnd, 1, "");
                             break;
                         case "NowYearBirthday":
                             searchDBTables["tb_ErpHospitalClient"] = true;
-                            string bStart1 = SearchTextDictionary[item];
-                            string bEnd1 = "";
+                            string birthdayStart = SearchTextDictionary[item];
+                            string birthdayEnd = "";
                             if (SearchTextDictionary.ContainsKey("NowYearBirthday_End"))
                             {
-                                bEnd1 = SearchTextDictionary["NowYearBirthday_End"];
+                                birthdayEnd = SearchTextDictionary["NowYearBirthday_End"];
                             }
                             if (!string.IsNullOrEmpty(whereClient))
                             {
                                 whereClient += " And ";
                             }
-                            whereClient += BLL_Com_Data.GetDateTime("dbo.Fun_GetGregorianCalendarNowYearBirthday(Hct_BabyBirthday,Hct_AreLunar)", bStart1, bEnd1, 1, "");
+                            whereClient += BLL_Com_Data.GetDateTime("dbo.Fun_GetGregorianCalendarNowYearBirthday(Hct_BabyBirthday,Hct_AreLunar)", birthdayStart, birthdayEnd, 1, "");
                             break;
                         case "Hct_CustomerName":
                             searchDBTables["tb_ErpHospitalClient"] = true;
@@ -195,9 +195,9 @@ namespace OBLERIX.BLL
                                 {
                                     reminderDays = System.Convert.ToInt32(SearchTextDictionary["ReminderDays"]);
                                 }
-                                int dayTemp1 = 0;
+                                int lastRemindDay = 0;
                                 int dayTemp = System.Convert.ToInt32(hrsTable.Rows[0]["Hrs_RemindDays"].ToString());
-                                dayTemp1 = dayTemp + System.Convert.ToInt32(reminderDays);
+                                lastRemindDay = dayTemp + System.Convert.ToInt32(reminderDays);
                                 if (!string.IsNullOrEmpty(whereClient))
                                 {
                                     whereClient += " And ";
@@ -206,7 +206,7 @@ namespace OBLERIX.BLL
                                 if (hrsTable.Rows[0]["Hrs_RemindConditions"].ToString() == "0")
                                 {
                                     reminderSql = "(case when Hct_BirthdayType = 0 then dbo.Fun_GetAgeDay(dbo.Fun_GetGregorianCalendar(Hct_BabyBirthday,Hct_AreLunar)) else null end)";
-                                    whereClient += " (" + reminderSql + " BETWEEN '" + hrsTable.Rows[0]["Hrs_RemindDays"].ToString() + "' And '" + dayTemp1 + "')";
+                                    whereClient += " (" + reminderSql + " BETWEEN '" + hrsTable.Rows[0]["Hrs_RemindDays"].ToString() + "' And '" + lastRemindDay + "')";
                                 }
                                 else if (hrsTable.Rows[0]["Hrs_RemindConditions"].ToString() == "1")
                                 {
