@@ -12,15 +12,15 @@ namespace OBLERIX.BLL
             if(string.IsNullOrEmpty(memberNumber)) return new Result() {Status=false,StatusCode=-1,StatusMsg="参数[memberNumber]不能为空"};
            
             dynamic rechargeLsit = new System.Dynamic.ExpandoObject();
-            var res = new BLL_ErpMemberCardRechargeRecord().GetStoredValueRechargeRecord(memberNumber);
+            var rechargeResult = new BLL_ErpMemberCardRechargeRecord().GetStoredValueRechargeRecord(memberNumber);
             // A failed lookup leaves the empty ExpandoObject in place, so the caller always gets
             // both properties and never a missing one. The cast assumes a successful result is a
             // Result<dynamic>.
-            if (res.Status) rechargeLsit = ((Result<dynamic>)res).Data;
+            if (rechargeResult.Status) rechargeLsit = ((Result<dynamic>)rechargeResult).Data;
 
             dynamic withdrawCashlist = new System.Dynamic.ExpandoObject();
-            var res2 = new BLL_ErpMemberCardTakeCash().GetStoredValueWithdrawCasheRecord(memberNumber);
-            if (res2.Status) withdrawCashlist = ((Result<dynamic>)res2).Data;
+            var withdrawResult = new BLL_ErpMemberCardTakeCash().GetStoredValueWithdrawCasheRecord(memberNumber);
+            if (withdrawResult.Status) withdrawCashlist = ((Result<dynamic>)withdrawResult).Data;
 
             dynamic returnData = new System.Dynamic.ExpandoObject();
             returnData.RechargeLsit = rechargeLsit;
