@@ -181,11 +181,11 @@ namespace OBLERIX.BLL
                     // the digital record already exists.
                     if (modelOrdDigital.ID > 0)
                     {
-                        DataTable tb1 = orderBll.GetView_Custom("tb_ErpOrdersPhotography",
+                        DataTable storedSessions = orderBll.GetView_Custom("tb_ErpOrdersPhotography",
                             "Ordpg_Number = '" + (modelOrder.Ord_Number ?? "").Replace("'", "''") + "'", "", "*", -1, "").Tables[0];
-                        for (int i = 0; i < tb1.Rows.Count; i++)
+                        for (int i = 0; i < storedSessions.Rows.Count; i++)
                         {
-                            cList.Add(GetDeleteCommandInfo("ID", "=", tb1.Rows[i]["ID"], null));
+                            cList.Add(GetDeleteCommandInfo("ID", "=", storedSessions.Rows[i]["ID"], null));
                         }
                     }
                 }
