@@ -120,11 +120,11 @@ namespace OBLERIX.BLL
                     {
                         for (int i = 0; i < projectArr.Length; i++)
                         {
-                            DataRow[] ro2 = plu_dt.Select("Plu_Goods='" + projectArr[i] + "'");
-                            if (ro2.Length > 0)
+                            DataRow[] plusPickRows = plu_dt.Select("Plu_Goods='" + projectArr[i] + "'");
+                            if (plusPickRows.Length > 0)
                             {
                                 //设置直接升单项累加
-                                PayAmount += Convert.ToDecimal(ro2[0]["Plu_Amount"]);
+                                PayAmount += Convert.ToDecimal(plusPickRows[0]["Plu_Amount"]);
                             }
                             else
                             {
