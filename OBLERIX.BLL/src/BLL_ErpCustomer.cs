@@ -669,14 +669,14 @@ namespace OBLERIX.BLL
                 dynamic model = new System.Dynamic.ExpandoObject();
 
                 DataRow[] drs = dt.Select(" gp_customergroupid='" + item + "' ");
-                DataRow[] drs2 = ds.Tables[0].Select(" 组编号='" + item + "' ");
+                DataRow[] memberRows = ds.Tables[0].Select(" 组编号='" + item + "' ");
                 model.组编号 = item;
                 string nameVal = "";
                 string phoneVal = "";
                 string sexVal = "";
                 string numberVal = "";
                 
-                foreach (var i in drs2)
+                foreach (var i in memberRows)
                 {
                     if (!string.IsNullOrEmpty(nameVal)) nameVal += "/";
                     nameVal += i["姓名"].ToString();
