@@ -883,8 +883,8 @@ namespace OBLERIX.BLL
 
             // Matching on the numeric type as text works because DataTable.Select compares it with
             // the column's type.
-            DataRow[] r1 = dtV.Select("Mcvy_Type = '" + (int)EnumPublic.MemberFunctionAttribute.Points + "'");
-            if (r1.Length != 0)
+            DataRow[] validityRows = dtV.Select("Mcvy_Type = '" + (int)EnumPublic.MemberFunctionAttribute.Points + "'");
+            if (validityRows.Length != 0)
             {
                 // MemberPointsValidity holds the number of months a points change extends
                 // validity.
@@ -892,7 +892,7 @@ namespace OBLERIX.BLL
 
                 // Only the first row of each type is updated. Extra rows of that type are deleted
                 // further down.
-                modelmcvy = mcvybll.GetModel(Convert.ToInt32(r1[0]["ID"]));
+                modelmcvy = mcvybll.GetModel(Convert.ToInt32(validityRows[0]["ID"]));
                 DateTime OldTime = modelmcvy.Mcvy_ValidityTime;//原........
 
                 string strNewT = "";
@@ -911,7 +911,7 @@ namespace OBLERIX.BLL
 
                 // Only a row that already has an expiry date and a configured month count is
                 // extended.
-                if (!string.IsNullOrEmpty(r1[0]["Mcvy_ValidityTime"].DateTimeToString("yyyy-MM-dd")) && dtPV.Rows.Count > 0)
+                if (!string.IsNullOrEmpty(validityRows[0]["Mcvy_ValidityTime"].DateTimeToString("yyyy-MM-dd")) && dtPV.Rows.Count > 0)
                 {
                     if (!string.IsNullOrEmpty(dtPV.Rows[0]["Sconfig_Value"].ToString().Trim()))
                     {
@@ -940,20 +940,20 @@ namespace OBLERIX.BLL
                     }
                     // Reaching this point means dtPV had a row, because only the extension above
                     // can change the day.
-                    string strNewT1 = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
+                    string validityLogText = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
                     // Logs under the points validity type (2), which GetValidityLogs turns back
                     // into its enum name.
-                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 2, strNewT1, StrUserEmployeeID));
+                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 2, validityLogText, StrUserEmployeeID));
                 }
             }
 
             // Rows after the first of the same type count as duplicates and are queued for
             // deletion. This runs whether or not the first row was extended.
-            if (r1.Length > 1)
+            if (validityRows.Length > 1)
             {
-                for (int i = 1; i < r1.Length; i++)
+                for (int i = 1; i < validityRows.Length; i++)
                 {
-                    SqlCmdV.Add(mcvybll.GetDeleteCommandInfo("ID", "=", r1[i]["ID"]));//删除为重复数据......
+                    SqlCmdV.Add(mcvybll.GetDeleteCommandInfo("ID", "=", validityRows[i]["ID"]));//删除为重复数据......
                 }
             }
             #endregion
@@ -961,13 +961,13 @@ namespace OBLERIX.BLL
             #region 新办会员有效期处理
 
             // The same steps as above for the new-member validity, using its own month setting.
-            r1 = dtV.Select("Mcvy_Type = '" + (int)EnumPublic.MemberFunctionAttribute.NewPhotographMemberValidity + "'");
-            if (r1.Length != 0)
+            validityRows = dtV.Select("Mcvy_Type = '" + (int)EnumPublic.MemberFunctionAttribute.NewPhotographMemberValidity + "'");
+            if (validityRows.Length != 0)
             {
                 // MemberNewPhotographMemberValidity holds the month count for this type.
                 DataTable dtPV = orbll.GetView_Custom("tb_ErpSystemConfigure", "Sconfig_Code = 'MemberNewPhotographMemberValidity'", "", "Sconfig_Value", -1, "").Tables[0];
 
-                modelmcvy = mcvybll.GetModel(Convert.ToInt32(r1[0]["ID"]));
+                modelmcvy = mcvybll.GetModel(Convert.ToInt32(validityRows[0]["ID"]));
                 DateTime OldTime = modelmcvy.Mcvy_ValidityTime;//原........
 
                 string strNewT = "";
@@ -980,7 +980,7 @@ namespace OBLERIX.BLL
                     strNewT += "’" + modelmcvy.Mcvy_ValidityTime.DateTimeToString("yyyy-MM-dd HH:mm:ss") + "’";
                 }
 
-                if (!string.IsNullOrEmpty(r1[0]["Mcvy_ValidityTime"].DateTimeToString("yyyy-MM-dd")) && dtPV.Rows.Count > 0)
+                if (!string.IsNullOrEmpty(validityRows[0]["Mcvy_ValidityTime"].DateTimeToString("yyyy-MM-dd")) && dtPV.Rows.Count > 0)
                 {
                     if (!string.IsNullOrEmpty(dtPV.Rows[0]["Sconfig_Value"].ToString().Trim()))
                     {
@@ -1002,18 +1002,18 @@ namespace OBLERIX.BLL
                     {
                         strNewT += "修改为‘" + modelmcvy.Mcvy_ValidityTime.DateTimeToString("yyyy-MM-dd HH:mm:ss") + "’";
                     }
-                    string strNewT1 = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
+                    string validityLogText = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
                     // Logged under type 5, the new-member validity.
-                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 5, strNewT1, StrUserEmployeeID));
+                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 5, validityLogText, StrUserEmployeeID));
                 }
             }
 
-            // Here r1 holds the new-member rows, so only those duplicates are deleted.
-            if (r1.Length > 1)
+            // Here validityRows holds the new-member rows, so only those duplicates are deleted.
+            if (validityRows.Length > 1)
             {
-                for (int i = 1; i < r1.Length; i++)
+                for (int i = 1; i < validityRows.Length; i++)
                 {
-                    SqlCmdV.Add(mcvybll.GetDeleteCommandInfo("ID", "=", r1[i]["ID"]));//删除为重复数据......
+                    SqlCmdV.Add(mcvybll.GetDeleteCommandInfo("ID", "=", validityRows[i]["ID"]));//删除为重复数据......
                 }
             }
             #endregion
