@@ -468,9 +468,9 @@ namespace OBLERIX.BLL
             return new Result<Model_ErpMemberCard>() { Status = true, StatusCode = 1, StatusMsg = "成功", clist = clist };
         }
 
-        private Model_ErpMemberCard GetModelByEntity(string p1, string p2)
+        private Model_ErpMemberCard GetModelByEntity(string filterFieldName, string filterValue)
         {
-            return (Model_ErpMemberCard)this.dal.GetModelObjectByEntity<Model_ErpMemberCard>(p1, p2);
+            return (Model_ErpMemberCard)this.dal.GetModelObjectByEntity<Model_ErpMemberCard>(filterFieldName, filterValue);
         }
     }
 }

@@ -23,9 +23,9 @@ namespace OBLERIX.BLL
 
         #endregion
 
-        internal Model_ErpMemberCardInterfaceManagement GetModelByEntity(string key, string p2)
+        internal Model_ErpMemberCardInterfaceManagement GetModelByEntity(string filterFieldName, string filterValue)
         {
-            return (Model_ErpMemberCardInterfaceManagement)dal.GetModelObjectByEntity<Model_ErpMemberCardInterfaceManagement>(key, p2);
+            return (Model_ErpMemberCardInterfaceManagement)dal.GetModelObjectByEntity<Model_ErpMemberCardInterfaceManagement>(filterFieldName, filterValue);
         }
 
         /// <summary>

@@ -16,9 +16,9 @@ namespace OBLERIX.BLL
         public BLL_ErpMemberCardPoints()
         { }
 
-        internal Model_ErpMemberCardPoints GetModelByEntity(string p1, string p2)
+        internal Model_ErpMemberCardPoints GetModelByEntity(string filterFieldName, string filterValue)
         {
-            return (Model_ErpMemberCardPoints)dal.GetModelObjectByEntity<Model.Model_ErpMemberCardPoints>(p1, p2);
+            return (Model_ErpMemberCardPoints)dal.GetModelObjectByEntity<Model.Model_ErpMemberCardPoints>(filterFieldName, filterValue);
         }
         /// <summary>
         /// 获取摄影师计算返还条件的积分

@@ -388,9 +388,9 @@ namespace OBLERIX.BLL
             return this.dal.GetErpOrderDigitalAndStatusData(ordNumber);
         }
 
-        internal Model_ErpOrderDigital GetModelByEntity(string p1, string p2)
+        internal Model_ErpOrderDigital GetModelByEntity(string filterFieldName, string filterValue)
         {
-            return (Model_ErpOrderDigital)dal.GetModelObjectByEntity<Model_ErpOrderDigital>(p1, p2);
+            return (Model_ErpOrderDigital)dal.GetModelObjectByEntity<Model_ErpOrderDigital>(filterFieldName, filterValue);
         }
 
         /// <summary>

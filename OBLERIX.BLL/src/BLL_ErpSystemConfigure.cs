@@ -110,9 +110,9 @@ namespace OBLERIX.BLL
             return Common.BLL_HashtableEdit.Edit(TableName, htData, "Sconfig");
         }
 
-        internal Model_ErpSystemConfigure GetModelByEntity(string p1, string p2)
+        internal Model_ErpSystemConfigure GetModelByEntity(string filterFieldName, string filterValue)
         {
-            return (Model_ErpSystemConfigure)dal.GetModelObjectByEntity<Model_ErpSystemConfigure>(p1, p2);
+            return (Model_ErpSystemConfigure)dal.GetModelObjectByEntity<Model_ErpSystemConfigure>(filterFieldName, filterValue);
         }
         /// <summary>
         /// 更新APP接口设置
