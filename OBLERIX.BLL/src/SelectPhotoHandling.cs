@@ -927,27 +927,27 @@ namespace OBLERIX.BLL
         public string GetPathLocationString(string photoPath)
         {
             string mark = photoPath;
-            string path1 = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.PrimitivePicture) + "\\" + orderModel.Ord_Number + "\\";
-            string path2 = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.EarlyRetouch) + "\\" + orderModel.Ord_Number + "\\";
-            string path3 = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.FineRetouch) + "\\" + orderModel.Ord_Number + "\\";
-            string path4 = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.DesignPiece) + "\\" + orderModel.Ord_Number + "\\";
+            string primitivePath = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.PrimitivePicture) + "\\" + orderModel.Ord_Number + "\\";
+            string earlyRetouchPath = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.EarlyRetouch) + "\\" + orderModel.Ord_Number + "\\";
+            string fineRetouchPath = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.FineRetouch) + "\\" + orderModel.Ord_Number + "\\";
+            string designPiecePath = "\\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.DesignPiece) + "\\" + orderModel.Ord_Number + "\\";
             // The type folders are tested in a fixed order and the first one found in the path
             // wins.
-            if (!(photoPath.IndexOf(path1) == -1))
+            if (!(photoPath.IndexOf(primitivePath) == -1))
             {
-                mark = path1;
+                mark = primitivePath;
             }
-            else if (!(photoPath.IndexOf(path2) == -1))
+            else if (!(photoPath.IndexOf(earlyRetouchPath) == -1))
             {
-                mark = path2;
+                mark = earlyRetouchPath;
             }
-            else if (!(photoPath.IndexOf(path3) == -1))
+            else if (!(photoPath.IndexOf(fineRetouchPath) == -1))
             {
-                mark = path3;
+                mark = fineRetouchPath;
             }
-            else if (!(photoPath.IndexOf(path4) == -1))
+            else if (!(photoPath.IndexOf(designPiecePath) == -1))
             {
-                mark = path4;
+                mark = designPiecePath;
             }
 
             return mark;
@@ -2922,12 +2922,12 @@ namespace OBLERIX.BLL
                             {
                                 if (System.IO.File.Exists(rawdata))
                                 {
-                                    string sds33 = ServerFileNameToOriginalName(rawdata);
-                                    string dir33 = System.IO.Path.GetFileNameWithoutExtension(sds33) + "_" + customerName + "_(" + pname + ")" + System.IO.Path.GetExtension(sds33);
+                                    string rawFileName = ServerFileNameToOriginalName(rawdata);
+                                    string rawTargetName = System.IO.Path.GetFileNameWithoutExtension(rawFileName) + "_" + customerName + "_(" + pname + ")" + System.IO.Path.GetExtension(rawFileName);
 
-                                    string toPath22 = GetFullPath(saveFullDirectory) + dir33;
+                                    string rawTargetPath = GetFullPath(saveFullDirectory) + rawTargetName;
                                     //将同名的相片复制到相同的文件夹下
-                                    System.IO.File.Copy(rawdata, toPath22, true);
+                                    System.IO.File.Copy(rawdata, rawTargetPath, true);
                                 }
                             }
                         }
@@ -2960,10 +2960,10 @@ namespace OBLERIX.BLL
             string mn = "";
             foreach (var item in rawDataList)
             {
-                string sds33 = ServerFileNameToOriginalName(item);
+                string rawFileName = ServerFileNameToOriginalName(item);
 
                 // Extensions are ignored here, so "a.jpg" pairs with "RawData_a.cr2".
-                if (Path.GetFileNameWithoutExtension(sds33).ToLower()==Path.GetFileNameWithoutExtension(photoName).ToLower())
+                if (Path.GetFileNameWithoutExtension(rawFileName).ToLower()==Path.GetFileNameWithoutExtension(photoName).ToLower())
                 {
                     mn = item;
                     break;
@@ -3032,8 +3032,8 @@ namespace OBLERIX.BLL
         //产品列表
         foreach (var item in currentOrderProductList)
         {
-            string pageList2 = "  ";
-            string futime2 = "";
+            string expeditedText = "  ";
+            string expeditedDate = "";
             Model_ErpOrderProductList model = item;
 
 
@@ -3050,11 +3050,11 @@ namespace OBLERIX.BLL
             // Dates not later than the system's null date are left blank.
             if (model.OPlist_ExpeditedTime > CustomPublicMethod.GetNullDateTime())
             {
-                futime2 = model.OPlist_ExpeditedTime.ToString("yyyy-MM-dd");
+                expeditedDate = model.OPlist_ExpeditedTime.ToString("yyyy-MM-dd");
             }
             if (model.OPlist_IsExpedited)
             {
-                pageList2 = "加急";
+                expeditedText = "加急";
             }
 
             ProductSelectedInfo bbb = pList.GetSpecifyProductSelectedInfo(model.OPlist_UniquelyIdentity);
@@ -3064,8 +3064,8 @@ namespace OBLERIX.BLL
             cd_txt += "\r\n\r\n" + "【产品名称】: " + model.OPlist_ProdName + "        已选相片:" + pStr.Trim(new char[] { '、' }) + "\r\n\r\n" +
             "数量:" + model.OPlist_ProdQuantity.ToString().PadRight(10, ' ') +
             "P数:" + model.OPlist_Batch.ToString().PadRight(10, ' ') +
-            ("是否加急件: " + pageList2).PadRight(20, ' ') +
-            "   预约取件日期:" + futime2 +
+            ("是否加急件: " + expeditedText).PadRight(20, ' ') +
+            "   预约取件日期:" + expeditedDate +
             "   产品备注:" + model.OPlist_Remark +
             "\r\n----------------------------------------------------------------------------------------------------------------------------";
         }
