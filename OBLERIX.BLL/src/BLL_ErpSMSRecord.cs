@@ -73,31 +73,31 @@ namespace OBLERIX.BLL
                 //提前读取出正确的时间
                 DateTime dt = DateTime.Now;
                 // Target day = today plus the lead time. For example, lead 3 from month 12 day 30
-                // lands on month 01 day 02, so time1 becomes "0102" and time2 carries the
+                // lands on month 01 day 02, so targetMonthDay becomes "0102" and targetDate carries the
                 // following year. A negative lead time looks backwards.
                 dt = dt.AddDays(time);
                 // Round-trips through the current culture's string form, which drops sub-second
                 // precision. It relies on the culture parsing its own output.
                 dt = Convert.ToDateTime(dt.ToString());
-                // time1 holds month and day only, so a birthday matches in any year. time2 keeps
+                // targetMonthDay holds month and day only, so a birthday matches in any year. targetDate keeps
                 // the year for the date-range and not-yet-sent checks.
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 // Solar birthdays (Cus_BirthdayLunar=0). CONVERT style 112 gives yyyymmdd, and
-                // substring from position 5 leaves mmdd to compare against time1. Child customers
+                // substring from position 5 leaves mmdd to compare against targetMonthDay. Child customers
                 // are excluded, and LIKE '%Dress%' also matches customers who have several service
                 // types.
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Dress%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     // The first query only decides whether anyone matches. The rows actually
                     // greeted come from this second lookup, which also leaves out numbers that
                     // already have a birthday record.
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(time1, time2, "Dress").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(targetMonthDay, targetDate, "Dress").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -128,28 +128,28 @@ namespace OBLERIX.BLL
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
                         // asi carries the target year. The stored month and day are tried as a
                         // lunar date in that lunar year and, if that misses the target, the year before.
-                        DateTime asi = Convert.ToDateTime(time2);
+                        DateTime asi = Convert.ToDateTime(targetDate);
                         int yearv = Convert.ToInt32(asi.Year);
                         int mouthv = Convert.ToInt32(dt.Month);
                         int day = Convert.ToInt32(dt.Day);
                         // The lunar date is converted to its solar equivalent.
-                        // That solar date's "MMdd" must equal the lead-adjusted target time1.
+                        // That solar date's "MMdd" must equal the lead-adjusted targetMonthDay.
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3=info.SolarDate;
-                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        DateTime solarDate=info.SolarDate;
+                        if (solarDate.ToString("yyyy-MM-dd") != targetDate)
                         {
                             info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
-                            time3 = info.SolarDate;
+                            solarDate = info.SolarDate;
                         }
-                        string time4 = time3.ToString("MMdd");
-                        if (time1 == time4)
+                        string solarMonthDay = solarDate.ToString("MMdd");
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             // year is the current calendar year, used as the lower bound of the
                             // range query below.
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 // Single quotes are doubled so the phone number stays inside its
@@ -185,18 +185,18 @@ namespace OBLERIX.BLL
             {
                 if (Convert.ToBoolean(tdbCon.Rows[0]["Sconfig_IsEnabled"]) == true)
                 {
-                    // Every value here is based on today. time2 ("yyyy-MM-dd") is the one the
+                    // Every value here is based on today. targetDate ("yyyy-MM-dd") is the one the
                     // queries compare.
                     DateTime dt = DateTime.Now;
-                    string time1 = dt.ToString("MMdd");
+                    string targetMonthDay = dt.ToString("MMdd");
                     dt = DateTime.Now;
-                    string time2 = dt.ToString("yyyy-MM-dd");
+                    string targetDate = dt.ToString("yyyy-MM-dd");
                     dt = System.DateTime.Now;
-                    string time3 = dt.ToString("MM-dd");
+                    string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Solar wedding day: Cus_DayForMarriage must equal today's full date, year
                     // included. This matches a wedding happening today, not its anniversary.
                     tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                    "and  Cus_DayForMarriage='" + time2 + "' and Cus_ServiceType like '%Dress%'").Tables[0];
+                    "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -239,11 +239,11 @@ namespace OBLERIX.BLL
                             int mouthv = Convert.ToInt32(asi.Month);
                             int day = Convert.ToInt32(asi.Day);
                             Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                            DateTime time4 = info.SolarDate;
-                            string time5 = time4.ToString("yyyy-MM-dd");
+                            DateTime solarDate = info.SolarDate;
+                            string solarDateText = solarDate.ToString("yyyy-MM-dd");
                             // The converted solar date is compared with today's full "yyyy-MM-dd"
                             // value, so only a lunar wedding day falling today matches.
-                            if (time5 == time2)
+                            if (solarDateText == targetDate)
                             {
                                 // Same one-per-number rule as the solar wedding-day branch.
                                 DataTable tdbsms = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
@@ -273,7 +273,7 @@ namespace OBLERIX.BLL
             //结婚周年纪念
             tdbCon = bllerpsysconfig.GetList("Sconfig_Code='WeddingAnniversary'", "ID desc").Tables[0];
             // Anniversary section. It uses its own lead time from the WeddingAnniversary config
-            // row, so time1 and time2 can differ from the birthday section's.
+            // row, so targetMonthDay and targetDate can differ from the birthday section's.
             if (tdbCon.Rows.Count > 0)
             {
                 //提前时间
@@ -282,20 +282,20 @@ namespace OBLERIX.BLL
                 DateTime dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 // Solar anniversaries match month and day only (style 112, characters 5 onward),
                 // ignoring the wedding year.
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Dress%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     // Candidates come from the anniversary lookup for the lead-adjusted day and
                     // the "Dress" service type.
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(time1, time2, "Dress").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(targetMonthDay, targetDate, "Dress").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -349,15 +349,15 @@ namespace OBLERIX.BLL
                         int mouthv = Convert.ToInt32(asi.Month);
                         int day = Convert.ToInt32(asi.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3 = info.SolarDate;
-                        string time4 = time3.ToString("MMdd");
+                        DateTime solarDate = info.SolarDate;
+                        string solarMonthDay = solarDate.ToString("MMdd");
                         // The converted date must land on the lead-adjusted target month and day.
-                        if (time1 == time4)
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 // Any anniversary record for this number, from any year,
@@ -427,19 +427,19 @@ namespace OBLERIX.BLL
                 // Target day = today plus the lead time from CustomersBirthday2.
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 // Child customers are excluded here as well; the service filter is LIKE '%Baby%'.
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Baby%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     // Only numbers without an existing birthday record, as returned by the lookup
                     // for "Baby", are greeted.
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(time1, time2, "Baby").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(targetMonthDay, targetDate, "Baby").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -468,24 +468,24 @@ namespace OBLERIX.BLL
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
                         // The target year, then the stored month and day read as a lunar date in
                         // that lunar year or, if that misses the target, the year before.
-                        DateTime asi = Convert.ToDateTime(time2);
+                        DateTime asi = Convert.ToDateTime(targetDate);
                         int yearv = Convert.ToInt32(asi.Year);
                         int mouthv = Convert.ToInt32(dt.Month);
                         int day = Convert.ToInt32(dt.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3 = info.SolarDate;
-                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        DateTime solarDate = info.SolarDate;
+                        if (solarDate.ToString("yyyy-MM-dd") != targetDate)
                         {
                             info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
-                            time3 = info.SolarDate;
+                            solarDate = info.SolarDate;
                         }
-                        string time4 = time3.ToString("MMdd");
-                        if (time1 == time4)
+                        string solarMonthDay = solarDate.ToString("MMdd");
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 // A birthday record for the number since January 1 suppresses
@@ -522,14 +522,14 @@ namespace OBLERIX.BLL
                 if (Convert.ToBoolean(tdbCon.Rows[0]["Sconfig_IsEnabled"]) == true)
                 {
                     DateTime dt = DateTime.Now;
-                    string time1 = dt.ToString("MMdd");
+                    string targetMonthDay = dt.ToString("MMdd");
                     dt = DateTime.Now;
-                    string time2 = dt.ToString("yyyy-MM-dd");
+                    string targetDate = dt.ToString("yyyy-MM-dd");
                     dt = System.DateTime.Now;
-                    string time3 = dt.ToString("MM-dd");
+                    string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Matches today's full date, year included.
                     tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                    "and  Cus_DayForMarriage='" + time2 + "' and Cus_ServiceType like '%Baby%'").Tables[0];
+                    "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -568,10 +568,10 @@ namespace OBLERIX.BLL
                             int mouthv = Convert.ToInt32(asi.Month);
                             int day = Convert.ToInt32(asi.Day);
                             Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                            DateTime time4 = info.SolarDate;
-                            string time5 = time4.ToString("yyyy-MM-dd");
+                            DateTime solarDate = info.SolarDate;
+                            string solarDateText = solarDate.ToString("yyyy-MM-dd");
                             // The converted solar date must equal today exactly.
-                            if (time5 == time2)
+                            if (solarDateText == targetDate)
                             {
                                 DataTable tdbsms = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                                 if (tdbsms.Rows.Count > 0)
@@ -608,17 +608,17 @@ namespace OBLERIX.BLL
                 DateTime dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 // Month and day only, compared with the lead-adjusted target.
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Baby%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(time1, time2, "Baby").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(targetMonthDay, targetDate, "Baby").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -663,14 +663,14 @@ namespace OBLERIX.BLL
                         int mouthv = Convert.ToInt32(asi.Month);
                         int day = Convert.ToInt32(asi.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3 = info.SolarDate;
-                        string time4 = time3.ToString("MMdd");
-                        if (time1 == time4)
+                        DateTime solarDate = info.SolarDate;
+                        string solarMonthDay = solarDate.ToString("MMdd");
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
@@ -735,17 +735,17 @@ namespace OBLERIX.BLL
                 // Target day = today plus the lead time from CustomersBirthday3.
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     // Candidates come from the not-yet-greeted lookup for "Portrait".
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(time1, time2, "Portrait").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord(targetMonthDay, targetDate, "Portrait").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -772,24 +772,24 @@ namespace OBLERIX.BLL
                     {
                         string TelephoneV = tdbCus.Rows[i]["Cus_Telephone"].ToString();
                         dt = Convert.ToDateTime(tdbCus.Rows[i]["Cus_Birthday"]);
-                        DateTime asi = Convert.ToDateTime(time2);
+                        DateTime asi = Convert.ToDateTime(targetDate);
                         int yearv = Convert.ToInt32(asi.Year);
                         int mouthv = Convert.ToInt32(dt.Month);
                         int day = Convert.ToInt32(dt.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3 = info.SolarDate;
-                        if (time3.ToString("yyyy-MM-dd") != time2)
+                        DateTime solarDate = info.SolarDate;
+                        if (solarDate.ToString("yyyy-MM-dd") != targetDate)
                         {
                             info = Command_ChineseCalendarInfo.FromLunarDate(yearv - 1, mouthv, day);
-                            time3 = info.SolarDate;
+                            solarDate = info.SolarDate;
                         }
-                        string time4 = time3.ToString("MMdd");
-                        if (time1 == time4)
+                        string solarMonthDay = solarDate.ToString("MMdd");
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_BirthdayMarriage='0'", "ID desc").Tables[0];
@@ -824,14 +824,14 @@ namespace OBLERIX.BLL
                 if (Convert.ToBoolean(tdbCon.Rows[0]["Sconfig_IsEnabled"]) == true)
                 {
                     DateTime dt = DateTime.Now;
-                    string time1 = dt.ToString("MMdd");
+                    string targetMonthDay = dt.ToString("MMdd");
                     dt = DateTime.Now;
-                    string time2 = dt.ToString("yyyy-MM-dd");
+                    string targetDate = dt.ToString("yyyy-MM-dd");
                     dt = System.DateTime.Now;
-                    string time3 = dt.ToString("MM-dd");
+                    string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Matches today's full date, year included.
                     tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                    "and  Cus_DayForMarriage='" + time2 + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
+                    "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -869,9 +869,9 @@ namespace OBLERIX.BLL
                             int mouthv = Convert.ToInt32(asi.Month);
                             int day = Convert.ToInt32(asi.Day);
                             Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                            DateTime time4 = info.SolarDate;
-                            string time5 = time4.ToString("yyyy-MM-dd");
-                            if (time5 == time2)
+                            DateTime solarDate = info.SolarDate;
+                            string solarDateText = solarDate.ToString("yyyy-MM-dd");
+                            if (solarDateText == targetDate)
                             {
                                 DataTable tdbsms = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                                 if (tdbsms.Rows.Count > 0)
@@ -908,16 +908,16 @@ namespace OBLERIX.BLL
                 DateTime dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time1 = dt.ToString("MMdd");
+                string targetMonthDay = dt.ToString("MMdd");
                 dt = DateTime.Now;
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
-                string time2 = dt.ToString("yyyy-MM-dd");
+                string targetDate = dt.ToString("yyyy-MM-dd");
                 tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
-                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + time1 + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
+                "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
-                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(time1, time2, "Portrait").Tables[0];
+                    DataTable tdbNoExitV = View_tb_ErpCustomerNotIN_tb_ErpSMSRecord_JHJNR(targetMonthDay, targetDate, "Portrait").Tables[0];
                     if (tdbNoExitV.Rows.Count > 0)
                     {
                         for (int i = 0; i < tdbNoExitV.Rows.Count; i++)
@@ -961,14 +961,14 @@ namespace OBLERIX.BLL
                         int mouthv = Convert.ToInt32(asi.Month);
                         int day = Convert.ToInt32(asi.Day);
                         Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(yearv, mouthv, day);
-                        DateTime time3 = info.SolarDate;
-                        string time4 = time3.ToString("MMdd");
-                        if (time1 == time4)
+                        DateTime solarDate = info.SolarDate;
+                        string solarMonthDay = solarDate.ToString("MMdd");
+                        if (targetMonthDay == solarMonthDay)
                         {
                             dt = DateTime.Now;
                             string year = dt.ToString("yyyy");
                             //已经发送的不继续发送  
-                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + time2 + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
+                            DataTable tdb = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_SendCreateDatetime>='" + year + "-01-01' and Smsr_SendCreateDatetime<='" + targetDate + " 23:59:00.000' and  Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
                             if (tdb.Rows.Count == 0)
                             {
                                 DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='1'", "ID desc").Tables[0];
