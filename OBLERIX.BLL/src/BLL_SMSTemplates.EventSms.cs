@@ -404,7 +404,7 @@ namespace OBLERIX.BLL
                                 m = GetXMinuteSmsContent(ReferralsModel, tModel);
                                 // The XXC title is fixed before the name is substituted, so the
                                 // name follows the lowercased token.
-                                m.SmsContent = WorryingTooMuchAppellation(m.SmsContent, sex, "XXC").Replace("XXC", model.Cus_Name)
+                                m.SmsContent = ApplySexAppellation(m.SmsContent, sex, "XXC").Replace("XXC", model.Cus_Name)
                                     .Replace("XXC".ToLower(), model.Cus_Name)
                                     .Replace("XXT", SDateTime.Now.ToString("yyyy-MM-dd"))
                                     .Replace("XXT".ToLower(), SDateTime.Now.ToString("yyyy-MM-dd"))
@@ -500,7 +500,7 @@ namespace OBLERIX.BLL
                     }
                     // The caller's sex and name come from the call parameters, not from a customer
                     // record.
-                    m.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sMSParameters.CustomerCallsSex, "XXX").Replace("XXX", sMSParameters.CustomerCallsName).Replace("XXX".ToLower(), sMSParameters.CustomerCallsName);
+                    m.SmsContent = ApplySexAppellation(tModel.ST_SMSContent, sMSParameters.CustomerCallsSex, "XXX").Replace("XXX", sMSParameters.CustomerCallsName).Replace("XXX".ToLower(), sMSParameters.CustomerCallsName);
                     int xm = ConvertSendEventValueToInt32(tModel.ST_SendEventValue);
                     m.SendDateTime = m.SendDateTime.AddMinutes(xm);
                     m.PhoneNumbers = sMSParameters.CallsPhoneNumber;
@@ -515,7 +515,7 @@ namespace OBLERIX.BLL
                         {
                             break;
                         }
-                        m.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sMSParameters.BirthdayPeopleSex, "XXX").Replace("XXX", sMSParameters.BirthdayPeopleName).Replace("XXX".ToLower(), sMSParameters.BirthdayPeopleName);
+                        m.SmsContent = ApplySexAppellation(tModel.ST_SMSContent, sMSParameters.BirthdayPeopleSex, "XXX").Replace("XXX", sMSParameters.BirthdayPeopleName).Replace("XXX".ToLower(), sMSParameters.BirthdayPeopleName);
                         // A birthday message created before 08:00 is moved to 08:00 today. A
                         // message created at 06:30 goes out at 08:00, and one created at 09:15
                         // keeps 09:15.
@@ -540,7 +540,7 @@ namespace OBLERIX.BLL
                         {
                             break;
                         }
-                        m.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sMSParameters.BirthdayPeopleSex, "XXX").
+                        m.SmsContent = ApplySexAppellation(tModel.ST_SMSContent, sMSParameters.BirthdayPeopleSex, "XXX").
                             Replace("XXX", sMSParameters.BirthdayPeopleName).
                             Replace("XXX".ToLower(), sMSParameters.BirthdayPeopleName).
                             Replace("XXSR", sMSParameters.BirthdayPeoplebirthdayDate).
@@ -577,7 +577,7 @@ namespace OBLERIX.BLL
             iSMS.SendDateTime = SDateTime.Now;
             // The sex flag is turned into the string that the address-form step compares against.
             string sex = BLL_ErpCustomer.GetSexString(modelCustomer.Cus_Sex);
-            iSMS.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sex, "XXX").Replace("XXX", modelCustomer.Cus_Name).
+            iSMS.SmsContent = ApplySexAppellation(tModel.ST_SMSContent, sex, "XXX").Replace("XXX", modelCustomer.Cus_Name).
                 Replace("XXX".ToLower(), modelCustomer.Cus_Name);
             int xm = 0;
             xm = ConvertSendEventValueToInt32(tModel.ST_SendEventValue);
@@ -595,12 +595,12 @@ namespace OBLERIX.BLL
             iSMS.SmsContent = tModel.ST_SMSContent;
             iSMS.SendDateTime = SDateTime.Now;
             string sex = BLL_ErpCustomer.GetSexString(modelCustomer.Cus_Sex);
-            iSMS.SmsContent = WorryingTooMuchAppellation(tModel.ST_SMSContent, sex, "XXX").Replace("XXX", modelCustomer.Cus_Name).
+            iSMS.SmsContent = ApplySexAppellation(tModel.ST_SMSContent, sex, "XXX").Replace("XXX", modelCustomer.Cus_Name).
                 Replace("XXX".ToLower(), modelCustomer.Cus_Name);
-            DateTime cc = Convert.ToDateTime(SDateTime.Now.ToString("yyyy-MM-dd") + " 08:00");
-            if (iSMS.SendDateTime < cc)
+            DateTime earliestSendTime = Convert.ToDateTime(SDateTime.Now.ToString("yyyy-MM-dd") + " 08:00");
+            if (iSMS.SendDateTime < earliestSendTime)
             {
-                iSMS.SendDateTime = cc;
+                iSMS.SendDateTime = earliestSendTime;
             }
             iSMS.PhoneNumbers = modelCustomer.Cus_Telephone;
             return iSMS;
@@ -641,7 +641,7 @@ namespace OBLERIX.BLL
         /// <param name="sex"></param>
         /// <param name="nameCode"></param>
         /// <returns></returns>
-        private string WorryingTooMuchAppellation(string smsContent, string sex, string nameCode = "XXX")
+        private string ApplySexAppellation(string smsContent, string sex, string nameCode = "XXX")
         {
             string str = smsContent;
             // "XXX先生/女士" becomes "xxx先生" for 男 or "xxx女士" for 女. Any other sex string keeps both

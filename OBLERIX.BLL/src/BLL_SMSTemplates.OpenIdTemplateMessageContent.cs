@@ -67,8 +67,8 @@ namespace OBLERIX.BLL
                 // The salutation is applied first, then the "XXX" placeholder in upper or lower
                 // case becomes the name, so "Dear XXX" ends up with the recipient's name after the
                 // sex-based form.
-                templateTitle = WorryingTooMuchAppellation(templateTitle, sex, "XXX").Replace("XXX", customerName).Replace("XXX".ToLower(), customerName);
-                jsonContent = WorryingTooMuchAppellation(jsonContent, sex, "XXX").Replace("XXX", customerName).Replace("XXX".ToLower(), customerName);
+                templateTitle = ApplySexAppellation(templateTitle, sex, "XXX").Replace("XXX", customerName).Replace("XXX".ToLower(), customerName);
+                jsonContent = ApplySexAppellation(jsonContent, sex, "XXX").Replace("XXX", customerName).Replace("XXX".ToLower(), customerName);
 
                 dynamic parameters = null;
                 switch (mTemplate)

@@ -154,7 +154,7 @@ namespace OBLERIX.BLL
                                         cmodel.MTemplate = mTemplate;
                                         cmodel.SendDateTime = dtSend;
                                         // The title default comes from the customer's sex and is
-                                        // handed to WorryingTooMuchAppellation together with the
+                                        // handed to ApplySexAppellation together with the
                                         // placeholder, before the name is put in.
                                         string tCustomerAppellationDefault = BLL_ErpCustomer.GetSexString(customerModel.Cus_Sex);
                                         // The body and guide are rebuilt for each customer from
@@ -163,10 +163,10 @@ namespace OBLERIX.BLL
                                         // leaking into the next message. Carriage returns are
                                         // stripped before the placeholder is filled. Both "XXX"
                                         // and "xxx" are replaced.
-                                        tRemark = WorryingTooMuchAppellation(tModel.ST_SMSContent.Replace("\r", "").Trim(), tCustomerAppellationDefault, "XXX")
+                                        tRemark = ApplySexAppellation(tModel.ST_SMSContent.Replace("\r", "").Trim(), tCustomerAppellationDefault, "XXX")
                                             .Replace("XXX", customerModel.Cus_Name)
                                             .Replace("XXX".ToLower(), customerModel.Cus_Name);//替代消息正文中的XXX
-                                        tGuide = WorryingTooMuchAppellation(tModel.ST_Remark.Trim().Replace("\r", ""), tCustomerAppellationDefault, "XXX")
+                                        tGuide = ApplySexAppellation(tModel.ST_Remark.Trim().Replace("\r", ""), tCustomerAppellationDefault, "XXX")
                                             .Replace("XXX", customerModel.Cus_Name)
                                             .Replace("XXX".ToLower(), customerModel.Cus_Name);//替代温馨提示中的XXX
                                         dynamic tDynamic = null;
@@ -332,10 +332,10 @@ namespace OBLERIX.BLL
                                 string tCustomerAppellationDefault = BLL_ErpCustomer.GetSexString(tModelCus.Cus_Sex);
                                 // Unlike the order branch, carriage returns are not stripped here,
                                 // so any "\r" in the template stays in the text.
-                                tRemark = WorryingTooMuchAppellation(tModel.ST_SMSContent.Trim(), tCustomerAppellationDefault, "XXX")
+                                tRemark = ApplySexAppellation(tModel.ST_SMSContent.Trim(), tCustomerAppellationDefault, "XXX")
                                     .Replace("XXX", tModelCus.Cus_Name)
                                     .Replace("XXX".ToLower(), tModelCus.Cus_Name);//替代消息正文中的XXX
-                                tGuide = WorryingTooMuchAppellation(tModel.ST_Remark.Trim(), tCustomerAppellationDefault, "XXX")
+                                tGuide = ApplySexAppellation(tModel.ST_Remark.Trim(), tCustomerAppellationDefault, "XXX")
                                 .Replace("XXX", tModelCus.Cus_Name)
                                 .Replace("XXX".ToLower(), tModelCus.Cus_Name);//替代温馨提示中的XXX
                                 dynamic tDynamic = null;
