@@ -20,7 +20,7 @@ namespace OBLERIX.BLL
         /// value is a role), then sends an SMS event and a template message for each entry in
         /// htDataSMS.
         /// </summary>
-        private void AddSMSAddFraud(Hashtable htDataServicePerson, Hashtable htDataSMS, ERPOrders order, string ShowNumber, SysPersonnel token)
+        private void SendStaffSummaryMessages(Hashtable htDataServicePerson, Hashtable htDataSMS, ERPOrders order, string ShowNumber, SysPersonnel token)
         {
             string date = "";
             string Photographer = "";
