@@ -2957,7 +2957,7 @@ namespace OBLERIX.BLL
 
         private string GetExpRawDataPhoto(List<string> rawDataList,string photoName)
         {
-            string mn = "";
+            string matchedRawFile = "";
             foreach (var item in rawDataList)
             {
                 string rawFileName = ServerFileNameToOriginalName(item);
@@ -2965,13 +2965,13 @@ namespace OBLERIX.BLL
                 // Extensions are ignored here, so "a.jpg" pairs with "RawData_a.cr2".
                 if (Path.GetFileNameWithoutExtension(rawFileName).ToLower()==Path.GetFileNameWithoutExtension(photoName).ToLower())
                 {
-                    mn = item;
+                    matchedRawFile = item;
                     break;
                 }
 
             }
 
-            return mn;
+            return matchedRawFile;
         }
 
 
@@ -3057,9 +3057,9 @@ namespace OBLERIX.BLL
                 expeditedText = "加急";
             }
 
-            ProductSelectedInfo bbb = pList.GetSpecifyProductSelectedInfo(model.OPlist_UniquelyIdentity);
+            ProductSelectedInfo selectedInfo = pList.GetSpecifyProductSelectedInfo(model.OPlist_UniquelyIdentity);
 
-            string pStr = GetSelectPhotoNameString(bbb);
+            string pStr = GetSelectPhotoNameString(selectedInfo);
 
             cd_txt += "\r\n\r\n" + "【产品名称】: " + model.OPlist_ProdName + "        已选相片:" + pStr.Trim(new char[] { '、' }) + "\r\n\r\n" +
             "数量:" + model.OPlist_ProdQuantity.ToString().PadRight(10, ' ') +
@@ -3167,17 +3167,17 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         private static string GetSelectPhotoNameString(ProductSelectedInfo pinfo)
         {
-            string aa = "";
+            string photoNames = "";
             // Null or empty selections give an empty string.
             if (pinfo != null && pinfo.SelectedPhotoIList.Count > 0)
             {
                 foreach (var item in pinfo.SelectedPhotoIList)
                 {
-                    aa += item + "、";
+                    photoNames += item + "、";
                 }
             }
 
-            return aa.Trim(new char[] { '、' });
+            return photoNames.Trim(new char[] { '、' });
         }
 
 
