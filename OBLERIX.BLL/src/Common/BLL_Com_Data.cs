@@ -287,10 +287,10 @@ namespace OBLERIX.BLL.Common
             if (!string.IsNullOrEmpty(StrDateTime))
             {
                 string[] strArray = StrDateTime.Split('-');
-                System.Globalization.ChineseLunisolarCalendar cc = new System.Globalization.ChineseLunisolarCalendar();
+                System.Globalization.ChineseLunisolarCalendar lunarCalendar = new System.Globalization.ChineseLunisolarCalendar();
                 try
                 {
-                    StrDateTime = cc.ToDateTime(Convert.ToInt32(strArray[0]), Convert.ToInt32(strArray[1]), Convert.ToInt32(strArray[2]), 0, 0, 0, 0).ToString();
+                    StrDateTime = lunarCalendar.ToDateTime(Convert.ToInt32(strArray[0]), Convert.ToInt32(strArray[1]), Convert.ToInt32(strArray[2]), 0, 0, 0, 0).ToString();
                     return StrDateTime;
                 }
                 catch
@@ -888,7 +888,7 @@ namespace OBLERIX.BLL.Common
             //2.判断待取衣或加上还衣天数是否与该时间冲突  
             if (string.IsNullOrEmpty(strBackMsg))
             {
-                DataTable dtDressOrder2 =
+                DataTable dtDressWash =
                     bllord.GetView_Custom("tb_ErpDressSendWashOrder Left Join tb_ErpDressSendWashDetail on Dswd_Number = Dswo_Number",
                                    "Dswd_BackStatus='3'", "",
                                    "Dswd_DressNumber,DateAdd(d, -CONVERT(int,dbo.fn_GetAlsoClothesDays('AlsoClothesDay')),Dswo_SendWashTime) as '还衣天数取衣日期',DateAdd(d, CONVERT"
@@ -896,7 +896,7 @@ namespace OBLERIX.BLL.Common
                                    -1, "Dswd_DressNumber,Dswo_SendWashTime,Dswo_ReservationBackTime").Tables[0];
                 foreach (Model_ErpDressSaleRentalDetail model in detailList)
                 {
-                    DataRow[] dr = dtDressOrder2.Select("Dswd_DressNumber = '" + EscapeQuote(model.Dsrd_DressNumber.Trim()) + "' ");
+                    DataRow[] dr = dtDressWash.Select("Dswd_DressNumber = '" + EscapeQuote(model.Dsrd_DressNumber.Trim()) + "' ");
                     if (dr.Length > 0)
                     {
                         //撞期判断
