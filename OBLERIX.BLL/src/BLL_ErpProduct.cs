@@ -192,7 +192,7 @@ namespace OBLERIX.BLL
         public DataTable SearchGetWarehouseReport(string wareType, string startTime, string endTime, string wareClass, string productName)
         {
             string strSql = "";
-            string strwhere1 = "";
+            string conditions = "";
             switch (wareType)
             {
                 case "currentWare":
@@ -202,23 +202,23 @@ namespace OBLERIX.BLL
                     strSql += " where  ((Prod_Availability = 1 And Prod_IsEnabled = 1) or (Prod_Availability = 0 And Prod_IsEnabled = 0 And Prod_Quantity > 0)) ";
                     if (!string.IsNullOrEmpty(wareClass))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
+                        conditions += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
                     }
                     if (!string.IsNullOrEmpty(productName))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
+                        conditions += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
                     }
-                    if (!string.IsNullOrEmpty(strwhere1))
+                    if (!string.IsNullOrEmpty(conditions))
                     {
-                        strSql += " and " + strwhere1;
+                        strSql += " and " + conditions;
                     }
                     break;
                 case "inWare":
@@ -227,27 +227,27 @@ namespace OBLERIX.BLL
                     strSql += " from tb_ErpProductIntStorage Left Join tb_ErpProduct on Prod_Number = Pis_ProductNumber Left Join tb_ErpSystemCategory on Sc_ClassCode = Pis_ProductCategory Left Join tb_ErpUser on User_EmployeeID = Pis_CreateName ";
                     if (!string.IsNullOrEmpty(startTime) && !string.IsNullOrEmpty(endTime))
                     {
-                        strwhere1 += " " + BLL_Com_Data.GetDateTime("Pis_CreateDatetime", startTime, endTime, 1);
+                        conditions += " " + BLL_Com_Data.GetDateTime("Pis_CreateDatetime", startTime, endTime, 1);
                     }
                     if (!string.IsNullOrEmpty(wareClass))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
+                        conditions += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
                     }
                     if (!string.IsNullOrEmpty(productName))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
+                        conditions += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
                     }
-                    if (!string.IsNullOrEmpty(strwhere1))
+                    if (!string.IsNullOrEmpty(conditions))
                     {
-                        strSql += " where " + strwhere1;
+                        strSql += " where " + conditions;
                     }
                     break;
                 case "outWare":
@@ -256,27 +256,27 @@ namespace OBLERIX.BLL
                     strSql += " from tb_ErpProductOutStorage Left Join tb_ErpProduct on Prod_Number = Pos_ProductNumber Left Join tb_ErpSystemCategory on Sc_ClassCode = Pos_ProductCategory Left Join tb_ErpUser on User_EmployeeID = Pos_OutName ";
                     if (!string.IsNullOrEmpty(startTime) && !string.IsNullOrEmpty(endTime))
                     {
-                        strwhere1 += " " + BLL_Com_Data.GetDateTime("Pos_OutTime", startTime, endTime, 1);
+                        conditions += " " + BLL_Com_Data.GetDateTime("Pos_OutTime", startTime, endTime, 1);
                     }
                     if (!string.IsNullOrEmpty(wareClass))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
+                        conditions += " Sc_ClassName = '" + wareClass.Replace("'", "''") + "' ";
                     }
                     if (!string.IsNullOrEmpty(productName))
                     {
-                        if (!string.IsNullOrEmpty(strwhere1))
+                        if (!string.IsNullOrEmpty(conditions))
                         {
-                            strwhere1 += " and ";
+                            conditions += " and ";
                         }
-                        strwhere1 += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
+                        conditions += " Prod_Name = '" + productName.Replace("'", "''") + "' ";
                     }
-                    if (!string.IsNullOrEmpty(strwhere1))
+                    if (!string.IsNullOrEmpty(conditions))
                     {
-                        strSql += " where " + strwhere1;
+                        strSql += " where " + conditions;
                     }
                     break;
             }
