@@ -25,7 +25,7 @@ namespace OBLERIX.BLL
             DataTable dtDonate = new BLL_ErpMemberCardRechargeDonateSet().GetList("Mcrds_Status = 1", "ID desc").Tables[0];
             foreach (DataRow dtRow in dt.Rows)
             {
-                dynamic dynamicItem2 = new System.Dynamic.ExpandoObject();
+                dynamic rechargeType = new System.Dynamic.ExpandoObject();
                 // The plan number is trimmed but the tier's column value is not, so a tier whose
                 // stored Mcrds_RechargeTypeNumber carries padding or differs in case is left out
                 // of the plan; a null value never matches.
@@ -45,13 +45,13 @@ namespace OBLERIX.BLL
                     dyDonate.Mcrds_DonateDiscount = Convert.ToDecimal(donateRow["Mcrds_DonateDiscount"]);
                     donateList.Add(dyDonate);
                 }
-                dynamicItem2.Mcrts_Number = dtRow["Mcrts_Number"].ToString().Trim();
-                dynamicItem2.Mcrts_RechargeName = dtRow["Mcrts_RechargeName"].ToString().Trim();
+                rechargeType.Mcrts_Number = dtRow["Mcrts_Number"].ToString().Trim();
+                rechargeType.Mcrts_RechargeName = dtRow["Mcrts_RechargeName"].ToString().Trim();
                 // Repeats the plan number under the tier key name so the front end can join a plan
                 // to its tiers.
-                dynamicItem2.Mcrds_RechargeTypeNumber = dtRow["Mcrts_Number"].ToString().Trim();
-                dynamicItem2.List = donateList;
-                list.Add(dynamicItem2);
+                rechargeType.Mcrds_RechargeTypeNumber = dtRow["Mcrts_Number"].ToString().Trim();
+                rechargeType.List = donateList;
+                list.Add(rechargeType);
             }
             return new Command.Result<object>() { Data = list, Status = true, StatusCode = 1, StatusMsg = "成功" };
         }
