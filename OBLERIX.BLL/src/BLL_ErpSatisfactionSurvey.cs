@@ -310,25 +310,25 @@ namespace OBLERIX.BLL
         /// <returns></returns>
         public List<dynamic> GetGetSatisfactionDegree(string startTime, string endTime, string employeeId)
         {
-            string strSql2 = "";
+            string whereSql = "";
             string strSql = "";
             if (!string.IsNullOrEmpty(startTime) && !string.IsNullOrEmpty(endTime))
             {
-                strSql2 += OBLERIX.BLL.Common.BLL_Com_Data.GetDateTime("Sfs_CreateTime", EscapeSql(startTime), EscapeSql(endTime), 1, "And");
+                whereSql += OBLERIX.BLL.Common.BLL_Com_Data.GetDateTime("Sfs_CreateTime", EscapeSql(startTime), EscapeSql(endTime), 1, "And");
                 strSql += OBLERIX.BLL.Common.BLL_Com_Data.GetDateTime("Sfs_CreateTime", EscapeSql(startTime), EscapeSql(endTime), 1, "And");
             }
             if (!string.IsNullOrEmpty(employeeId))//查询某员工的满意度调查
             {
-                strSql2 += " And Sfs_EmployeeID='" + EscapeSql(employeeId) + "'";
+                whereSql += " And Sfs_EmployeeID='" + EscapeSql(employeeId) + "'";
                 strSql += " And Sfs_EmployeeID='" + EscapeSql(employeeId) + "'";
             }
 
             DataTable dtEmployee = new DataTable();
             DataTable dtCount = new DataTable();
-            dtEmployee = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer("select distinct Sfs_EmployeeID,User_Name from tb_ErpSatisfactionSurvey Left Join tb_ErpUser on User_EmployeeID = Sfs_EmployeeID " + strSql2).Tables[0];
+            dtEmployee = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer("select distinct Sfs_EmployeeID,User_Name from tb_ErpSatisfactionSurvey Left Join tb_ErpUser on User_EmployeeID = Sfs_EmployeeID " + whereSql).Tables[0];
             dtCount = ((OBLERIX.DAL.BaseDataOperate)dal).GetViewDataSetByCustomer("select Sfs_RatingSetID,Sfs_EmployeeID,Count(Sfs_EmployeeID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_EmployeeID != '' " + strSql + " Group By Sfs_RatingSetID,Sfs_EmployeeID").Tables[0];
 
-            List<dynamic> resultObjList1 = new List<dynamic>();
+            List<dynamic> resultList = new List<dynamic>();
             for (int i = 0; i < dtEmployee.Rows.Count; i++)
             {
                 dynamic resultObjL = new System.Dynamic.ExpandoObject();
@@ -367,9 +367,9 @@ namespace OBLERIX.BLL
                 else
                     resultObjL.非常不满意 = 0;
 
-                resultObjList1.Add(resultObjL);
+                resultList.Add(resultObjL);
             }
-            return resultObjList1;
+            return resultList;
         }
 
         /// <summary>
