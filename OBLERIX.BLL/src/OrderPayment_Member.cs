@@ -943,7 +943,7 @@ namespace OBLERIX.BLL
                     string validityLogText = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
                     // Logs under the points validity type (2), which GetValidityLogs turns back
                     // into its enum name.
-                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 2, validityLogText, StrUserEmployeeID));
+                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, (int)EnumPublic.MemberFunctionAttribute.积分, validityLogText, StrUserEmployeeID));
                 }
             }
 
@@ -1004,7 +1004,7 @@ namespace OBLERIX.BLL
                     }
                     string validityLogText = strNewT + ",当前日期：" + Stime.ToString("yyyy-MM-dd HH:mm:ss") + ",自动延期月数：" + Convert.ToInt32(dtPV.Rows[0]["Sconfig_Value"]) + "个月";
                     // Logged under type 5, the new-member validity.
-                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, 5, validityLogText, StrUserEmployeeID));
+                    SqlCmdV.Add(GetValidityLogs("[积分变动修改]", StrCardNumber, (int)EnumPublic.MemberFunctionAttribute.新摄会, validityLogText, StrUserEmployeeID));
                 }
             }
 
