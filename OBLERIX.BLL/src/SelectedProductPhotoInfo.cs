@@ -207,7 +207,7 @@ namespace OBLERIX.BLL
         /// <param name="request"></param>
         public void AddPhotoRequest(string photoPath, string request)
         {
-            bool flag = false;
+            bool found = false;
             //图片大写名
             string filmName = SelectPhotoHandling.ServerFileNameToOriginalName(photoPath);
             filmName = System.IO.Path.GetFileName(filmName).ToUpper();
@@ -223,11 +223,11 @@ namespace OBLERIX.BLL
                     // At most one entry is kept per photo, so a second request replaces the first
                     // rather than adding to it.
                     PhotoRequest[i] = pRequest;
-                    flag = true;
+                    found = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!found)
             {
                 PhotoRequest.Add(pRequest);
             }
@@ -416,7 +416,7 @@ namespace OBLERIX.BLL
             }
             else
             {
-                bool flag = false;
+                bool found = false;
 
                 for (int i = 0; i < ProductSelectedList.Count; i++)
                 {
@@ -425,12 +425,12 @@ namespace OBLERIX.BLL
                     // just its photos.
                     if (ProductSelectedList[i].UniquelyIdentity == pInfo.UniquelyIdentity)
                     {
-                        flag = true;
+                        found = true;
                         ProductSelectedList[i] = pInfo;
                         break;
                     }
                 }
-                if (!flag)
+                if (!found)
                 {
                     ProductSelectedList.Add(pInfo);
                 }
@@ -442,7 +442,7 @@ namespace OBLERIX.BLL
         /// <param name="uniquelyIdentity"></param>
         public void RemoveProduct(string uniquelyIdentity)
         {
-            bool flag = false;
+            bool found = false;
 
             int index = 0;
             for (int i = 0; i < ProductSelectedList.Count; i++)
@@ -451,12 +451,12 @@ namespace OBLERIX.BLL
                 // find the same product.
                 if (ProductSelectedList[i].UniquelyIdentity == uniquelyIdentity.ToUpper().Trim())
                 {
-                    flag = true;
+                    found = true;
                     index = i;
                     break;
                 }
             }
-            if (flag)
+            if (found)
             {
                 // Annotation files are deleted while the product is still in the list and still
                 // knows its owner and photos. After RemoveAt those paths can no longer be worked
