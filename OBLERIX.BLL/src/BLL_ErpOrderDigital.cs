@@ -403,11 +403,11 @@ namespace OBLERIX.BLL
         {
             List<CommandInfo> lstCommandinfo = new List<CommandInfo>();
             BLL_ErpOrderDigitalStatus digitalStatusBll = new BLL_ErpOrderDigitalStatus();
-            BLL_ErpOrderWorkAnPaiRecord bll3 = new BLL_ErpOrderWorkAnPaiRecord();
+            BLL_ErpOrderWorkAnPaiRecord workAnPaiRecordBll = new BLL_ErpOrderWorkAnPaiRecord();
             // Without an order number nothing is read or written.
             if (dyJsonData.OrdNumber != null && !string.IsNullOrEmpty(Convert.ToString(dyJsonData.OrdNumber)))
             {
-                bool flag = false;
+                bool changed = false;
                 string strDateTime = dyJsonData.DateTime;
                 Model_ErpOrderDigital erpOrderDigitalModel = GetModel("Ordv_ViceNumber", Convert.ToString(dyJsonData.SelectSignID));
                 var agoPerson = erpOrderDigitalModel.Ordv_FilmSelectionDispatcher;
@@ -421,11 +421,11 @@ namespace OBLERIX.BLL
                 {
                     if (Convert.ToString(dyJsonData.Type) == "选片")
                     {
-                        // flag is set when the incoming value differs from the stored one. Only then is
+                        // changed is set when the incoming value differs from the stored one. Only then is
                         // a change log row added below.
                         if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime != Convert.ToDateTime(strDateTime))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationFilmSelectionTime = Convert.ToDateTime(strDateTime);
                     }
@@ -433,7 +433,7 @@ namespace OBLERIX.BLL
                     {
                         if (erpOrderDigitalModel.Ordv_ReservationLookDesignTime != Convert.ToDateTime(strDateTime))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationLookDesignTime = Convert.ToDateTime(strDateTime);
                     }
@@ -441,7 +441,7 @@ namespace OBLERIX.BLL
                     {
                         if (erpOrderDigitalModel.Ordv_ReservationClothingTime != Convert.ToDateTime(strDateTime))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationClothingTime = Convert.ToDateTime(strDateTime);
                     }
@@ -453,7 +453,7 @@ namespace OBLERIX.BLL
                     {
                         if (erpOrderDigitalModel.Ordv_ReservationFilmSelectionName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationFilmSelectionName = Convert.ToString(dyJsonData.SelectPersonID);
                     }
@@ -461,7 +461,7 @@ namespace OBLERIX.BLL
                     {
                         if (erpOrderDigitalModel.Ordv_ReservationLookDesignName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationLookDesignName = Convert.ToString(dyJsonData.SelectPersonID);
                     }
@@ -469,7 +469,7 @@ namespace OBLERIX.BLL
                     {
                         if (erpOrderDigitalModel.Ordv_ReservationClothingName != Convert.ToString(dyJsonData.SelectPersonID))
                         {
-                            flag = true;
+                            changed = true;
                         }
                         erpOrderDigitalModel.Ordv_ReservationClothingName = dyJsonData.SelectPersonID;
                     }
@@ -492,7 +492,7 @@ namespace OBLERIX.BLL
                 erpOrderDigitalModel.Ordv_FilmSelectionDispatchTime = DateTime.Now;
                 erpOrderDigitalModel.Ordv_FilmSelectionDispatcher = token.EmployeeID;
                 lstCommandinfo.Add(this.GetUpdateCommandInfo(erpOrderDigitalModel, "ID"));
-                if (flag)
+                if (changed)
                 {
                     Model_ErpOrderWorkAnPaiRecord wapr = new Model_ErpOrderWorkAnPaiRecord();
                     // The log number is "OWPR_" followed by a newly generated client number.
@@ -518,7 +518,7 @@ namespace OBLERIX.BLL
                     wapr.Ordwr_UpdateAgoData = agoData;
                     wapr.Ordwr_CreateDatetime = DateTime.Now;
                     wapr.Ordwr_CreateName = token.EmployeeID;
-                    lstCommandinfo.Add(bll3.GetAddCommandInfo(wapr, "ID"));
+                    lstCommandinfo.Add(workAnPaiRecordBll.GetAddCommandInfo(wapr, "ID"));
                 }
                 // The item update is always in the list, so this branch is always taken.
                 if (lstCommandinfo.Count > 0)
