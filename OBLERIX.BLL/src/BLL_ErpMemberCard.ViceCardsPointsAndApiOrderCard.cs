@@ -100,15 +100,15 @@ namespace OBLERIX.BLL
         /// 计算会员支付指定金额后获取积分数
         /// </summary>
         /// <param name="EnumType">计算规则类型</param>
-        /// <param name="ConsumeAoumnt">消费金额</param>
+        /// <param name="ConsumeAmount">消费金额</param>
         /// <param name="CompanyInfoID">下单分店ID</param>
         /// <param name="ClientNumber">客户编号</param>
         /// <param name="IsHaveCardNumber">是否是有会员卡号的 true:有 false:无</param>
-        public static int GetPoints_AgoPeriod(EnumPublic.MemberPointsType EnumType, decimal ConsumeAoumnt, string CompanyInfoID, string ClientNumber,bool IsHaveCardNumber = false)
+        public static int GetPoints_AgoPeriod(EnumPublic.MemberPointsType EnumType, decimal ConsumeAmount, string CompanyInfoID, string ClientNumber,bool IsHaveCardNumber = false)
         {
             int IntValue = 0;
             // Zero or negative amounts earn no points and skip all lookups.
-            if (ConsumeAoumnt > 0)
+            if (ConsumeAmount > 0)
             {
                 DataTable dt;
                 DataRow dr;
@@ -154,13 +154,13 @@ namespace OBLERIX.BLL
                 dr = BLL_ErpMemberCard.tblPointsRule.Rows.Find(EnumType.ToString());
                 if (dr != null)
                 {
-                    decimal decAoumnt = Convert.ToDecimal(dr["Mcprs_Value"]);//规则设置的消费金额
+                    decimal decAmount = Convert.ToDecimal(dr["Mcprs_Value"]);//规则设置的消费金额
                     decimal decPoints = 0;//计算后得到的积分数
                     // Mcprs_Value is the amount spent per point. Example: rule 10 and payment 95
                     // give 9.5 before rounding. A rule of 0 or less yields 0 points and avoids
                     // dividing by zero.
-                    if (decAoumnt > 0)//计算消费1至指定金额的积分
-                        decPoints = ConsumeAoumnt / decAoumnt;//计算支付金额积分
+                    if (decAmount > 0)//计算消费1至指定金额的积分
+                        decPoints = ConsumeAmount / decAmount;//计算支付金额积分
                     decimal decMultiple = BLL_ErpMemberCard.GetPointsMultiple(CompanyInfoID, ClientNumber);//积分倍数
                     // A multiplier of 0 means no date bonus applies, so base points are used
                     // unchanged rather than being zeroed.
