@@ -30,7 +30,7 @@ namespace OBLERIX.BLL
         /// <param name="StrOrderType"></param>
         /// <param name="StrDateTimeStart"></param>
         /// <param name="StrDateTimeEnd"></param>
-        public GetFinancialReportModel Funt_GetFinanceDayReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrOrderType, string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsGetArrearsOrDeposits, string StrStoreWhere)
+        public GetFinancialReportModel Func_GetFinanceDayReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrOrderType, string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsGetArrearsOrDeposits, string StrStoreWhere)
         {
             string day = "";
             string ExecView = "";
@@ -118,17 +118,17 @@ namespace OBLERIX.BLL
                 day = day + "订单类型 = '" + StrOrderType.Trim().Replace("'", "''") + "'";
                 ExecView = "BView_FinanceReportDay_OrderPayment";
             }
-            string time = Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "");
+            string time = Func_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "");
             day += day == "" ? "" : " And ";
             string IsFinancwhere = "";
             if (!IsFinancialOutlay)
                 IsFinancwhere = " And 项目类别 != '财务支出'";
-            string Execsql = GetView_CustomReturnExecuteSql(ExecView, day + time + IsFinancwhere + Funt_GetStoreWhere(StrStoreWhere, "And"), " 日期", List, -1, "");
-            Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", time + Funt_GetStoreWhere(StrStoreWhere, "And"), "", "sum(金额) as 金额", -1, "");
+            string Execsql = GetView_CustomReturnExecuteSql(ExecView, day + time + IsFinancwhere + Func_GetStoreWhere(StrStoreWhere, "And"), " 日期", List, -1, "");
+            Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalPerformance", time + Func_GetStoreWhere(StrStoreWhere, "And"), "", "sum(金额) as 金额", -1, "");
             if (IsGetArrearsOrDeposits)
             {
-                Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalArrears", Funt_GetStoreWhere(StrStoreWhere, ""), "", "金额", -1, "");
-                Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_DressTotalDeposit", Funt_GetStoreWhere(StrStoreWhere, ""), "", "金额", -1, "金额");
+                Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_TotalArrears", Func_GetStoreWhere(StrStoreWhere, ""), "", "金额", -1, "");
+                Execsql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_DressTotalDeposit", Func_GetStoreWhere(StrStoreWhere, ""), "", "金额", -1, "金额");
             }
             DataSet dsGetView_Custom = GetView_Custom(Execsql);
             DataTable dt = dsGetView_Custom.Tables["ds"];

@@ -18,12 +18,12 @@ namespace OBLERIX.BLL
     {
         #region function ========================================财务统计
 
-        public GetFinancialReportModel Funt_GetFinanceMonthReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsOrderStatistic, string StrStoreWhere)
+        public GetFinancialReportModel Func_GetFinanceMonthReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsOrderStatistic, string StrStoreWhere)
         {
             //根据菜单条件组合所有查询
-            string reportWhere = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
-            string ords = Funt_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Ord_DividedShop"), "") + Funt_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
-            string pays = Funt_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Pay_DividedShop"), "") + Funt_GetDateTime("Pay_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string reportWhere = Func_GetStoreWhere(StrStoreWhere, "") + Func_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string ords = Func_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Ord_DividedShop"), "") + Func_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string pays = Func_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Pay_DividedShop"), "") + Func_GetDateTime("Pay_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             //先获取各项统计总数
             string executeSql = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere, "convert(datetime,convert(varchar(10),日期,120))", "convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
             executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(datetime,convert(varchar(10),日期,120)) AS 日期", -1, "convert(datetime,convert(varchar(10),日期,120))");
@@ -252,13 +252,13 @@ namespace OBLERIX.BLL
             return model;
         }
 
-        public GetFinancialReportModel Funt_GetFinanceYearReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrDateYear, bool IsFinancialOutlay, bool IsOrderStatistic, string StrStoreWhere)
+        public GetFinancialReportModel Func_GetFinanceYearReport(string StrItemQueryText, string StrSecondOption, string StrPaymentMethod, string StrDateYear, bool IsFinancialOutlay, bool IsOrderStatistic, string StrStoreWhere)
         {
             //根据菜单条件组合所有查询
             string StrDateTimeStart = StrDateYear + "-01-01";
             string StrDateTimeEnd = Convert.ToDateTime(StrDateTimeStart).AddYears(1).AddDays(-1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            string reportWhere = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
-            string ords = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string reportWhere = Func_GetStoreWhere(StrStoreWhere, "") + Func_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string ords = Func_GetStoreWhere(StrStoreWhere, "") + Func_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
             //先获取各项统计总数
             string executeSql = GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere, "日期", "convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
             executeSql += ";" + GetView_CustomReturnExecuteSql("BView_FinanceReportDay_AllItems", reportWhere + " And " + FinancialTotalIncomeSqlWhere, "", "sum(金额) AS 金额,convert(varchar(7),日期,120) AS 日期", -1, "convert(varchar(7),日期,120)");
@@ -457,7 +457,7 @@ namespace OBLERIX.BLL
             model.dtFinance_DataList = dt_Finance;
             return model;
         }
-        public string Funt_GetDayFinanceSMS(GetFinancialReportModel frmodel, GetFinancialReportModel frmodel2)
+        public string Func_GetDayFinanceSMS(GetFinancialReportModel frmodel, GetFinancialReportModel frmodel2)
         {
             string smsText = "";
             string separator = "    ";

@@ -188,11 +188,11 @@ namespace OBLERIX.BLL
         /// <param name="IsFinancialOutlay"></param>
         /// <param name="IsShowZeroText"></param>
         /// <returns></returns>
-        public GetFinancialReportModel Funt_GetFinanceDayReport_SMSStatistics(
+        public GetFinancialReportModel Func_GetFinanceDayReport_SMSStatistics(
             string StrDateTimeStart, string StrDateTimeEnd, bool IsFinancialOutlay, bool IsShowZeroText, string StrStoreWhere)
         {
-            string orderWhere = Funt_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Ord_DividedShop"), "") + Funt_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
-            string officeWhere = Funt_GetStoreWhere(StrStoreWhere, "") + Funt_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string orderWhere = Func_GetStoreWhere(StrStoreWhere.Replace("分店编号", "Ord_DividedShop"), "") + Func_GetDateTime("Ord_CreateDatetime", StrDateTimeStart, StrDateTimeEnd, 1, "And");
+            string officeWhere = Func_GetStoreWhere(StrStoreWhere, "") + Func_GetDateTime("convert(datetime,日期)", StrDateTimeStart, StrDateTimeEnd, 1, "And");
 
             string executeSql = GetView_CustomReturnExecuteSql("tb_ErpOrder", orderWhere, "", "Ord_Type,Ord_Class", -1, "");//订单表分组
             executeSql += ";" + GetView_CustomReturnExecuteSql("tb_ErpSystemCategory", "", "", "Sc_ClassCode,Sc_ClassName", -1, "");//分类表分组

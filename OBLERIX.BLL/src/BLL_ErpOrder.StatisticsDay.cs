@@ -72,7 +72,7 @@ namespace OBLERIX.BLL
                 // rather than failing.
                 string mstrSelecteCondition = "分店编号 = '" + ((string)statisticsDynamic.StoreNumber ?? "").Replace("'", "''") + "'";
 
-                GetFinancialReportModel finReport = Funt_GetFinanceDayReport(strItemQuery, strSecondOption, strPaymentMethod, strOrderType, strDateTimeStart, strDateTimeEnd, isTherapist, true, mstrSelecteCondition);
+                GetFinancialReportModel finReport = Func_GetFinanceDayReport(strItemQuery, strSecondOption, strPaymentMethod, strOrderType, strDateTimeStart, strDateTimeEnd, isTherapist, true, mstrSelecteCondition);
 
                 DataTable dt_financeStatistic = finReport.dtFinance_Statistic;       //财务统计
 
@@ -133,7 +133,7 @@ namespace OBLERIX.BLL
 
                 string mstrSelecteCondition = "分店编号 = '" + ((string)statisticsDynamic.StoreNumber ?? "").Replace("'", "''") + "'";
 
-                GetFinancialReportModel finReport = Funt_GetFinanceDayReport_SMSStatistics(strDateTimeStart, strDateTimeEnd, isTherapist, true, mstrSelecteCondition);
+                GetFinancialReportModel finReport = Func_GetFinanceDayReport_SMSStatistics(strDateTimeStart, strDateTimeEnd, isTherapist, true, mstrSelecteCondition);
 
 
                 switch ((string)statisticsDynamic.StatisticsType)

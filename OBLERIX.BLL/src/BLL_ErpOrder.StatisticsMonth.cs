@@ -81,7 +81,7 @@ namespace OBLERIX.BLL
                 List<string> segments;
                 List<string> labelAndValue;
 
-                GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceMonthReport(
+                GetFinancialReportModel strFinanceReportModel = Func_GetFinanceMonthReport(
                     strItemQuery,
                     strSecondQuery,
                     strPaymentMethod,
@@ -129,7 +129,7 @@ namespace OBLERIX.BLL
             {
                 List<string> strList_PaymentCount;
                 List<string> strList;
-                GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceMonthReport(
+                GetFinancialReportModel strFinanceReportModel = Func_GetFinanceMonthReport(
                     strItemQuery,
                     strSecondQuery,
                     strPaymentMethod,
@@ -171,7 +171,7 @@ namespace OBLERIX.BLL
                 List<string> strList;
                 // Only the date range and store filter reach this report. ItemQuery, SecondOption
                 // and PaymentMethod are read above but not passed here.
-                GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceDayReport_SMSStatistics(
+                GetFinancialReportModel strFinanceReportModel = Func_GetFinanceDayReport_SMSStatistics(
                     DateTimeStart,
                     DateTimeEnd,
                     false,
@@ -211,7 +211,7 @@ namespace OBLERIX.BLL
                 List<string> strList;
                 // Same day-report call as 财务统计, but it reads StrFinance_PaymentStatistic rather
                 // than StrFinance_SMSStatistics.
-                GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceDayReport_SMSStatistics(
+                GetFinancialReportModel strFinanceReportModel = Func_GetFinanceDayReport_SMSStatistics(
                     DateTimeStart,
                     DateTimeEnd,
                     false,
@@ -252,7 +252,7 @@ namespace OBLERIX.BLL
                 // One entry per row, in table order.
                 List<object> dynamicList = new List<object>();
 
-                GetFinancialReportModel strFinanceReportModel = Funt_GetFinanceMonthReport(
+                GetFinancialReportModel strFinanceReportModel = Func_GetFinanceMonthReport(
                     strItemQuery,
                     strSecondQuery,
                     strPaymentMethod,

@@ -105,7 +105,7 @@ namespace OBLERIX.BLL
             //财务日统计报表
             if ((string)statisticsDynamic.StatisticsType == "订单数")
             {
-                GetFinancialReportModel returnResult = Funt_GetFinanceDayReport_SMSStatistics(DateStart, DateEnd, isDay, true,
+                GetFinancialReportModel returnResult = Func_GetFinanceDayReport_SMSStatistics(DateStart, DateEnd, isDay, true,
                     "分店编号 = '" + ((string)statisticsDynamic.StoreNumber ?? "").Replace("'", "''") + "'");
                 List<object> listItem = new List<object>();
 
@@ -138,7 +138,7 @@ namespace OBLERIX.BLL
             //财务日统计报表
             else if ((string)statisticsDynamic.StatisticsType == "财务统计")
             {
-                GetFinancialReportModel returnResult = Funt_GetFinanceDayReport(ItemQuery, SecondOption, PaymentMethod, OrderType,
+                GetFinancialReportModel returnResult = Func_GetFinanceDayReport(ItemQuery, SecondOption, PaymentMethod, OrderType,
               DateStart, DateEnd, isDay, false, "分店编号 = '" + ((string)statisticsDynamic.StoreNumber ?? "").Replace("'", "''") + "'");
                 dynamic result = new ExpandoObject();
 
@@ -182,7 +182,7 @@ namespace OBLERIX.BLL
             //财务年统计
             else if ((string)statisticsDynamic.StatisticsType == "年度报表")
             {
-                GetFinancialReportModel returnResult = Funt_GetFinanceYearReport(ItemQuery, SecondOption, PaymentMethod,
+                GetFinancialReportModel returnResult = Func_GetFinanceYearReport(ItemQuery, SecondOption, PaymentMethod,
                yearAll, isDay, true, "分店编号 = '" + ((string)statisticsDynamic.StoreNumber ?? "").Replace("'", "''") + "'");
                 dynamic result = new ExpandoObject();
 

@@ -510,7 +510,7 @@ namespace OBLERIX.BLL
             return IsenterValue;
         }
         #endregion
-        #region Funt_GetDateTime
+        #region Func_GetDateTime
         /// <summary>
         /// 得到按日期查询的语句
         /// </summary>
@@ -520,7 +520,7 @@ namespace OBLERIX.BLL
         /// <param name="DateAddDays">日期操作，默认结束日期加1天</param>
         /// <param name="ConnectWord">连接字符</param>
         /// <returns>返回结果</returns>
-        public string Funt_GetDateTime(string StrName, string StartDateTime, string EndDateTime, int DateAddDays = 1, string ConnectWord = "And")
+        public string Func_GetDateTime(string StrName, string StartDateTime, string EndDateTime, int DateAddDays = 1, string ConnectWord = "And")
         {
             string strWhere = "";
             if ((StartDateTime.Trim() != "" && EndDateTime.Trim() != ""))
@@ -538,14 +538,14 @@ namespace OBLERIX.BLL
             return strWhere;
         }
         #endregion
-        #region Funt_GetStoreWhere
+        #region Func_GetStoreWhere
         /// <summary>
         /// 得到存储过程的附加语句
         /// </summary>
         /// <param name="StrStoreWhere">附加语句</param>
         /// <param name="ConnectWord">连接词</param>
         /// <returns>返回结果</returns>
-        public string Funt_GetStoreWhere(string StrStoreWhere, string ConnectWord = "And")
+        public string Func_GetStoreWhere(string StrStoreWhere, string ConnectWord = "And")
         {
             if (!string.IsNullOrEmpty(StrStoreWhere) && !(string.IsNullOrEmpty(ConnectWord)))
             {

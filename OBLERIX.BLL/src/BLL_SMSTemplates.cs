@@ -714,10 +714,10 @@ namespace OBLERIX.BLL
 
                 string strWhere = "分店编号 = '" + (storeID ?? "").Replace("'", "''") + "'";
 
-                GetFinancialReportModel financialReport = orbll.Funt_GetFinanceDayReport_SMSStatistics(starttime, endtime,true,false,strWhere);//获取财务数据
-                GetFinancialReportModel dayFinanceSubject = orbll.Funt_GetFinanceDayReport("", "", "", "", starttime, endtime,true,true, strWhere);//科目类型财务简要
+                GetFinancialReportModel financialReport = orbll.Func_GetFinanceDayReport_SMSStatistics(starttime, endtime,true,false,strWhere);//获取财务数据
+                GetFinancialReportModel dayFinanceSubject = orbll.Func_GetFinanceDayReport("", "", "", "", starttime, endtime,true,true, strWhere);//科目类型财务简要
 
-                string content = orbll.Funt_GetDayFinanceSMS(financialReport, dayFinanceSubject);
+                string content = orbll.Func_GetDayFinanceSMS(financialReport, dayFinanceSubject);
                 // For finance templates the event value is read as a send time "HH:mm" on today's
                 // date, not as a day offset.
                 DateTime sendDateTime = GetSendEventDateTime(tModel.ST_SendEventValue);//获取发送时间
