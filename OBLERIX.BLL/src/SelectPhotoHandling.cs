@@ -103,7 +103,7 @@ namespace OBLERIX.BLL
         }
 
 
-        private string WorryingTooExtName = ".gif|.png|.bmp|.jpg|.txt|.exe|.doc|.xls|.dat|.bak|.ppt|.docx|.xlsx|.pptx|.wps|.ini|.asp|.php|.jsp|.html|.css|.xml|.sql|.cs|.aspx|.rar|.zip|.7z";
+        private string FilterExtNames = ".gif|.png|.bmp|.jpg|.txt|.exe|.doc|.xls|.dat|.bak|.ppt|.docx|.xlsx|.pptx|.wps|.ini|.asp|.php|.jsp|.html|.css|.xml|.sql|.cs|.aspx|.rar|.zip|.7z";
       
 
         /// <summary>
@@ -1369,10 +1369,10 @@ namespace OBLERIX.BLL
                         string ext = Path.GetExtension(photoPath).ToLower();
 
                         // The photo itself and any file whose extension appears in
-                        // WorryingTooExtName are not copied. This is a substring test on the
+                        // FilterExtNames are not copied. This is a substring test on the
                         // joined list, so any extension text contained in it is excluded. Existing
                         // target files are never overwritten.
-                        if (photoPath.ToLower() != photoFullPath.ToLower() && !WorryingTooExtName.Contains(ext))
+                        if (photoPath.ToLower() != photoFullPath.ToLower() && !FilterExtNames.Contains(ext))
                         {
 
 
