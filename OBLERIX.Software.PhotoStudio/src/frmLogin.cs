@@ -517,7 +517,7 @@ namespace OBLERIX.Software.PhotoStudio
             }
 
             return CustomPublicMethod.BasePath + @"\Resources\Avatar\" + account + "【" +
-                CustomPublicMethod.WorryingTooSpecialCharacter(userName) + "】" + extension;
+                CustomPublicMethod.FilterSpecialCharacter(userName) + "】" + extension;
         }
 
         #endregion

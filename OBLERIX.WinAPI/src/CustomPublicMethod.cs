@@ -261,7 +261,7 @@ namespace OBLERIX.WinAPI
         /// <summary>
         /// 去掉文件名中不能用的特殊字符
         /// </summary>
-        public static string WorryingTooSpecialCharacter(string value)
+        public static string FilterSpecialCharacter(string value)
         {
             if (value == null)
             {
