@@ -309,7 +309,7 @@ namespace OBLERIX.BLL
                                 // descending order. The year is taken from the first four
                                 // characters of its string form, which assumes the culture's date
                                 // format starts with the year.
-                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                 dt = DateTime.Now;
                                 string year = dt.ToString("yyyy");
                                 // A strictly earlier year is required, so no anniversary is queued
@@ -375,7 +375,7 @@ namespace OBLERIX.BLL
                                     {
                                         // Newest wedding-day record; year taken from the first
                                         // four characters of its string form.
-                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                         dt = DateTime.Now;
                                         year = dt.ToString("yyyy");
                                         if (Convert.ToInt32(yearare) < Convert.ToInt32(year))
@@ -628,7 +628,7 @@ namespace OBLERIX.BLL
                             DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + tdbNoExitV.Rows[i]["Cus_Telephone"].ToString().Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                             if (tdd.Rows.Count > 0)
                             {
-                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                 dt = DateTime.Now;
                                 string year = dt.ToString("yyyy");
                                 if (Convert.ToInt32(yearare) < Convert.ToInt32(year))
@@ -683,7 +683,7 @@ namespace OBLERIX.BLL
                                     DataTable tdbsms = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                                     if (tdbsms.Rows.Count > 0)
                                     {
-                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                         dt = DateTime.Now;
                                         year = dt.ToString("yyyy");
                                         if (Convert.ToInt32(yearare) < Convert.ToInt32(year))
@@ -927,7 +927,7 @@ namespace OBLERIX.BLL
                             DataTable tdd = bllerpsms.GetList("Smsr_RecipientNumber='" + tdbNoExitV.Rows[i]["Cus_Telephone"].ToString().Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                             if (tdd.Rows.Count > 0)
                             {
-                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                string yearare = tdd.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                 dt = DateTime.Now;
                                 string year = dt.ToString("yyyy");
                                 if (Convert.ToInt32(yearare) < Convert.ToInt32(year))
@@ -982,7 +982,7 @@ namespace OBLERIX.BLL
                                     DataTable tdbsms = bllerpsms.GetList("Smsr_RecipientNumber='" + TelephoneV.Replace("'", "''") + "' and Smsr_BirthdayMarriage='2' ", "ID desc").Tables[0];
                                     if (tdbsms.Rows.Count > 0)
                                     {
-                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().ToString().Substring(0, 4);
+                                        string yearare = tdbsms.Rows[0]["Smsr_SendCreateDatetime"].ToString().Substring(0, 4);
                                         dt = DateTime.Now;
                                         year = dt.ToString("yyyy");
                                         if (Convert.ToInt32(yearare) < Convert.ToInt32(year))

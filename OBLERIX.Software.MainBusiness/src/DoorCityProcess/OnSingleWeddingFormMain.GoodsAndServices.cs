@@ -556,7 +556,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             txtCus_Name1.Tag = CustomerNumber;
                             txtCus_Name1.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
-                            txtCus_Telephone1.Text = dt.Rows[0]["Cus_Telephone"].ToString().ToString().Trim();
+                            txtCus_Telephone1.Text = dt.Rows[0]["Cus_Telephone"].ToString().Trim();
                             txtCus_QQ1.Text = dt.Rows[0]["Cus_QQ"].ToString().Trim();
                             txtMicroSignal1.Text = dt.Rows[0]["Cus_MicroSignal"].ToString().Trim();
                             cmbCus_Region1.Text = dt.Rows[0]["Cus_Region"].ToString().Trim();
@@ -634,7 +634,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         {
                             txtCus_Name1.Tag = CustomerNumber;
                             txtCus_Name1.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
-                            txtCus_Telephone1.Text = dt.Rows[0]["Cus_Telephone"].ToString().ToString().Trim();
+                            txtCus_Telephone1.Text = dt.Rows[0]["Cus_Telephone"].ToString().Trim();
                             txtCus_QQ1.Text = dt.Rows[0]["Cus_QQ"].ToString().Trim();
                             txtMicroSignal1.Text = dt.Rows[0]["Cus_MicroSignal"].ToString().Trim();
                             cmbCus_Region1.Text = dt.Rows[0]["Cus_Region"].ToString().Trim();                           
