@@ -66,7 +66,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     StrColumnName = "OrderReport|Ord_Number|Ord_CustomerName1|Ord_CustomerName2|Ord_CustomerTelephone1|Ord_CustomerTelephone2|Ord_OrderArrears|Ord_OrdersPerson";
                     StrColumnType = "NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|NvarChar|Decimal|NvarChar";
                 }
-                // The payment fields come after the customer fields. As at line 40, an unknown
+                // The payment fields come after the customer fields. As in the OrderReport branch, an unknown
                 // Version gives a blank group node.
                 StrColumnText += "|开单人|收款人|收款金额|付款方式|收款项目|收款时间|收款类别";
                 StrColumnName += "|Pay_OpenSingle|Pay_ThePayee|Pay_AmountOf|Pay_PaymentMethod|Pay_ReceivableProject|Pay_CreateDatetime|Pay_Category";

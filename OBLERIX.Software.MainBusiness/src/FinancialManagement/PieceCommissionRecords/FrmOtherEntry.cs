@@ -153,7 +153,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
 
                 Erp.Pcr_OrderNumber = this.txtOrd_Number.Text;
                 // Tag is assumed to hold the chosen employee ID; employee nodes carry
-                // User_EmployeeID in their Tag (line 275). Save only checks that Text is
+                // User_EmployeeID in their Tag (see CreateTreeViewDepartmentUser). Save only checks that Text is
                 // non-empty, so a null Tag throws here and the message is shown by the catch.
                 Erp.Pcr_DigitalDivision = this.cmbPcr_DigitalDivision.Tag.ToString();
                 Erp.Pcr_Date = Convert.ToDateTime(this.txtPcr_Date.Text);
@@ -324,7 +324,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                 if ((OBLERIX.Software.MainBusiness.DoorCityProcess.ListItem)this.lstTextQuery.SelectedItem != null)
                 {
                     BLL_ErpOrder bad = new BLL_ErpOrder();
-                    // The key is escaped for the SQL literal, but line 306 writes the unescaped
+                    // The key is escaped for the SQL literal, but the end of this handler writes the unescaped
                     // key back into the search box.
                     string customerKey = ((OBLERIX.Software.MainBusiness.DoorCityProcess.ListItem)this.lstTextQuery.SelectedItem).Key.Replace("'", "''");
                     // The order lookup keys on the list item's Key, which is the customer number,
