@@ -22,7 +22,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// <summary>
         ///  判断表单是否关闭
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -38,10 +38,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// <param name="e"></param>
         void FrmOldCustomerPortraitEdit_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // bl is set only after a successful update, so the caller sees OK only when the
+            // saved is set only after a successful update, so the caller sees OK only when the
             // profile was actually saved. Closing without saving leaves the dialog result
             // unchanged.
-            if (bl)
+            if (saved)
             {
                 // This is set in FormClosed rather than at save time, so the form stays open after
                 // saving and staff can keep editing.
@@ -244,11 +244,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                                             if (bao_erpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == strArry[k].Split(':')[0].Trim())
                                             {
                                                 Relations = strArry[k];
-                                                string[] srt_23 = Relations.Split(':');
+                                                string[] relationParts = Relations.Split(':');
 
                                                 // Only the relation text after the colon replaces
                                                 // the raw pair string in the cell.
-                                                dgv2.Rows[i].Cells["Cus_Relations"].Value = srt_23[1];
+                                                dgv2.Rows[i].Cells["Cus_Relations"].Value = relationParts[1];
                                             }
                                         }
                                     }
@@ -257,9 +257,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                                 {
                                     // With no comma there is a single pair. The text after the
                                     // first colon is shown.
-                                    string[] srt_23 = relations.Split(':');
+                                    string[] relationParts = relations.Split(':');
 
-                                    dgv2.Rows[i].Cells["Cus_Relations"].Value = srt_23[1];
+                                    dgv2.Rows[i].Cells["Cus_Relations"].Value = relationParts[1];
                                 }
                             }
                         }
@@ -409,10 +409,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 // The update time and the logged-in employee are stamped on each save.
                 Model_ErpCustomer.Cus_UpdateDateTime = DateTime.Now;//更新时间
                 Model_ErpCustomer.Cus_UpdateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;//更新人
-                // The row is matched on ID. bl is set only when Update returns true.
+                // The row is matched on ID. saved is set only when Update returns true.
                 if (bao_customer.Update(Model_ErpCustomer, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 }
                 #endregion
@@ -601,7 +601,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             DataTable dt = new DataTable();//客户等级
             BLL_ErpSystemCategory bll_type = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();//客户等级
-            DataRow dr2 = dt.NewRow();
+            DataRow blankRow = dt.NewRow();
             parentCategory = bll_type.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // The first row found for the class code is taken as the parent, and its children
             // become the items. This throws if the parent code is not present.
@@ -611,12 +611,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             // displayed text, not the code.
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
             cmbCus_Grade.DisplayMember = "Sc_ClassName";
-            dr2 = dt.NewRow();
-            dr2["Sc_ClassCode"] = "-1";
-            dr2["Sc_ClassName"] = "";
+            blankRow = dt.NewRow();
+            blankRow["Sc_ClassCode"] = "-1";
+            blankRow["Sc_ClassName"] = "";
             // A blank row with code -1 is put at index 0. Selecting it leaves the combo empty
             // until a stored value is set.
-            dt.Rows.InsertAt(dr2, 0);
+            dt.Rows.InsertAt(blankRow, 0);
             cmbCus_Grade.SelectedIndex = 0;
         }
 
@@ -635,10 +635,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
-            DataRow dr2 = dt.NewRow();
-            dr2["Sc_ClassCode"] = "-1";
-            dr2["Sc_ClassName"] = "";
-            dt.Rows.InsertAt(dr2, 0);
+            DataRow blankRow = dt.NewRow();
+            blankRow["Sc_ClassCode"] = "-1";
+            blankRow["Sc_ClassName"] = "";
+            dt.Rows.InsertAt(blankRow, 0);
             cmbtxtCus_Region.SelectedIndex = 0;
         }
 
@@ -657,10 +657,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
-            DataRow dr2 = dt.NewRow();
-            dr2["Sc_ClassCode"] = "-1";
-            dr2["Sc_ClassName"] = "";
-            dt.Rows.InsertAt(dr2, 0);
+            DataRow blankRow = dt.NewRow();
+            blankRow["Sc_ClassCode"] = "-1";
+            blankRow["Sc_ClassName"] = "";
+            dt.Rows.InsertAt(blankRow, 0);
             cmbCus_CustomerSource.SelectedIndex = 0;
         }
         /// <summary>
