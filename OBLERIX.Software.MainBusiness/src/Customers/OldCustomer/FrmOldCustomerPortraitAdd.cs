@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// This becomes true after a successful save. FormClosed reads it to report OK to the
         /// caller.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
          #region "  初始化函数  "
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         private void FrmOldCustomerPortraitAdd_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Without a save the form closes with whatever DialogResult it already had.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -219,7 +219,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 
             #region "  声明变量  "
             //添加数据成功跳转
-            DataTable dt1 = new DataTable();
+            DataTable dtCustomer = new DataTable();
             //客户表
             BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             Model_ErpCustomer model = new Model_ErpCustomer();
@@ -462,12 +462,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 // from 2, so row 0 ends in 2, row 1 in 3. The main customer uses suffix 1, which
                 // keeps it apart from relatives saved in the same millisecond. Each number takes a
                 // fresh timestamp, so two rows never differ by the suffix alone.
-                int x = 2;
+                int suffix = 2;
                 if (!(string.IsNullOrEmpty(Cus_CustomerNumber)))
                 {
-                    x = x + i;
+                    suffix = suffix + i;
                     //客户编号
-                    model.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + x;
+                    model.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + suffix;
                     //客户自编号
                     model.Cus_CustomizeNumber = Cus_CustomizeNumber;
                     //客户类型
@@ -529,39 +529,39 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 
                     bllCustomer.Add(model);
 
-                    dt1 = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model.Cus_CustomerNumber + "'").Tables[0];
+                    dtCustomer = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model.Cus_CustomerNumber + "'").Tables[0];
 
                     //添加重要关系
                     bllCustomer.UpdateCus_Region(customerPerson.Cus_CustomerNumber + ":" + Cus_Relations, model.Cus_CustomerNumber);
 
                     //查询家庭关系数据
-                    dt1 = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + customerPerson.Cus_CustomerNumber + "'").Tables[0];
+                    dtCustomer = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + customerPerson.Cus_CustomerNumber + "'").Tables[0];
 
                     //关系
-                    string dvalue = "";
+                    string newRelations = "";
 
                     // The main customer's relation list is read fresh from the database on each
                     // pass and extended by one "number:relation" entry. After the second relative
                     // it reads like "N2:r1,N3:r2". The trailing comma is added here and cut off by
                     // the Substring below.
-                    if (string.IsNullOrEmpty(dt1.Rows[0]["Cus_Relations"].ToString()) == true)
+                    if (string.IsNullOrEmpty(dtCustomer.Rows[0]["Cus_Relations"].ToString()) == true)
                     {
                         //关系
-                        dvalue = dvalue + model.Cus_CustomerNumber + ":" + Cus_Relations + ",";
+                        newRelations = newRelations + model.Cus_CustomerNumber + ":" + Cus_Relations + ",";
                     }
                     else
                     {
                         //关系
-                        dvalue = dvalue + dt1.Rows[0]["Cus_Relations"] + "," + model.Cus_CustomerNumber + ":" +Cus_Relations+ ",";
+                        newRelations = newRelations + dtCustomer.Rows[0]["Cus_Relations"] + "," + model.Cus_CustomerNumber + ":" +Cus_Relations+ ",";
                     }
                     //修改家庭关系
-                    bllCustomer.UpdateCus_Region(dvalue.Substring(0, dvalue.Length - 1) ?? "", customerPerson.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Region(newRelations.Substring(0, newRelations.Length - 1) ?? "", customerPerson.Cus_CustomerNumber);
 
 
 
                     //判断是否存在走过
-                    dt1 = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model.Cus_CustomerNumber + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
-                    if (dt1.Rows.Count > 0)
+                    dtCustomer = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model.Cus_CustomerNumber + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
+                    if (dtCustomer.Rows.Count > 0)
                     {
                         //走过
                     }
@@ -569,11 +569,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                     {
 
                         //查询客户类型
-                        dt1 = bllCustomer.GetList(" and Cus_CustomerNumber='" + model.Cus_CustomerNumber + "'", "ID desc").Tables[0];
+                        dtCustomer = bllCustomer.GetList(" and Cus_CustomerNumber='" + model.Cus_CustomerNumber + "'", "ID desc").Tables[0];
                         //摄影类型数据
-                        model = bllCustomer.GetModel(Convert.ToInt32(dt1.Rows[0]["ID"]));
+                        model = bllCustomer.GetModel(Convert.ToInt32(dtCustomer.Rows[0]["ID"]));
                         //修改摄影类型
-                        model.Cus_ServiceType = dt1.Rows[0]["Cus_ServiceType"].ToString() + ",Portrait";
+                        model.Cus_ServiceType = dtCustomer.Rows[0]["Cus_ServiceType"].ToString() + ",Portrait";
                         //修改
                         bllCustomer.Update(model, "ID", "=", "ID");
                     }
@@ -581,7 +581,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             }
             // Setting this flag makes the form return DialogResult.OK when it closes, so the
             // caller can tell at least one save succeeded even though the form stays open.
-            bl = true;
+            saved = true;
             //展示信息
             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
             // The form is cleared after saving, so it is ready for the next entry without being
