@@ -27,7 +27,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// Set to true after a successful save. The FormClosed handler reads it to report OK to the
         /// caller.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         /// <summary>
         /// 构造
         /// </summary>
@@ -42,7 +42,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// </summary>
         void FrmIntentionCustomerEditPortrait_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
 
@@ -160,10 +160,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 string customerid;
                 if (dt.Rows.Count > 0)
                 {
-                    BLL_ErpOrder bllQP = new BLL_ErpOrder();
+                    BLL_ErpOrder bllOrder = new BLL_ErpOrder();
                     customerid = dt.Rows[0]["Cus_CustomerNumber"].ToString();
                     // Orders whose Ord_CustomerListID contains the customer number, newest first.
-                    dt = bllQP.GetList("Ord_CustomerListID like '%" + customerid.Replace("'", "''") + "%'", "ID desc").Tables[0];
+                    dt = bllOrder.GetList("Ord_CustomerListID like '%" + customerid.Replace("'", "''") + "%'", "ID desc").Tables[0];
                     // With auto-generation off, only the columns defined in the designer are shown
                     // and bound.
                     dgv.AutoGenerateColumns = false;
@@ -184,9 +184,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             // text that belongs to the customer being edited.
                             string strCus_Relations = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
                              customerid = dgv2.Rows[i].Cells["Cus_CustomerNumber"].Value.ToString();
-                             string[] str1;
-                             string str;
-                             string[] rl;
+                             string[] parts;
+                             string pair;
+                             string[] pairParts;
                             
                             if (strCus_Relations.Contains(","))
                             {
@@ -197,20 +197,20 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                                                  "Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    str1 = strCus_Relations.Split(',');
-                                    str = "";
-                                    for (int ii = 0; ii < str1.Length; ii++)
+                                    parts = strCus_Relations.Split(',');
+                                    pair = "";
+                                    for (int ii = 0; ii < parts.Length; ii++)
                                     {
                                         // The number before the colon is trimmed before comparing,
                                         // so spaces after the commas do not stop a match. If no
                                         // pair matches, the cell keeps the full text.
                                         if (
                                             bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"]
-                                                .ToString() == str1[ii].Split(':')[0].Trim())
+                                                .ToString() == parts[ii].Split(':')[0].Trim())
                                         {
-                                            str = str1[ii];
-                                            rl = str.Split(':');
-                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = rl[1];
+                                            pair = parts[ii];
+                                            pairParts = pair.Split(':');
+                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = pairParts[1];
                                         }
                                     }
                                 }
@@ -218,9 +218,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             else
                             {
                                 // With a single pair, the relation is everything after the first
-                                // colon. With no colon, str1[1] throws, and the catch reports it.
-                                str1 = strCus_Relations.Split(':');
-                                dgv2.Rows[i].Cells["Cus_Relations"].Value = str1[1];
+                                // colon. With no colon, parts[1] throws, and the catch reports it.
+                                parts = strCus_Relations.Split(':');
+                                dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }
 
@@ -365,7 +365,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 // when Update returns true.
                 if (bll.Update(modelerpcustom, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!");
                 }
             }
@@ -470,17 +470,17 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             {
                 // Opens the category editor for the grade list. If the class code row is not
                 // found, TypeName is left at its default.
-                FrmSystemSet ds = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
                 DataTable dt = bll.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    ds.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                ds.Version = "Version";
+                setUI.Version = "Version";
                 // The combo is rebuilt only when the editor returns OK, and rebuilding resets the
                 // selection to the blank row.
-                if (ds.ShowDialog() == DialogResult.OK)
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCus_Grade();
                 }
@@ -500,15 +500,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             try
             {
                 // Same pattern as btnSetGrade_Click, for the customer source list.
-                FrmSystemSet ds = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
                 DataTable dt = bll.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    ds.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                ds.Version = "Version";
-                if (ds.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCustomerSource();
                 }
@@ -529,15 +529,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             try
             {
                 // Same pattern as btnSetGrade_Click, for the region list.
-                FrmSystemSet ds = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
                 DataTable dt = bll.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    ds.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                ds.Version = "Version";
-                if (ds.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetRegion();
                 }
@@ -557,10 +557,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dt = new DataTable();//申明一个数据集对象
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();//申明 一个 对象
-            System.Data.DataTable dtt = new DataTable();
+            System.Data.DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            dtt = bll.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtt.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bll.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dt;
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
             cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -580,9 +580,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dt = new DataTable();//申明一个数据集对象
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();//申明 一个 对象
-            System.Data.DataTable dtt = new DataTable();
-            dtt = bll.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtt.Rows[0]["ID"], "ID desc").Tables[0];
+            System.Data.DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -600,9 +600,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             System.Data.DataTable dt = new DataTable();//申明一个数据集对象
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();//申明 一个 对象
-            System.Data.DataTable dtt = new DataTable();
-            dtt = bll.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtt.Rows[0]["ID"], "ID desc").Tables[0];
+            System.Data.DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
