@@ -159,17 +159,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             // The root category is looked up by a fixed class code. Its children, and their
             // children if they have any, become the package class nodes, with packages under each
             // one.
-            DataTable dt1 = scbll.GetCategory("ID", "Sc_ClassCode = 'BFAFADBEEJBAADDFE'").Tables[0];
-            if (dt1.Rows.Count > 0)
+            DataTable dtCategory = scbll.GetCategory("ID", "Sc_ClassCode = 'BFAFADBEEJBAADDFE'").Tables[0];
+            if (dtCategory.Rows.Count > 0)
             {
-                dt1 = scbll.GetCategory("ID,Sc_ClassCode,Sc_ClassName", "Sc_ClassParentID = '" + dt1.Rows[0]["ID"].ToString().Trim() + "'").Tables[0];
+                dtCategory = scbll.GetCategory("ID,Sc_ClassCode,Sc_ClassName", "Sc_ClassParentID = '" + dtCategory.Rows[0]["ID"].ToString().Trim() + "'").Tables[0];
                 TreeNode tnNode = null;
                 cmbtreevClass.Nodes.Clear();
-                for (int i = 0; i < dt1.Rows.Count; i++)
+                for (int i = 0; i < dtCategory.Rows.Count; i++)
                 {
                     // A second-level class that has sub-classes is replaced by those sub-classes.
                     // A class without sub-classes is added itself.
-                    tb = scbll.GetCategory("Sc_ClassCode,Sc_ClassName", "Sc_ClassParentID=" + dt1.Rows[i]["ID"].ToString()).Tables[0];
+                    tb = scbll.GetCategory("Sc_ClassCode,Sc_ClassName", "Sc_ClassParentID=" + dtCategory.Rows[i]["ID"].ToString()).Tables[0];
                     if (tb.Rows.Count > 0)
                     {
                         for (int j = 0; j < tb.Rows.Count; j++)
@@ -182,9 +182,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     }
                     else
                     {
-                        tnNode = new TreeNode(dt1.Rows[i]["Sc_ClassName"].ToString());
-                        tnNode.Tag = dt1.Rows[i]["Sc_ClassCode"].ToString();
-                        CreateTreeViewDepartmentUser(tnNode.Nodes, dt1.Rows[i]["Sc_ClassCode"].ToString());
+                        tnNode = new TreeNode(dtCategory.Rows[i]["Sc_ClassName"].ToString());
+                        tnNode.Tag = dtCategory.Rows[i]["Sc_ClassCode"].ToString();
+                        CreateTreeViewDepartmentUser(tnNode.Nodes, dtCategory.Rows[i]["Sc_ClassCode"].ToString());
                         cmbtreevClass.TreeView.Nodes.Add(tnNode);
 
                     }
@@ -338,12 +338,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 }
                 else
                 {
-                    decimal temp = 0;
+                    decimal total = 0;
                     for (int i = 0; i < dgvData.Rows.Count; i++)
                     {
                         // Without a package, the total is the sum of count (Column3) times sale
                         // price (Column4) over all rows.
-                        temp = temp + (Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) * Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value));
+                        total = total + (Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) * Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value));
                     }
                     // The discount comes from the first row of the member view. This assumes the
                     // view returned a row for StrNumber.
@@ -353,12 +353,12 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         // times discount over 10. For example, 200 at 8.5 gives 200 - 170 = 30.
                         // The substring keeps one digit after the point, so "30.00" is shown as
                         // "30.0", and the amount due is 170.0.
-                        string zk = (temp - (temp * (Convert.ToDecimal(tblMc.Rows[0]["折扣"]) / 10))).ToString().Trim();
-                        txtStatistic.Text = "统计：总价格(" + temp.ToString("#.00") + "元)   当前会员折扣(" + Convert.ToDecimal(tblMc.Rows[0]["折扣"]).ToString("#.0") + ")   可优惠(" + zk.Substring(0, zk.IndexOf('.') + 2) + "元)   只须支付(" + (temp - Convert.ToDecimal(zk)).ToString("#.0") + ")";
+                        string saving = (total - (total * (Convert.ToDecimal(tblMc.Rows[0]["折扣"]) / 10))).ToString().Trim();
+                        txtStatistic.Text = "统计：总价格(" + total.ToString("#.00") + "元)   当前会员折扣(" + Convert.ToDecimal(tblMc.Rows[0]["折扣"]).ToString("#.0") + ")   可优惠(" + saving.Substring(0, saving.IndexOf('.') + 2) + "元)   只须支付(" + (total - Convert.ToDecimal(saving)).ToString("#.0") + ")";
                     }
                     else
                     {
-                        txtStatistic.Text = "统计：总价格(" + temp.ToString("#.0") + "元)";
+                        txtStatistic.Text = "统计：总价格(" + total.ToString("#.0") + "元)";
                     }
                 }
             }
@@ -437,7 +437,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             if (dgvData.Rows.Count > 0)
             {
                 mlist = mcscbll.GetModelList("Mcse_Number = '" + StrNumber.Replace("'", "''") + "'");
-                DateTime dt = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string update = LoginUserModel.User_EmployeeID;
                 List<CommandInfo> cmdList = new List<CommandInfo>();
                 Model_ErpMemberCardServiceContent mcMODEL = null;
@@ -445,8 +445,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 // One payment number, built from the current time down to milliseconds, ties
                 // together every detail row, the payment record, the balance-change remark and the
                 // SMS text written by this save.
-                string FDH = "PN" + dt.ToString("yyyyMMddHHmmssfff");
-                decimal temp = 0;
+                string paymentNumber = "PN" + now.ToString("yyyyMMddHHmmssfff");
+                decimal total = 0;
 
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
@@ -479,22 +479,22 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             // change only if the transaction commits.
                             mcMODEL.Mcse_ServiceTotalCount = mcMODEL.Mcse_ServiceTotalCount + Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                             mcMODEL.Mcse_ServiceCount = mcMODEL.Mcse_ServiceCount + Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
-                            mcMODEL.Mcse_UpdateDateTime = dt;
+                            mcMODEL.Mcse_UpdateDateTime = now;
                             mcMODEL.Mcse_UpdateName = update;
                             cmdList.Add(mcscbll.GetUpdateCommandInfo(mcMODEL, "ID", "=", "ID"));
 
                             md = new Model_ErpMemberCardPaymentContentDetail();
-                            md.Mcpcd_PaymentNumber = FDH;
+                            md.Mcpcd_PaymentNumber = paymentNumber;
                             md.Mcpcd_ServiceNumber = dgvData.Rows[i].Cells["Column1"].Value.ToString().Trim();
                             md.Mcpcd_ServiceContent = dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim();
                             md.Mcpcd_Count = Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                             md.Mcpcd_SalePrice = Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value);
-                            md.Mcpcd_CreateDatetime = dt;
+                            md.Mcpcd_CreateDatetime = now;
                             md.Mcpcd_CreateName = update;
                             cmdList.Add(mcpcdbll.GetAddCommandInfo(md, "ID"));
                             // The running total is undiscounted and becomes the default amount
                             // due. A package price replaces it in the next step.
-                            temp = temp + (md.Mcpcd_Count * md.Mcpcd_SalePrice);
+                            total = total + (md.Mcpcd_Count * md.Mcpcd_SalePrice);
 
                             #endregion
 
@@ -510,20 +510,20 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         mcMODEL.Mcse_ServiceContent = dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim();
                         mcMODEL.Mcse_ServiceTotalCount = Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                         mcMODEL.Mcse_ServiceCount = Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
-                        mcMODEL.Mcse_UpdateDateTime = dt;
+                        mcMODEL.Mcse_UpdateDateTime = now;
                         mcMODEL.Mcse_UpdateName = update;
                         cmdList.Add(mcscbll.GetAddCommandInfo(mcMODEL, "ID"));
 
                         md = new Model_ErpMemberCardPaymentContentDetail();
-                        md.Mcpcd_PaymentNumber = FDH;
+                        md.Mcpcd_PaymentNumber = paymentNumber;
                         md.Mcpcd_ServiceNumber = dgvData.Rows[i].Cells["Column1"].Value.ToString().Trim();
                         md.Mcpcd_ServiceContent = dgvData.Rows[i].Cells["Column2"].Value.ToString().Trim();
                         md.Mcpcd_Count = Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value);
                         md.Mcpcd_SalePrice = Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value);
-                        md.Mcpcd_CreateDatetime = dt;
+                        md.Mcpcd_CreateDatetime = now;
                         md.Mcpcd_CreateName = update;
                         cmdList.Add(mcpcdbll.GetAddCommandInfo(md, "ID"));
-                        temp = temp + (md.Mcpcd_Count * md.Mcpcd_SalePrice);
+                        total = total + (md.Mcpcd_Count * md.Mcpcd_SalePrice);
                     }
                 }
 
@@ -534,7 +534,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 else
                 {
                     Hashtable ht = new Hashtable();
-                    ht["PaymentAmount"] = temp;
+                    ht["PaymentAmount"] = total;
                     ht["StrNumber"] = StrNumber;
                     ht["PackageClass"] = "";
                     if (cmbtreevClass.Text.Trim() != "")
@@ -553,10 +553,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         // The payment dialog returns its result as a '|'-separated string. As used
                         // below, part 0 is the amount paid, part 1 is the payment method code,
                         // part 2 is the payment remark and part 3 is the discount text.
-                        string[] str = bf.ReturnStr.Split('|');
+                        string[] paymentParts = bf.ReturnStr.Split('|');
                         // Only this payment method code takes the amount from the card balance and
                         // writes a balance-change log. Other methods only record the payment.
-                        if (str[1].Trim() == "BEBACCAFEGECFBJFD")
+                        if (paymentParts[1].Trim() == "BEBACCAFEGECFBJFD")
                         {
                             Model_ErpMemberCardAmountChangeLOG mcacl = new Model_ErpMemberCardAmountChangeLOG();
                             Model_ErpMemberCard mcMoney = mcbll.GetModel("Mc_Number", StrNumber);
@@ -564,20 +564,20 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             // the log shows the balance both before and after. For example, 500
                             // minus a payment of 120 gives 500 and 380.
                             mcacl.Mcacl_OriginalAmount = mcMoney.Mc_Money;
-                            mcMoney.Mc_Money = mcMoney.Mc_Money - Convert.ToDecimal(str[0].Trim());
-                            mcMoney.Mc_UpdateDateTime = dt;
+                            mcMoney.Mc_Money = mcMoney.Mc_Money - Convert.ToDecimal(paymentParts[0].Trim());
+                            mcMoney.Mc_UpdateDateTime = now;
                             mcMoney.Mc_UpdateName = update;
                             cmdList.Add(mcbll.GetUpdateCommandInfo(mcMoney, "ID", "=", "ID"));
                             mcacl.Mcacl_Number = StrNumber;
                             mcacl.Mcacl_Type = "5";//套系项目支付
                             mcacl.Mcacl_ExistingAmount = mcMoney.Mc_Money;
-                            mcacl.Mcacl_UseAmount = Convert.ToDecimal(str[0].Trim());
+                            mcacl.Mcacl_UseAmount = Convert.ToDecimal(paymentParts[0].Trim());
                             mcacl.Mcacl_GiveAmount = 0;
-                            mcacl.Mcacl_PaymentMethod = str[1].Trim();
+                            mcacl.Mcacl_PaymentMethod = paymentParts[1].Trim();
                             mcacl.Mcacl_PaymentBank = "";
                             mcacl.Mcacl_OrderNumber = "";
-                            mcacl.Mcacl_Remark = "购买服务,应付:" + temp + ",会员折扣:" + str[3].Trim() + ",支付:" + Convert.ToDecimal(str[0].Trim()) + "元;具体详情请查询:(tb_ErpMemberCardPaymentContentDetail|会员收款内容详情)表,收款编号:" + FDH + "";
-                            mcacl.Mcacl_CreateDatetime = dt;
+                            mcacl.Mcacl_Remark = "购买服务,应付:" + total + ",会员折扣:" + paymentParts[3].Trim() + ",支付:" + Convert.ToDecimal(paymentParts[0].Trim()) + "元;具体详情请查询:(tb_ErpMemberCardPaymentContentDetail|会员收款内容详情)表,收款编号:" + paymentNumber + "";
+                            mcacl.Mcacl_CreateDatetime = now;
                             mcacl.Mcacl_CreateName = update;
                             cmdList.Add(mcclogbll.GetAddCommandInfo(mcacl, "ID"));
                         }
@@ -585,18 +585,18 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         #region 会员收款记录表处理
 
                         Model_ErpMemberCardPayment mcpt = new Model_ErpMemberCardPayment();
-                        mcpt.Mcpt_PaymentNumber = FDH;
+                        mcpt.Mcpt_PaymentNumber = paymentNumber;
                         mcpt.Mcpt_Number = StrNumber;
                         mcpt.Mcpt_PaymentType = "服务消费";
-                        mcpt.Mcpt_PaymentAmount = Convert.ToDecimal(str[0].Trim());
-                        mcpt.Mcpt_PaymentMethod = str[1].Trim();
+                        mcpt.Mcpt_PaymentAmount = Convert.ToDecimal(paymentParts[0].Trim());
+                        mcpt.Mcpt_PaymentMethod = paymentParts[1].Trim();
                         mcpt.Mcpt_PaymentBank = "";
                         mcpt.Mcpt_PackageClass = ht["PackageClass"].ToString().Trim();
-                        mcpt.Mcpt_PaymentRemark = str[2].Trim();
+                        mcpt.Mcpt_PaymentRemark = paymentParts[2].Trim();
                         mcpt.Mcpt_FinancialAudit = "";
                         mcpt.Mcpt_FinancialAuditName = "";
                         mcpt.Mcpt_FinancialAuditRemark = "";
-                        mcpt.Mcpt_CreateDatetime = dt;
+                        mcpt.Mcpt_CreateDatetime = now;
                         mcpt.Mcpt_CreateName = update;
                         cmdList.Add(mcptbll.GetAddCommandInfo(mcpt, "ID"));
 
@@ -607,11 +607,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 
                         Model_ErpSMSRecord msms = new Model_ErpSMSRecord();
                         msms.Smsr_RecipientNumber = tblMc.Rows[0]["电话"].ToString().Trim();
-                        msms.Smsr_Content = "您会员卡" + tblMc.Rows[0]["会员卡号"].ToString().Trim() + ",日期" + dt.ToString("MM-dd") + "购买服务项支付扣款" + str[0].Trim() + "元；详情可到本店查询,支付时收款编号：" + FDH + "";
-                        msms.Smsr_SendCreateDatetime = dt;
+                        msms.Smsr_Content = "您会员卡" + tblMc.Rows[0]["会员卡号"].ToString().Trim() + ",日期" + now.ToString("MM-dd") + "购买服务项支付扣款" + paymentParts[0].Trim() + "元；详情可到本店查询,支付时收款编号：" + paymentNumber + "";
+                        msms.Smsr_SendCreateDatetime = now;
                         msms.Smsr_Status = "暂未发送";
                         msms.Smsr_SendPeople = update;
-                        msms.Smsr_CreateDatetime = dt;
+                        msms.Smsr_CreateDatetime = now;
                         cmdList.Add(rbll.GetAddCommandInfo(msms, "ID"));
                         #endregion
 
@@ -621,7 +621,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         // Points are the paid amount divided by 100, times the RMBToPoint setting.
                         // For example, 250 paid with a setting of 10 gives 25.0, and the next line
                         // cuts this to 25.
-                        string point = ((Convert.ToDecimal(str[0].Trim()) / 100) * Convert.ToDecimal(scMODEL.Sconfig_Value)).ToString().Trim();
+                        string point = ((Convert.ToDecimal(paymentParts[0].Trim()) / 100) * Convert.ToDecimal(scMODEL.Sconfig_Value)).ToString().Trim();
                         // The fraction is cut off rather than rounded, by taking the digits before
                         // the decimal point. A value of 7.9 gives 7 points.
                         int pointValue = point.IndexOf('.') >= 0 ? Convert.ToInt32(point.Substring(0, point.IndexOf('.'))) : Convert.ToInt32(point);
@@ -641,7 +641,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         mcpslogMODEL.MPlg_OrderNumber = "";
                         mcpslogMODEL.MPlg_ViceCardNumber = "";
                         mcpslogMODEL.MPlg_Remark = "";
-                        mcpslogMODEL.MPlg_CreateDatetime = dt;
+                        mcpslogMODEL.MPlg_CreateDatetime = now;
                         mcpslogMODEL.MPlg_CreateName = update;
 
                         #endregion
@@ -655,7 +655,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             mcptsMODEL.Mcps_Number = StrNumber;
                             mcptsMODEL.Mcps_TotalPoints = pointValue;
                             mcptsMODEL.Mcps_AvailablePoints = pointValue;
-                            mcptsMODEL.Mcps_UpdateDateTime = dt;
+                            mcptsMODEL.Mcps_UpdateDateTime = now;
                             mcptsMODEL.Mcps_UpdateName = update;
                             cmdList.Add(mcptsbll.GetAddCommandInfo(mcptsMODEL, "ID"));
                             #endregion
@@ -669,7 +669,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             mcpslogMODEL.MPlg_UsePoints = mcpslogMODEL.MPlg_ExistingPoints + pointValue;
                             mcptsMODEL.Mcps_TotalPoints = mcptsMODEL.Mcps_TotalPoints + pointValue;
                             mcptsMODEL.Mcps_AvailablePoints = mcptsMODEL.Mcps_AvailablePoints + pointValue;
-                            mcptsMODEL.Mcps_UpdateDateTime = dt;
+                            mcptsMODEL.Mcps_UpdateDateTime = now;
                             mcptsMODEL.Mcps_UpdateName = update;
                             cmdList.Add(mcptsbll.GetUpdateCommandInfo(mcptsMODEL, "ID", "=", "ID"));
                             #endregion
