@@ -54,30 +54,30 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 DataRow[] dr = dt.Select("Msc_MemberServiceNumber = '" + OriginalService_tbl.Rows[j]["Mcse_MemberServiceNumber"].ToString().Trim() + "'");
 
-                DataGridViewRow dr1 = new DataGridViewRow();
+                DataGridViewRow gridRow = new DataGridViewRow();
                 DataGridViewCell drc = null;
 
                 drc = new DataGridViewTextBoxCell();
                 drc.Value = OriginalService_tbl.Rows[j]["Mcse_MemberServiceNumber"].ToString().Trim();
-                dr1.Cells.Add(drc);
+                gridRow.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
                 drc.Value = OriginalService_tbl.Rows[j]["Mcse_ServiceContent"].ToString().Trim();
-                dr1.Cells.Add(drc);
+                gridRow.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
                 drc.Value = OriginalService_tbl.Rows[j]["Mcse_ServiceCount"].ToString().Trim();
-                dr1.Cells.Add(drc);
+                gridRow.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
                 drc.Value = dr.Length > 0 ? dr[0]["Msc_SalePrice"].ToString().Trim() : "";
-                dr1.Cells.Add(drc);
+                gridRow.Cells.Add(drc);
 
                 drc = new DataGridViewTextBoxCell();
                 drc.Value = OriginalService_tbl.Rows[j]["ID"].ToString().Trim();
-                dr1.Cells.Add(drc);
+                gridRow.Cells.Add(drc);
 
-                this.dgvData.Rows.Add(dr1);
+                this.dgvData.Rows.Add(gridRow);
             }
         }
 
