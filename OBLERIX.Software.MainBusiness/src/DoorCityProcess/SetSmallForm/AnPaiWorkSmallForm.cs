@@ -67,22 +67,22 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         {
             //清空节点数据
             this.cmbtreevdgv.TreeView.Nodes.Clear();
-            BLL_ErpDepartment dtbr = new BLL_ErpDepartment();
-            DataTable dt1 = dtbr.GetAllList("ID desc").Tables[0];
+            BLL_ErpDepartment departmentBll = new BLL_ErpDepartment();
+            DataTable dtDepartment = departmentBll.GetAllList("ID desc").Tables[0];
 
-            if (dt1.Rows.Count > 0)
+            if (dtDepartment.Rows.Count > 0)
             {
                 TreeNode tn = null;
                 //加载根节点
-                for (int j = 0; j < dt1.Rows.Count; j++)
+                for (int j = 0; j < dtDepartment.Rows.Count; j++)
                 {
                     if (j == 0)
                     {
                         tn = new TreeNode("              ");
                         this.cmbtreevdgv.TreeView.Nodes.Add(tn);
                     }
-                    tn = new TreeNode(dt1.Rows[j]["Dt_Name"].ToString());
-                    CreateTreeViewDepartmentUser(tn.Nodes, dt1.Rows[j]["ID"].ToString());
+                    tn = new TreeNode(dtDepartment.Rows[j]["Dt_Name"].ToString());
+                    CreateTreeViewDepartmentUser(tn.Nodes, dtDepartment.Rows[j]["ID"].ToString());
                     this.cmbtreevdgv.TreeView.Nodes.Add(tn);
                 }
             }
