@@ -37,7 +37,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
             for (int ii = 0; ii < dtData.Rows.Count; ii++)
             {
                 int iClassCode = Convert.ToInt32(dtData.Rows[ii][sClassCode]);
-                String sClassName1 = dtData.Rows[ii][sClassName].ToString();
+                String sTopClassName = dtData.Rows[ii][sClassName].ToString();
                 TreeNode tnTreeNode = null;
                 #region 一级节点
                 // Before the first real top-level node, a node whose text is only spaces is
@@ -47,7 +47,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                     tnTreeNode = new TreeNode("              ");
                     treevData.Nodes.Add(tnTreeNode);
                 }
-                tnTreeNode = new TreeNode(sClassName1) { Name = iClassCode.ToString() };
+                tnTreeNode = new TreeNode(sTopClassName) { Name = iClassCode.ToString() };
                 treevData.Nodes.Add(tnTreeNode);
                 // Direct children of this top-level category. At this level and the next, the
                 // parent ID is compared as a number.
@@ -92,8 +92,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                             {
 
                                 int iChildClassCode1 = Convert.ToInt32(dr1[a1][sClassCode]);
-                                String sClassName1_1 = dr1[a1][sClassName].ToString();
-                                TreeNode t1 = new TreeNode(sClassName1_1) { Name = iChildClassCode1.ToString() };
+                                String sChildClassName1 = dr1[a1][sClassName].ToString();
+                                TreeNode t1 = new TreeNode(sChildClassName1) { Name = iChildClassCode1.ToString() };
                                 t.Nodes.Add(t1);
 
                                 child1 = child1 + dr1[a1][sClassCode].ToString() + ",";
@@ -117,8 +117,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                     {
 
                                         int iChildClassCode2 = Convert.ToInt32(dr2[a2][sClassCode]);
-                                        String sClassName1_2 = dr2[a2][sClassName].ToString();
-                                        TreeNode t2 = new TreeNode(sClassName1_2) { Name = iChildClassCode2.ToString() };
+                                        String sChildClassName2 = dr2[a2][sClassName].ToString();
+                                        TreeNode t2 = new TreeNode(sChildClassName2) { Name = iChildClassCode2.ToString() };
                                         t1.Nodes.Add(t2);
                                         child2 = child2 + dr2[a2][sClassCode].ToString() + ",";
                                         if (a2 == dr2.Length - 1)
@@ -139,8 +139,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                             {
 
                                                 int iChildClassCode3 = Convert.ToInt32(dr3[a3][sClassCode]);
-                                                String sClassName1_3 = dr3[a3][sClassName].ToString();
-                                                TreeNode t3 = new TreeNode(sClassName1_3) { Name = iChildClassCode3.ToString() };
+                                                String sChildClassName3 = dr3[a3][sClassName].ToString();
+                                                TreeNode t3 = new TreeNode(sChildClassName3) { Name = iChildClassCode3.ToString() };
                                                 t2.Nodes.Add(t3);
                                                 child3 = child3 + dr3[a3][sClassCode].ToString() + ",";
                                                 if (a3 == dr3.Length - 1)
@@ -161,8 +161,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                                     {
 
                                                         int iChildClassCode4 = Convert.ToInt32(dr4[a4][sClassCode]);
-                                                        String sClassName1_4 = dr4[a4][sClassName].ToString();
-                                                        TreeNode t4 = new TreeNode(sClassName1_4) { Name = iChildClassCode4.ToString() };
+                                                        String sChildClassName4 = dr4[a4][sClassName].ToString();
+                                                        TreeNode t4 = new TreeNode(sChildClassName4) { Name = iChildClassCode4.ToString() };
                                                         t3.Nodes.Add(t4);
                                                         child4 = child4 + dr4[a4][sClassCode].ToString() + ",";
                                                         if (a4 == dr4.Length - 1)
@@ -184,8 +184,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm
                                                             for (int a5 = 0; a5 < dr5.Length; a5++)
                                                             {
                                                                 int iChildClassCode5 = Convert.ToInt32(dr5[a5][sClassCode]);
-                                                                String sClassName1_5 = dr5[a5][sClassName].ToString();
-                                                                TreeNode t5 = new TreeNode(sClassName1_5) { Name = iChildClassCode5.ToString() };
+                                                                String sChildClassName5 = dr5[a5][sClassName].ToString();
+                                                                TreeNode t5 = new TreeNode(sChildClassName5) { Name = iChildClassCode5.ToString() };
                                                                 t4.Nodes.Add(t5);
                                                                 child5 = child5 + dr5[a5][sClassCode].ToString() + ",";
                                                                 if (a5 == dr5.Length - 1)
