@@ -296,7 +296,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 }
                 // Starts from the stored model so fields not on this form keep their values. Each
                 // edited field is then overwritten.
-                Model_ErpCustomer modelerpcustom = (Model_ErpCustomer)bll.GetModel(ID);
+                Model_ErpCustomer modelerpcustom = bll.GetModel(ID);
                 modelerpcustom.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();
                 modelerpcustom.Cus_Grade =cmbCus_Grade.Text.ToString();
                 modelerpcustom.Cus_Name = txtCus_Name.Text;
