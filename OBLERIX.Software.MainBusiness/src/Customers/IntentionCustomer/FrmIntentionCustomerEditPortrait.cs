@@ -88,11 +88,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     string strCus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Only "0" and "1" select a radio button. Any other value leaves both buttons
                     // in their designer state.
-                    if (strCus_BirthdayLunar.ToString() == "0")
+                    if (strCus_BirthdayLunar == "0")
                     {
                         radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (strCus_BirthdayLunar.ToString() == "1")
+                    if (strCus_BirthdayLunar == "1")
                     {
                         radCus_BirthdayLunar1.Checked = true;
                     }
@@ -112,11 +112,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string strCus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (strCus_DayForMarriageLunar.ToString() == "0")
+                    if (strCus_DayForMarriageLunar == "0")
                     {
                         radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (strCus_DayForMarriageLunar.ToString() == "1")
+                    if (strCus_DayForMarriageLunar == "1")
                     {
                         radCus_DayForMarriageLunar1.Checked = true;
                     }
@@ -413,11 +413,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             txtCus_Birthday.Checked = false;
                         }
                         string strCus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                        if (strCus_BirthdayLunar.ToString() == "0")
+                        if (strCus_BirthdayLunar == "0")
                         {
                             radCus_BirthdayLunar0.Checked = true;
                         }
-                        if (strCus_BirthdayLunar.ToString() == "1")
+                        if (strCus_BirthdayLunar == "1")
                         {
                             radCus_BirthdayLunar1.Checked = true;
                         }
@@ -437,11 +437,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             txtCus_DayForMarriage.Checked = false;
                         }
                         string strCus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                        if (strCus_DayForMarriageLunar.ToString() == "0")
+                        if (strCus_DayForMarriageLunar == "0")
                         {
                             radCus_DayForMarriageLunar0.Checked = true;
                         }
-                        if (strCus_DayForMarriageLunar.ToString() == "1")
+                        if (strCus_DayForMarriageLunar == "1")
                         {
                             radCus_DayForMarriageLunar1.Checked = true;
                         }

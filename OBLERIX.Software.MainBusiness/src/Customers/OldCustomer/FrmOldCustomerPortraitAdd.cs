@@ -307,15 +307,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             //客户编号
             customerPerson.Cus_CustomerNumber = Convert.ToString(DateTime.Now.ToString("yyyyMMddHHmmssfff")) + "1";
             //客户自编号
-            customerPerson.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();
+            customerPerson.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
             //客户类型
             customerPerson.Cus_Type = "老客户";
             //摄影类型
             customerPerson.Cus_ServiceType = "Portrait";
             //客户等级
-            customerPerson.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();
+            customerPerson.Cus_Grade = cmbCus_Grade.Text.Trim();
             //姓名
-            customerPerson.Cus_Name = txtCus_Name.Text.ToString().Trim();
+            customerPerson.Cus_Name = txtCus_Name.Text.Trim();
             //性别
             if (cmbCus_Sex.Text == "男")
             {
@@ -368,19 +368,19 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             //与主客户关系
             customerPerson.Cus_Relations = "";
             //QQ
-            customerPerson.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
+            customerPerson.Cus_QQ = txtCus_QQ.Text.Trim();
             //微信
-            customerPerson.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();
+            customerPerson.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();
             //手机
-            customerPerson.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
+            customerPerson.Cus_Telephone = txtCus_Telephone.Text.Trim();
             //固定电话
-            customerPerson.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();
+            customerPerson.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();
             //区域
-            customerPerson.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();
+            customerPerson.Cus_Region = cmbtxtCus_Region.Text.Trim();
             //住址
-            customerPerson.Cus_Address = txtCus_Address.Text.ToString().Trim();
+            customerPerson.Cus_Address = txtCus_Address.Text.Trim();
             //单位
-            customerPerson.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+            customerPerson.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
             //宝宝体重
             customerPerson.Cus_BabyWeight = "";
             //出生医院
@@ -398,7 +398,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             //跟踪姓名
             customerPerson.Cus_TrackName = "";
             //备注
-            customerPerson.Cus_Remark = txtCus_Remark.Text.ToString().Trim();
+            customerPerson.Cus_Remark = txtCus_Remark.Text.Trim();
 
             //录入时间
             customerPerson.Cus_CreateDateTime = System.DateTime.Now;

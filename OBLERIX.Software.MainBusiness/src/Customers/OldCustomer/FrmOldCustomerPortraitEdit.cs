@@ -97,11 +97,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                         string cusbirthdaylunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                         // Only "0" and "1" set a radio button. Any other stored value leaves the
                         // buttons as the designer set them.
-                        if (cusbirthdaylunar.ToString() == "0")
+                        if (cusbirthdaylunar == "0")
                         {
                             radCus_BirthdayLunar0.Checked = true;
                         }
-                        if (cusbirthdaylunar.ToString() == "1")
+                        if (cusbirthdaylunar == "1")
                         {
                             radCus_BirthdayLunar1.Checked = true;
                         }
@@ -121,11 +121,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                             txtCus_DayForMarriage.Checked = false;
                         }
                         string cusdayformarriagelunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                        if (cusdayformarriagelunar.ToString() == "0")
+                        if (cusdayformarriagelunar == "0")
                         {
                             radCus_DayForMarriageLunar0.Checked = true;
                         }
-                        if (cusdayformarriagelunar.ToString() == "1")
+                        if (cusdayformarriagelunar == "1")
                         {
                             radCus_DayForMarriageLunar1.Checked = true;
                         }
@@ -459,11 +459,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                             txtCus_Birthday.Checked = false;
                         }
                         string cusbirthdaylunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                        if (cusbirthdaylunar.ToString() == "0")
+                        if (cusbirthdaylunar == "0")
                         {
                             radCus_BirthdayLunar0.Checked = true;
                         }
-                        if (cusbirthdaylunar.ToString() == "1")
+                        if (cusbirthdaylunar == "1")
                         {
                             radCus_BirthdayLunar1.Checked = true;
                         }
@@ -483,11 +483,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                             txtCus_DayForMarriage.Checked = false;
                         }
                         string cusdayformarriagelunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                        if (cusdayformarriagelunar.ToString() == "0")
+                        if (cusdayformarriagelunar == "0")
                         {
                             radCus_DayForMarriageLunar0.Checked = true;
                         }
-                        if (cusdayformarriagelunar.ToString() == "1")
+                        if (cusdayformarriagelunar == "1")
                         {
                             radCus_DayForMarriageLunar1.Checked = true;
                         }
