@@ -305,7 +305,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 
             //添加客户数据
             //客户编号
-            customerPerson.Cus_CustomerNumber = Convert.ToString(DateTime.Now.ToString("yyyyMMddHHmmssfff")) + "1";
+            customerPerson.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
             //客户自编号
             customerPerson.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
             //客户类型
@@ -417,7 +417,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 //客户编号
-                string Cus_CustomerNumber = Convert.ToString(DateTime.Now.ToString("yyyyMMddHHmmssfff"));
+                string Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff");
                 //客户自编号
                 string Cus_CustomizeNumber = dgv.Rows[i].Cells["Cus_CustomizeNumber"].Value.ToString();
                 //客户姓名
