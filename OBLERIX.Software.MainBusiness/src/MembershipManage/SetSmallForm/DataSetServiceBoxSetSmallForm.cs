@@ -399,7 +399,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 // Choosing a package replaces every row in the grid with that package's contents,
                 // using each service's count and sale price.
-                DataTable tb = mcpcbll.GetPackageContent_Left_ContentSet("MscPc_PackageNumber = '" + cmbtreevClass.Name.ToString().Trim().Replace("'", "''") + "'").Tables[0];
+                DataTable tb = mcpcbll.GetPackageContent_Left_ContentSet("MscPc_PackageNumber = '" + cmbtreevClass.Name.Trim().Replace("'", "''") + "'").Tables[0];
                 dgvData.Rows.Clear();
                 for (int i = 0; i < tb.Rows.Count; i++)
                 {
@@ -543,7 +543,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         // replaces the summed item price, and the package number goes into the
                         // payment record.
                         ht["PaymentAmount"] = cmbtreevClass.Tag.ToString().Trim();
-                        ht["PackageClass"] = cmbtreevClass.Name.ToString().Trim();
+                        ht["PackageClass"] = cmbtreevClass.Name.Trim();
                     }
                     MemberPaymentSuperSmallForm bf = new MemberPaymentSuperSmallForm();
                     bf.htData = ht;
