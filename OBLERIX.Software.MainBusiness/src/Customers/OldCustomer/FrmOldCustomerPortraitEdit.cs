@@ -233,18 +233,18 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                                     //如果存在数据
                                     if (dt.Rows.Count > 0)
                                     {
-                                        string[] strArry = relations.Split(',');
-                                        string Relations = "";
-                                        for (int k = 0; k < strArry.Length; k++)
+                                        string[] pairs = relations.Split(',');
+                                        string pair = "";
+                                        for (int k = 0; k < pairs.Length; k++)
                                         {
                                             // A pair is kept only when its number part, trimmed,
                                             // equals this customer's number exactly. The LIKE
                                             // query alone would also match numbers that merely
                                             // contain it.
-                                            if (bao_erpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == strArry[k].Split(':')[0].Trim())
+                                            if (bao_erpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == pairs[k].Split(':')[0].Trim())
                                             {
-                                                Relations = strArry[k];
-                                                string[] relationParts = Relations.Split(':');
+                                                pair = pairs[k];
+                                                string[] relationParts = pair.Split(':');
 
                                                 // Only the relation text after the colon replaces
                                                 // the raw pair string in the cell.
