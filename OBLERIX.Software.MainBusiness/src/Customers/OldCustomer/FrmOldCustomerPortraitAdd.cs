@@ -88,11 +88,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                         {
                             // A phone cell that is empty is skipped. Value.ToString() throws if a
                             // cell value is null; that is caught below and shown as a message.
-                            string str = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
-                            if (!(string.IsNullOrEmpty(str)))
+                            string phone = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
+                            if (!(string.IsNullOrEmpty(phone)))
                             {
 
-                                if (frm.model.Cus_Telephone == str)
+                                if (frm.model.Cus_Telephone == phone)
                                 {
                                     MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!", MessageBoxButtons.OK);
                                     return;
@@ -279,17 +279,17 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             {
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    string str = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
-                    if (!(string.IsNullOrEmpty(str)))
+                    string phone = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
+                    if (!(string.IsNullOrEmpty(phone)))
                     {
-                        if (txtCus_Telephone.Text == str)
+                        if (txtCus_Telephone.Text == phone)
                         {
                             MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!", MessageBoxButtons.OK);
                             return;
                         }
                         else
                         {
-                            if (txtCus_Telephone.Text == str)
+                            if (txtCus_Telephone.Text == phone)
                             {
                                 MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!", MessageBoxButtons.OK);
                                 return;
@@ -605,8 +605,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                     {
                         // The row removed is the current row, not necessarily a selected one. Rows
                         // whose name is empty are kept.
-                        string str = dgv.Rows[dgv.CurrentRow.Index].Cells["Cus_Name"].Value.ToString();
-                        if (!(string.IsNullOrEmpty(str)))
+                        string name = dgv.Rows[dgv.CurrentRow.Index].Cells["Cus_Name"].Value.ToString();
+                        if (!(string.IsNullOrEmpty(name)))
                         {
                             dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
                         }
