@@ -53,9 +53,9 @@ namespace OBLERIX.BLL
         /// 更新客户地区资料
         /// </summary>   
         /// <returns></returns>   
-        public int UpdateCus_Region(string Cus_Relations, string Cus_CustomerNumber)
+        public int UpdateCus_Relations(string Cus_Relations, string Cus_CustomerNumber)
         {
-            return dal.UpdateCus_Region(Cus_Relations, Cus_CustomerNumber);
+            return dal.UpdateCus_Relations(Cus_Relations, Cus_CustomerNumber);
         }
         /// <summary>
         /// 生成一个客户编号

@@ -56,7 +56,7 @@ namespace OBLERIX.DAL
             return SQLHelper.Query(strSql);
         }
 
-        public int UpdateCus_Region(string Cus_Relations, string Cus_CustomerNumber)
+        public int UpdateCus_Relations(string Cus_Relations, string Cus_CustomerNumber)
         {
             string sqlupdate = " update tb_ErpCustomer set Cus_Relations='" + SqlText.Escape(Cus_Relations) + "' where Cus_CustomerNumber='" + SqlText.Escape(Cus_CustomerNumber) + "'";
             return SQLHelper.ExecuteSql(sqlupdate);

@@ -708,9 +708,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     string Cus_CustomerNumber2 = mec2.Cus_CustomerNumber;
                     dt = bec.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + Cus_CustomerNumber + "'").Tables[0];
                     //男宾记录情侣编号
-                    bec.UpdateCus_Region(Cus_CustomerNumber2 + ":情侣", Cus_CustomerNumber);
+                    bec.UpdateCus_Relations(Cus_CustomerNumber2 + ":情侣", Cus_CustomerNumber);
                     //女宾记录情侣编号
-                    bec.UpdateCus_Region(Cus_CustomerNumber + ":情侣", Cus_CustomerNumber2);
+                    bec.UpdateCus_Relations(Cus_CustomerNumber + ":情侣", Cus_CustomerNumber2);
                     bl = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!");
                     this.btnClear_Click(sender, e);

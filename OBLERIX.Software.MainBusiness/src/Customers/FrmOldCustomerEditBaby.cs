@@ -563,7 +563,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     // This result is overwritten before it is read.
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + modCustomer.Cus_CustomerNumber + "'").Tables[0];
                     //关系
-                    bllCustomer.UpdateCus_Region(modCustomer2.Cus_CustomerNumber + ":" + Cus_Relations, modCustomer.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(modCustomer2.Cus_CustomerNumber + ":" + Cus_Relations, modCustomer.Cus_CustomerNumber);
                     // The child's row is re-read on every pass, so the list built below grows by
                     // one guardian per loop instead of being overwritten.
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + modCustomer2.Cus_CustomerNumber + "'").Tables[0];
@@ -582,7 +582,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
                     // name3 always ends with a comma here, so dropping the last character removes
                     // only that trailing separator.
-                    bllCustomer.UpdateCus_Region(name3.Substring(0, name3.Length - 1) ?? "", modCustomer2.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(name3.Substring(0, name3.Length - 1) ?? "", modCustomer2.Cus_CustomerNumber);
                     // A guardian whose service type lacks "Baby" gets ",Baby" appended, so an
                     // existing type such as "Women" becomes "Women,Baby" rather than being
                     // replaced.

@@ -492,7 +492,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                         bll_Customer.Add(model_Customer);//保存客户
                         dt = bll_Customer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model_Customer.Cus_CustomerNumber + "'").Tables[0];
-                        bll_Customer.UpdateCus_Region(model_Customer2.Cus_CustomerNumber + ":" + dgv.Rows[i].Cells["Cus_Relations"].Value.ToString(), model_Customer.Cus_CustomerNumber);
+                        bll_Customer.UpdateCus_Relations(model_Customer2.Cus_CustomerNumber + ":" + dgv.Rows[i].Cells["Cus_Relations"].Value.ToString(), model_Customer.Cus_CustomerNumber);
 
                         dt = bll_Customer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model_Customer2.Cus_CustomerNumber + "'").Tables[0];
                         string Cus_Relations = "";
@@ -504,7 +504,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         {
                             Cus_Relations += dt.Rows[0]["Cus_Relations"] + "," + model_Customer.Cus_CustomerNumber + ":" + dgv.Rows[i].Cells["Cus_Relations"].Value.ToString() + ",";
                         }
-                        bll_Customer.UpdateCus_Region(Cus_Relations.Substring(0, Cus_Relations.Length - 1) ?? "", model_Customer2.Cus_CustomerNumber);
+                        bll_Customer.UpdateCus_Relations(Cus_Relations.Substring(0, Cus_Relations.Length - 1) ?? "", model_Customer2.Cus_CustomerNumber);
 
                         dt = bll_Customer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model_Customer.Cus_CustomerNumber + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                         if (dt.Rows.Count > 0)

@@ -868,10 +868,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     string strCus_CustomerNumberWoman = modelErpCustomerWoman.Cus_CustomerNumber;
                     dt = bllErpCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + strCus_CustomerNumberMan + "'").Tables[0];
                     // Each record receives the other's customer number followed by ":情侣" through
-                    // UpdateCus_Region. The groom row points to the bride and the bride row to the
+                    // UpdateCus_Relations. The groom row points to the bride and the bride row to the
                     // groom.
-                    bllErpCustomer.UpdateCus_Region(strCus_CustomerNumberWoman + ":情侣", strCus_CustomerNumberMan);
-                    bllErpCustomer.UpdateCus_Region(strCus_CustomerNumberMan + ":情侣", strCus_CustomerNumberWoman);
+                    bllErpCustomer.UpdateCus_Relations(strCus_CustomerNumberWoman + ":情侣", strCus_CustomerNumberMan);
+                    bllErpCustomer.UpdateCus_Relations(strCus_CustomerNumberMan + ":情侣", strCus_CustomerNumberWoman);
                     bl = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                     // Clears both sides, which also keeps the single-save branches from firing on

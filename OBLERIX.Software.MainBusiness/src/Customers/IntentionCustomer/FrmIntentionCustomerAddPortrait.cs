@@ -434,8 +434,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + mode.Cus_CustomerNumber + "'").Tables[0];
                     // The contact points back at the main customer as "mainNumber:relation". For
                     // example "202401011200000001:母亲" links the contact to that customer as its
-                    // mother, stored through UpdateCus_Region into the relations field.
-                    bllCustomer.UpdateCus_Region(mode1.Cus_CustomerNumber + ":" + Cus_Relations, mode.Cus_CustomerNumber);
+                    // mother, stored through UpdateCus_Relations into the relations field.
+                    bllCustomer.UpdateCus_Relations(mode1.Cus_CustomerNumber + ":" + Cus_Relations, mode.Cus_CustomerNumber);
                     // Re-read the main customer each pass so the relations written for earlier
                     // contacts in this loop are kept and appended to, not replaced.
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + mode1.Cus_CustomerNumber + "'").Tables[0];
@@ -448,7 +448,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     else
                     { str = str + dt.Rows[0]["Cus_Relations"] + "," + mode.Cus_CustomerNumber + ":" + Cus_Relations + ","; }
 
-                    bllCustomer.UpdateCus_Region(str.Substring(0, str.Length - 1), mode1.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(str.Substring(0, str.Length - 1), mode1.Cus_CustomerNumber);
 
                     // The contact was just added with ServiceType "Portrait", so this lookup finds
                     // it. The else branch, which appends ",Portrait" to an existing service type,

@@ -532,7 +532,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                     dtCustomer = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + model.Cus_CustomerNumber + "'").Tables[0];
 
                     //添加重要关系
-                    bllCustomer.UpdateCus_Region(customerPerson.Cus_CustomerNumber + ":" + Cus_Relations, model.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(customerPerson.Cus_CustomerNumber + ":" + Cus_Relations, model.Cus_CustomerNumber);
 
                     //查询家庭关系数据
                     dtCustomer = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + customerPerson.Cus_CustomerNumber + "'").Tables[0];
@@ -555,7 +555,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                         newRelations = newRelations + dtCustomer.Rows[0]["Cus_Relations"] + "," + model.Cus_CustomerNumber + ":" +Cus_Relations+ ",";
                     }
                     //修改家庭关系
-                    bllCustomer.UpdateCus_Region(newRelations.Substring(0, newRelations.Length - 1) ?? "", customerPerson.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(newRelations.Substring(0, newRelations.Length - 1) ?? "", customerPerson.Cus_CustomerNumber);
 
 
 
