@@ -334,8 +334,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			// day. If it holds a time of day, the window starts at that time. The dates are placed
 			// in the SQL text using their local string form.
 			string Condition = "(convert(datetime,摄影时间) between '" + Convert.ToDateTime(dtpDate.Value) + "' and '" + Convert.ToDateTime(dtpDate.Value).AddDays(1).AddSeconds(-1) + "')";
-			string viewnamee = "";
-			string viewnamei = "";
+			string viewName = "";
+			string viewFields = "";
 			// These key columns identify a row for expansion and stay hidden in the grid.
 			string dgvKey = "VID,Ord_Number,Ordv_ViceNumber";
 
@@ -343,28 +343,28 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			// no branch matches, both view name and column list stay empty.
 			if (EnumPermissions.BusinessType.写真版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkPortraitVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPhotographed_Portrait";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,录入备注,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainPhotographed_Portrait";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,录入备注,录入,录入时间,Ord_ViceOrderCount";
 			}
 			else if (EnumPermissions.BusinessType.婚纱版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkDressVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPhotographed_Wedding";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,录入备注,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainPhotographed_Wedding";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,录入备注,录入,录入时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.儿童版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkKidsVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPhotographed_Children";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,引导师,录入备注,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainPhotographed_Children";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,引导师,录入备注,录入,录入时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.旗舰版 == CommonLogical.SuccessfulLogin.GetBusinessType())
 			{
-				viewnamee = "NewView_CameraControlBookMainPhotographed_Almighty";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,引导师,录入备注,录入,安排时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainPhotographed_Almighty";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,欠款,接单人,套系名称,套系价格,拍摄名称,摄影时间,摄影师,摄影助理,化妆师,化妆助理,引导师,录入备注,录入,安排时间,Ord_ViceOrderCount";
 			}
 
 			// DataSourceMain is used only for dgvPat because it is the grid that supports
 			// expandable sub-rows.
-			this.dgvPat.DataSourceMain(obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0], dgvKey);
+			this.dgvPat.DataSourceMain(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvPat);
 		}
 		#endregion
@@ -376,32 +376,32 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		private void PublicFunctionSelect()
 		{
 			string Condition = "(convert(datetime,选片时间) between '" + Convert.ToDateTime(dtpDate.Value) + "' and '" + Convert.ToDateTime(dtpDate.Value).AddDays(1).AddSeconds(-1) + "')";
-			string viewnamee = "";
-			string viewnamei = "";
+			string viewName = "";
+			string viewFields = "";
 			string dgvKey = "VID,Ord_Number,Ordv_ViceNumber";
 
 			if (EnumPermissions.BusinessType.写真版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkPortraitVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainFilmSelection_Portrait";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称,套系价格,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainFilmSelection_Portrait";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称,套系价格,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
 			}
 			else if (EnumPermissions.BusinessType.婚纱版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkDressVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainFilmSelection_Wedding";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainFilmSelection_Wedding";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.儿童版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkKidsVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainFilmSelection_Children";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainFilmSelection_Children";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.旗舰版 == CommonLogical.SuccessfulLogin.GetBusinessType())
 			{
-				viewnamee = "NewView_CameraControlBookMainFilmSelection_Almighty";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainFilmSelection_Almighty";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称,拍摄状态,初修状态,选片状态,选片师,选片时间,安排人,安排时间,Ord_ViceOrderCount";
 			}
 
-			this.dgvSelect.DataSource(obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0], dgvKey);
+			this.dgvSelect.DataSource(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvSelect);
 		}
 		#endregion
@@ -413,32 +413,32 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		private void PublicFunctionLook()
 		{
 			string Condition = "(convert(datetime,看设计时间) between '" + Convert.ToDateTime(dtpDate.Value) + "' and '" + Convert.ToDateTime(dtpDate.Value).AddDays(1).AddSeconds(-1) + "')";
-			string viewnamee = "";
-			string viewnamei = "";
+			string viewName = "";
+			string viewFields = "";
 			string dgvKey = "VID,Ord_Number,Ordv_ViceNumber";
 
 			if (EnumPermissions.BusinessType.写真版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkPortraitVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainLookDesign_Portrait";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称,套系价格,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainLookDesign_Portrait";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称,套系价格,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
 			}
 			else if (EnumPermissions.BusinessType.婚纱版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkDressVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainLookDesign_Wedding";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainLookDesign_Wedding";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.儿童版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkKidsVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainLookDesign_Children";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainLookDesign_Children";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
 			}
             else if (EnumPermissions.BusinessType.旗舰版 == CommonLogical.SuccessfulLogin.GetBusinessType())
 			{
-				viewnamee = "NewView_CameraControlBookMainLookDesign_Almighty";
-                viewnamei = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
+				viewName = "NewView_CameraControlBookMainLookDesign_Almighty";
+                viewFields = "VID,Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称,看设计状态,看设计师,看设计时间,录入,录入时间,Ord_ViceOrderCount";
 			}
 
-			this.dgvLook.DataSource(obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0], dgvKey);
+			this.dgvLook.DataSource(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvLook);
 		}
 		#endregion
@@ -450,34 +450,34 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		private void PublicFunctionTake()
 		{
 			string Condition = "(convert(datetime,取件时间) between '" + Convert.ToDateTime(dtpDate.Value) + "' and '" + Convert.ToDateTime(dtpDate.Value).AddDays(1).AddSeconds(-1) + "')";
-			string viewnamee = "";
-			string viewnamei = "";
+			string viewName = "";
+			string viewFields = "";
 			// There is no VID here. Pickups are keyed by order and sub-order only.
 			string dgvKey = "Ord_Number,Ordv_ViceNumber";
 			string[] Strdgvkey = dgvKey.Split(',');
 			if (EnumPermissions.BusinessType.写真版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkPortraitVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPickup_Portrait";
-				viewnamei = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称";
+				viewName = "NewView_CameraControlBookMainPickup_Portrait";
+				viewFields = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,客户姓名,客户电话,客户性别,接单人,套系名称";
 			}
 			else if (EnumPermissions.BusinessType.婚纱版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkDressVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPickup_Wedding";
-				viewnamei = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称";
+				viewName = "NewView_CameraControlBookMainPickup_Wedding";
+				viewFields = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称";
 			}
             else if (EnumPermissions.BusinessType.儿童版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkKidsVersion.Checked)
 			{
-				viewnamee = "NewView_CameraControlBookMainPickup_Children";
-				viewnamei = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称";
+				viewName = "NewView_CameraControlBookMainPickup_Children";
+				viewFields = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,家长姓名,宝贝姓名,家长电话,接单人,套系名称,套系价格,拍摄名称";
 			}
             else if (EnumPermissions.BusinessType.旗舰版 == CommonLogical.SuccessfulLogin.GetBusinessType())
 			{
-				viewnamee = "NewView_CameraControlBookMainPickup_Almighty";
-				viewnamei = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称";
+				viewName = "NewView_CameraControlBookMainPickup_Almighty";
+				viewFields = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称";
 			}
             // dgvMarry is rebuilt by hand from this pickup query: one block per order, with that
             // sub-order's product rows appended to the right.
-            DataTable tblA = obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0];
+            DataTable tblA = obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0];
             bool productColumnsPending = true;
             //清空主表
             dgvMarry.Columns.Clear();
@@ -692,7 +692,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             }
 			// dgvTake is bound separately to the same query. The hand-built rows above go only to
 			// dgvMarry.
-			this.dgvTake.DataSource(obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0], dgvKey);
+			this.dgvTake.DataSource(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvTake);
 		}
 		#endregion
@@ -706,11 +706,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			// Wedding-day services use the same one-day window, applied to 服务日期. This list has a
 			// single view whatever the business type.
 			string Condition = "(convert(datetime,服务日期) between '" + Convert.ToDateTime(dtpDate.Value) + "' and '" + Convert.ToDateTime(dtpDate.Value).AddDays(1).AddSeconds(-1) + "')";
-			string viewnamee = "NewView_CameraControlBookMainWedding_Wedding";
-			string viewnamei = "VID,Ord_Number,订单号,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,服务内容,服务状态,服务日期,服务人员1,服务人员2,服务备注,Ord_ViceOrderCount";
+			string viewName = "NewView_CameraControlBookMainWedding_Wedding";
+			string viewFields = "VID,Ord_Number,订单号,男宾姓名,女宾姓名,男宾电话,女宾电话,婚期,接单人,套系名称,套系价格,服务内容,服务状态,服务日期,服务人员1,服务人员2,服务备注,Ord_ViceOrderCount";
 			string dgvKey = "VID,Ord_Number";
 
-			this.dgvMarry.DataSource(obll.GetView_Custom(viewnamee, Condition, "", viewnamei).Tables[0], dgvKey);
+			this.dgvMarry.DataSource(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvMarry);
 		}
 		#endregion
@@ -721,13 +721,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		/// </summary>
 		private void PublicFunctionRaw()
 		{
-			string viewnamee = "NewView_CameraControlBookMainLately_Birthday";
-			string viewnamei = "ID,姓名,性别,电话,生日,是否农历,客户类型";
+			string viewName = "NewView_CameraControlBookMainLately_Birthday";
+			string viewFields = "ID,姓名,性别,电话,生日,是否农历,客户类型";
 			string dgvKey = "ID,StrSort";
 
 			// The birthday, wedding and anniversary views are read without a filter.
 			// ReturnDataTable picks the rows by date. The grid name decides which branch is used.
-			this.dgvRaw.DataSource(ReturnDataTable(obll.GetView_Custom(viewnamee, "", "", viewnamei).Tables[0], this.dgvRaw.Name), dgvKey);
+			this.dgvRaw.DataSource(ReturnDataTable(obll.GetView_Custom(viewName, "", "", viewFields).Tables[0], this.dgvRaw.Name), dgvKey);
 			SetControlsSize(dgvRaw);
 		}
 		#endregion
@@ -738,11 +738,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		/// </summary>
 		private void PublicFunctionGetMarry()
 		{
-			string viewnamee = "NewView_CameraControlBookMainLately_GetMarried";
-			string viewnamei = "ID,姓名,性别,婚期,是否农历,客户类型,电话";
+			string viewName = "NewView_CameraControlBookMainLately_GetMarried";
+			string viewFields = "ID,姓名,性别,婚期,是否农历,客户类型,电话";
 			string dgvKey = "ID,StrSort";
 
-			this.dgvGetMarry.DataSource(ReturnDataTable(obll.GetView_Custom(viewnamee, "", "", viewnamei).Tables[0], this.dgvGetMarry.Name), dgvKey);
+			this.dgvGetMarry.DataSource(ReturnDataTable(obll.GetView_Custom(viewName, "", "", viewFields).Tables[0], this.dgvGetMarry.Name), dgvKey);
 			SetControlsSize(dgvGetMarry);
 		}
 		#endregion
@@ -753,9 +753,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 		/// </summary>
 		private void PublicFunctionAnniversary()
 		{
-			string viewnamee = "NewView_CameraControlBookMainLately_MarryAnniversary";
+			string viewName = "NewView_CameraControlBookMainLately_MarryAnniversary";
 			string dgvKey = "ID,StrSort";
-			this.dgvAnniversary.DataSource(ReturnDataTable(obll.GetView_Custom(viewnamee, "", "", "*").Tables[0], this.dgvAnniversary.Name), dgvKey);
+			this.dgvAnniversary.DataSource(ReturnDataTable(obll.GetView_Custom(viewName, "", "", "*").Tables[0], this.dgvAnniversary.Name), dgvKey);
 			SetControlsSize(dgvAnniversary);
 		}
 		#endregion
