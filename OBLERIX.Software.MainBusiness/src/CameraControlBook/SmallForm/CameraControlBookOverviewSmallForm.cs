@@ -454,7 +454,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			string viewFields = "";
 			// There is no VID here. Pickups are keyed by order and sub-order only.
 			string dgvKey = "Ord_Number,Ordv_ViceNumber";
-			string[] Strdgvkey = dgvKey.Split(',');
+			string[] keyColumns = dgvKey.Split(',');
 			if (EnumPermissions.BusinessType.写真版 == CommonLogical.SuccessfulLogin.GetBusinessType() || chkPortraitVersion.Checked)
 			{
 				viewName = "NewView_CameraControlBookMainPickup_Portrait";
@@ -477,60 +477,60 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 			}
             // dgvMarry is rebuilt by hand from this pickup query: one block per order, with that
             // sub-order's product rows appended to the right.
-            DataTable tblA = obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0];
+            DataTable pickupRows = obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0];
             bool productColumnsPending = true;
             //清空主表
             dgvMarry.Columns.Clear();
             dgvMarry.Rows.Clear();
-            DataTable dtaa = new DataTable();
-            for (int i = 0; i < tblA.Columns.Count; i++)
+            DataTable orderRows = new DataTable();
+            for (int i = 0; i < pickupRows.Columns.Count; i++)
             {
-                DataColumn dtpc = new DataColumn(tblA.Columns[i].ColumnName.ToString());
-                dtaa.Columns.Add(dtpc);
+                DataColumn dtpc = new DataColumn(pickupRows.Columns[i].ColumnName.ToString());
+                orderRows.Columns.Add(dtpc);
             }
             // Only a row whose Ord_Number differs from the previous row is kept. Duplicates are
             // removed only when they are adjacent, so this depends on the view returning rows of
             // one order together. For example, the order sequence A, A, B, A keeps A, B, A.
-            for (int ii = 0; ii < tblA.Rows.Count; ii++)
+            for (int ii = 0; ii < pickupRows.Rows.Count; ii++)
             {
                 if (ii == 0)
                 {
-                    DataRow dr = dtaa.NewRow();
-                    for (int Si = 0; Si < tblA.Columns.Count; Si++)
+                    DataRow dr = orderRows.NewRow();
+                    for (int Si = 0; Si < pickupRows.Columns.Count; Si++)
                     {
-                        dr[Si] = tblA.Rows[ii][tblA.Columns[Si].ToString().Trim()].ToString().Trim();
+                        dr[Si] = pickupRows.Rows[ii][pickupRows.Columns[Si].ToString().Trim()].ToString().Trim();
                     }
-                    dtaa.Rows.Add(dr);
+                    orderRows.Rows.Add(dr);
                 }
                 else
                 {
-                    if (tblA.Rows[ii]["Ord_Number"].ToString().Trim() != tblA.Rows[ii - 1]["Ord_Number"].ToString().Trim())
+                    if (pickupRows.Rows[ii]["Ord_Number"].ToString().Trim() != pickupRows.Rows[ii - 1]["Ord_Number"].ToString().Trim())
                     {
-                        DataRow dr = dtaa.NewRow();
-                        for (int Si = 0; Si < tblA.Columns.Count; Si++)
+                        DataRow dr = orderRows.NewRow();
+                        for (int Si = 0; Si < pickupRows.Columns.Count; Si++)
                         {
-                            dr[Si] = tblA.Rows[ii][tblA.Columns[Si].ToString().Trim()].ToString().Trim();
+                            dr[Si] = pickupRows.Rows[ii][pickupRows.Columns[Si].ToString().Trim()].ToString().Trim();
                         }
-                        dtaa.Rows.Add(dr);
+                        orderRows.Rows.Add(dr);
                     }
                 }
             }
             // Columns from the view come first, and the key columns are hidden. The product
             // columns are added once, from the first product query.
-            for (int Si = 0; Si < dtaa.Columns.Count; Si++)
+            for (int Si = 0; Si < orderRows.Columns.Count; Si++)
             {
                 DataGridViewColumn dgvtCol = new DataGridViewColumn();
-                for (int itis = 0; itis < Strdgvkey.Length; itis++)
+                for (int itis = 0; itis < keyColumns.Length; itis++)
                 {
-                    if (dtaa.Columns[Si].ColumnName.Trim() == Strdgvkey[itis].Trim())
+                    if (orderRows.Columns[Si].ColumnName.Trim() == keyColumns[itis].Trim())
                         dgvtCol.Visible = false;
                 }
                 dgvtCol.ReadOnly = true;
-                dgvtCol.Name = dtaa.Columns[Si].ToString().Trim();
-                dgvtCol.HeaderText = dtaa.Columns[Si].ToString().Trim();
+                dgvtCol.Name = orderRows.Columns[Si].ToString().Trim();
+                dgvtCol.HeaderText = orderRows.Columns[Si].ToString().Trim();
                 this.dgvMarry.Columns.Add(dgvtCol);
             }
-            for (int ii = 0; ii < dtaa.Rows.Count; ii++)
+            for (int ii = 0; ii < orderRows.Rows.Count; ii++)
             {
                 DataGridViewRow dr = new DataGridViewRow();
                 DataGridViewTextBoxCell txc = null;
@@ -539,30 +539,30 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 string strSql = "dbo.tb_ErpOrderProductList.OPlist_ProdName AS 商品名称,dbo.fn_CheckDateTime(dbo.tb_ErpOrderProductList.OPlist_PickupTime) AS 取件时间,dbo.fn_CheckUserIDGetUserName(dbo.tb_ErpOrderProductList.OPlist_PickupName) AS 取件人,dbo.fn_CheckTakePiecesStatus(dbo.tb_ErpOrderProductList.OPlist_PickupStatus) AS 取件状态,dbo.fn_GetProductListCompletedStatus(dbo.tb_ErpOrderProductList.OPlist_CompletedStatus) AS 完成状态,dbo.fn_CheckUserIDGetUserName(dbo.tb_ErpOrderProductList.OPlist_ArrangeNmae) AS 录入,dbo.fn_CheckDateTime(dbo.tb_ErpOrderProductList.OPlist_ArrangeTime) AS 录入时间 ";
                 // OPlist_Type = '2' limits the list to one product type. The sub-order number is
                 // escaped because it sits inside a quoted literal.
-                DataTable dtb = new BLL_ErpOrderProductList().GetListProductList(strSql, "OPlist_ViceNumber= '" + EscapeSqlString(dtaa.Rows[ii]["Ordv_ViceNumber"].ToString().Trim()) + "' and OPlist_Type = '2'").Tables[0];
+                DataTable products = new BLL_ErpOrderProductList().GetListProductList(strSql, "OPlist_ViceNumber= '" + EscapeSqlString(orderRows.Rows[ii]["Ordv_ViceNumber"].ToString().Trim()) + "' and OPlist_Type = '2'").Tables[0];
                 // productColumnsPending makes sure the product columns are added only once, taken from the first
                 // order's result. Later results must have the same column set.
                 if (productColumnsPending)
                 {
-                    for (int i = 0; i < dtb.Columns.Count; i++)
+                    for (int i = 0; i < products.Columns.Count; i++)
                     {
                         DataGridViewColumn dgvtCol = new DataGridViewColumn();
                         dgvtCol.ReadOnly = true;
-                        dgvtCol.Name = dtb.Columns[i].ToString().Trim();
-                        dgvtCol.HeaderText = dtb.Columns[i].ToString().Trim();
+                        dgvtCol.Name = products.Columns[i].ToString().Trim();
+                        dgvtCol.HeaderText = products.Columns[i].ToString().Trim();
                         this.dgvMarry.Columns.Add(dgvtCol);
                     }
                     productColumnsPending = false;
                 }
                 if (ii == 0)
                 {
-                    for (int si = 0; si < dtaa.Columns.Count; si++)
+                    for (int si = 0; si < orderRows.Columns.Count; si++)
                     {
                         txc = new DataGridViewTextBoxCell();
-                        txc.Value = dtaa.Rows[ii][dtaa.Columns[si].ColumnName].ToString();
+                        txc.Value = orderRows.Rows[ii][orderRows.Columns[si].ColumnName].ToString();
                         dr.Cells.Add(txc);
                     }
-                    // Row colours alternate by position in dtaa. Because dtaa holds one row per
+                    // Row colours alternate by position in orderRows. Because orderRows holds one row per
                     // order, each order gets the next colour.
                     if (ii % 2 > 0)
                     {
@@ -579,23 +579,23 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     // columns and 拍摄名称, and blanks the rest so that repeated order details are not
                     // shown again. It also reuses the last grid row's colour so the block reads as
                     // one order.
-                    if (dtaa.Rows[ii]["Ord_Number"].ToString().Trim() == dtaa.Rows[ii - 1]["Ord_Number"].ToString().Trim())
+                    if (orderRows.Rows[ii]["Ord_Number"].ToString().Trim() == orderRows.Rows[ii - 1]["Ord_Number"].ToString().Trim())
                     {
-                        for (int si = 0; si < dtaa.Columns.Count; si++)
+                        for (int si = 0; si < orderRows.Columns.Count; si++)
                         {
-                            bool bFlag = false;
-                            for (int iti = 0; iti < Strdgvkey.Length; iti++)
+                            bool keepValue = false;
+                            for (int iti = 0; iti < keyColumns.Length; iti++)
                             {
-                                if (dtaa.Columns[si].ColumnName.Trim() == Strdgvkey[iti].Trim() || dtaa.Columns[si].ColumnName.Trim() == "拍摄名称")
+                                if (orderRows.Columns[si].ColumnName.Trim() == keyColumns[iti].Trim() || orderRows.Columns[si].ColumnName.Trim() == "拍摄名称")
                                 {
-                                    bFlag = true;
+                                    keepValue = true;
                                     break;
                                 }
                             }
                             txc = new DataGridViewTextBoxCell();
-                            if (bFlag)
+                            if (keepValue)
                             {
-                                txc.Value = dtaa.Rows[ii][dtaa.Columns[si].ColumnName].ToString();
+                                txc.Value = orderRows.Rows[ii][orderRows.Columns[si].ColumnName].ToString();
                             }
                             else
                             {
@@ -607,10 +607,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     }
                     else
                     {
-                        for (int si = 0; si < dtaa.Columns.Count; si++)
+                        for (int si = 0; si < orderRows.Columns.Count; si++)
                         {
                             txc = new DataGridViewTextBoxCell();
-                            txc.Value = dtaa.Rows[ii][dtaa.Columns[si].ColumnName].ToString();
+                            txc.Value = orderRows.Rows[ii][orderRows.Columns[si].ColumnName].ToString();
                             dr.Cells.Add(txc);
                         }
                         if (ii % 2 > 0)
@@ -625,16 +625,16 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 }
                 // The first product fills the order row. Each further product adds a row that
                 // carries only the key columns and copies the previous row's colour.
-                if (dtb.Rows.Count > 0)
+                if (products.Rows.Count > 0)
                 {
-                    for (int i = 0; i < dtb.Rows.Count; i++)
+                    for (int i = 0; i < products.Rows.Count; i++)
                     {
                         if (i == 0)
                         {
-                            for (int si = 0; si < dtb.Columns.Count; si++)
+                            for (int si = 0; si < products.Columns.Count; si++)
                             {
                                 txc = new DataGridViewTextBoxCell();
-                                txc.Value = dtb.Rows[i][dtb.Columns[si].ColumnName].ToString();
+                                txc.Value = products.Rows[i][products.Columns[si].ColumnName].ToString();
                                 dr.Cells.Add(txc);
                             }
                             this.dgvMarry.Rows.Add(dr);
@@ -644,21 +644,21 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             DataGridViewRow dre = new DataGridViewRow();
                             DataGridViewTextBoxCell txcd = null;
                             dre.DefaultCellStyle.BackColor = this.dgvMarry.Rows[this.dgvMarry.Rows.Count - 1].DefaultCellStyle.BackColor;
-                            for (int si = 0; si < dtaa.Columns.Count; si++)
+                            for (int si = 0; si < orderRows.Columns.Count; si++)
                             {
-                                bool bFlag = false;
-                                for (int iti = 0; iti < Strdgvkey.Length; iti++)
+                                bool keepValue = false;
+                                for (int iti = 0; iti < keyColumns.Length; iti++)
                                 {
-                                    if (dtaa.Columns[si].ColumnName.Trim() == Strdgvkey[iti].Trim())
+                                    if (orderRows.Columns[si].ColumnName.Trim() == keyColumns[iti].Trim())
                                     {
-                                        bFlag = true;
+                                        keepValue = true;
                                         break;
                                     }
                                 }
                                 txcd = new DataGridViewTextBoxCell();
-                                if (bFlag)
+                                if (keepValue)
                                 {
-                                    txcd.Value = dtaa.Rows[ii][dtaa.Columns[si].ColumnName].ToString();
+                                    txcd.Value = orderRows.Rows[ii][orderRows.Columns[si].ColumnName].ToString();
                                 }
                                 else
                                 {
@@ -666,10 +666,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                                 }
                                 dre.Cells.Add(txcd);
                             }
-                            for (int sis = 0; sis < dtb.Columns.Count; sis++)
+                            for (int sis = 0; sis < products.Columns.Count; sis++)
                             {
                                 txcd = new DataGridViewTextBoxCell();
-                                txcd.Value = dtb.Rows[i][dtb.Columns[sis].ColumnName].ToString();
+                                txcd.Value = products.Rows[i][products.Columns[sis].ColumnName].ToString();
                                 dre.Cells.Add(txcd);
                             }
                             this.dgvMarry.Rows.Add(dre);
@@ -680,7 +680,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 {
                     // An order with no products still gets one row, with blank product cells, so
                     // the cell count matches the columns.
-                    for (int sic = 0; sic < dtb.Columns.Count; sic++)
+                    for (int sic = 0; sic < products.Columns.Count; sic++)
                     {
                         txc = new DataGridViewTextBoxCell();
                         txc.Value = "";
