@@ -2701,7 +2701,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                     DataTable dtNew = new DataTable();
                                     for (int i = 0; i < tbl.Columns.Count; i++)//先为带货清单表格添加列
                                     {
-                                        DataColumn col = new DataColumn(tbl.Columns[i].ColumnName.ToString());
+                                        DataColumn col = new DataColumn(tbl.Columns[i].ColumnName);
                                         dtNew.Columns.Add(col);
                                     }
                                     // Keeps one row per sub-order number, the first of each run of

@@ -485,7 +485,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             DataTable orderRows = new DataTable();
             for (int i = 0; i < pickupRows.Columns.Count; i++)
             {
-                DataColumn dtpc = new DataColumn(pickupRows.Columns[i].ColumnName.ToString());
+                DataColumn dtpc = new DataColumn(pickupRows.Columns[i].ColumnName);
                 orderRows.Columns.Add(dtpc);
             }
             // Only a row whose Ord_Number differs from the previous row is kept. Duplicates are

@@ -508,8 +508,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             for (int i = 0; i < tbl.Columns.Count; i++)
             {
                 DataGridViewColumn Column = new DataGridViewColumn();
-                Column.HeaderText = tbl.Columns[i].ColumnName.ToString();
-                Column.Name = tbl.Columns[i].ColumnName.ToString();
+                Column.HeaderText = tbl.Columns[i].ColumnName;
+                Column.Name = tbl.Columns[i].ColumnName;
                 Column.ReadOnly = true;
                 dgvData.Columns.Add(Column);
             }

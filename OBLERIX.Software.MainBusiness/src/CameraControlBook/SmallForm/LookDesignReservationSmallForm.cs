@@ -561,8 +561,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             for (int i = 0; i < tbl.Columns.Count; i++)
             {
                 DataGridViewColumn dgvcol = new DataGridViewColumn();
-                dgvcol.HeaderText = tbl.Columns[i].ColumnName.ToString();
-                dgvcol.Name = tbl.Columns[i].ColumnName.ToString();
+                dgvcol.HeaderText = tbl.Columns[i].ColumnName;
+                dgvcol.Name = tbl.Columns[i].ColumnName;
                 dgvcol.ReadOnly = true;
                 dgvData.Columns.Add(dgvcol);
             }

@@ -290,8 +290,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             for (int columnsindex = 0; columnsindex < dt.Columns.Count; columnsindex++)
             {
                 DataGridViewColumn dgvc = new DataGridViewColumn(); //新建一列
-                dgvc.HeaderText = dt.Columns[columnsindex].ColumnName.ToString(); //依次获取表头名
-                dgvc.Name = dt.Columns[columnsindex].ColumnName.ToString(); //依次获取表头名
+                dgvc.HeaderText = dt.Columns[columnsindex].ColumnName; //依次获取表头名
+                dgvc.Name = dt.Columns[columnsindex].ColumnName; //依次获取表头名
                 dgvc.ReadOnly = true;
                 this.dgvDate.Columns.Add(dgvc); //添加一列
             }
@@ -405,8 +405,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             for (int columnsindex = 0; columnsindex < tbl.Columns.Count; columnsindex++)
             {
                 DataGridViewColumn dgvc = new DataGridViewColumn(); //新建一列
-                dgvc.HeaderText = tbl.Columns[columnsindex].ColumnName.ToString(); //依次获取表头名
-                dgvc.Name = tbl.Columns[columnsindex].ColumnName.ToString(); //依次获取表头名
+                dgvc.HeaderText = tbl.Columns[columnsindex].ColumnName; //依次获取表头名
+                dgvc.Name = tbl.Columns[columnsindex].ColumnName; //依次获取表头名
                 dgvc.ReadOnly = true;
                 this.dgvData.Columns.Add(dgvc); //添加一列
             }

@@ -664,8 +664,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 DataGridViewColumn Headercolumn = new DataGridViewColumn();
 
-                Headercolumn.HeaderText = Orderdt.Columns[i].ColumnName.ToString();
-                Headercolumn.Name = Orderdt.Columns[i].ColumnName.ToString();
+                Headercolumn.HeaderText = Orderdt.Columns[i].ColumnName;
+                Headercolumn.Name = Orderdt.Columns[i].ColumnName;
                 Headercolumn.ReadOnly = true;
                 dgvData.Columns.Add(Headercolumn);
             }

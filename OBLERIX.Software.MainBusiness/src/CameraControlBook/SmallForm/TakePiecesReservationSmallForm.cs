@@ -614,8 +614,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 {
 
                     DataGridViewColumn Dgc = new DataGridViewColumn();
-                    Dgc.HeaderText = tblDate2.Columns[i].ColumnName.ToString();//列名称   
-                    Dgc.Name = tblDate2.Columns[i].ColumnName.ToString();
+                    Dgc.HeaderText = tblDate2.Columns[i].ColumnName;//列名称   
+                    Dgc.Name = tblDate2.Columns[i].ColumnName;
                     // All cells are read-only. Edits go only through the floating editors and the
                     // context menu.
                     Dgc.ReadOnly = true;

@@ -1183,8 +1183,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             for (; columnsNumber < tblProduct.Columns.Count; columnsNumber++)
             {
                 DataGridViewColumn dgvColumns = new DataGridViewColumn();
-                dgvColumns.HeaderText = tblProduct.Columns[columnsNumber].ColumnName.ToString();
-                dgvColumns.Name = tblProduct.Columns[columnsNumber].ColumnName.ToString();
+                dgvColumns.HeaderText = tblProduct.Columns[columnsNumber].ColumnName;
+                dgvColumns.Name = tblProduct.Columns[columnsNumber].ColumnName;
                 dgvColumns.ReadOnly = true;
                 this.dgvData.Columns.Add(dgvColumns);
             }
