@@ -784,19 +784,19 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
 				for (int i = 0; i < tbl.Rows.Count; i++)
 				{
-					string stra = "";
+					string solarDate = "";
 
 					// Lunar birthdays are converted to the solar calendar and stored back, and
 					// every row is then marked 公历, so later steps treat all dates as solar.
 					if (tbl.Rows[i]["是否农历"].ToString().Trim() == "农历")
 					{
-						stra = new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["生日"].ToString().Trim()).ToString("yyyy-MM-dd");
+						solarDate = new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["生日"].ToString().Trim()).ToString("yyyy-MM-dd");
 
-						dtTemporary.Rows[i]["生日"] = stra;
+						dtTemporary.Rows[i]["生日"] = solarDate;
 					}
 					else
 					{
-						stra = tbl.Rows[i]["生日"].DateTimeToString("yyyy-MM-dd");
+						solarDate = tbl.Rows[i]["生日"].DateTimeToString("yyyy-MM-dd");
 					}
 					dtTemporary.Rows[i]["是否农历"] = "公历";
 
@@ -804,9 +804,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 					// current day. Zero shows as 今天. A birthday already past this year gives a
 					// negative number and is not moved to next year. For example, a birthday on
 					// 06-10 seen on 06-01 gives 9, shown as 9天后.
-					int intstra = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
-					dtTemporary.Rows[i]["天数(含今天)"] = (intstra == 0 ? "今天" : intstra + "天后");
-					dtTemporary.Rows[i]["StrSort"] = intstra;
+					int daysLeft = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(solarDate)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+					dtTemporary.Rows[i]["天数(含今天)"] = (daysLeft == 0 ? "今天" : daysLeft + "天后");
+					dtTemporary.Rows[i]["StrSort"] = daysLeft;
 				}
 
 
@@ -853,25 +853,25 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
 				for (int i = 0; i < tbl.Rows.Count; i++)
 				{
-					string stra = "";
+					string solarDate = "";
 
 					if (tbl.Rows[i]["是否农历"].ToString().Trim() == "农历")
 					{
-						stra = new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["婚期"].ToString().Trim()).DateTimeToString("yyyy-MM-dd");
-						dtTemporary.Rows[i]["婚期"] = stra;
+						solarDate = new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["婚期"].ToString().Trim()).DateTimeToString("yyyy-MM-dd");
+						dtTemporary.Rows[i]["婚期"] = solarDate;
 						dtTemporary.Rows[i]["是否农历"] = "公历";
 					}
 					else
 					{
-						stra = tbl.Rows[i]["婚期"].DateTimeToString("yyyy-MM-dd");
+						solarDate = tbl.Rows[i]["婚期"].DateTimeToString("yyyy-MM-dd");
 					}
 
 					// Unlike birthdays, the full wedding date is compared, not this year's date.
 					// This list therefore shows weddings still to come, and the day count can run
 					// across years.
-					int intstra = (Convert.ToDateTime(stra) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
-					dtTemporary.Rows[i]["天数(含今天)"] = intstra == 0 ? "今天" : intstra + "天后";
-					dtTemporary.Rows[i]["StrSort"] = intstra;
+					int daysLeft = (Convert.ToDateTime(solarDate) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+					dtTemporary.Rows[i]["天数(含今天)"] = daysLeft == 0 ? "今天" : daysLeft + "天后";
+					dtTemporary.Rows[i]["StrSort"] = daysLeft;
 				}
 
 				dtTemporary = dtTemporary.Copy();
@@ -914,35 +914,35 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
 				for (int i = 0; i < tbl.Rows.Count; i++)
 				{
-					string stra = "";
+					string solarDate = "";
 
 					// For a lunar wedding date, the month and day come from the lunar conversion,
 					// and the year is taken from the stored date.
 					if (tbl.Rows[i]["是否农历"].DateLunar())
 					{
 						int intYear = Convert.ToDateTime(tbl.Rows[i]["婚期"]).Year;
-						stra = (intYear + Convert.ToDateTime(new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["婚期"].ToString().Trim())).ToString("-MM-dd")).DateTimeToString("yyyy-MM-dd");
-						dtTemporary.Rows[i]["结婚纪念(公历)"] = stra;
+						solarDate = (intYear + Convert.ToDateTime(new OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses().GetChineseLunisolarCalendar(tbl.Rows[i]["婚期"].ToString().Trim())).ToString("-MM-dd")).DateTimeToString("yyyy-MM-dd");
+						dtTemporary.Rows[i]["结婚纪念(公历)"] = solarDate;
 					}
 					else
 					{
-						stra = tbl.Rows[i]["婚期"].DateTimeToString("yyyy-MM-dd");
-						dtTemporary.Rows[i]["结婚纪念(公历)"] = stra;
+						solarDate = tbl.Rows[i]["婚期"].DateTimeToString("yyyy-MM-dd");
+						dtTemporary.Rows[i]["结婚纪念(公历)"] = solarDate;
 					}
 					// The day count uses this year's anniversary date, so it goes negative once
 					// the date has passed this year.
-					int intstra = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(stra)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
-					int x;
+					int daysLeft = (MainFrameFormMain.GetDateInYear(DateTime.Now.Year, Convert.ToDateTime(solarDate)) - Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd"))).Days;
+					int years;
 					// The number of years is the current year minus the wedding year. A wedding
 					// five years before the current year shows 5周年.
-					x = DateTime.Now.Year - Convert.ToDateTime(stra).Year;
+					years = DateTime.Now.Year - Convert.ToDateTime(solarDate).Year;
 					// The lunar flag and the original wedding date are restored here for display.
 					// Only 结婚纪念(公历) holds the converted date.
 					dtTemporary.Rows[i]["是否农历"] = tbl.Rows[i]["是否农历"].DateStrLunar();
 					dtTemporary.Rows[i]["婚期"] = Convert.ToDateTime(tbl.Rows[i]["婚期"]).ToString("yyyy-MM-dd");
-					dtTemporary.Rows[i]["周年"] = x.ToString() + "周年";
-					dtTemporary.Rows[i]["天数(含今天)"] = (intstra == 0 ? "今天" : intstra + "天后");
-					dtTemporary.Rows[i]["StrSort"] = intstra;
+					dtTemporary.Rows[i]["周年"] = years.ToString() + "周年";
+					dtTemporary.Rows[i]["天数(含今天)"] = (daysLeft == 0 ? "今天" : daysLeft + "天后");
+					dtTemporary.Rows[i]["StrSort"] = daysLeft;
 				}
 
 				dtTemporary = dtTemporary.Copy();
