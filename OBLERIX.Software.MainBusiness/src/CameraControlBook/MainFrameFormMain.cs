@@ -3876,7 +3876,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         {
                             if (m_Dt.Columns[n].ColumnName == "婚期")
                             {
-                                dr[m_Dt.Columns[n].ColumnName] = Command_Validate.DateTimeToString(m_Dt.Rows[i][m_Dt.Columns[n].ColumnName], "yyyy-MM-dd").ToString();
+                                dr[m_Dt.Columns[n].ColumnName] = Command_Validate.DateTimeToString(m_Dt.Rows[i][m_Dt.Columns[n].ColumnName], "yyyy-MM-dd");
                             }
                             else
                             {

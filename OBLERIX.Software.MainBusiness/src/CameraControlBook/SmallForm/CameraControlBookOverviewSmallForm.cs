@@ -893,7 +893,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 						{
 							if (dtTemporary.Columns[j].ColumnName == "婚期")
 							{
-								dr[dtTemporary.Columns[j].ColumnName] = dtTemporary.Rows[i][dtTemporary.Columns[j].ColumnName].DateTimeToString("yyyy-MM-dd").ToString();
+								dr[dtTemporary.Columns[j].ColumnName] = dtTemporary.Rows[i][dtTemporary.Columns[j].ColumnName].DateTimeToString("yyyy-MM-dd");
 							}
 							else
 							{

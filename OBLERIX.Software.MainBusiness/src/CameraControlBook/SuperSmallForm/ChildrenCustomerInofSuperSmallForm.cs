@@ -53,7 +53,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                                 if (sum.Rows[0]["Cus_Type"].ToString().Trim() == "儿童")
                                 {   
                                     txtCus_Name2.Text = sum.Rows[0]["Cus_Name"].ToString().Trim();
-                                    txtCus_Birthday2.Text = sum.Rows[0]["Cus_Birthday"].DateTimeToString("yyyy-MM-dd").ToString();
+                                    txtCus_Birthday2.Text = sum.Rows[0]["Cus_Birthday"].DateTimeToString("yyyy-MM-dd");
                                     chkCus_Lunar2.Checked = sum.Rows[0]["Cus_BirthdayLunar"].DateLunar();
                                     // Cus_Sex true means female, false means male.
                                     if (Convert.ToBoolean(sum.Rows[0]["Cus_Sex"]))//false男 true女
