@@ -39,24 +39,24 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                     {
                         // Ord_CustomerListID is a comma-separated list of customer numbers; only
                         // the first order row ("ID desc") is read.
-                        string[] xm = DtbTable.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(',');
+                        string[] customerNumbers = DtbTable.Rows[0]["Ord_CustomerListID"].ToString().Trim().Split(',');
                         // The child pass must run before the adult pass, because
                         // PublicFunctionRows matches relations against the Customernumber set
                         // here.
-                        for (int i = 0; i < xm.Length; i++)
+                        for (int i = 0; i < customerNumbers.Length; i++)
                         {
-                            DataTable sum = cctbll.GetList("Cus_CustomerNumber='" + xm[i].Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
-                            if (sum.Rows.Count > 0)
+                            DataTable customer = cctbll.GetList("Cus_CustomerNumber='" + customerNumbers[i].Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            if (customer.Rows.Count > 0)
                             {
                                 // If several customers are children, each overwrites the fields
                                 // and the last one wins.
-                                if (sum.Rows[0]["Cus_Type"].ToString().Trim() == "儿童")
+                                if (customer.Rows[0]["Cus_Type"].ToString().Trim() == "儿童")
                                 {   
-                                    txtCus_Name2.Text = sum.Rows[0]["Cus_Name"].ToString().Trim();
-                                    txtCus_Birthday2.Text = sum.Rows[0]["Cus_Birthday"].DateTimeToString("yyyy-MM-dd");
-                                    chkCus_Lunar2.Checked = sum.Rows[0]["Cus_BirthdayLunar"].DateLunar();
+                                    txtCus_Name2.Text = customer.Rows[0]["Cus_Name"].ToString().Trim();
+                                    txtCus_Birthday2.Text = customer.Rows[0]["Cus_Birthday"].DateTimeToString("yyyy-MM-dd");
+                                    chkCus_Lunar2.Checked = customer.Rows[0]["Cus_BirthdayLunar"].DateLunar();
                                     // Cus_Sex true means female, false means male.
-                                    if (Convert.ToBoolean(sum.Rows[0]["Cus_Sex"]))//false男 true女
+                                    if (Convert.ToBoolean(customer.Rows[0]["Cus_Sex"]))//false男 true女
                                     {
                                         rdoCus_Sex2_2.Checked = true;
                                     }
@@ -64,22 +64,22 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                                     {
                                         rdoCus_Sex2_1.Checked = true;
                                     }
-                                    txtZodiac.Text = sum.Rows[0]["Cus_Zodiac"].ToString().Trim();
-                                    Customernumber = sum.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                                    txtZodiac.Text = customer.Rows[0]["Cus_Zodiac"].ToString().Trim();
+                                    Customernumber = customer.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                                 }
                             }
                         }
 
                         // Second pass over the same numbers adds one grid row per non-child
                         // customer.
-                        for (int i = 0; i < xm.Length; i++)
+                        for (int i = 0; i < customerNumbers.Length; i++)
                         {
-                            DataTable sum = cctbll.GetList("Cus_CustomerNumber='" + xm[i].Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
-                            if (sum.Rows.Count > 0)
+                            DataTable customer = cctbll.GetList("Cus_CustomerNumber='" + customerNumbers[i].Trim().Replace("'", "''") + "'", "ID desc").Tables[0];
+                            if (customer.Rows.Count > 0)
                             {
-                                if (sum.Rows[0]["Cus_Type"].ToString().Trim() != "儿童")
+                                if (customer.Rows[0]["Cus_Type"].ToString().Trim() != "儿童")
                                 {
-                                    PublicFunctionRows(sum);
+                                    PublicFunctionRows(customer);
                                 }
                             }
                         }
