@@ -357,24 +357,24 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         // Quotes are doubled so a name containing an apostrophe stays inside the
                         // SQL string literal. The text matches order number, both names and the
                         // order taker, either directly or through dbo.f_GetPy on the same fields.
-                        string str = cmbQueryText.Text.Trim().Replace("'", "''");
-                        if (str != "")
+                        string queryText = cmbQueryText.Text.Trim().Replace("'", "''");
+                        if (queryText != "")
                         {
                             // Conditions are joined with And only when something came before. The
                             // empty-StrWhere branch builds the same clause without a leading And.
                             if (StrWhere != "")
                             {
-                                StrWhere = StrWhere + " And (订单号 like '%" + str + "%' or 姓名1 like '%" + str
-                                + "%' or 姓名2 like '%" + str + "%' or 接单人 like '%"
-                                + str + "%' or dbo.f_GetPy(姓名1) like '%" + str + "%' or dbo.f_GetPy(姓名2) like '%" + str
-                                + "%' or dbo.f_GetPy(接单人) like '%" + str + "%')";
+                                StrWhere = StrWhere + " And (订单号 like '%" + queryText + "%' or 姓名1 like '%" + queryText
+                                + "%' or 姓名2 like '%" + queryText + "%' or 接单人 like '%"
+                                + queryText + "%' or dbo.f_GetPy(姓名1) like '%" + queryText + "%' or dbo.f_GetPy(姓名2) like '%" + queryText
+                                + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                             }
                             else
                             {
-                                StrWhere = StrWhere + " (订单号 like '%" + str + "%' or 姓名1 like '%" + str
-                                + "%' or 姓名2 like '%" + str + "%' or 接单人 like '%"
-                                + str + "%' or dbo.f_GetPy(姓名1) like '%" + str + "%' or dbo.f_GetPy(姓名2) like '%" + str
-                                + "%' or dbo.f_GetPy(接单人) like '%" + str + "%')";
+                                StrWhere = StrWhere + " (订单号 like '%" + queryText + "%' or 姓名1 like '%" + queryText
+                                + "%' or 姓名2 like '%" + queryText + "%' or 接单人 like '%"
+                                + queryText + "%' or dbo.f_GetPy(姓名1) like '%" + queryText + "%' or dbo.f_GetPy(姓名2) like '%" + queryText
+                                + "%' or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                             }
                         }
                         #endregion
