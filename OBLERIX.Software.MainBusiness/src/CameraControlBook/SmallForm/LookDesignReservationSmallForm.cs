@@ -372,21 +372,21 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 // DayRemind is a '|'-separated value, and the third field is the daily limit.
                 // Example: "a| b |3" with the box at 5 is saved as "a|b|5". Every field is trimmed
                 // on the way back, and the other fields keep their order.
-                string[] str = Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
-                str[2] = Convert.ToInt32(this.nudFew.Value).ToString().Trim();
-                string ii = "";
-                for (int i = 0; i < str.Length; i++)
+                string[] fields = Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
+                fields[2] = Convert.ToInt32(this.nudFew.Value).ToString().Trim();
+                string dayRemind = "";
+                for (int i = 0; i < fields.Length; i++)
                 {
                     if (i == 0)
                     {
-                        ii += str[i].Trim();
+                        dayRemind += fields[i].Trim();
                     }
                     else
                     {
-                        ii += "|" + str[i].Trim();
+                        dayRemind += "|" + fields[i].Trim();
                     }
                 }
-                Sbll.UpdateErpSystemConfigure("Sconfig_Value='" + SqlLiteral(ii) + "'", "DayRemind");
+                Sbll.UpdateErpSystemConfigure("Sconfig_Value='" + SqlLiteral(dayRemind) + "'", "DayRemind");
                 StrNudFew = this.nudFew.Value;
             }
         }
