@@ -1435,9 +1435,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             if (this.dgvData.SelectedRows[i].Cells["服务状态"].Value.ToString().Trim() != "OK" && this.dgvData.SelectedRows[i].Cells["服务日期"].Value.ToString().Trim() != "")
                             {
                                 // StrValue is "name,id". The name goes to Value and the ID to Tag.
-                                string[] str =people.StrValue.Split(new char[]{','});
-                                this.dgvData.SelectedRows[i].Cells["服务人员1"].Value = str[0];
-                                this.dgvData.SelectedRows[i].Cells["服务人员1"].Tag = str[1];
+                                string[] nameAndId =people.StrValue.Split(new char[]{','});
+                                this.dgvData.SelectedRows[i].Cells["服务人员1"].Value = nameAndId[0];
+                                this.dgvData.SelectedRows[i].Cells["服务人员1"].Tag = nameAndId[1];
                                 this.dgvData.SelectedRows[i].Tag = "1";
                             }
                         }
@@ -1469,9 +1469,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         {
                             if (this.dgvData.SelectedRows[i].Cells["服务状态"].Value.ToString().Trim() != "OK" && this.dgvData.SelectedRows[i].Cells["服务日期"].Value.ToString().Trim() != "")
                             {
-                                string[] str = people.StrValue.Split(new char[] { ',' });
-                                this.dgvData.SelectedRows[i].Cells["服务人员2"].Value = str[0];
-                                this.dgvData.SelectedRows[i].Cells["服务人员2"].Tag = str[1];
+                                string[] nameAndId = people.StrValue.Split(new char[] { ',' });
+                                this.dgvData.SelectedRows[i].Cells["服务人员2"].Value = nameAndId[0];
+                                this.dgvData.SelectedRows[i].Cells["服务人员2"].Tag = nameAndId[1];
                                 this.dgvData.SelectedRows[i].Tag = "1";
                             }
                         }
