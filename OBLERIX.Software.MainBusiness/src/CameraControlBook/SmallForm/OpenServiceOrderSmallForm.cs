@@ -210,42 +210,42 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 // An initial save marks the customer as an intended customer. A confirmed save
                 // (btnSave_Click) marks them as an order customer.
                 ctmodel.Cus_Type = "意向客户";
-                string strTemp = "";
-                string strCer = ctmodel.Cus_ServiceType.ToString().Trim();
+                string newServiceType = "";
+                string serviceType = ctmodel.Cus_ServiceType.ToString().Trim();
                 // Cus_ServiceType is a comma-separated list, and this block makes sure "Other" is
                 // in it without adding it twice when it is already present.
-                if (strCer.IndexOf(',') != -1)
+                if (serviceType.IndexOf(',') != -1)
                 {
-                    bool isHave = true;
-                    string[] strArray = strCer.Split(',');
-                    for (int i = 0; i < strArray.Length; i++)
+                    bool otherMissing = true;
+                    string[] serviceTypes = serviceType.Split(',');
+                    for (int i = 0; i < serviceTypes.Length; i++)
                     {
-                        if (strArray[i].Trim() == "Other")
+                        if (serviceTypes[i].Trim() == "Other")
                         {
-                            isHave = false;
+                            otherMissing = false;
                         }
                     }
-                    if (isHave)
+                    if (otherMissing)
                     {
-                        strTemp = strCer + ",Other";
+                        newServiceType = serviceType + ",Other";
                     }
                     else
                     {
-                        strTemp = strCer;
+                        newServiceType = serviceType;
                     }
                 }
                 else
                 {
-                    if (strCer == "")
+                    if (serviceType == "")
                     {
-                        strTemp = "Other";
+                        newServiceType = "Other";
                     }
                     else
                     {
-                        strTemp = strCer + ",Other";
+                        newServiceType = serviceType + ",Other";
                     }
                 }
-                ctmodel.Cus_ServiceType = strTemp;
+                ctmodel.Cus_ServiceType = newServiceType;
                 if (rdoCus_Sex1_2.Checked)
                 {
                     ctmodel.Cus_Sex = true;
@@ -644,40 +644,40 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 //修改
                 ctmodel = ctbll.GetModel("Cus_CustomerNumber", CustomerNumber);
                 ctmodel.Cus_Type ="订单客户";
-                string strTemp = "";
-                string strCer = ctmodel.Cus_ServiceType.ToString().Trim();
-                if (strCer.IndexOf(',') != -1)
+                string newServiceType = "";
+                string serviceType = ctmodel.Cus_ServiceType.ToString().Trim();
+                if (serviceType.IndexOf(',') != -1)
                 {
-                    bool isHave = true;
-                    string[] strArray = strCer.Split(',');
-                    for (int i = 0; i < strArray.Length; i++)
+                    bool otherMissing = true;
+                    string[] serviceTypes = serviceType.Split(',');
+                    for (int i = 0; i < serviceTypes.Length; i++)
                     {
-                        if (strArray[i].Trim() == "Other")
+                        if (serviceTypes[i].Trim() == "Other")
                         {
-                            isHave = false;
+                            otherMissing = false;
                         }
                     }
-                    if (isHave)
+                    if (otherMissing)
                     {
-                        strTemp = strCer + ",Other";
+                        newServiceType = serviceType + ",Other";
                     }
                     else
                     {
-                        strTemp = strCer;
+                        newServiceType = serviceType;
                     }
                 }
                 else
                 {
-                    if (strCer == "")
+                    if (serviceType == "")
                     {
-                        strTemp = "Other";
+                        newServiceType = "Other";
                     }
-                    else if (strCer != "Other")
+                    else if (serviceType != "Other")
                     {
-                        strTemp = strCer + ",Other";
+                        newServiceType = serviceType + ",Other";
                     }
                 }
-                ctmodel.Cus_ServiceType = strTemp;
+                ctmodel.Cus_ServiceType = newServiceType;
                 if (rdoCus_Sex1_2.Checked)
                 {
                     ctmodel.Cus_Sex = true;
@@ -830,14 +830,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         // ReturnStr is split on '|' and read as amount, method, remark at indexes
                         // 0, 1 and 2. An empty string means the dialog saved without a payment,
                         // and nothing is added.
-                        string strok = collectionfor.ReturnStr;
+                        string payment = collectionfor.ReturnStr;
                         decimal priceAccount = 0;
-                        if (strok != "")
+                        if (payment != "")
                         {
-                            string[] array = strok.Split('|');
+                            string[] paymentParts = payment.Split('|');
                             #region 支付类型
                             string pay_category = "";
-                            if (Convert.ToDecimal(array[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
+                            if (Convert.ToDecimal(paymentParts[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
                             {
                                 pay_category = EnumPublic.PaymentCategoryEnum.全款.ToString();
                             }
@@ -852,12 +852,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             enmodel.Pay_OrdNumber = OrdNumber;
                             // The same parsed amount fills Pay_AmountOf here. It is compared with
                             // the order amount above to choose the payment category.
-                            priceAccount = Convert.ToDecimal(array[0].Trim());
+                            priceAccount = Convert.ToDecimal(paymentParts[0].Trim());
                             enmodel.Pay_AmountOf = priceAccount;
                             enmodel.Pay_OpenSingle = new Software.MainBusiness.DoorCityProcess.PublicCodeClasses().txtOrdersPersonGetValueOrTag(txtOrdPerson, true);
                             enmodel.Pay_ThePayee = UpdateName;
-                            enmodel.Pay_PaymentMethod = array[1].Trim();
-                            enmodel.Pay_Remark = array[2].Trim();
+                            enmodel.Pay_PaymentMethod = paymentParts[1].Trim();
+                            enmodel.Pay_Remark = paymentParts[2].Trim();
                             enmodel.Pay_Category = pay_category;
                             enmodel.Pay_CreateDatetime = UpdateTime;
                             enmodel.Pay_CreateName = UpdateName;
@@ -925,13 +925,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 //是否添加付款
                 if (collectionfor.IsSaveed)
                 {
-                    string strok = collectionfor.ReturnStr;
-                    if (strok != "")
+                    string payment = collectionfor.ReturnStr;
+                    if (payment != "")
                     {
-                        string[] array = strok.Split('|');
+                        string[] paymentParts = payment.Split('|');
                         #region 支付类型
                         string pay_category = "";
-                        if (Convert.ToDecimal(array[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
+                        if (Convert.ToDecimal(paymentParts[0].Trim()) >= Convert.ToDecimal(txtOrdAmount.Text.Trim()))
                         {
                             pay_category = EnumPublic.PaymentCategoryEnum.全款.ToString();
                         }
@@ -947,12 +947,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         enmodel.Pay_OrdNumber = OrdNumber;
                         // The paid amount is kept in priceAccount because the new order's
                         // Ord_Price below is set from it.
-                        priceAccount = Convert.ToDecimal(array[0].Trim());
+                        priceAccount = Convert.ToDecimal(paymentParts[0].Trim());
                         enmodel.Pay_AmountOf = priceAccount;
                         enmodel.Pay_OpenSingle = new Software.MainBusiness.DoorCityProcess.PublicCodeClasses().txtOrdersPersonGetValueOrTag(txtOrdPerson, true);
                         enmodel.Pay_ThePayee = UpdateName;
-                        enmodel.Pay_PaymentMethod = array[1].Trim();
-                        enmodel.Pay_Remark = array[2].Trim();
+                        enmodel.Pay_PaymentMethod = paymentParts[1].Trim();
+                        enmodel.Pay_Remark = paymentParts[2].Trim();
                         enmodel.Pay_Category = pay_category;
                         enmodel.Pay_CreateDatetime = UpdateTime;
                         enmodel.Pay_CreateName = UpdateName;
