@@ -296,16 +296,16 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             // message.
             if (dgvData.Rows.Count > 0)
             {
-                bool Isstr = false;
+                bool hasChanges = false;
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
                     if (dgvData.Rows[i].Tag != null)
                     {
-                        Isstr = true;
+                        hasChanges = true;
                         break;
                     }
                 }
-                if (Isstr)
+                if (hasChanges)
                 {
                     if (MessageBoxCustom.Show("您确定要保存此操作吗？", "温馨提示", MessageBoxButtons.OKCancel, null) == System.Windows.Forms.DialogResult.OK)
                     {
@@ -314,12 +314,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         // The whole grid is sent as a table together with the current employee ID.
                         // A result above 0 means success, -1 means nothing was affected, and
                         // anything else is reported as failure.
-                        int void_i = Pbll.View_CameraControlTakePiecesArranged_UpdateTran(new PublicCodeClasses().GetDgvToTable(dgvData), User);
-                        if (void_i > 0)
+                        int result = Pbll.View_CameraControlTakePiecesArranged_UpdateTran(new PublicCodeClasses().GetDgvToTable(dgvData), User);
+                        if (result > 0)
                         {
                             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK, null);
                         }
-                        else if (void_i == -1)
+                        else if (result == -1)
                         {
                             MessageBoxCustom.Show("没有操作任何数据", "提示消息!", MessageBoxButtons.OK, null);
                         }
