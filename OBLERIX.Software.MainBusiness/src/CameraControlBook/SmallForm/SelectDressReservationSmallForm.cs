@@ -439,24 +439,24 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 // The DayRemind setting is a '|'-separated list. Only the second segment is
                 // replaced here; the other segments are kept and trimmed.
-                string[] StrArraVoid = Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
+                string[] fields = Sbll.GetSystemConfigure("Sconfig_Value", "DayRemind").Tables[0].Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
 
                 // Convert.ToInt32 rounds the spinner value to a whole number before it is stored.
-                StrArraVoid[1] = Convert.ToInt32(nudFew.Value).ToString().Trim();
+                fields[1] = Convert.ToInt32(nudFew.Value).ToString().Trim();
 
                 // This rejoins the segments with no padding. For example, " 5 | 8 " saved with the
                 // spinner at 12 becomes "5|12".
                 string StrNew = "";
-                for (int i = 0; i < StrArraVoid.Length; i++)
+                for (int i = 0; i < fields.Length; i++)
                 {
                     if (i == 0)
                     {
-                        StrNew = StrNew + StrArraVoid[i].Trim();
+                        StrNew = StrNew + fields[i].Trim();
                     }
                     else
                     {
 
-                        StrNew = StrNew + "|" + StrArraVoid[i].Trim();
+                        StrNew = StrNew + "|" + fields[i].Trim();
                     }
                 }
 
