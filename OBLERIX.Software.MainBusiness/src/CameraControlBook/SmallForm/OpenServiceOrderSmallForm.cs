@@ -211,7 +211,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 // (btnSave_Click) marks them as an order customer.
                 ctmodel.Cus_Type = "意向客户";
                 string newServiceType = "";
-                string serviceType = ctmodel.Cus_ServiceType.ToString().Trim();
+                string serviceType = ctmodel.Cus_ServiceType.Trim();
                 // Cus_ServiceType is a comma-separated list, and this block makes sure "Other" is
                 // in it without adding it twice when it is already present.
                 if (serviceType.IndexOf(',') != -1)
@@ -645,7 +645,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 ctmodel = ctbll.GetModel("Cus_CustomerNumber", CustomerNumber);
                 ctmodel.Cus_Type ="订单客户";
                 string newServiceType = "";
-                string serviceType = ctmodel.Cus_ServiceType.ToString().Trim();
+                string serviceType = ctmodel.Cus_ServiceType.Trim();
                 if (serviceType.IndexOf(',') != -1)
                 {
                     bool otherMissing = true;
