@@ -361,20 +361,20 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 //创建员工节点
                 BLL_ErpUser Ubll = new BLL_ErpUser();
                 // A department with no users still appears, with no children.
-                DataTable Detbl = Ubll.GetList("User_Department='" + EscapeQuotes(ClassCode) + "'", "ID desc").Tables[0];
+                DataTable departmentUsers = Ubll.GetList("User_Department='" + EscapeQuotes(ClassCode) + "'", "ID desc").Tables[0];
 
-                if (Detbl.Rows.Count > 0)
+                if (departmentUsers.Rows.Count > 0)
                 {
                     //添加子节点
                     TreeNode nodeu;
-                    for (int i = 0; i < Detbl.Rows.Count; i++)
+                    for (int i = 0; i < departmentUsers.Rows.Count; i++)
                     {
                         nodeu = new TreeNode();
 
                         //设置节点属性
-                        nodeu.Text = Detbl.Rows[i]["User_Name"].ToString();     //显示的名称
-                        nodeu.Tag = Detbl.Rows[i]["User_EmployeeID"].ToString(); //值
-                        nodeu.Name = Detbl.Rows[i]["User_Account"].ToString();  //标识符
+                        nodeu.Text = departmentUsers.Rows[i]["User_Name"].ToString();     //显示的名称
+                        nodeu.Tag = departmentUsers.Rows[i]["User_EmployeeID"].ToString(); //值
+                        nodeu.Name = departmentUsers.Rows[i]["User_Account"].ToString();  //标识符
 
                         nodes.Add(nodeu);
                     }
