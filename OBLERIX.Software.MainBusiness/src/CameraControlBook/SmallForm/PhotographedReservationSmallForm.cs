@@ -498,15 +498,15 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 {
                     // The update returns a count: above 0 means saved, -1 means nothing changed,
                     // and any other value is treated as a failure.
-                    int I = new BLL.BLL_ErpOrdersPhotography().View_CameraControlBookPhotographedArranged_UpdateTran(new PublicCodeClasses().GetDgvToTable(dgvDate), SuccessfulLogin.LoginUserModel.User_EmployeeID);
-                    if (I > 0)
+                    int result = new BLL.BLL_ErpOrdersPhotography().View_CameraControlBookPhotographedArranged_UpdateTran(new PublicCodeClasses().GetDgvToTable(dgvDate), SuccessfulLogin.LoginUserModel.User_EmployeeID);
+                    if (result > 0)
                     {
                         MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                         // IsSave lets the caller know that at least one save succeeded while the
                         // form was open.
                         IsSave = true;
                     }
-                    else if (I == -1)
+                    else if (result == -1)
                     {
                         MessageBoxCustom.Show("未做任何修改，无须保存", "提示消息!", MessageBoxButtons.OK);
                     }
