@@ -580,7 +580,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             // The load runs on a background worker; the grid may only be touched on the UI thread,
             // so the result is marshalled back through Invoke. Any exception there, such as the
             // form closing mid-load, is swallowed and leaves tbl null.
-            OBLERIX.ComponentLibrary.LoadBackgroundDoWork obj = delegate(object sender, BackgroundWorker backgroundWorker)
+            OBLERIX.ComponentLibrary.LoadBackgroundDoWork loadWork = delegate(object sender, BackgroundWorker backgroundWorker)
             {
                 DataSet da = pageData.QueryOrderDataTable();
 
@@ -608,7 +608,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             // Assumes LoadDoWorkMethod blocks until the worker finishes; tbl and
             // pageData.TotalCount are read right after it, and would still be null and unset if it
             // returned early.
-            OBLERIX.ComponentLibrary.FrmLoadHandling.LoadDoWorkMethod(obj, null);
+            OBLERIX.ComponentLibrary.FrmLoadHandling.LoadDoWorkMethod(loadWork, null);
 
             try
             {
