@@ -1239,7 +1239,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             Panel pln = sender as Panel;
             // Prefix of the panel name, "panel" for date cells. It is used to reset every date
             // cell's colour.
-            string aaa = pln.Name.Substring(0, 5);
+            string panelPrefix = pln.Name.Substring(0, 5);
             // Only painted day cells have a Tag. Empty cells before the 1st or after the last day
             // ignore clicks.
             if (pln.Tag == null)
@@ -1247,7 +1247,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
 
             for (int i = 1; i < 50; i++)
             {
-                Panel myPans = (Panel)tblPanel.Controls[aaa + i];
+                Panel myPans = (Panel)tblPanel.Controls[panelPrefix + i];
                 if (myPans != null)
                 {
                     //Panel背景颜色清空
@@ -1256,8 +1256,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             }
             // Panel number taken from the name after the 5-character "panel" prefix. Subtracting
             // lblStart gives the 0-based day index that names the date label.
-            int abc = Convert.ToInt32(pln.Name.Substring(5, pln.Name.Length - 5));
-            Label lbl = (Label)pln.Controls["lbl" + (abc - lblStart)];
+            int panelNumber = Convert.ToInt32(pln.Name.Substring(5, pln.Name.Length - 5));
+            Label lbl = (Label)pln.Controls["lbl" + (panelNumber - lblStart)];
             // Guard for cells that have no date label.
             if (lbl == null) return;
 
@@ -1277,8 +1277,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
             Panel pnl = sender as Panel;
             // Same panel-to-day mapping as panel_Click. Here a cell without a date still switches
             // to the list view for the currently selected day.
-            int abc = Convert.ToInt32(pnl.Name.Substring(5, pnl.Name.Length - 5));
-            Label lbl = (Label)pnl.Controls["lbl" + (abc - lblStart)];
+            int panelNumber = Convert.ToInt32(pnl.Name.Substring(5, pnl.Name.Length - 5));
+            Label lbl = (Label)pnl.Controls["lbl" + (panelNumber - lblStart)];
             if (lbl != null)
             {
                 nudDataValue = Convert.ToInt32(lbl.Text);
