@@ -226,12 +226,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         this.dgvDate.Columns["Ordv_ViceNumber"].Visible = false;
 
                         #region 填充控件
-                        string Str1 = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
-                        this.dtpcdgv.DateValue = Str1;
-                        string Str2 = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
+                        string lookDesignDate = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
+                        this.dtpcdgv.DateValue = lookDesignDate;
+                        string lookDesignTime = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
                         // A stored time of exactly midnight is treated as "no time set" and shows
                         // an empty box; saving then writes the date alone.
-                        this.mskdgv.Text = Str2 == "00:00" ? "" : Str2;
+                        this.mskdgv.Text = lookDesignTime == "00:00" ? "" : lookDesignTime;
                         this.cmbtreevdgv.Text = tbl_Ord.Rows[0]["Ordv_ReservationLookDesignNameS"].ToString().Trim();
                         this.cmbtreevdgv.Tag = tbl_Ord.Rows[0]["Ordv_ReservationLookDesignName"].ToString().Trim();
                         #endregion
@@ -242,10 +242,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         // Assumes the order has at least one digital record; none means Rows[0]
                         // throws.
                         tbl_Ord = Dbll.GetListDigital("Ordv_ReservationLookDesignTime,Ordv_ReservationLookDesignName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationLookDesignName) AS Ordv_ReservationLookDesignNameS", "Ordv_Number = '" + SqlLiteral(OrdNumber) + "'", " ID ASC").Tables[0];
-                        string Str1 = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
-                        this.dtpcdgv.DateValue = Str1;
-                        string Str2 = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
-                        this.mskdgv.Text = Str2 == "00:00" ? "" : Str2;
+                        string lookDesignDate = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
+                        this.dtpcdgv.DateValue = lookDesignDate;
+                        string lookDesignTime = Command_Validate.DateTimeToString(tbl_Ord.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
+                        this.mskdgv.Text = lookDesignTime == "00:00" ? "" : lookDesignTime;
                         this.cmbtreevdgv.Text = tbl_Ord.Rows[0]["Ordv_ReservationLookDesignNameS"].ToString().Trim();
                         this.cmbtreevdgv.Tag = tbl_Ord.Rows[0]["Ordv_ReservationLookDesignName"].ToString().Trim();
                     }
@@ -456,14 +456,14 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         return;
                     }
                 }
-                string GG = "您确定要保存此操作吗？";
+                string prompt = "您确定要保存此操作吗？";
                 if (dgvDate.Rows.Count > 0)
                 {
                     // A grid with rows always has a current row here, because the check above
                     // covers more than one row and a single row becomes current by default.
-                    GG = "你确定要对拍摄名称的 '" + dgvDate.CurrentRow.Cells["拍摄名称"].Value.ToString().Trim() + "' 进行保存？";
+                    prompt = "你确定要对拍摄名称的 '" + dgvDate.CurrentRow.Cells["拍摄名称"].Value.ToString().Trim() + "' 进行保存？";
                 }
-                if (MessageBoxCustom.Show(GG, "温馨提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                if (MessageBoxCustom.Show(prompt, "温馨提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     #region 保存
                     BLL_ErpOrderDigital bll = new BLL_ErpOrderDigital();
@@ -755,10 +755,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             this.dgvDate.Columns["Ordv_ViceNumber"].Visible = false;
 
                             #region 填充控件
-                            string Str1 = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
-                            this.dtpcdgv.DateValue = Str1;
-                            string Str2 = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
-                            this.mskdgv.Text = Str2 == "00:00" ? "" : Str2;
+                            string lookDesignDate = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
+                            this.dtpcdgv.DateValue = lookDesignDate;
+                            string lookDesignTime = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
+                            this.mskdgv.Text = lookDesignTime == "00:00" ? "" : lookDesignTime;
                             this.cmbtreevdgv.Text = tbl.Rows[0]["Ordv_ReservationLookDesignNameS"].ToString().Trim();
                             this.cmbtreevdgv.Tag = tbl.Rows[0]["Ordv_ReservationLookDesignName"].ToString().Trim();
                             #endregion
@@ -767,10 +767,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         {
                             panelEx2.Visible = false;
                             tbl = Dbll.GetListDigital("Ordv_ReservationLookDesignTime,Ordv_ReservationLookDesignName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationLookDesignName) AS Ordv_ReservationLookDesignNameS", "Ordv_Number = '" + SqlLiteral(Rows[0]["Ord_Number"].ToString().Trim()) + "'", " ID ASC").Tables[0];
-                            string Str1 = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
-                            this.dtpcdgv.DateValue = Str1;
-                            string Str2 = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
-                            this.mskdgv.Text = Str2 == "00:00" ? "" : Str2;
+                            string lookDesignDate = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
+                            this.dtpcdgv.DateValue = lookDesignDate;
+                            string lookDesignTime = Command_Validate.DateTimeToString(tbl.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
+                            this.mskdgv.Text = lookDesignTime == "00:00" ? "" : lookDesignTime;
                             this.cmbtreevdgv.Text = tbl.Rows[0]["Ordv_ReservationLookDesignNameS"].ToString().Trim();
                             this.cmbtreevdgv.Tag = tbl.Rows[0]["Ordv_ReservationLookDesignName"].ToString().Trim();
                         }
@@ -886,10 +886,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             {
                 //查询日期
                 DataTable dt = Dbll.GetListDigital("Ordv_ReservationLookDesignTime,Ordv_ReservationLookDesignName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationLookDesignName) AS Ordv_ReservationLookDesignNameS", "Ordv_ViceNumber = '" + SqlLiteral(this.dgvDate.CurrentRow.Cells["Ordv_ViceNumber"].Value.ToString().Trim()) + "'", " ID ASC").Tables[0];
-                string Str1 = Command_Validate.DateTimeToString(dt.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
-                this.dtpcdgv.DateValue = Str1;
-                string Str2 = Command_Validate.DateTimeToString(dt.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
-                this.mskdgv.Text = Str2 == "00:00" ? "" : Str2;
+                string lookDesignDate = Command_Validate.DateTimeToString(dt.Rows[0]["Ordv_ReservationLookDesignTime"], "yyyy-MM-dd");
+                this.dtpcdgv.DateValue = lookDesignDate;
+                string lookDesignTime = Command_Validate.DateTimeToString(dt.Rows[0]["Ordv_ReservationLookDesignTime"], "HH:mm");
+                this.mskdgv.Text = lookDesignTime == "00:00" ? "" : lookDesignTime;
                 this.cmbtreevdgv.Text = dt.Rows[0]["Ordv_ReservationLookDesignNameS"].ToString().Trim();
                 this.cmbtreevdgv.Tag = dt.Rows[0]["Ordv_ReservationLookDesignName"].ToString().Trim();
             }
