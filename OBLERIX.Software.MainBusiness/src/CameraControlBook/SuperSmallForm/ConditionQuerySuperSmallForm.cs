@@ -18,12 +18,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
         protected override void ConditionQuerySuperSmallForm_Load(object sender, EventArgs e)
         {
             BLL_ErpTheScenery srbll = new BLL_ErpTheScenery();
-            DataTable sum = srbll.GetAllList("ID desc").Tables[0];
+            DataTable sceneries = srbll.GetAllList("ID desc").Tables[0];
             // Leading empty item lets the user choose no scenery filter.
             cmbOrdPgSights.Items.Add("");
-            for (int i = 0; i < sum.Rows.Count; i++)
+            for (int i = 0; i < sceneries.Rows.Count; i++)
             {
-                cmbOrdPgSights.Items.Add(sum.Rows[i]["Tsc_Name"].ToString().Trim());
+                cmbOrdPgSights.Items.Add(sceneries.Rows[i]["Tsc_Name"].ToString().Trim());
             }
         }
 
