@@ -20,10 +20,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
             if (StrDataSources != "")
             {
                 // Items are trimmed; empty entries between commas still become empty items.
-                string[] aav = StrDataSources.Split(',');
-                for (int i = 0; i < aav.Length; i++)
+                string[] items = StrDataSources.Split(',');
+                for (int i = 0; i < items.Length; i++)
                 {
-                    cmbText.Items.Add(aav[i].Trim());
+                    cmbText.Items.Add(items[i].Trim());
                 }
             }
         }
