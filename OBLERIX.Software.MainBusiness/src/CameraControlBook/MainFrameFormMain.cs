@@ -273,8 +273,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                         // and keep a null Tag, which panel_Click relies on.
                         int DaysInMonth = DateTime.DaysInMonth(Convert.ToInt32(nudYears.Value), Convert.ToInt32(nudMonth.Value));
 
-                        int cot = 0;
-
                         Size sizeLabel = new Size(120, 17);
                         Font font = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel);
                         // Vertical step unit for the six count labels. Each label sits 2 × lableH
@@ -303,7 +301,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                                 lblStart = todays;
                                 nudDataValue = todays;
                             }
-                            cot++;
                             // Date panels are numbered 1..42 row by row from the top-left. Day n
                             // of the month lives in panel (todays + n − 1). Example: a month
                             // starting on Wednesday gives todays = 4, so day 1 is panel4 and day
