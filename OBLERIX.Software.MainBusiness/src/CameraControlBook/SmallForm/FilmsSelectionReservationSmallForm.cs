@@ -579,18 +579,18 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         tbl = Obll.GetListOrders("Ord_DividedShop,Ord_Number,CASE [Ord_SinceOrderNumber] WHEN '' THEN Ord_Number ELSE Ord_SinceOrderNumber END AS 订单号,dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 2, 1) AS 女宾姓名,dbo.fn_CheckOrderType(Ord_Type) AS 订单类型,dbo.tb_ErpOrder.Ord_SeriesName AS 套系名称,dbo.fn_GetUserName(dbo.tb_ErpOrder.Ord_Number) AS 接单人", "Ord_Number = '" + MainProjectSelectSuperSmallForm.OutOrdNumber + "'", "Ord_Number DESC").Tables[0];
                     }
 
-                    DataRow[] ers = null;
+                    DataRow[] orderRows = null;
 
                     if (IsEnableGroup == false)
                     {
-                        ers = tbl.Select("Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'");
+                        orderRows = tbl.Select("Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'");
                     }
                     else
                     {
-                        ers = tbl.Select();
+                        orderRows = tbl.Select();
                     }
 
-                    if (ers.Length > 0)
+                    if (orderRows.Length > 0)
                     {
                         this.txtOrderNumber.Text = "";
                         this.txtSeriesName.Text = "";
@@ -598,28 +598,28 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         this.txtName2.Text = "";
                         this.txtOrdersPerson.Text = "";
 
-                        this.txtOrderNumber.Text = ers[0]["订单号"].ToString().Trim();
-                        this.txtSeriesName.Text = ers[0]["套系名称"].ToString().Trim();
-                        this.txtOrdersPerson.Text = ers[0]["接单人"].ToString().Trim();
+                        this.txtOrderNumber.Text = orderRows[0]["订单号"].ToString().Trim();
+                        this.txtSeriesName.Text = orderRows[0]["套系名称"].ToString().Trim();
+                        this.txtOrdersPerson.Text = orderRows[0]["接单人"].ToString().Trim();
 
-                        if (ers[0]["订单类型"].ToString().Trim() != "写真订单")
+                        if (orderRows[0]["订单类型"].ToString().Trim() != "写真订单")
                         {
-                            this.txtName1.Text = ers[0]["男宾姓名"].ToString().Trim();
-                            this.txtName2.Text = ers[0]["女宾姓名"].ToString().Trim();
+                            this.txtName1.Text = orderRows[0]["男宾姓名"].ToString().Trim();
+                            this.txtName2.Text = orderRows[0]["女宾姓名"].ToString().Trim();
                         }
                         else
                         {
-                            DataTable dtss = Cbll.GetListCustomer("Cus_Name,Cus_Sex", "Cus_CustomerNumber = '" + Obll.GetListOrders("Ord_MainContact", "Ord_Number = '" + ers[0]["Ord_Number"].ToString().Trim() + "'", " ID ASC").Tables[0].Rows[0]["Ord_MainContact"].ToString().Trim() + "'").Tables[0];
+                            DataTable mainContact = Cbll.GetListCustomer("Cus_Name,Cus_Sex", "Cus_CustomerNumber = '" + Obll.GetListOrders("Ord_MainContact", "Ord_Number = '" + orderRows[0]["Ord_Number"].ToString().Trim() + "'", " ID ASC").Tables[0].Rows[0]["Ord_MainContact"].ToString().Trim() + "'").Tables[0];
 
-                            this.txtName1.Text = dtss.Rows[0]["Cus_Name"].ToString().Trim();
-                            this.txtName2.Text = Convert.ToBoolean(dtss.Rows[0]["Cus_Sex"]) ? "女" : "男";
+                            this.txtName1.Text = mainContact.Rows[0]["Cus_Name"].ToString().Trim();
+                            this.txtName2.Text = Convert.ToBoolean(mainContact.Rows[0]["Cus_Sex"]) ? "女" : "男";
                         }
 
-                        OrdNumber = ers[0]["Ord_Number"].ToString().Trim();
+                        OrdNumber = orderRows[0]["Ord_Number"].ToString().Trim();
 
                         string StrVersion = "";
                         //判断版本
-                        switch (ers[0]["订单类型"].ToString().Trim())
+                        switch (orderRows[0]["订单类型"].ToString().Trim())
                         {
                             case "婚纱订单":
                                 StrVersion = "0";
@@ -638,7 +638,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         #region 画面处理
                         if (StrVersion == "1")
                         {
-                            tbl = Dbll.GetView_DigitslAndTheScenery("Ordv_Number = '" + ers[0]["Ord_Number"].ToString().Trim() + "'", "Ordv_ViceNumber ASC", "Ordpg_Sights AS 拍摄名称,Ordv_ViceNumber,Ordv_ReservationFilmSelectionName,Ordv_ReservationFilmSelectionTime,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationFilmSelectionName) AS Ordv_ReservationFilmSelectionNameS").Tables[0];
+                            tbl = Dbll.GetView_DigitslAndTheScenery("Ordv_Number = '" + orderRows[0]["Ord_Number"].ToString().Trim() + "'", "Ordv_ViceNumber ASC", "Ordpg_Sights AS 拍摄名称,Ordv_ViceNumber,Ordv_ReservationFilmSelectionName,Ordv_ReservationFilmSelectionTime,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationFilmSelectionName) AS Ordv_ReservationFilmSelectionNameS").Tables[0];
 
                             dgvDate.Columns.Clear();
 
@@ -702,7 +702,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         }
                         else
                         {
-                            tbl = Dbll.GetListDigital("Ordv_ReservationFilmSelectionTime,Ordv_ReservationFilmSelectionName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationFilmSelectionName) AS Ordv_ReservationFilmSelectionNameS", "Ordv_Number = '" + ers[0]["Ord_Number"].ToString().Trim() + "'", " ID ASC").Tables[0];
+                            tbl = Dbll.GetListDigital("Ordv_ReservationFilmSelectionTime,Ordv_ReservationFilmSelectionName,dbo.fn_CheckUserIDGetUserName(Ordv_ReservationFilmSelectionName) AS Ordv_ReservationFilmSelectionNameS", "Ordv_Number = '" + orderRows[0]["Ord_Number"].ToString().Trim() + "'", " ID ASC").Tables[0];
 
                             dgvDate.Rows.Clear();
 
