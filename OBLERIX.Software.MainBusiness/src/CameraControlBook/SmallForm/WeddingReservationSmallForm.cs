@@ -682,19 +682,19 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     DataTable dtNew = orbll.GetListOrders("Ord_DividedShop,Ord_Type, Ord_Number,CASE [Ord_SinceOrderNumber] WHEN '' THEN Ord_Number ELSE Ord_SinceOrderNumber END AS 订单号,dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 1, 1) AS 男宾姓名, dbo.fn_GetCustomer(dbo.tb_ErpOrder.Ord_CustomerListID, 2, 1) AS 女宾姓名, dbo.tb_ErpOrder.Ord_SeriesName AS 套系名称,dbo.fn_GetUserName(dbo.tb_ErpOrder.Ord_Number) AS 接单人",
       "Ord_CustomerListID like'%" + SqlValue(((ListItem)this.lstTextQuery.SelectedItem).Value) + "%'", "Ord_Number DESC").Tables[0];
                     //加载数据
-                    DataRow[] drews = null;
+                    DataRow[] orderRows = null;
                     // With IsEnableGroup true, orders from every shop are shown. False limits them
                     // to the current shop.
                     if (!IsEnableGroup)
                     {
-                        drews = dtNew.Select("Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'");
+                        orderRows = dtNew.Select("Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'");
                     }
                     else
                     {
-                        drews = dtNew.Select();
+                        orderRows = dtNew.Select();
                     }
                     //加载代码
-                    if (drews.Length > 0)
+                    if (orderRows.Length > 0)
                     {
 
                         this.txtOrderNumber.Text = "";
@@ -705,16 +705,16 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         //1.添加客人姓名列名称
                         //2.家长姓名  宝贝姓名
                         //3.男/家姓名  女/宝姓名
-                        this.txtOrderNumber.Text = drews[0]["订单号"].ToString().Trim();
-                        this.txtSeriesName.Text = drews[0]["套系名称"].ToString().Trim();
-                        this.txtOrdersPerson.Text = drews[0]["接单人"].ToString().Trim();
+                        this.txtOrderNumber.Text = orderRows[0]["订单号"].ToString().Trim();
+                        this.txtSeriesName.Text = orderRows[0]["套系名称"].ToString().Trim();
+                        this.txtOrdersPerson.Text = orderRows[0]["接单人"].ToString().Trim();
                         // Rebinds the form to this order, so later saves go to it.
-                        OrdNumber = drews[0]["Ord_Number"].ToString().Trim();
-                        string ColumnType = drews[0]["Ord_Type"].ToString().Trim();
+                        OrdNumber = orderRows[0]["Ord_Number"].ToString().Trim();
+                        string ColumnType = orderRows[0]["Ord_Type"].ToString().Trim();
                         if (ColumnType == "0" || ColumnType == "1")
                         {
-                            this.txtName1.Text = drews[0]["男宾姓名"].ToString().Trim();
-                            this.txtName2.Text = drews[0]["女宾姓名"].ToString().Trim();
+                            this.txtName1.Text = orderRows[0]["男宾姓名"].ToString().Trim();
+                            this.txtName2.Text = orderRows[0]["女宾姓名"].ToString().Trim();
                         }
                         else
                         {
