@@ -33,13 +33,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
             DataTable dttbl = orbll.GetView_Custom("tb_ErpDepartment", "", "", "ID,Dt_Name").Tables[0];
             if (dttbl.Rows.Count > 0)
             {
-                TreeNode dtvndoes = null;
+                TreeNode departmentNode = null;
                 for (int i = 0; i < dttbl.Rows.Count; i++)
                 {
-                    dtvndoes = new TreeNode(dttbl.Rows[i]["Dt_Name"].ToString());
+                    departmentNode = new TreeNode(dttbl.Rows[i]["Dt_Name"].ToString());
                     // Users are attached before the department node is added to the tree.
-                    CreateTreeViewDepartmentUser(dtvndoes.Nodes, dttbl.Rows[i]["ID"].ToString());
-                    cmbtreev.TreeView.Nodes.Add(dtvndoes);
+                    CreateTreeViewDepartmentUser(departmentNode.Nodes, dttbl.Rows[i]["ID"].ToString());
+                    cmbtreev.TreeView.Nodes.Add(departmentNode);
                 }
             }
         }
@@ -74,18 +74,18 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SuperSmallForm
                 {
                     ustbl = orbll.GetView_Custom("tb_ErpUser", "", "", "User_Account,User_Name,User_EmployeeID,User_Department").Tables[0];
                 }
-                DataRow[] bdr = ustbl.Select("User_Department='" + ClassCode + "'");
-                if (bdr.Length > 0)
+                DataRow[] departmentUsers = ustbl.Select("User_Department='" + ClassCode + "'");
+                if (departmentUsers.Length > 0)
                 {
                     TreeNode treenode;
-                    for (int i = 0; i < bdr.Length; i++)
+                    for (int i = 0; i < departmentUsers.Length; i++)
                     {
                         treenode = new TreeNode();
-                        treenode.Text = bdr[i]["User_Name"].ToString();
+                        treenode.Text = departmentUsers[i]["User_Name"].ToString();
                         // Tag holds the employee ID returned in StrValue; Name holds the login
                         // account.
-                        treenode.Tag = bdr[i]["User_EmployeeID"].ToString();
-                        treenode.Name = bdr[i]["User_Account"].ToString();
+                        treenode.Tag = departmentUsers[i]["User_EmployeeID"].ToString();
+                        treenode.Name = departmentUsers[i]["User_Account"].ToString();
                         nodes.Add(treenode);
                     }
                 }
