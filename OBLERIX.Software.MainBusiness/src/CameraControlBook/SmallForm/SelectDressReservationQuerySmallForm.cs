@@ -466,70 +466,70 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             #region 店内模糊查询
             // Single quotes are doubled because the text is pasted straight into the SQL string
             // literal. For example, O'Neil becomes O''Neil.
-            string strWrod = cmbTextQuery.Text.Trim().Replace("'", "''");
+            string queryText = cmbTextQuery.Text.Trim().Replace("'", "''");
             // 写真版 searches the 客户姓名/客户电话 columns of the Portrait view. GetTableName_Main picks the
             // Portrait view only when chkPortraitVersion is ticked.
             if (this.chkPortraitVersion.Checked || BusinessType.写真版 == SuccessfulLogin.GetBusinessType())
             {
-                if (strWrod != "")
+                if (queryText != "")
                 {
-                    strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                                           " or 客户姓名 like '%" + strWrod + "%'" +
-                                           " or 客户电话 like '%" + strWrod + "%'" +
-                                           " or 接单人 like '%" + strWrod + "%' " +
+                    strReturn = strReturn + " ( 订单号 like '%" + queryText + "%'" +
+                                           " or 客户姓名 like '%" + queryText + "%'" +
+                                           " or 客户电话 like '%" + queryText + "%'" +
+                                           " or 接单人 like '%" + queryText + "%' " +
 
-                                           " or dbo.f_GetPy(客户姓名) like '%" + strWrod + "%'" +
-                                            " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
+                                           " or dbo.f_GetPy(客户姓名) like '%" + queryText + "%'" +
+                                            " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                 }
             }
             else if (this.chkDressVersion.Checked || (BusinessType.婚纱版 == SuccessfulLogin.GetBusinessType() && !IsPortrait))
             {
-                if (strWrod != "")
+                if (queryText != "")
                 {
-                    strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                                           " or 男宾姓名 like '%" + strWrod + "%'" +
-                                           " or 女宾姓名 like '%" + strWrod + "%'" +
-                                           " or 男宾电话 like '%" + strWrod + "%'" +
-                                           " or 女宾电话 like '%" + strWrod + "%'" +
-                                           " or 接单人 like '%" + strWrod + "%' " +
+                    strReturn = strReturn + " ( 订单号 like '%" + queryText + "%'" +
+                                           " or 男宾姓名 like '%" + queryText + "%'" +
+                                           " or 女宾姓名 like '%" + queryText + "%'" +
+                                           " or 男宾电话 like '%" + queryText + "%'" +
+                                           " or 女宾电话 like '%" + queryText + "%'" +
+                                           " or 接单人 like '%" + queryText + "%' " +
 
-                                            " or dbo.f_GetPy(男宾姓名) like '%" + strWrod + "%'" +
-                                             " or dbo.f_GetPy(女宾姓名) like '%" + strWrod + "%'" +
-                                             " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
+                                            " or dbo.f_GetPy(男宾姓名) like '%" + queryText + "%'" +
+                                             " or dbo.f_GetPy(女宾姓名) like '%" + queryText + "%'" +
+                                             " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
 
                 }
             }
             else if (this.chkKidsVersion.Checked || BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
             {
-                if (strWrod != "")
+                if (queryText != "")
                 {
                     // With photo edition on, the 儿童版 business type can reach here with no checkbox
                     // ticked. That case queries the Almighty view, whose columns are the combined ones,
                     // so the combined search below is used instead of 家长/宝贝.
                     if (this.chkKidsVersion.Checked || !IsPortrait)
                     {
-                        strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                                     " or 家长姓名 like '%" + strWrod + "%'" +
-                                     " or 宝贝姓名 like '%" + strWrod + "%'" +
-                                     " or 家长电话 like '%" + strWrod + "%'" +
-                                     " or 接单人 like '%" + strWrod + "%' " +
+                        strReturn = strReturn + " ( 订单号 like '%" + queryText + "%'" +
+                                     " or 家长姓名 like '%" + queryText + "%'" +
+                                     " or 宝贝姓名 like '%" + queryText + "%'" +
+                                     " or 家长电话 like '%" + queryText + "%'" +
+                                     " or 接单人 like '%" + queryText + "%' " +
 
-                                     " or dbo.f_GetPy(家长姓名) like '%" + strWrod + "%'" +
-                                     " or dbo.f_GetPy(宝贝姓名) like '%" + strWrod + "%'" +
-                                     " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
+                                     " or dbo.f_GetPy(家长姓名) like '%" + queryText + "%'" +
+                                     " or dbo.f_GetPy(宝贝姓名) like '%" + queryText + "%'" +
+                                     " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                     }
                     else
                     {
-                        strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                             " or [男/家姓名] like '%" + strWrod + "%'" +
-                             " or [女/宝姓名] like '%" + strWrod + "%'" +
-                             " or [男/家电话] like '%" + strWrod + "%'" +
-                             " or 女宾电话 like '%" + strWrod + "%'" +
-                             " or 接单人 like '%" + strWrod + "%' " +
+                        strReturn = strReturn + " ( 订单号 like '%" + queryText + "%'" +
+                             " or [男/家姓名] like '%" + queryText + "%'" +
+                             " or [女/宝姓名] like '%" + queryText + "%'" +
+                             " or [男/家电话] like '%" + queryText + "%'" +
+                             " or 女宾电话 like '%" + queryText + "%'" +
+                             " or 接单人 like '%" + queryText + "%' " +
 
-                             " or dbo.f_GetPy([男/家姓名]) like '%" + strWrod + "%'" +
-                             " or dbo.f_GetPy([女/宝姓名]) like '%" + strWrod + "%'" +
-                             " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
+                             " or dbo.f_GetPy([男/家姓名]) like '%" + queryText + "%'" +
+                             " or dbo.f_GetPy([女/宝姓名]) like '%" + queryText + "%'" +
+                             " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                     }
                 }
             }
@@ -540,18 +540,18 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 // version ticked.
                 if ((!this.chkKidsVersion.Checked) && (!this.chkDressVersion.Checked) && (!this.chkPortraitVersion.Checked) || BusinessType.旗舰版 == SuccessfulLogin.GetBusinessType())
                 {
-                    if (strWrod != "")
+                    if (queryText != "")
                     {
-                        strReturn = strReturn + " ( 订单号 like '%" + strWrod + "%'" +
-                                               " or [男/家姓名] like '%" + strWrod + "%'" +
-                                               " or [女/宝姓名] like '%" + strWrod + "%'" +
-                                               " or [男/家电话] like '%" + strWrod + "%'" +
-                                               " or 女宾电话 like '%" + strWrod + "%'" +
-                                               " or 接单人 like '%" + strWrod + "%' " +
+                        strReturn = strReturn + " ( 订单号 like '%" + queryText + "%'" +
+                                               " or [男/家姓名] like '%" + queryText + "%'" +
+                                               " or [女/宝姓名] like '%" + queryText + "%'" +
+                                               " or [男/家电话] like '%" + queryText + "%'" +
+                                               " or 女宾电话 like '%" + queryText + "%'" +
+                                               " or 接单人 like '%" + queryText + "%' " +
 
-                                               " or dbo.f_GetPy([男/家姓名]) like '%" + strWrod + "%'" +
-                                               " or dbo.f_GetPy([女/宝姓名]) like '%" + strWrod + "%'" +
-                                               " or dbo.f_GetPy(接单人) like '%" + strWrod + "%')";
+                                               " or dbo.f_GetPy([男/家姓名]) like '%" + queryText + "%'" +
+                                               " or dbo.f_GetPy([女/宝姓名]) like '%" + queryText + "%'" +
+                                               " or dbo.f_GetPy(接单人) like '%" + queryText + "%')";
                     }
 
                 }
