@@ -14,7 +14,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 {
     public class FrmOldCustomerEdit : OBLERIX.Software.UI.Customers.FrmOldCustomerEdit
     {
-        private bool bl = false;
+        private bool saved = false;
         public FrmOldCustomerEdit()
         {
             this.FormClosed += new FormClosedEventHandler(FrmOldCustomerEdit_FormClosed);
@@ -22,7 +22,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
         void FrmOldCustomerEdit_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl == true)
+            if (saved == true)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -461,7 +461,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         mec.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                         bec.Add(mec);
 
-                        bl = true;
+                        saved = true;
                         MessageBoxCustom.Show("保存成功", "提示消息!");
                         this.btnClear_Click(sender, e);
                         return;
@@ -546,7 +546,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         mec2.Cus_CreateDateTime = System.DateTime.Now;
                         mec2.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                         bec.Add(mec2);
-                        bl = true;
+                        saved = true;
                         MessageBoxCustom.Show("保存成功", "提示消息!");
                         this.btnClear_Click(sender, e);
                     }
@@ -711,7 +711,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     bec.UpdateCus_Relations(Cus_CustomerNumber2 + ":情侣", Cus_CustomerNumber);
                     //女宾记录情侣编号
                     bec.UpdateCus_Relations(Cus_CustomerNumber + ":情侣", Cus_CustomerNumber2);
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!");
                     this.btnClear_Click(sender, e);
 

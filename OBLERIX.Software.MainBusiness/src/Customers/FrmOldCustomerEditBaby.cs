@@ -17,7 +17,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// Set once any customer has been written; on close it makes the form report OK so the
         /// caller can refresh.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         public FrmOldCustomerEditBaby()
         {
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(FrmOldCustomerEditBaby_FormClosed);
@@ -29,7 +29,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// </summary>
         void FrmOldCustomerEditBaby_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            if(bl)
+            if(saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -175,7 +175,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             modCustomer.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;//创建人
             // This path saves a single guardian without a child and without touching the grid.
             bllCustomer.Add(modCustomer);
-            bl = true;
+            saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
 
             // Clearing also empties the grid, so rows added before this save are discarded.
@@ -603,7 +603,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
                 }
             }
-            bl = true;
+            saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
 
             btnClear_Click(sender, e);

@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// Set to true only after bll.Update succeeds. FormClosed turns it into DialogResult.OK so
         /// the opener knows data changed.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
       
         public FrmOldCustomerRecord()
         {
@@ -34,7 +34,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             // Closing without a successful save leaves DialogResult as the close path set it, so
             // the caller does not see OK.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -397,7 +397,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
                 if (bll.Update(mod, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
 
                     MessageBoxCustom.Show("保存成功");
                 }

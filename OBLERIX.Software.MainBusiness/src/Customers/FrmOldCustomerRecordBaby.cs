@@ -28,7 +28,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// <summary>
         /// Set once a save has run, so closing the form reports OK and the caller can refresh.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         public FrmOldCustomerRecordBaby()
         {
             this.FormClosed += new FormClosedEventHandler(FrmOldCustomerRecordBaby_FormClosed);
@@ -38,7 +38,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             // The caller receives DialogResult.OK only after a save; closing without saving keeps
             // the default result.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -489,7 +489,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     return;
                 }
             }
-            bl = true;
+            saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!");
             return;
         }

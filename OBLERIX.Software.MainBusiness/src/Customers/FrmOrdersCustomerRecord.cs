@@ -26,7 +26,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// Set only after a save succeeds. On close it turns into DialogResult.OK, so the caller
         /// can tell that something was saved.
         /// </summary>
-        private Boolean bl = false;
+        private Boolean saved = false;
 
         public FrmOrdersCustomerRecord()
         {
@@ -37,7 +37,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             // Closing without a successful save leaves DialogResult as set by the close, so the
             // caller sees no change.
-            if (bl == true)
+            if (saved == true)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -375,11 +375,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 mode.Cus_Remark = txtCus_Remark.Text;
                 mode.Cus_UpdateDateTime = DateTime.Now;
                 mode.Cus_UpdateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                // bl is set only when the update reports success. A failed update shows no
+                // saved is set only when the update reports success. A failed update shows no
                 // message.
                 if (bll.Update(mode, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 }
 

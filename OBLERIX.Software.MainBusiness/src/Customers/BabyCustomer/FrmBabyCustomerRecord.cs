@@ -21,7 +21,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
         /// <summary>
         /// Set to true after a successful save and read when the form closes.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         public FrmBabyCustomerRecord()
         {
             this.FormClosed += FrmBabyCustomerRecord_FormClosed;
@@ -33,7 +33,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
         /// </summary>
         void FrmBabyCustomerRecord_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl==true )
+            if (saved==true )
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -369,7 +369,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
 
 
                 // The child has already been written by this point. If the phone check below
-                // returns early, the child update stays, the success message is skipped and bl
+                // returns early, the child update stays, the success message is skipped and saved
                 // stays false.
                 if (dgv2.Rows.Count > 0)
                 {
@@ -471,7 +471,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                 }
                 // This marks that at least one save completed. FormClosed reads it to report OK to
                 // the caller.
-                bl = true;
+                saved = true;
 
                 MessageBoxCustom.Show("保存成功", "提示消息!");
             }

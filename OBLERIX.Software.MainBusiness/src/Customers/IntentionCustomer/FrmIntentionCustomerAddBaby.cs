@@ -10,7 +10,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 {
     public class FrmIntentionCustomerAddBaby : OBLERIX.Software.UI.Customers.IntentionCustomer.FrmIntentionCustomerAddBaby
     {
-        private bool bl = false;
+        private bool saved = false;
         /// <summary>
         /// 页面关闭前设置返回值
         /// </summary>
@@ -21,7 +21,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
         void FrmIntentionCustomerAddBaby_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -173,7 +173,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         model_Customer.Cus_CreateName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
                         bll_Customer.Add(model_Customer); //执行保存
-                        bl = true;
+                        saved = true;
                         MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                         btnClear_Click(sender, e);
                     }
@@ -520,7 +520,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         }
                     }
                 }
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 btnClear_Click(sender, e);
             }

@@ -18,7 +18,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// Set only after a record has been added, and read when the dialog closes so the caller
         /// sees whether anything was saved.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         /// <summary>
         /// Wires the close handler here, because the closing result depends on whether any save
         /// went through while the dialog was open.
@@ -35,7 +35,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         void FrmIntentionCustomerAddDress_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Stays true for the rest of the dialog's life. A later failed save does not reset it.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -594,7 +594,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         bllErpCustomer.Add(modelErpCustomerMan);//意向顾客男
                         // Marks the dialog for an OK result on close, then clears the form so the
                         // next customer can be entered without reopening.
-                        bl = true;
+                        saved = true;
                         MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                         // Clearing raises the TextChanged handlers, which hide the
                         // similar-customer hints again.
@@ -689,7 +689,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             modelErpCustomerWoman.Cus_CreateName = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;//完成录入人
                             #endregion
                             bllErpCustomer.Add(modelErpCustomerWoman);//意向顾客女
-                            bl = true;
+                            saved = true;
                             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                             // This branch does not return. The couple block below is skipped only
                             // because txtCus_Name is now empty, both from the original input and
@@ -872,7 +872,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // groom.
                     bllErpCustomer.UpdateCus_Relations(strCus_CustomerNumberWoman + ":情侣", strCus_CustomerNumberMan);
                     bllErpCustomer.UpdateCus_Relations(strCus_CustomerNumberMan + ":情侣", strCus_CustomerNumberWoman);
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                     // Clears both sides, which also keeps the single-save branches from firing on
                     // a later click with stale names.

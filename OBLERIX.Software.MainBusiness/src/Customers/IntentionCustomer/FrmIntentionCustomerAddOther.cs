@@ -6,7 +6,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
     public class FrmIntentionCustomerAddOther : OBLERIX.Software.UI.Customers.IntentionCustomer.FrmIntentionCustomerAddOther
     {
-        private bool bl = false;
+        private bool saved = false;
 
         public FrmIntentionCustomerAddOther()
         {
@@ -19,7 +19,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// </summary>
         private void FrmIntentionCustomerAddOther_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (this.bl)
+            if (this.saved)
             {
                 base.DialogResult = DialogResult.OK;
             }
@@ -324,7 +324,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // Setting this flag makes the form report DialogResult.OK when it closes, even
                     // if the user later clears the form or closes it from the title bar, so the
                     // caller can reload after at least one save.
-                    this.bl = true;
+                    this.saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK, null);
                     // The form is cleared and stays open, so several customers can be entered in
                     // one session.

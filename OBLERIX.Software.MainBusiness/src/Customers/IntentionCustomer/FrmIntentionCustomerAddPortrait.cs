@@ -20,7 +20,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <summary>
         /// Set once a save succeeds, and read on close to return OK.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
 
         public FrmIntentionCustomerAddPortrait()
         {
@@ -31,7 +31,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             // Reports OK only when something was saved during this session. Otherwise the dialog
             // result stays as Close set it.
-            if (bl) { DialogResult = DialogResult.OK; }
+            if (saved) { DialogResult = DialogResult.OK; }
         }
 
         protected override void FrmIntentionCustomerAddPortrait_Shown(object sender, EventArgs e)
@@ -468,7 +468,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             }
             // Marks that at least one save happened, so closing the form reports DialogResult.OK
             // to the caller even after the fields are cleared.
-            bl = true;
+            saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!",
             MessageBoxButtons.OK, null);
             // The form is cleared after saving, so the same entries cannot be saved twice. The

@@ -24,7 +24,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <summary>
         /// 是否保存
         /// </summary>
-        private Boolean bl = false;
+        private Boolean saved = false;
 
         /// <summary>
         /// 构造函数
@@ -43,7 +43,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             // The form reports OK only after a save has run, so the caller can tell whether to
             // reload.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -511,8 +511,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     return;
                 }
             }
-            // Setting bl makes the FormClosed handler return DialogResult.OK to the caller.
-            this.bl = true;
+            // Setting saved makes the FormClosed handler return DialogResult.OK to the caller.
+            this.saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
         }
 

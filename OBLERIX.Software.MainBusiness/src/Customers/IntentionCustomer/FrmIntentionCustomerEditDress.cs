@@ -11,7 +11,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
     public class FrmIntentionCustomerEditDress : UI.Customers.IntentionCustomer.FrmIntentionCustomerEditDress
     {
         public int ID;
-        bool bl = false;
+        bool saved = false;
 
         public FrmIntentionCustomerEditDress()
         {
@@ -22,7 +22,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             // OK is reported only after at least one successful save. A plain close keeps the
             // default result.
-            if (bl == true)
+            if (saved == true)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -361,7 +361,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     // This flag makes the FormClosed handler return OK, so the caller knows to
                     // refresh even if several saves happened.
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 }
             }

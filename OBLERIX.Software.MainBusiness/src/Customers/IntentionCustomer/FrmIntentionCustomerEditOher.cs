@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// makes the dialog report OK, even if the user saved and then closed with the close button
         /// or the window's X.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
 
         ///<summary>
         ///修改潜在客户(自己)
@@ -36,7 +36,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         #region private void FrmIntentionCustomerEditOher_FormClosed(object sender, FormClosedEventArgs e)
         private void FrmIntentionCustomerEditOher_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 // This runs in FormClosed, after any button's own DialogResult, so a saved record
                 // always reaches the caller as OK and the caller can reload.
@@ -281,10 +281,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 model_ErpCustomer.Cus_UpdateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
                 // The record is matched by its ID column. On a false result no message is shown
-                // and bl stays false.
+                // and saved stays false.
                 if (bllErpCustomer.Update(model_ErpCustomer, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 }
 

@@ -20,7 +20,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// Becomes true only after a successful update; the close handler uses it to report OK to
         /// the caller.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         public FrmOldCustomerOtheEdit()
         {
             // DialogResult is set on close rather than on save, so the dialog stays open after
@@ -30,7 +30,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 
         void FrmOldCustomerOtheEdit_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 // This runs only when at least one save succeeded; otherwise the result the form
                 // already had is left unchanged.
@@ -259,10 +259,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 // The editor is recorded by employee ID from the current login session.
                 model.Cus_UpdateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
-                // A false result shows no message and leaves bl unchanged.
+                // A false result shows no message and leaves saved unchanged.
                 if (bllcus.Update(model, "ID", "=", "ID"))
                 {
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
                 }
             }

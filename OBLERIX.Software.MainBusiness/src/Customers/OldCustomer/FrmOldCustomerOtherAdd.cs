@@ -18,7 +18,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// Set to true after the first successful save and never reset. One save is enough for the
         /// form to close with OK.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         public FrmOldCustomerOtherAdd()
         {
             this.FormClosed += FrmOldCustomerOtherAdd_FormClosed;
@@ -26,7 +26,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
 
         void FrmOldCustomerOtherAdd_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -185,7 +185,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             bllSpecify.Add(Model);
             // The flag is set only after Add returns. If Add throws, the form will not close with
             // OK for this attempt.
-            this.bl = true;
+            this.saved = true;
             MessageBoxCustom.Show("保存成功", "提示消息!", MessageBoxButtons.OK);
             // Clears the inputs so the next customer can be entered in the same dialog. The pick
             // lists keep their bound rows.
