@@ -69,64 +69,64 @@ namespace OBLERIX.Software.MainBusiness.Customers.CustomersQuery
                         // order. btnOK_Click reads the column named "Cus_CustomerNumber".
                         DataGridViewRow dataGridViewRow = new DataGridViewRow();
                         DataGridViewTextBoxCell dataGridViewTextBoxCell2 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell2.Value = (object)table.Rows[index]["ID"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell2);
+                        dataGridViewTextBoxCell2.Value = table.Rows[index]["ID"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell2);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell3 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell3.Value = (object)table.Rows[index]["Cus_CustomerNumber"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell3);
+                        dataGridViewTextBoxCell3.Value = table.Rows[index]["Cus_CustomerNumber"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell3);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell4 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell4.Value = (object)table.Rows[index]["Cus_Name"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell4);
+                        dataGridViewTextBoxCell4.Value = table.Rows[index]["Cus_Name"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell4);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell5 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell5.Value = (object)table.Rows[index]["Cus_Grade"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell5);
+                        dataGridViewTextBoxCell5.Value = table.Rows[index]["Cus_Grade"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell5);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell6 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell6.Value = (object)table.Rows[index]["sex"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell6);
+                        dataGridViewTextBoxCell6.Value = table.Rows[index]["sex"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell6);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell7 = new DataGridViewTextBoxCell();
                         // DBNull.ToString() is empty, so a missing date shows blank instead of
                         // reaching Convert.ToDateTime. Other values are reformatted, for example
                         // 1990-03-05 00:00:00 becomes "1990-03-05".
-                        dataGridViewTextBoxCell7.Value = (object)(table.Rows[index]["Cus_Birthday"].ToString().Trim() != "" ? Convert.ToDateTime((object)table.Rows[index]["Cus_Birthday"]).ToString("yyyy-MM-dd") : "");
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell7);
+                        dataGridViewTextBoxCell7.Value = table.Rows[index]["Cus_Birthday"].ToString().Trim() != "" ? Convert.ToDateTime(table.Rows[index]["Cus_Birthday"]).ToString("yyyy-MM-dd") : "";
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell7);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell8 = new DataGridViewTextBoxCell();
                         // The calendar flag maps "0" to 公历 (Gregorian) and "1" to 农历 (lunar). Any
                         // other value, including null, shows blank.
-                        dataGridViewTextBoxCell8.Value = (object)(table.Rows[index]["Cus_BirthdayLunar"].ToString().Trim() == "0" ? "公历" : (table.Rows[index]["Cus_BirthdayLunar"].ToString().Trim() == "1" ? "农历" : ""));
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell8);
+                        dataGridViewTextBoxCell8.Value = table.Rows[index]["Cus_BirthdayLunar"].ToString().Trim() == "0" ? "公历" : (table.Rows[index]["Cus_BirthdayLunar"].ToString().Trim() == "1" ? "农历" : "");
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell8);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell9 = new DataGridViewTextBoxCell();
                         // Same blank-or-yyyy-MM-dd rule as the birthday column.
-                        dataGridViewTextBoxCell9.Value = (object)(table.Rows[index]["Cus_DayForMarriage"].ToString().Trim() != "" ? Convert.ToDateTime((object)table.Rows[index]["Cus_DayForMarriage"]).ToString("yyyy-MM-dd") : "");
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell9);
+                        dataGridViewTextBoxCell9.Value = table.Rows[index]["Cus_DayForMarriage"].ToString().Trim() != "" ? Convert.ToDateTime(table.Rows[index]["Cus_DayForMarriage"]).ToString("yyyy-MM-dd") : "";
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell9);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell10 = new DataGridViewTextBoxCell();
                         // Same 0/1 calendar mapping as the birthday flag.
-                        dataGridViewTextBoxCell10.Value = (object)(table.Rows[index]["Cus_DayForMarriageLunar"].ToString().Trim() == "0" ? "公历" : (table.Rows[index]["Cus_DayForMarriageLunar"].ToString().Trim() == "1" ? "农历" : ""));
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell10);
+                        dataGridViewTextBoxCell10.Value = table.Rows[index]["Cus_DayForMarriageLunar"].ToString().Trim() == "0" ? "公历" : (table.Rows[index]["Cus_DayForMarriageLunar"].ToString().Trim() == "1" ? "农历" : "");
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell10);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell11 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell11.Value = (object)table.Rows[index]["Cus_QQ"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell11);
+                        dataGridViewTextBoxCell11.Value = table.Rows[index]["Cus_QQ"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell11);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell12 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell12.Value = (object)table.Rows[index]["Cus_MicroSignal"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell12);
+                        dataGridViewTextBoxCell12.Value = table.Rows[index]["Cus_MicroSignal"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell12);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell13 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell13.Value = (object)table.Rows[index]["Cus_Telephone"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell13);
+                        dataGridViewTextBoxCell13.Value = table.Rows[index]["Cus_Telephone"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell13);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell14 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell14.Value = (object)table.Rows[index]["Cus_FixedPhone"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell14);
+                        dataGridViewTextBoxCell14.Value = table.Rows[index]["Cus_FixedPhone"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell14);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell15 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell15.Value = (object)table.Rows[index]["Cus_Region"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell15);
+                        dataGridViewTextBoxCell15.Value = table.Rows[index]["Cus_Region"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell15);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell16 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell16.Value = (object)table.Rows[index]["Cus_Address"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell16);
+                        dataGridViewTextBoxCell16.Value = table.Rows[index]["Cus_Address"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell16);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell17 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell17.Value = (object)table.Rows[index]["Cus_WorkUnit"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell17);
+                        dataGridViewTextBoxCell17.Value = table.Rows[index]["Cus_WorkUnit"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell17);
                         DataGridViewTextBoxCell dataGridViewTextBoxCell18 = new DataGridViewTextBoxCell();
-                        dataGridViewTextBoxCell18.Value = (object)table.Rows[index]["Cus_CustomizeNumber"].ToString().Trim();
-                        dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell18);
-                        this.dgv.Rows.Add((DataGridViewRow)dataGridViewRow);
+                        dataGridViewTextBoxCell18.Value = table.Rows[index]["Cus_CustomizeNumber"].ToString().Trim();
+                        dataGridViewRow.Cells.Add(dataGridViewTextBoxCell18);
+                        this.dgv.Rows.Add(dataGridViewRow);
                     }
                     // No row starts selected, so confirming requires an explicit pick by the user.
                     this.dgv.ClearSelection();
