@@ -192,10 +192,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 dt = bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    String str = dt.Rows[0]["Cus_CustomerNumber"].ToString();
+                    String customerNumber = dt.Rows[0]["Cus_CustomerNumber"].ToString();
                     // Orders whose customer list contains this number are shown newest first ("ID
                     // desc"). The grid only shows the columns set up in the designer.
-                    dt=bllorder.GetList("Ord_CustomerListID like '%"+str.Replace("'", "''")+"%'", "ID desc").Tables[0];
+                    dt=bllorder.GetList("Ord_CustomerListID like '%"+customerNumber.Replace("'", "''")+"%'", "ID desc").Tables[0];
                     dgv.AutoGenerateColumns = false;
                     dgv.DataSource = dt;
                     dgv.ClearSelection();
@@ -210,28 +210,28 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 {
                     if(dgv2.Rows.Count>0)
                     {
-                    String str;
+                    String relations;
                     String cus_relationsnumber;
-                    str = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
+                    relations = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
                     cus_relationsnumber = dgv2.Rows[i].Cells["Cus_CustomerNumber"].Value.ToString();
                     // With several entries, only the entry whose number equals this customer's
                     // number is kept. For example, "A1:x,B2:y" seen from customer B2 shows "y". If
                     // nothing matches, the full text stays.
-                    if (str.Contains(","))
+                    if (relations.Contains(","))
                     {
                         // This checks that the member's stored record still names this customer
                         // before the text is rewritten.
                         dt = bll.View_tb_ErpCustomer(" and  Cus_Relations like '%" + bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%' and Cus_CustomerNumber='" + cus_relationsnumber.Replace("'", "''") + "'").Tables[0];
                         if (dt.Rows.Count > 0)
                         {
-                            String[] arrays = str.Split(',');
-                            String arrays2 = "";
-                            for (int x = 0; x < arrays.Length; x++)
+                            String[] entries = relations.Split(',');
+                            String entry = "";
+                            for (int x = 0; x < entries.Length; x++)
                             {
-                                if (bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == arrays[x].Split(':')[0].Trim())
+                                if (bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[x].Split(':')[0].Trim())
                                 {
-                                    arrays2 = arrays[x];
-                                    String[] array = arrays2.Split(':');
+                                    entry = entries[x];
+                                    String[] array = entry.Split(':');
                                     dgv2.Rows[i].Cells["Cus_Relations"].Value = array[1];
                                 }
                             }
@@ -241,7 +241,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     {
                         // A single entry such as "B2:y" shows "y". An entry without ':' has no
                         // array[1] and ends up in the catch.
-                        String[] array = str.Split(':');
+                        String[] array = relations.Split(':');
                         dgv2.Rows[i].Cells["Cus_Relations"].Value = array[1];
                     }
                     }
@@ -298,12 +298,12 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 dt = bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    String str = dt.Rows[0]["Cus_Telephone"].ToString();
+                    String phone = dt.Rows[0]["Cus_Telephone"].ToString();
                     if (!string.IsNullOrEmpty(txtCus_Telephone.Text))
                     {
                     // The duplicate search runs only when the number has changed. Otherwise the
                     // customer would match their own record and could never be saved.
-                    if (str != txtCus_Telephone.Text)
+                    if (phone != txtCus_Telephone.Text)
                     {
                         dt = bll.GetList("Cus_Telephone='" + txtCus_Telephone.Text.Replace("'", "''") + "'", "ID desc").Tables[0];
                         if (dt.Rows.Count > 0)
