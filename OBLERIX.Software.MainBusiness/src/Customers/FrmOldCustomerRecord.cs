@@ -205,32 +205,32 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     {
                         if (dgv2.Rows.Count > 0)
                         {
-                            string actual = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
+                            string relations = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
                             // Cus_Relations holds "number:relation" pairs separated by commas. For
                             // example, with the current number C001 and the value
                             // "C001:父亲,C005:姐姐", the cell is reduced to "父亲". This is only the
                             // relation toward the customer being viewed.
-                            if (actual.Contains(","))
+                            if (relations.Contains(","))
                             {
                                 // This result is used only as a row-count gate. The relation text
                                 // itself comes from the grid cell being parsed.
                                 dt = bll.View_tb_ErpCustomer(" and Cus_Relations like '%" + bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    string[] arr1 = actual.Split(',');
-                                    string str = "";
-                                    for (int j = 0; j < arr1.Length; j++)
+                                    string[] entries = relations.Split(',');
+                                    string entry = "";
+                                    for (int j = 0; j < entries.Length; j++)
                                     {
                                         // Keys are trimmed before comparing, so a space after a
                                         // comma still matches. If no pair matches, the cell keeps
                                         // the full raw string.
-                                        if (bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == arr1[j].Split(':')[0].Trim())
+                                        if (bll.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[j].Split(':')[0].Trim())
                                         {
-                                            str = arr1[j];
-                                            string[] arr2 = str.Split(':');
-                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = arr2[1];
+                                            entry = entries[j];
+                                            string[] parts = entry.Split(':');
+                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                                         }
-                                    }//for (int j = 0; j < arr1.Length; j++)
+                                    }//for (int j = 0; j < entries.Length; j++)
 
                                 }//if (dt.Rows.Count > 0)
 
@@ -239,8 +239,8 @@ namespace OBLERIX.Software.MainBusiness.Customers
                             else
                             {
                                 // With a single pair, the text after the first colon is shown.
-                                string[] arr2 = actual.Split(':');
-                                dgv2.Rows[i].Cells["Cus_Relations"].Value = arr2[1];
+                                string[] parts = relations.Split(':');
+                                dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }//if (dgv2.Rows.Count > 0)
                     }//for (int i = 0; i < dgv2.Rows.Count; i++)

@@ -202,10 +202,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
                             // Cus_Relations holds "customerNumber:relation" pairs, comma-separated
                             // when the child is linked to several customers; only the relation
                             // part for this customer is shown in the grid.
-                            string split = dgv2.Rows[ii].Cells["Cus_Relations"].Value.ToString();
+                            string relations = dgv2.Rows[ii].Cells["Cus_Relations"].Value.ToString();
                             Cus_CustomerNumber = dgv2.Rows[ii].Cells["Cus_CustomerNumber"].Value.ToString();
                             //根据客户编号查询
-                            if (split.Contains(","))
+                            if (relations.Contains(","))
                             {
                                 // The relations query is repeated for each child row, and this
                                 // customer's number is looked up again from ID on each pass, so a
@@ -213,20 +213,20 @@ namespace OBLERIX.Software.MainBusiness.Customers
                                 dt = bllCus.View_tb_ErpCustomer(" and Cus_Relations like '%" + bllCus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    string[] sArray = split.Split(',');
+                                    string[] entries = relations.Split(',');
                                     //循环遍历
-                                    string str = "";
-                                    for (int i = 0; i < sArray.Length; i++)
+                                    string entry = "";
+                                    for (int i = 0; i < entries.Length; i++)
                                     {
                                         // Only the pair whose number before the colon equals this
                                         // customer's number replaces the cell; if none matches,
                                         // the raw comma-separated text stays in the grid.
-                                        if (bllCus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == sArray[i].Split(':')[0].Trim())
+                                        if (bllCus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[i].Split(':')[0].Trim())
                                         {
                                             //获取此条值
-                                            str = sArray[i];
-                                            string[] sArray1 = str.Split(':');
-                                            dgv2.Rows[ii].Cells["Cus_Relations"].Value = sArray1[1];
+                                            entry = entries[i];
+                                            string[] parts = entry.Split(':');
+                                            dgv2.Rows[ii].Cells["Cus_Relations"].Value = parts[1];
                                         }
                                     }
                                 }
@@ -234,10 +234,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
                             else
                             {
                                 // A value with no comma is taken as a single pair; a value with no
-                                // colon makes sArray1[1] throw, and the catch block below reports
+                                // colon makes parts[1] throw, and the catch block below reports
                                 // it after closing the wait form.
-                                string[] sArray1 = split.Split(':');
-                                dgv2.Rows[ii].Cells["Cus_Relations"].Value = sArray1[1];
+                                string[] parts = relations.Split(':');
+                                dgv2.Rows[ii].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }
                     }
