@@ -76,9 +76,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                     // where 男 writes false.
                     cmbCus_Sex2.Text = Convert.ToInt32(dt.Rows[0]["Cus_Sex"]) == 0 ? "男" : "女";
 
-                    string B = dt.Rows[0]["Cus_Birthday"].ToString();
+                    string birthday = dt.Rows[0]["Cus_Birthday"].ToString();
                     // An empty birthday unchecks the picker instead of setting a date.
-                    if (!string.IsNullOrEmpty(B))
+                    if (!string.IsNullOrEmpty(birthday))
                     {
                         txtCus_Birthday2.Text = dt.Rows[0]["Cus_Birthday"].ToString();
                     }
@@ -166,8 +166,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                         // The grid is not emptied inside this loop, so this check always passes.
                         if (dgv2.Rows.Count>0)
                         {
-                            string val = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
-                            if (val.Contains(","))
+                            string relations = dgv2.Rows[i].Cells["Cus_Relations"].Value.ToString();
+                            if (relations.Contains(","))
                             {
                                 // Cus_Relations holds comma-separated entries of the form
                                 // "customerNumber:relation". When there are several, only the
@@ -177,18 +177,18 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                                 dt = customer.View_tb_ErpCustomer(" and Cus_Relations like '%" + customer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    string[] vals = val.Split(',');
-                                    string s = "";
-                                    for (int j = 0; j < vals.Length; j++)
+                                    string[] entries = relations.Split(',');
+                                    string entry = "";
+                                    for (int j = 0; j < entries.Length; j++)
                                     {
                                         // Each entry is split on ':' and its customer-number part
                                         // is trimmed before comparing, so a space after a comma
                                         // still matches.
-                                        if (customer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == vals[j].Split(':')[0].Trim())
+                                        if (customer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[j].Split(':')[0].Trim())
                                         {
-                                            s = vals[j];
-                                            string[] vala = s.Split(':');
-                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = vala[1];
+                                            entry = entries[j];
+                                            string[] parts = entry.Split(':');
+                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                                         }
                                     }
                                 }
@@ -198,8 +198,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                                 // With a single entry and no comma, the part after the colon is
                                 // shown. The LIKE query that filled the grid is what ties this
                                 // entry to the current child.
-                                string[] vala = val.Split(':');
-                                dgv2.Rows[i].Cells["Cus_Relations"].Value = vala[1];
+                                string[] parts = relations.Split(':');
+                                dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }
                         
@@ -245,8 +245,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                         txtCus_Name.Text = dt.Rows[0]["Cus_Name"].ToString();
                         cmbCus_Sex.Text = Convert.ToInt32(dt.Rows[0]["Cus_Sex"]) == 0 ? "男" : "女";
 
-                        string B = dt.Rows[0]["Cus_Birthday"].ToString();
-                        if (!string.IsNullOrEmpty(B))
+                        string birthday = dt.Rows[0]["Cus_Birthday"].ToString();
+                        if (!string.IsNullOrEmpty(birthday))
                         {
                             txtCus_Birthday.Text = dt.Rows[0]["Cus_Birthday"].ToString();
                         }
