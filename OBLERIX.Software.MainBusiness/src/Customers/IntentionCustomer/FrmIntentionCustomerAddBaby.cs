@@ -541,8 +541,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     if (dgv.SelectedRows.Count > 0)
                     {
-                        string OrderProductID = dgv.Rows[dgv.CurrentRow.Index].Cells["Cus_Name"].Value.ToString();
-                        if (!string.IsNullOrEmpty(OrderProductID))
+                        string name = dgv.Rows[dgv.CurrentRow.Index].Cells["Cus_Name"].Value.ToString();
+                        if (!string.IsNullOrEmpty(name))
                         {
                             dgv.Rows.RemoveAt(dgv.CurrentRow.Index);
                         }
