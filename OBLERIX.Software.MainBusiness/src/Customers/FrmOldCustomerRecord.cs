@@ -84,9 +84,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     string birthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Only "0" and "1" set a radio button. Any other value leaves both buttons in
                     // their previous state.
-                    if (birthdayLunar.ToString() == "0")
+                    if (birthdayLunar == "0")
                         this.radCus_BirthdayLunar0.Checked = true;
-                    if (birthdayLunar.ToString() == "1")
+                    if (birthdayLunar == "1")
                         this.radCus_BirthdayLunar1.Checked = true;
 
                     this.txtCus_QQ.Text = dt.Rows[0]["Cus_QQ"].ToString();
@@ -108,9 +108,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     //结婚纪念日农历
                     string dayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (dayForMarriageLunar.ToString() == "0")
+                    if (dayForMarriageLunar == "0")
                         this.radCus_DayForMarriageLunar0.Checked = true;
-                    if (dayForMarriageLunar.ToString() == "1")
+                    if (dayForMarriageLunar == "1")
                         this.radCus_DayForMarriageLunar1.Checked = true;
 
                     this.cmbCus_CustomerSource.Text = dt.Rows[0]["Cus_CustomerSource"].ToString();
@@ -446,9 +446,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         }
                         //生日农历
                         string birthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                        if (birthdayLunar.ToString() == "0")
+                        if (birthdayLunar == "0")
                             this.radCus_BirthdayLunar0.Checked = true;
-                        if (birthdayLunar.ToString() == "1")
+                        if (birthdayLunar == "1")
                             this.radCus_BirthdayLunar1.Checked = true;
 
 
@@ -472,9 +472,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         }
                         //结婚纪念日农历
                         string dayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                        if (dayForMarriageLunar.ToString() == "0")
+                        if (dayForMarriageLunar == "0")
                             this.radCus_DayForMarriageLunar0.Checked = true;
-                        if (dayForMarriageLunar.ToString() == "1")
+                        if (dayForMarriageLunar == "1")
                             this.radCus_DayForMarriageLunar1.Checked = true;
 
 

@@ -88,11 +88,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     string birthdaylunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Values other than "0" and "1" leave both radio buttons as they were.
-                    if (birthdaylunar.ToString() == "0")
+                    if (birthdaylunar == "0")
                     {
                         radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (birthdaylunar.ToString() == "1")
+                    if (birthdaylunar == "1")
                     {
                         radCus_BirthdayLunar1.Checked = true;
                     }
@@ -112,11 +112,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string DayForMarriagelunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (DayForMarriagelunar.ToString() == "0")
+                    if (DayForMarriagelunar == "0")
                     {
                         radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (DayForMarriagelunar.ToString() == "1")
+                    if (DayForMarriagelunar == "1")
                     {
                         radCus_DayForMarriageLunar1.Checked = true;
                     }
@@ -292,11 +292,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                                 txtCus_Birthday2.Checked = false;
                             }
                             string birthdaylunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                            if (birthdaylunar.ToString() == "0")
+                            if (birthdaylunar == "0")
                             {
                                 radCus_BirthdayLunar02.Checked = true;
                             }
-                            if (birthdaylunar.ToString() == "1")
+                            if (birthdaylunar == "1")
                             {
                                 radCus_BirthdayLunar12.Checked = true;
                             }

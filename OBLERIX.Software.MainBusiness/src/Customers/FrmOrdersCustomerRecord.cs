@@ -86,11 +86,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     String Cus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Only "0" and "1" select a lunar/solar radio. Any other value leaves both
                     // radios as they were.
-                    if (Cus_BirthdayLunar.ToString() == "0")
+                    if (Cus_BirthdayLunar == "0")
                     {
                         radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (Cus_BirthdayLunar.ToString() == "1")
+                    if (Cus_BirthdayLunar == "1")
                     {
                         radCus_BirthdayLunar1.Checked = true;
                     }
@@ -110,11 +110,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         txtCus_DayForMarriage.Checked = false;
                     }
                     String Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (Cus_DayForMarriageLunar.ToString() == "0")
+                    if (Cus_DayForMarriageLunar == "0")
                     {
                         radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (Cus_DayForMarriageLunar.ToString() == "1")
+                    if (Cus_DayForMarriageLunar == "1")
                     {
                         radCus_DayForMarriageLunar1.Checked = true;
                     }
@@ -425,11 +425,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                                 txtCus_Birthday.Checked = false;
                             }
                             String Cus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                            if (Cus_BirthdayLunar.ToString() == "0")
+                            if (Cus_BirthdayLunar == "0")
                             {
                                 radCus_BirthdayLunar0.Checked = true;
                             }
-                            if (Cus_BirthdayLunar.ToString() == "1")
+                            if (Cus_BirthdayLunar == "1")
                             {
                                 radCus_BirthdayLunar1.Checked = true;
                             }
@@ -452,11 +452,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                                 txtCus_DayForMarriage.Checked = false;
                             }
                             String Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                            if (Cus_DayForMarriageLunar.ToString() == "0")
+                            if (Cus_DayForMarriageLunar == "0")
                             {
                                 radCus_DayForMarriageLunar0.Checked = true;
                             }
-                            if (Cus_DayForMarriageLunar.ToString() == "1")
+                            if (Cus_DayForMarriageLunar == "1")
                             {
                                 radCus_DayForMarriageLunar1.Checked = true;
                             }

@@ -89,11 +89,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
 
                     string BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Values other than "0" and "1" leave both radio buttons as they were.
-                    if (BirthdayLunar.ToString() == "0")
+                    if (BirthdayLunar == "0")
                     {
                         radCus_BirthdayLunar02.Checked = true;
                     }
-                    if (BirthdayLunar.ToString() == "1")
+                    if (BirthdayLunar == "1")
                     {
                         radCus_BirthdayLunar12.Checked = true;
                     }
@@ -256,11 +256,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                         }
 
                         string BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                        if (BirthdayLunar.ToString() == "0")
+                        if (BirthdayLunar == "0")
                         {
                             radCus_BirthdayLunar0.Checked = true;
                         }
-                        if (BirthdayLunar.ToString() == "1")
+                        if (BirthdayLunar == "1")
                         {
                             radCus_BirthdayLunar1.Checked = true;
                         }
@@ -285,11 +285,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                         }
 
                         string DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                        if (DayForMarriageLunar.ToString() == "0")
+                        if (DayForMarriageLunar == "0")
                         {
                             radCus_DayForMarriageLunar0.Checked = true;
                         }
-                        if (DayForMarriageLunar.ToString() == "1")
+                        if (DayForMarriageLunar == "1")
                         {
                             radCus_DayForMarriageLunar1.Checked = true;
                         }

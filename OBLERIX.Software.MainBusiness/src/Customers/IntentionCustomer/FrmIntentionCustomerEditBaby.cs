@@ -98,11 +98,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     String cusBirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Only "0" (solar) or "1" (lunar) selects a radio button. Any other value
                     // leaves the designer's default state.
-                    if (cusBirthdayLunar.ToString() == "0")
+                    if (cusBirthdayLunar == "0")
                     {
                         this.radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (cusBirthdayLunar.ToString() == "1")
+                    if (cusBirthdayLunar == "1")
                     {
                         this.radCus_BirthdayLunar1.Checked = true;
                     }
@@ -122,11 +122,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         this.txtCus_DayForMarriage.Checked = false;
                     }
                     String cusDayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (cusDayForMarriageLunar.ToString() == "0")
+                    if (cusDayForMarriageLunar == "0")
                     {
                         this.radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (cusDayForMarriageLunar.ToString() == "1")
+                    if (cusDayForMarriageLunar == "1")
                     {
                         this.radCus_DayForMarriageLunar1.Checked = true;
                     }
@@ -298,11 +298,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                 this.txtCus_Birthday2.Checked = false;
                             }
                             String cusBirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                            if (cusBirthdayLunar.ToString() == "0")
+                            if (cusBirthdayLunar == "0")
                             {
                                 this.radCus_BirthdayLunar02.Checked = true;
                             }
-                            if (cusBirthdayLunar.ToString() == "1")
+                            if (cusBirthdayLunar == "1")
                             {
                                 this.radCus_BirthdayLunar12.Checked = true;
                             }

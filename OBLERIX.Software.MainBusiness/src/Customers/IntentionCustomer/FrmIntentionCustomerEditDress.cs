@@ -71,11 +71,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // Values other than "0" or "1" leave both radio buttons as they already were.
                     // On a dgv2 click, that means the previous customer's choice can stay
                     // selected.
-                    if (Cus_BirthdayLunar.ToString() == "0")
+                    if (Cus_BirthdayLunar == "0")
                     {
                         radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (Cus_BirthdayLunar.ToString() == "1")
+                    if (Cus_BirthdayLunar == "1")
                     {
                         radCus_BirthdayLunar1.Checked = true;
                     }
@@ -95,11 +95,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();//公历或农历
-                    if (Cus_DayForMarriageLunar.ToString() == "0")
+                    if (Cus_DayForMarriageLunar == "0")
                     {
                         radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (Cus_DayForMarriageLunar.ToString() == "1")
+                    if (Cus_DayForMarriageLunar == "1")
                     {
                         radCus_DayForMarriageLunar1.Checked = true;
                     }
@@ -407,11 +407,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             txtCus_Birthday.Checked = false;
                         }
                         string Cus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();//公历或农历
-                        if (Cus_BirthdayLunar.ToString() == "0")
+                        if (Cus_BirthdayLunar == "0")
                         {
                             radCus_BirthdayLunar0.Checked = true;
                         }
-                        if (Cus_BirthdayLunar.ToString() == "1")
+                        if (Cus_BirthdayLunar == "1")
                         {
                             radCus_BirthdayLunar1.Checked = true;
                         }
@@ -431,11 +431,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             txtCus_DayForMarriage.Checked = false;
                         }
                         string Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();//公历或农历
-                        if (Cus_DayForMarriageLunar.ToString() == "0")
+                        if (Cus_DayForMarriageLunar == "0")
                         {
                             radCus_DayForMarriageLunar0.Checked = true;
                         }
-                        if (Cus_DayForMarriageLunar.ToString() == "1")
+                        if (Cus_DayForMarriageLunar == "1")
                         {
                             radCus_DayForMarriageLunar1.Checked = true;
                         }

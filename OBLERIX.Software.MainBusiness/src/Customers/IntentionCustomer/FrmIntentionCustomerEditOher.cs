@@ -92,11 +92,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     string Cus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // A value other than "0" or "1" sets neither radio button, so the buttons keep
                     // whatever state they had before.
-                    if (Cus_BirthdayLunar.ToString() == "0")
+                    if (Cus_BirthdayLunar == "0")
                     {
                         this.radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (Cus_BirthdayLunar.ToString() == "1")
+                    if (Cus_BirthdayLunar == "1")
                     {
                         this.radCus_BirthdayLunar1.Checked = true;
                     }
@@ -120,11 +120,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         this.txtCus_DayForMarriage.Checked = false;
                     }
                     string Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (Cus_DayForMarriageLunar.ToString() == "0")
+                    if (Cus_DayForMarriageLunar == "0")
                     {
                         this.radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (Cus_DayForMarriageLunar.ToString() == "1")
+                    if (Cus_DayForMarriageLunar == "1")
                     {
                         this.radCus_DayForMarriageLunar1.Checked = true;
                     }

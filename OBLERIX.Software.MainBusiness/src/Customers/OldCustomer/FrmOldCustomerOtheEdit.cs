@@ -81,11 +81,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                     string Cus_BirthdayLunar = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
                     // Only "0" and "1" select a radio button; any other stored value leaves both
                     // buttons as the designer set them.
-                    if (Cus_BirthdayLunar.ToString() == "0")
+                    if (Cus_BirthdayLunar == "0")
                     {
                         radCus_BirthdayLunar0.Checked = true;
                     }
-                    if (Cus_BirthdayLunar.ToString() == "1")
+                    if (Cus_BirthdayLunar == "1")
                     {
                         radCus_BirthdayLunar1.Checked = true;
                     }
@@ -105,11 +105,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string Cus_DayForMarriageLunar = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (Cus_DayForMarriageLunar.ToString() == "0")
+                    if (Cus_DayForMarriageLunar == "0")
                     {
                         radCus_DayForMarriageLunar0.Checked = true;
                     }
-                    if (Cus_DayForMarriageLunar.ToString() == "1")
+                    if (Cus_DayForMarriageLunar == "1")
                     {
                         radCus_DayForMarriageLunar1.Checked = true;
                     }
