@@ -395,11 +395,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                             }
                         }
                         mec.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                        mec.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.ToString().Trim();
+                        mec.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();
                         mec.Cus_Type = "老客户";
                         mec.Cus_ServiceType = "Dress";
-                        mec.Cus_Grade = this.cmbCus_Grade.Text.ToString().Trim();
-                        mec.Cus_Name = this.txtCus_Name.Text.ToString().Trim();
+                        mec.Cus_Grade = this.cmbCus_Grade.Text.Trim();
+                        mec.Cus_Name = this.txtCus_Name.Text.Trim();
                         if (this.cmbCus_Sex.Text == "男")
                         {
                             mec.Cus_Sex = false;
@@ -441,13 +441,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                             mec.Cus_DayForMarriageLunar = "1";
                         }
                         mec.Cus_Relations = "";
-                        mec.Cus_QQ = this.txtCus_QQ.Text.ToString().Trim();
-                        mec.Cus_MicroSignal = this.txtCus_MicroSignal.Text.ToString().Trim();
-                        mec.Cus_Telephone = this.txtCus_Telephone.Text.ToString().Trim();
-                        mec.Cus_FixedPhone = this.txtCus_FixedPhone.Text.ToString().Trim();
-                        mec.Cus_Region = this.cmbtxtCus_Region.Text.ToString().Trim();
-                        mec.Cus_Address = this.txtCus_Address.Text.ToString().Trim();
-                        mec.Cus_WorkUnit = this.txtCus_WorkUnit.Text.ToString().Trim();
+                        mec.Cus_QQ = this.txtCus_QQ.Text.Trim();
+                        mec.Cus_MicroSignal = this.txtCus_MicroSignal.Text.Trim();
+                        mec.Cus_Telephone = this.txtCus_Telephone.Text.Trim();
+                        mec.Cus_FixedPhone = this.txtCus_FixedPhone.Text.Trim();
+                        mec.Cus_Region = this.cmbtxtCus_Region.Text.Trim();
+                        mec.Cus_Address = this.txtCus_Address.Text.Trim();
+                        mec.Cus_WorkUnit = this.txtCus_WorkUnit.Text.Trim();
                         mec.Cus_BabyWeight = "";
                         mec.Cus_BornHospital = "";
                         mec.Cus_Zodiac = "";
@@ -456,7 +456,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         mec.Cus_LossReason = "";
                         mec.Cus_DegreeOfIntent = "";
                         mec.Cus_TrackName = "";
-                        mec.Cus_Remark = this.txtCus_Remark.Text.ToString().Trim();
+                        mec.Cus_Remark = this.txtCus_Remark.Text.Trim();
                         mec.Cus_CreateDateTime = System.DateTime.Now;
                         mec.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                         bec.Add(mec);
@@ -481,11 +481,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         }
 
                         mec2.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                        mec2.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.ToString().Trim();
+                        mec2.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.Trim();
                         mec2.Cus_Type = "老客户";
                         mec2.Cus_ServiceType = "Dress";
-                        mec2.Cus_Grade = this.cmbCus_Grade2.Text.ToString().Trim();
-                        mec2.Cus_Name = this.txtCus_Name2.Text.ToString().Trim();
+                        mec2.Cus_Grade = this.cmbCus_Grade2.Text.Trim();
+                        mec2.Cus_Name = this.txtCus_Name2.Text.Trim();
                         if (this.cmbCus_Sex2.Text == "男")
                         {
                             mec2.Cus_Sex = false;
@@ -526,23 +526,23 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         {
                             mec2.Cus_DayForMarriageLunar = "1";
                         }
-                        mec2.Cus_QQ = this.txtCus_QQ2.Text.ToString().Trim();
-                        mec2.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.ToString().Trim();
-                        mec2.Cus_Telephone = this.txtCus_Telephone2.Text.ToString().Trim();
-                        mec2.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.ToString().Trim();
-                        mec2.Cus_Region = this.cmbtxtCus_Region2.Text.ToString().Trim();
-                        mec2.Cus_Address = this.txtCus_Address2.Text.ToString().Trim();
-                        mec2.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.ToString().Trim();
+                        mec2.Cus_QQ = this.txtCus_QQ2.Text.Trim();
+                        mec2.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.Trim();
+                        mec2.Cus_Telephone = this.txtCus_Telephone2.Text.Trim();
+                        mec2.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.Trim();
+                        mec2.Cus_Region = this.cmbtxtCus_Region2.Text.Trim();
+                        mec2.Cus_Address = this.txtCus_Address2.Text.Trim();
+                        mec2.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.Trim();
                         mec2.Cus_BabyWeight = "";
                         mec2.Cus_BornHospital = "";
                         mec2.Cus_Zodiac = "";
                         mec2.Cus_Relations = "";
-                        mec2.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.ToString().Trim();
+                        mec2.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.Trim();
                         mec2.Cus_Status = "";
                         mec2.Cus_LossReason = "";
                         mec2.Cus_DegreeOfIntent = "";
                         mec2.Cus_TrackName = "";
-                        mec2.Cus_Remark = this.txtCus_Remark2.Text.ToString().Trim();
+                        mec2.Cus_Remark = this.txtCus_Remark2.Text.Trim();
                         mec2.Cus_CreateDateTime = System.DateTime.Now;
                         mec2.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                         bec.Add(mec2);
@@ -572,11 +572,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
 
                     mec.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                    mec.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.ToString().Trim();
+                    mec.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();
                     mec.Cus_Type = "老客户";
                     mec.Cus_ServiceType = "Dress";
-                    mec.Cus_Grade = this.cmbCus_Grade.Text.ToString().Trim();
-                    mec.Cus_Name = this.txtCus_Name.Text.ToString().Trim();
+                    mec.Cus_Grade = this.cmbCus_Grade.Text.Trim();
+                    mec.Cus_Name = this.txtCus_Name.Text.Trim();
                     if (this.cmbCus_Sex.Text == "男")
                     {
                         mec.Cus_Sex = false;
@@ -618,13 +618,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         mec.Cus_DayForMarriageLunar = "1";
                     }
                     mec.Cus_Relations = "";
-                    mec.Cus_QQ = this.txtCus_QQ.Text.ToString().Trim();
-                    mec.Cus_MicroSignal = this.txtCus_MicroSignal.Text.ToString().Trim();
-                    mec.Cus_Telephone = this.txtCus_Telephone.Text.ToString().Trim();
-                    mec.Cus_FixedPhone = this.txtCus_FixedPhone.Text.ToString().Trim();
-                    mec.Cus_Region = this.cmbtxtCus_Region.Text.ToString().Trim();
-                    mec.Cus_Address = this.txtCus_Address.Text.ToString().Trim();
-                    mec.Cus_WorkUnit = this.txtCus_WorkUnit.Text.ToString().Trim();
+                    mec.Cus_QQ = this.txtCus_QQ.Text.Trim();
+                    mec.Cus_MicroSignal = this.txtCus_MicroSignal.Text.Trim();
+                    mec.Cus_Telephone = this.txtCus_Telephone.Text.Trim();
+                    mec.Cus_FixedPhone = this.txtCus_FixedPhone.Text.Trim();
+                    mec.Cus_Region = this.cmbtxtCus_Region.Text.Trim();
+                    mec.Cus_Address = this.txtCus_Address.Text.Trim();
+                    mec.Cus_WorkUnit = this.txtCus_WorkUnit.Text.Trim();
                     mec.Cus_BabyWeight = "";
                     mec.Cus_BornHospital = "";
                     mec.Cus_Zodiac = "";
@@ -633,17 +633,17 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     mec.Cus_LossReason = "";
                     mec.Cus_DegreeOfIntent = "";
                     mec.Cus_TrackName = "";
-                    mec.Cus_Remark = this.txtCus_Remark.Text.ToString().Trim();
+                    mec.Cus_Remark = this.txtCus_Remark.Text.Trim();
                     mec.Cus_CreateDateTime = System.DateTime.Now;
                     mec.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                     bec.Add(mec);
 
                     mec2.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "2";
-                    mec2.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.ToString().Trim();
+                    mec2.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.Trim();
                     mec2.Cus_Type = "老客户";
                     mec2.Cus_ServiceType = "Dress";
-                    mec2.Cus_Grade = this.cmbCus_Grade2.Text.ToString().Trim();
-                    mec2.Cus_Name = this.txtCus_Name2.Text.ToString().Trim();
+                    mec2.Cus_Grade = this.cmbCus_Grade2.Text.Trim();
+                    mec2.Cus_Name = this.txtCus_Name2.Text.Trim();
                     if (this.cmbCus_Sex2.Text == "男")
                     {
                         mec2.Cus_Sex = false;
@@ -684,23 +684,23 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     {
                         mec2.Cus_DayForMarriageLunar = "1";
                     }
-                    mec2.Cus_QQ = this.txtCus_QQ2.Text.ToString().Trim();
-                    mec2.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.ToString().Trim();
-                    mec2.Cus_Telephone = this.txtCus_Telephone2.Text.ToString().Trim();
-                    mec2.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.ToString().Trim();
-                    mec2.Cus_Region = this.cmbtxtCus_Region2.Text.ToString().Trim();
-                    mec2.Cus_Address = this.txtCus_Address2.Text.ToString().Trim();
-                    mec2.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.ToString().Trim();
+                    mec2.Cus_QQ = this.txtCus_QQ2.Text.Trim();
+                    mec2.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.Trim();
+                    mec2.Cus_Telephone = this.txtCus_Telephone2.Text.Trim();
+                    mec2.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.Trim();
+                    mec2.Cus_Region = this.cmbtxtCus_Region2.Text.Trim();
+                    mec2.Cus_Address = this.txtCus_Address2.Text.Trim();
+                    mec2.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.Trim();
                     mec2.Cus_BabyWeight = "";
                     mec2.Cus_BornHospital = "";
                     mec2.Cus_Zodiac = "";
                     mec2.Cus_Relations = "";
-                    mec2.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.ToString().Trim();
+                    mec2.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.Trim();
                     mec2.Cus_Status = "";
                     mec2.Cus_LossReason = "";
                     mec2.Cus_DegreeOfIntent = "";
                     mec2.Cus_TrackName = "";
-                    mec2.Cus_Remark = this.txtCus_Remark2.Text.ToString().Trim();
+                    mec2.Cus_Remark = this.txtCus_Remark2.Text.Trim();
                     mec2.Cus_CreateDateTime = System.DateTime.Now;
                     mec2.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                     bec.Add(mec2);

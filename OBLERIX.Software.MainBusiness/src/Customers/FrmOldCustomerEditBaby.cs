@@ -105,11 +105,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
             // The customer number is the current time to the millisecond plus a fixed "1" suffix,
             // e.g. 20240101120000123 becomes 202401011200001231.
             modCustomer.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-            modCustomer.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();//自定义编号
+            modCustomer.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();//自定义编号
             modCustomer.Cus_Type = "老客户";//客户类型
             modCustomer.Cus_ServiceType = "Baby";//服务类型
-            modCustomer.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();//成长等级
-            modCustomer.Cus_Name = txtCus_Name.Text.ToString().Trim();//客户名称
+            modCustomer.Cus_Grade = cmbCus_Grade.Text.Trim();//成长等级
+            modCustomer.Cus_Name = txtCus_Name.Text.Trim();//客户名称
 
             // Any value other than "男", including free text, is stored as true.
             if (cmbCus_Sex.Text == "男")//性别
@@ -155,13 +155,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 modCustomer.Cus_DayForMarriageLunar = "1";
             }
             modCustomer.Cus_Relations = "";//与客户的关系
-            modCustomer.Cus_QQ = txtCus_QQ.Text.ToString().Trim();//QQ号
-            modCustomer.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();//微信号
-            modCustomer.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();//手机
-            modCustomer.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();//固定电话
-            modCustomer.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();//地区
-            modCustomer.Cus_Address = txtCus_Address.Text.ToString().Trim();//地址
-            modCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();//工作单位
+            modCustomer.Cus_QQ = txtCus_QQ.Text.Trim();//QQ号
+            modCustomer.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();//微信号
+            modCustomer.Cus_Telephone = txtCus_Telephone.Text.Trim();//手机
+            modCustomer.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();//固定电话
+            modCustomer.Cus_Region = cmbtxtCus_Region.Text.Trim();//地区
+            modCustomer.Cus_Address = txtCus_Address.Text.Trim();//地址
+            modCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();//工作单位
             modCustomer.Cus_BabyWeight = "";//宝贝体重出生
             modCustomer.Cus_BornHospital = "";//生产医院
             modCustomer.Cus_Zodiac = "";//属相
@@ -170,7 +170,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             modCustomer.Cus_LossReason = "";//流失原因
             modCustomer.Cus_DegreeOfIntent = "";//意向程度
             modCustomer.Cus_TrackName = "";//跟踪人
-            modCustomer.Cus_Remark = txtCus_Remark.Text.ToString().Trim();//备注
+            modCustomer.Cus_Remark = txtCus_Remark.Text.Trim();//备注
             modCustomer.Cus_CreateDateTime = System.DateTime.Now;//创建时间
             modCustomer.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;//创建人
             // This path saves a single guardian without a child and without touching the grid.
@@ -270,11 +270,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_CustomizeNumber1.Text.ToString().Trim();//自定义编号
+                dgvtxt.Value = txtCus_CustomizeNumber1.Text.Trim();//自定义编号
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_Name.Text.ToString().Trim();//客户名称
+                dgvtxt.Value = txtCus_Name.Text.Trim();//客户名称
                 row.Cells.Add(dgvtxt);
 
                 // Stored as bool, mirroring the model's Cus_Sex rather than the displayed text.
@@ -290,7 +290,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_Telephone.Text.ToString().Trim();//手机
+                dgvtxt.Value = txtCus_Telephone.Text.Trim();//手机
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
@@ -313,27 +313,27 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_MicroSignal.Text.ToString().Trim();//微信号
+                dgvtxt.Value = txtCus_MicroSignal.Text.Trim();//微信号
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = cmbCus_CustomerSource.Text.ToString().Trim();//客户来源
+                dgvtxt.Value = cmbCus_CustomerSource.Text.Trim();//客户来源
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_QQ.Text.ToString().Trim();//QQ号
+                dgvtxt.Value = txtCus_QQ.Text.Trim();//QQ号
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_Address.Text.ToString().Trim();//地址
+                dgvtxt.Value = txtCus_Address.Text.Trim();//地址
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_FixedPhone.Text.ToString().Trim();//固定电话
+                dgvtxt.Value = txtCus_FixedPhone.Text.Trim();//固定电话
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = cmbtxtCus_Region.Text.ToString().Trim();//地区
+                dgvtxt.Value = cmbtxtCus_Region.Text.Trim();//地区
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
@@ -357,19 +357,19 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_WorkUnit.Text.ToString().Trim();//工作单位
+                dgvtxt.Value = txtCus_WorkUnit.Text.Trim();//工作单位
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = cmbCus_Grade.Text.ToString().Trim();//成长等级
+                dgvtxt.Value = cmbCus_Grade.Text.Trim();//成长等级
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = txtCus_Remark.Text.ToString().Trim();//备注
+                dgvtxt.Value = txtCus_Remark.Text.Trim();//备注
                 row.Cells.Add(dgvtxt);
 
                 dgvtxt = new DataGridViewTextBoxCell();
-                dgvtxt.Value = cmbCus_Relations.Text.ToString().Trim();//关系
+                dgvtxt.Value = cmbCus_Relations.Text.Trim();//关系
                 row.Cells.Add(dgvtxt);
 
                 dgv.Rows.Add(row);
@@ -418,11 +418,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
             // guardian row is linked to it; the guardian numbers below start at suffix 2 to stay
             // distinct from this one.
             modCustomer2.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-            modCustomer2.Cus_CustomizeNumber = txtCus_CustomizeNumber2.Text.ToString().Trim();//自定义编号
+            modCustomer2.Cus_CustomizeNumber = txtCus_CustomizeNumber2.Text.Trim();//自定义编号
             modCustomer2.Cus_Type = "儿童";//客户类型
             modCustomer2.Cus_ServiceType = "Baby";//服务类型
             modCustomer2.Cus_Grade = "";//成长等级
-            modCustomer2.Cus_Name = txtCus_Name2.Text.ToString().Trim();//客户名称
+            modCustomer2.Cus_Name = txtCus_Name2.Text.Trim();//客户名称
 
             if (cmbCus_Sex2.Text == "男")//性别
             {

@@ -326,7 +326,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
                 mod.Cus_CustomizeNumber = this.txtCus_CustomizeNumber.Text.Trim();
 
-                mod.Cus_Grade = this.cmbCus_Grade.Text.ToString();
+                mod.Cus_Grade = this.cmbCus_Grade.Text;
                 mod.Cus_Name = this.txtCus_Name.Text;
                 if (this.cmbCus_Sex.Text == "男")
                 {

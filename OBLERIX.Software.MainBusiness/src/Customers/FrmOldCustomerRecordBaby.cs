@@ -378,7 +378,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                         }
                     }
                     modelCus.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
-                    modelCus.Cus_Grade = cmbCus_Grade.Text.ToString();
+                    modelCus.Cus_Grade = cmbCus_Grade.Text;
                     modelCus.Cus_Name = txtCus_Name.Text;
                     if (cmbCus_Sex.Text == "男")
                     {

@@ -316,7 +316,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                }
                 OBLERIX.Model.Model_ErpCustomer mode = bll.GetModel(ID);
                 mode.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();
-                mode.Cus_Grade = cmbCus_Grade.Text.ToString();
+                mode.Cus_Grade = cmbCus_Grade.Text;
                 mode.Cus_Name = txtCus_Name.Text;
                 if (cmbCus_Sex.Text == "男")
                 {

@@ -405,7 +405,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                         // controls hold whatever dgv2_Click last loaded, possibly edited by the
                         // user.
                         model.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
-                        model.Cus_Grade = cmbCus_Grade.Text.ToString();
+                        model.Cus_Grade = cmbCus_Grade.Text;
                         model.Cus_Name = txtCus_Name.Text;
                         if (cmbCus_Sex.Text == "男")
                         {

@@ -107,11 +107,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                         //准备要保存的数据
                         model_Customer.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                        model_Customer.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();
+                        model_Customer.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
                         model_Customer.Cus_Type = "意向客户";
                         model_Customer.Cus_ServiceType = "Baby";
-                        model_Customer.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();
-                        model_Customer.Cus_Name = txtCus_Name.Text.ToString().Trim();
+                        model_Customer.Cus_Grade = cmbCus_Grade.Text.Trim();
+                        model_Customer.Cus_Name = txtCus_Name.Text.Trim();
                         if (cmbCus_Sex.Text == "男")
                         {
                             model_Customer.Cus_Sex = false;
@@ -153,13 +153,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             model_Customer.Cus_DayForMarriageLunar = "1";
                         }
                         model_Customer.Cus_Relations = "";
-                        model_Customer.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-                        model_Customer.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();
-                        model_Customer.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-                        model_Customer.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();
-                        model_Customer.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();
-                        model_Customer.Cus_Address = txtCus_Address.Text.ToString().Trim();
-                        model_Customer.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+                        model_Customer.Cus_QQ = txtCus_QQ.Text.Trim();
+                        model_Customer.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();
+                        model_Customer.Cus_Telephone = txtCus_Telephone.Text.Trim();
+                        model_Customer.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();
+                        model_Customer.Cus_Region = cmbtxtCus_Region.Text.Trim();
+                        model_Customer.Cus_Address = txtCus_Address.Text.Trim();
+                        model_Customer.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
                         model_Customer.Cus_BabyWeight = "";
                         model_Customer.Cus_BornHospital = "";
                         model_Customer.Cus_Zodiac = "";
@@ -168,7 +168,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         model_Customer.Cus_LossReason = "";
                         model_Customer.Cus_DegreeOfIntent = "";
                         model_Customer.Cus_TrackName = "";
-                        model_Customer.Cus_Remark = txtCus_Remark.Text.ToString().Trim();
+                        model_Customer.Cus_Remark = txtCus_Remark.Text.Trim();
                         model_Customer.Cus_CreateDateTime = System.DateTime.Now;
                         model_Customer.Cus_CreateName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
@@ -255,11 +255,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                         DataGridViewCell cell = null;
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_CustomizeNumber1.Text.ToString().Trim();
+                                        cell.Value = txtCus_CustomizeNumber1.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_Name.Text.ToString().Trim();
+                                        cell.Value = txtCus_Name.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
@@ -274,7 +274,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_Telephone.Text.ToString().Trim();
+                                        cell.Value = txtCus_Telephone.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
@@ -300,27 +300,27 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_MicroSignal.Text.ToString().Trim();
+                                        cell.Value = txtCus_MicroSignal.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = cmbCus_CustomerSource.Text.ToString().Trim();
+                                        cell.Value = cmbCus_CustomerSource.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_QQ.Text.ToString().Trim();
+                                        cell.Value = txtCus_QQ.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_Address.Text.ToString().Trim();
+                                        cell.Value = txtCus_Address.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_FixedPhone.Text.ToString().Trim();
+                                        cell.Value = txtCus_FixedPhone.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = cmbtxtCus_Region.Text.ToString().Trim();
+                                        cell.Value = cmbtxtCus_Region.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
@@ -346,19 +346,19 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_WorkUnit.Text.ToString().Trim();
+                                        cell.Value = txtCus_WorkUnit.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = cmbCus_Grade.Text.ToString().Trim();
+                                        cell.Value = cmbCus_Grade.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = txtCus_Remark.Text.ToString().Trim();
+                                        cell.Value = txtCus_Remark.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         cell = new DataGridViewTextBoxCell();
-                                        cell.Value = cmbCus_Relations.Text.ToString().Trim();
+                                        cell.Value = cmbCus_Relations.Text.Trim();
                                         row.Cells.Add(cell);
 
                                         dgv.Rows.Add(row);
@@ -398,11 +398,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                 //准备要保存的主客户数据
                 model_Customer2.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                model_Customer2.Cus_CustomizeNumber = txtCus_CustomizeNumber2.Text.ToString().Trim();
+                model_Customer2.Cus_CustomizeNumber = txtCus_CustomizeNumber2.Text.Trim();
                 model_Customer2.Cus_Type = "儿童";
                 model_Customer2.Cus_ServiceType = "Baby";
                 model_Customer2.Cus_Grade = "";
-                model_Customer2.Cus_Name = txtCus_Name2.Text.ToString().Trim();
+                model_Customer2.Cus_Name = txtCus_Name2.Text.Trim();
                 if (cmbCus_Sex2.Text == "男")
                 {
                     model_Customer2.Cus_Sex = false;

@@ -517,11 +517,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         // plus a one-digit suffix, giving 18 characters. The suffix "1" marks the
                         // first record of a save.
                         modelErpCustomerMan.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                        modelErpCustomerMan.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.ToString().Trim();//意向顾客编号
+                        modelErpCustomerMan.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();//意向顾客编号
                         modelErpCustomerMan.Cus_Type = "意向客户";//顾客类型
                         modelErpCustomerMan.Cus_ServiceType = "Dress";//顾客所属业务
-                        modelErpCustomerMan.Cus_Grade = this.cmbCus_Grade.Text.ToString().Trim();//意向等级/档次
-                        modelErpCustomerMan.Cus_Name = this.txtCus_Name.Text.ToString().Trim();//姓名
+                        modelErpCustomerMan.Cus_Grade = this.cmbCus_Grade.Text.Trim();//意向等级/档次
+                        modelErpCustomerMan.Cus_Name = this.txtCus_Name.Text.Trim();//姓名
                         // Cus_Sex is false only for the exact text "男". An empty or other value is
                         // stored as true.
                         if (cmbCus_Sex.Text == "男")//性别
@@ -570,13 +570,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             modelErpCustomerMan.Cus_DayForMarriageLunar = "1";
                         }
                         modelErpCustomerMan.Cus_Relations = "";//关系
-                        modelErpCustomerMan.Cus_QQ = this.txtCus_QQ.Text.ToString().Trim();//QQ
-                        modelErpCustomerMan.Cus_MicroSignal = this.txtCus_MicroSignal.Text.ToString().Trim();//微信
-                        modelErpCustomerMan.Cus_Telephone = this.txtCus_Telephone.Text.ToString().Trim();//手机
-                        modelErpCustomerMan.Cus_FixedPhone = this.txtCus_FixedPhone.Text.ToString().Trim();//固话
-                        modelErpCustomerMan.Cus_Region = this.cmbtxtCus_Region.Text.ToString().Trim();//所在地区
-                        modelErpCustomerMan.Cus_Address = this.txtCus_Address.Text.ToString().Trim();//居住地址
-                        modelErpCustomerMan.Cus_WorkUnit = this.txtCus_WorkUnit.Text.ToString().Trim();//工作单位
+                        modelErpCustomerMan.Cus_QQ = this.txtCus_QQ.Text.Trim();//QQ
+                        modelErpCustomerMan.Cus_MicroSignal = this.txtCus_MicroSignal.Text.Trim();//微信
+                        modelErpCustomerMan.Cus_Telephone = this.txtCus_Telephone.Text.Trim();//手机
+                        modelErpCustomerMan.Cus_FixedPhone = this.txtCus_FixedPhone.Text.Trim();//固话
+                        modelErpCustomerMan.Cus_Region = this.cmbtxtCus_Region.Text.Trim();//所在地区
+                        modelErpCustomerMan.Cus_Address = this.txtCus_Address.Text.Trim();//居住地址
+                        modelErpCustomerMan.Cus_WorkUnit = this.txtCus_WorkUnit.Text.Trim();//工作单位
                         modelErpCustomerMan.Cus_BabyWeight = "";//宝宝体重
                         modelErpCustomerMan.Cus_BornHospital = "";//出生医院
                         modelErpCustomerMan.Cus_Zodiac = "";//生肖
@@ -587,7 +587,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         modelErpCustomerMan.Cus_LossReason = "";//流失原因
                         modelErpCustomerMan.Cus_DegreeOfIntent = "";//意向度
                         modelErpCustomerMan.Cus_TrackName = "";
-                        modelErpCustomerMan.Cus_Remark = this.txtCus_Remark.Text.ToString().Trim();//备注
+                        modelErpCustomerMan.Cus_Remark = this.txtCus_Remark.Text.Trim();//备注
                         modelErpCustomerMan.Cus_CreateDateTime = System.DateTime.Now;//录入时间
                         modelErpCustomerMan.Cus_CreateName = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;//完成录入人
                         #endregion
@@ -623,11 +623,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             // Also uses suffix "1", because a bride saved alone is the only record
                             // of that save.
                             modelErpCustomerWoman.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                            modelErpCustomerWoman.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.ToString().Trim();//意向顾客编号
+                            modelErpCustomerWoman.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.Trim();//意向顾客编号
                             modelErpCustomerWoman.Cus_Type = "意向客户";//顾客类型
                             modelErpCustomerWoman.Cus_ServiceType = "Dress";//顾客所属业务
-                            modelErpCustomerWoman.Cus_Grade = this.cmbCus_Grade2.Text.ToString().Trim();//意向等级/档次
-                            modelErpCustomerWoman.Cus_Name = this.txtCus_Name2.Text.ToString().Trim();//姓名
+                            modelErpCustomerWoman.Cus_Grade = this.cmbCus_Grade2.Text.Trim();//意向等级/档次
+                            modelErpCustomerWoman.Cus_Name = this.txtCus_Name2.Text.Trim();//姓名
                             if (cmbCus_Sex2.Text == "男")//性别
                             {
                                 modelErpCustomerWoman.Cus_Sex = false;
@@ -668,23 +668,23 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                             {
                                 modelErpCustomerWoman.Cus_DayForMarriageLunar = "1";
                             }
-                            modelErpCustomerWoman.Cus_QQ = this.txtCus_QQ2.Text.ToString().Trim();//QQ
-                            modelErpCustomerWoman.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.ToString().Trim();//微信
-                            modelErpCustomerWoman.Cus_Telephone = this.txtCus_Telephone2.Text.ToString().Trim();//手机
-                            modelErpCustomerWoman.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.ToString().Trim();//固话
-                            modelErpCustomerWoman.Cus_Region = this.cmbtxtCus_Region2.Text.ToString().Trim();//所在地区
-                            modelErpCustomerWoman.Cus_Address = this.txtCus_Address2.Text.ToString().Trim();//居住地址
-                            modelErpCustomerWoman.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.ToString().Trim();//工作单位
+                            modelErpCustomerWoman.Cus_QQ = this.txtCus_QQ2.Text.Trim();//QQ
+                            modelErpCustomerWoman.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.Trim();//微信
+                            modelErpCustomerWoman.Cus_Telephone = this.txtCus_Telephone2.Text.Trim();//手机
+                            modelErpCustomerWoman.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.Trim();//固话
+                            modelErpCustomerWoman.Cus_Region = this.cmbtxtCus_Region2.Text.Trim();//所在地区
+                            modelErpCustomerWoman.Cus_Address = this.txtCus_Address2.Text.Trim();//居住地址
+                            modelErpCustomerWoman.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.Trim();//工作单位
                             modelErpCustomerWoman.Cus_BabyWeight = "";//宝宝体重
                             modelErpCustomerWoman.Cus_BornHospital = "";//出生医院
                             modelErpCustomerWoman.Cus_Zodiac = "";//生肖
                             modelErpCustomerWoman.Cus_Relations = "";//关系
-                            modelErpCustomerWoman.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.ToString().Trim();//顾客来源
+                            modelErpCustomerWoman.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.Trim();//顾客来源
                             modelErpCustomerWoman.Cus_Status = "";//最新状态
                             modelErpCustomerWoman.Cus_LossReason = "";//流失原因
                             modelErpCustomerWoman.Cus_DegreeOfIntent = "";//意向度
                             modelErpCustomerWoman.Cus_TrackName = "";
-                            modelErpCustomerWoman.Cus_Remark = this.txtCus_Remark2.Text.ToString().Trim();//备注
+                            modelErpCustomerWoman.Cus_Remark = this.txtCus_Remark2.Text.Trim();//备注
                             modelErpCustomerWoman.Cus_CreateDateTime = System.DateTime.Now;//录入时间
                             modelErpCustomerWoman.Cus_CreateName = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;//完成录入人
                             #endregion
@@ -724,11 +724,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // the same save and may share a millisecond, so the suffix keeps their numbers
                     // distinct, for example ...1 and ...2 with the same 17-digit prefix.
                     modelErpCustomerMan.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                    modelErpCustomerMan.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.ToString().Trim();//意向顾客编号
+                    modelErpCustomerMan.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();//意向顾客编号
                     modelErpCustomerMan.Cus_Type = "意向客户";//顾客类型
                     modelErpCustomerMan.Cus_ServiceType = "Dress";//顾客所属业务
-                    modelErpCustomerMan.Cus_Grade = this.cmbCus_Grade.Text.ToString().Trim();//意向等级/档次
-                    modelErpCustomerMan.Cus_Name = this.txtCus_Name.Text.ToString().Trim();//姓名
+                    modelErpCustomerMan.Cus_Grade = this.cmbCus_Grade.Text.Trim();//意向等级/档次
+                    modelErpCustomerMan.Cus_Name = this.txtCus_Name.Text.Trim();//姓名
                     if (cmbCus_Sex.Text == "男")//性别
                     {
                         modelErpCustomerMan.Cus_Sex = false;
@@ -770,13 +770,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         modelErpCustomerMan.Cus_DayForMarriageLunar = "1";
                     }
                     modelErpCustomerMan.Cus_Relations = "";//关系
-                    modelErpCustomerMan.Cus_QQ = this.txtCus_QQ.Text.ToString().Trim();//QQ
-                    modelErpCustomerMan.Cus_MicroSignal = this.txtCus_MicroSignal.Text.ToString().Trim();//微信
-                    modelErpCustomerMan.Cus_Telephone = this.txtCus_Telephone.Text.ToString().Trim();//手机
-                    modelErpCustomerMan.Cus_FixedPhone = this.txtCus_FixedPhone.Text.ToString().Trim();//固话
-                    modelErpCustomerMan.Cus_Region = this.cmbtxtCus_Region.Text.ToString().Trim();//所在地区
-                    modelErpCustomerMan.Cus_Address = this.txtCus_Address.Text.ToString().Trim();//居住地址
-                    modelErpCustomerMan.Cus_WorkUnit = this.txtCus_WorkUnit.Text.ToString().Trim();//工作单位
+                    modelErpCustomerMan.Cus_QQ = this.txtCus_QQ.Text.Trim();//QQ
+                    modelErpCustomerMan.Cus_MicroSignal = this.txtCus_MicroSignal.Text.Trim();//微信
+                    modelErpCustomerMan.Cus_Telephone = this.txtCus_Telephone.Text.Trim();//手机
+                    modelErpCustomerMan.Cus_FixedPhone = this.txtCus_FixedPhone.Text.Trim();//固话
+                    modelErpCustomerMan.Cus_Region = this.cmbtxtCus_Region.Text.Trim();//所在地区
+                    modelErpCustomerMan.Cus_Address = this.txtCus_Address.Text.Trim();//居住地址
+                    modelErpCustomerMan.Cus_WorkUnit = this.txtCus_WorkUnit.Text.Trim();//工作单位
                     modelErpCustomerMan.Cus_BabyWeight = "";//宝宝体重
                     modelErpCustomerMan.Cus_BornHospital = "";//出生医院
                     modelErpCustomerMan.Cus_Zodiac = "";//生肖
@@ -785,7 +785,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     modelErpCustomerMan.Cus_LossReason = "";//流失原因
                     modelErpCustomerMan.Cus_DegreeOfIntent = "";//意向度
                     modelErpCustomerMan.Cus_TrackName = "";
-                    modelErpCustomerMan.Cus_Remark = this.txtCus_Remark.Text.ToString().Trim();//备注
+                    modelErpCustomerMan.Cus_Remark = this.txtCus_Remark.Text.Trim();//备注
                     modelErpCustomerMan.Cus_CreateDateTime = System.DateTime.Now;//录入时间
                     modelErpCustomerMan.Cus_CreateName = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;//完成录入人
                     // Each Add is a separate call. If the bride's Add throws, the groom's record
@@ -796,11 +796,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // clock has moved on, so the link below uses the stored numbers, not a shared
                     // prefix.
                     modelErpCustomerWoman.Cus_CustomerNumber = System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "2";
-                    modelErpCustomerWoman.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.ToString().Trim();//意向顾客编号
+                    modelErpCustomerWoman.Cus_CustomizeNumber = this.txtCus_CustomizeNumber2.Text.Trim();//意向顾客编号
                     modelErpCustomerWoman.Cus_Type = "意向客户";//顾客类型
                     modelErpCustomerWoman.Cus_ServiceType = "Dress";//顾客所属业务
-                    modelErpCustomerWoman.Cus_Grade = this.cmbCus_Grade2.Text.ToString().Trim();//意向等级/档次
-                    modelErpCustomerWoman.Cus_Name = this.txtCus_Name2.Text.ToString().Trim();//姓名
+                    modelErpCustomerWoman.Cus_Grade = this.cmbCus_Grade2.Text.Trim();//意向等级/档次
+                    modelErpCustomerWoman.Cus_Name = this.txtCus_Name2.Text.Trim();//姓名
                     if (cmbCus_Sex2.Text == "男")//性别
                     {
                         modelErpCustomerWoman.Cus_Sex = false;
@@ -841,23 +841,23 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     {
                         modelErpCustomerWoman.Cus_DayForMarriageLunar = "1";
                     }
-                    modelErpCustomerWoman.Cus_QQ = this.txtCus_QQ2.Text.ToString().Trim();//QQ
-                    modelErpCustomerWoman.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.ToString().Trim();//微信
-                    modelErpCustomerWoman.Cus_Telephone = this.txtCus_Telephone2.Text.ToString().Trim();//手机
-                    modelErpCustomerWoman.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.ToString().Trim();//固话
-                    modelErpCustomerWoman.Cus_Region = this.cmbtxtCus_Region2.Text.ToString().Trim();//所在地区
-                    modelErpCustomerWoman.Cus_Address = this.txtCus_Address2.Text.ToString().Trim();//居住地址
-                    modelErpCustomerWoman.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.ToString().Trim();//工作单位
+                    modelErpCustomerWoman.Cus_QQ = this.txtCus_QQ2.Text.Trim();//QQ
+                    modelErpCustomerWoman.Cus_MicroSignal = this.txtCus_MicroSignal2.Text.Trim();//微信
+                    modelErpCustomerWoman.Cus_Telephone = this.txtCus_Telephone2.Text.Trim();//手机
+                    modelErpCustomerWoman.Cus_FixedPhone = this.txtCus_FixedPhone2.Text.Trim();//固话
+                    modelErpCustomerWoman.Cus_Region = this.cmbtxtCus_Region2.Text.Trim();//所在地区
+                    modelErpCustomerWoman.Cus_Address = this.txtCus_Address2.Text.Trim();//居住地址
+                    modelErpCustomerWoman.Cus_WorkUnit = this.txtCus_WorkUnit2.Text.Trim();//工作单位
                     modelErpCustomerWoman.Cus_BabyWeight = "";//宝宝体重
                     modelErpCustomerWoman.Cus_BornHospital = "";//出生医院
                     modelErpCustomerWoman.Cus_Zodiac = "";//生肖
                     modelErpCustomerWoman.Cus_Relations = "";//关系
-                    modelErpCustomerWoman.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.ToString().Trim();//顾客来源
+                    modelErpCustomerWoman.Cus_CustomerSource = this.cmbCus_CustomerSource2.Text.Trim();//顾客来源
                     modelErpCustomerWoman.Cus_Status = "";//最新状态
                     modelErpCustomerWoman.Cus_LossReason = "";//流失原因
                     modelErpCustomerWoman.Cus_DegreeOfIntent = "";//意向度
                     modelErpCustomerWoman.Cus_TrackName = "";
-                    modelErpCustomerWoman.Cus_Remark = this.txtCus_Remark2.Text.ToString().Trim();//备注
+                    modelErpCustomerWoman.Cus_Remark = this.txtCus_Remark2.Text.Trim();//备注
                     modelErpCustomerWoman.Cus_CreateDateTime = System.DateTime.Now;//录入时间
                     modelErpCustomerWoman.Cus_CreateName = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;//完成录入人
                     bllErpCustomer.Add(modelErpCustomerWoman);//意向顾客女

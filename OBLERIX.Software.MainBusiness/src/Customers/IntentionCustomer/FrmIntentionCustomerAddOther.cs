@@ -248,11 +248,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // trailing "1", so it is 18 characters long. Two saves within the same
                     // millisecond would produce the same number.
                     model.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-                    model.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.ToString().Trim();
+                    model.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();
                     model.Cus_Type = "意向客户";
                     model.Cus_ServiceType = "Other";
-                    model.Cus_Grade = this.cmbCus_Grade.Text.ToString().Trim();
-                    model.Cus_Name = this.txtCus_Name.Text.ToString().Trim();
+                    model.Cus_Grade = this.cmbCus_Grade.Text.Trim();
+                    model.Cus_Name = this.txtCus_Name.Text.Trim();
                     // Only the exact text "男" maps to false; any other non-empty sex text is saved
                     // as true.
                     if (this.cmbCus_Sex.Text == "男")
@@ -302,13 +302,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         model.Cus_DayForMarriageLunar = "1";
                     }
                     model.Cus_Relations = "";
-                    model.Cus_QQ = this.txtCus_QQ.Text.ToString().Trim();
-                    model.Cus_MicroSignal = this.txtCus_MicroSignal.Text.ToString().Trim();
-                    model.Cus_Telephone = this.txtCus_Telephone.Text.ToString().Trim();
-                    model.Cus_FixedPhone = this.txtCus_FixedPhone.Text.ToString().Trim();
-                    model.Cus_Region = this.cmbtxtCus_Region.Text.ToString().Trim();
-                    model.Cus_Address = this.txtCus_Address.Text.ToString().Trim();
-                    model.Cus_WorkUnit = this.txtCus_WorkUnit.Text.ToString().Trim();
+                    model.Cus_QQ = this.txtCus_QQ.Text.Trim();
+                    model.Cus_MicroSignal = this.txtCus_MicroSignal.Text.Trim();
+                    model.Cus_Telephone = this.txtCus_Telephone.Text.Trim();
+                    model.Cus_FixedPhone = this.txtCus_FixedPhone.Text.Trim();
+                    model.Cus_Region = this.cmbtxtCus_Region.Text.Trim();
+                    model.Cus_Address = this.txtCus_Address.Text.Trim();
+                    model.Cus_WorkUnit = this.txtCus_WorkUnit.Text.Trim();
                     model.Cus_BabyWeight = "";
                     model.Cus_BornHospital = "";
                     model.Cus_Zodiac = "";
@@ -317,7 +317,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     model.Cus_LossReason = "";
                     model.Cus_DegreeOfIntent = "";
                     model.Cus_TrackName = "";
-                    model.Cus_Remark = this.txtCus_Remark.Text.ToString().Trim();
+                    model.Cus_Remark = this.txtCus_Remark.Text.Trim();
                     model.Cus_CreateDateTime = DateTime.Now;
                     model.Cus_CreateName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
                     customer.Add(model);

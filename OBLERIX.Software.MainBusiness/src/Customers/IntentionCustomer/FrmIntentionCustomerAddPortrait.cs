@@ -284,11 +284,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             // always gets suffix "1", and contacts get 2, 3, and so on (index below), so rows
             // saved in the same millisecond still get different numbers.
             mode1.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
-            mode1.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();
+            mode1.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
             mode1.Cus_Type = "意向客户";
             mode1.Cus_ServiceType = "Portrait";
-            mode1.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();
-            mode1.Cus_Name = txtCus_Name.Text.ToString().Trim();
+            mode1.Cus_Grade = cmbCus_Grade.Text.Trim();
+            mode1.Cus_Name = txtCus_Name.Text.Trim();
             if (cmbCus_Sex.Text == "男")
             { mode1.Cus_Sex = false; }
             else
@@ -327,13 +327,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             // the loop below.
             mode1.Cus_Relations = "";
 
-            mode1.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-            mode1.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();
-            mode1.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-            mode1.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();
-            mode1.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();
-            mode1.Cus_Address = txtCus_Address.Text.ToString().Trim();
-            mode1.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+            mode1.Cus_QQ = txtCus_QQ.Text.Trim();
+            mode1.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();
+            mode1.Cus_Telephone = txtCus_Telephone.Text.Trim();
+            mode1.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();
+            mode1.Cus_Region = cmbtxtCus_Region.Text.Trim();
+            mode1.Cus_Address = txtCus_Address.Text.Trim();
+            mode1.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
             mode1.Cus_BabyWeight = "";
             mode1.Cus_BornHospital = "";
             mode1.Cus_Zodiac = "";
@@ -345,7 +345,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             mode1.Cus_LossReason = "";
             mode1.Cus_DegreeOfIntent = "";
             mode1.Cus_TrackName = "";
-            mode1.Cus_Remark = txtCus_Remark.Text.ToString().Trim();
+            mode1.Cus_Remark = txtCus_Remark.Text.Trim();
             mode1.Cus_CreateDateTime = DateTime.Now;
             mode1.Cus_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
             // The main customer is inserted first, because every contact row links back to

@@ -384,7 +384,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     }
 
                     getCusModel.Cus_CustomizeNumber = this.txtCus_CustomizeNumber1.Text.Trim();
-                    getCusModel.Cus_Grade = this.cmbCus_Grade.Text.ToString();
+                    getCusModel.Cus_Grade = this.cmbCus_Grade.Text;
                     getCusModel.Cus_Name = this.txtCus_Name.Text;
 
                     if (this.cmbCus_Sex.Text == "男")

@@ -292,7 +292,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 // values. Only the fields below are overwritten.
                 Model_ErpCustomer Model_ErpCustomer = bLL_ErpCustomer.GetModel(ID);
                 Model_ErpCustomer.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();
-                Model_ErpCustomer.Cus_Grade = cmbCus_Grade.Text.ToString();
+                Model_ErpCustomer.Cus_Grade = cmbCus_Grade.Text;
                 Model_ErpCustomer.Cus_Name = txtCus_Name.Text;//姓名
                 //0男，1女
                 if (cmbCus_Sex.Text == "男")

@@ -215,7 +215,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 model_ErpCustomer.Cus_CustomizeNumber = this.txtCus_CustomizeNumber.Text.Trim();
                 // Grade, region and source are saved as the displayed text, not the code in
                 // ValueMember. Loading sets Text, which fits this.
-                model_ErpCustomer.Cus_Grade = this.cmbCus_Grade.Text.ToString();
+                model_ErpCustomer.Cus_Grade = this.cmbCus_Grade.Text;
                 model_ErpCustomer.Cus_Name = this.txtCus_Name.Text;
                 if (this.cmbCus_Sex.Text == "男")
                 {

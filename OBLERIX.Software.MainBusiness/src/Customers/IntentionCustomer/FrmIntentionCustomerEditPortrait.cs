@@ -298,7 +298,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 // edited field is then overwritten.
                 Model_ErpCustomer modelerpcustom = bll.GetModel(ID);
                 modelerpcustom.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();
-                modelerpcustom.Cus_Grade =cmbCus_Grade.Text.ToString();
+                modelerpcustom.Cus_Grade =cmbCus_Grade.Text;
                 modelerpcustom.Cus_Name = txtCus_Name.Text;
                 // Anything other than 男 is saved as true (女). This matches the 0/1 mapping used
                 // when loading.

@@ -113,8 +113,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 }
                 #endregion
 
-                model.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();
-                model.Cus_Name = txtCus_Name.Text.ToString().Trim();
+                model.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
+                model.Cus_Name = txtCus_Name.Text.Trim();
                 // Any text other than "男", including an empty selection, is stored as true.
                 if (cmbCus_Sex.Text == "男")
                 {
@@ -124,7 +124,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 {
                     model.Cus_Sex = true;
                 }
-                model.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
+                model.Cus_Telephone = txtCus_Telephone.Text.Trim();
                 if (txtCus_Birthday.Checked == true)
                 {
                     model.Cus_Birthday = Convert.ToDateTime(txtCus_Birthday.Text);
@@ -145,14 +145,14 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 {
                     model.Cus_BirthdayLunar = "1";
                 }
-                model.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();
+                model.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();
                 // The displayed text is stored rather than the bound value, so the blank first row
                 // gives an empty source, not "-1".
                 model.Cus_CustomerSource = cmbCus_CustomerSource.Text;
-                model.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-                model.Cus_Address = txtCus_Address.Text.ToString().Trim();
-                model.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();
-                model.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();
+                model.Cus_QQ = txtCus_QQ.Text.Trim();
+                model.Cus_Address = txtCus_Address.Text.Trim();
+                model.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();
+                model.Cus_Region = cmbtxtCus_Region.Text.Trim();
                 if (txtCus_DayForMarriage.Checked == true)
                 {
                     model.Cus_DayForMarriage = Convert.ToDateTime(txtCus_DayForMarriage.Text);
@@ -171,10 +171,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 {
                     model.Cus_DayForMarriageLunar = "1";
                 }
-                model.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
-                model.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();
-                model.Cus_Remark = txtCus_Remark.Text.ToString().Trim();
-                model.Cus_Relations = cmbCus_Relations.Text.ToString().Trim();
+                model.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
+                model.Cus_Grade = cmbCus_Grade.Text.Trim();
+                model.Cus_Remark = txtCus_Remark.Text.Trim();
+                model.Cus_Relations = cmbCus_Relations.Text.Trim();
                 // The dialog closes without saving; the caller is expected to read the public
                 // model field afterwards. A failed validation returns early and leaves model as a
                 // fresh, mostly empty object.

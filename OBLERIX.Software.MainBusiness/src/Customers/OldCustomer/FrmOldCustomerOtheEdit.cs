@@ -197,7 +197,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 // values.
                 Model_ErpCustomer model = bllcus.GetModel(ID);
                 model.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();
-                model.Cus_Grade = cmbCus_Grade.Text.ToString();
+                model.Cus_Grade = cmbCus_Grade.Text;
                 model.Cus_Name = txtCus_Name.Text;
                 // Any sex text other than 男 is saved as true.
                 if (cmbCus_Sex.Text == "男")

@@ -107,11 +107,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             // Time to the millisecond plus a trailing "1". For example, 2018-07-18 09:05:03.042
             // gives "201807180905030421", 18 characters.
             Model.Cus_CustomerNumber = DateTime.Now.ToString("yyyyMMddHHmmssfff")+"1";
-            Model.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.ToString().Trim();
+            Model.Cus_CustomizeNumber = txtCus_CustomizeNumber1.Text.Trim();
             Model.Cus_Type = "老客户";
             Model.Cus_ServiceType = "Other";
-            Model.Cus_Grade = cmbCus_Grade.Text.ToString().Trim();
-            Model.Cus_Name = this.txtCus_Name.Text.ToString().Trim();
+            Model.Cus_Grade = cmbCus_Grade.Text.Trim();
+            Model.Cus_Name = this.txtCus_Name.Text.Trim();
             // Only the exact text "男" maps to false. Any other non-empty sex text maps to true.
             if (this.cmbCus_Sex.Text == "男")
             {
@@ -161,13 +161,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             // Fields that this general-services form does not collect are written as empty
             // strings, not left unset.
             Model.Cus_Relations = "";
-            Model.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-            Model.Cus_MicroSignal = txtCus_MicroSignal.Text.ToString().Trim();
-            Model.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-            Model.Cus_FixedPhone = txtCus_FixedPhone.Text.ToString().Trim();
-            Model.Cus_Region = cmbtxtCus_Region.Text.ToString().Trim();
-            Model.Cus_Address = txtCus_Address.Text.ToString().Trim();
-            Model.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+            Model.Cus_QQ = txtCus_QQ.Text.Trim();
+            Model.Cus_MicroSignal = txtCus_MicroSignal.Text.Trim();
+            Model.Cus_Telephone = txtCus_Telephone.Text.Trim();
+            Model.Cus_FixedPhone = txtCus_FixedPhone.Text.Trim();
+            Model.Cus_Region = cmbtxtCus_Region.Text.Trim();
+            Model.Cus_Address = txtCus_Address.Text.Trim();
+            Model.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
             Model.Cus_BabyWeight = "";
             Model.Cus_BornHospital = "";
             Model.Cus_Zodiac = "";
@@ -177,7 +177,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
             Model.Cus_LossReason = "";
             Model.Cus_DegreeOfIntent = "";
             Model.Cus_TrackName = "";
-            Model.Cus_Remark = txtCus_Remark.Text.ToString().Trim();
+            Model.Cus_Remark = txtCus_Remark.Text.Trim();
             Model.Cus_CreateDateTime = DateTime.Now;
             // Reads the logged-in user. A save before login would depend on that static state
             // being filled.

@@ -345,7 +345,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
                 // values on update.
                 Model_ErpCustomer Model_ErpCustomer = bao_customer.GetModel(ID);
                 Model_ErpCustomer.Cus_CustomizeNumber = txtCus_CustomizeNumber.Text.Trim();//自定义编号
-                Model_ErpCustomer.Cus_Grade = cmbCus_Grade.Text.ToString();//客户等级
+                Model_ErpCustomer.Cus_Grade = cmbCus_Grade.Text;//客户等级
                 Model_ErpCustomer.Cus_Name = txtCus_Name.Text;//姓名
                 // This must stay the inverse of the load mapping: 男 becomes false, any other text
                 // becomes true.
