@@ -72,10 +72,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         for (int i = 0; i < dgv.Rows.Count; i++)
                         {
 
-                            String ss = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
-                            if (!string.IsNullOrEmpty(ss))
+                            String phone = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
+                            if (!string.IsNullOrEmpty(phone))
                             {
-                                if (frmAddContacts.model.Cus_Telephone == ss)
+                                if (frmAddContacts.model.Cus_Telephone == phone)
                                 {
                                     MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!",
                                       MessageBoxButtons.OK, null);
@@ -252,10 +252,10 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
 
-                    String ss = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
-                    if (!string.IsNullOrEmpty(ss))
+                    String phone = dgv.Rows[i].Cells["Cus_Telephone"].Value.ToString();
+                    if (!string.IsNullOrEmpty(phone))
                     {
-                        if (txtCus_Telephone.Text == ss)
+                        if (txtCus_Telephone.Text == phone)
                         {
                             MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!",
                               MessageBoxButtons.OK, null);
@@ -264,7 +264,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                         }
 
 
-                        if (txtCus_Telephone.Text == ss)
+                        if (txtCus_Telephone.Text == phone)
                         {
                             MessageBoxCustom.Show("已输入客户:已经存在此手机客户！", "提示消息!",
                               MessageBoxButtons.OK, null);
@@ -439,16 +439,16 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                     // Re-read the main customer each pass so the relations written for earlier
                     // contacts in this loop are kept and appended to, not replaced.
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + mode1.Cus_CustomerNumber + "'").Tables[0];
-                    String str = "";
+                    String newRelations = "";
                     // Each entry is added with a trailing comma, and the comma is cut off before
-                    // the write. With one earlier link "A:父亲" and a new one "B:母亲", str becomes
+                    // the write. With one earlier link "A:父亲" and a new one "B:母亲", newRelations becomes
                     // "A:父亲,B:母亲," and "A:父亲,B:母亲" is stored.
                     if (string.IsNullOrEmpty(dt.Rows[0]["Cus_Relations"].ToString()))
-                    { str = str + mode.Cus_CustomerNumber + ":" + Cus_Relations + ","; }
+                    { newRelations = newRelations + mode.Cus_CustomerNumber + ":" + Cus_Relations + ","; }
                     else
-                    { str = str + dt.Rows[0]["Cus_Relations"] + "," + mode.Cus_CustomerNumber + ":" + Cus_Relations + ","; }
+                    { newRelations = newRelations + dt.Rows[0]["Cus_Relations"] + "," + mode.Cus_CustomerNumber + ":" + Cus_Relations + ","; }
 
-                    bllCustomer.UpdateCus_Relations(str.Substring(0, str.Length - 1), mode1.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(newRelations.Substring(0, newRelations.Length - 1), mode1.Cus_CustomerNumber);
 
                     // The contact was just added with ServiceType "Portrait", so this lookup finds
                     // it. The else branch, which appends ",Portrait" to an existing service type,
