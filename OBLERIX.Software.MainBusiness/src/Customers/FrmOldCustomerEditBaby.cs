@@ -567,22 +567,22 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     // The child's row is re-read on every pass, so the list built below grows by
                     // one guardian per loop instead of being overwritten.
                     dt = bllCustomer.View_tb_ErpCustomer(" and Cus_CustomerNumber = '" + modCustomer2.Cus_CustomerNumber + "'").Tables[0];
-                    string name3 = "";
+                    string newRelations = "";
                     // With no existing links, the child's list starts with this guardian;
                     // otherwise the new "guardianNumber:relation" pair is appended after a comma.
                     // Example: "A:父亲" plus guardian B as 母亲 gives "A:父亲,B:母亲".
                     if (string.IsNullOrEmpty(dt.Rows[0]["Cus_Relations"].ToString()))
                     {
-                        name3 = name3 + modCustomer.Cus_CustomerNumber + ":" + Cus_Relations + ",";
+                        newRelations = newRelations + modCustomer.Cus_CustomerNumber + ":" + Cus_Relations + ",";
                     }
                     else
                     {
-                        name3 = name3 + dt.Rows[0]["Cus_Relations"] + "," + modCustomer.Cus_CustomerNumber + ":" + Cus_Relations + ",";
+                        newRelations = newRelations + dt.Rows[0]["Cus_Relations"] + "," + modCustomer.Cus_CustomerNumber + ":" + Cus_Relations + ",";
                     }
 
-                    // name3 always ends with a comma here, so dropping the last character removes
+                    // newRelations always ends with a comma here, so dropping the last character removes
                     // only that trailing separator.
-                    bllCustomer.UpdateCus_Relations(name3.Substring(0, name3.Length - 1) ?? "", modCustomer2.Cus_CustomerNumber);
+                    bllCustomer.UpdateCus_Relations(newRelations.Substring(0, newRelations.Length - 1) ?? "", modCustomer2.Cus_CustomerNumber);
                     // A guardian whose service type lacks "Baby" gets ",Baby" appended, so an
                     // existing type such as "Women" becomes "Women,Baby" rather than being
                     // replaced.
