@@ -225,15 +225,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                 dt = cus.View_tb_ErpCustomer(" and Cus_Relations like '%" + cus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    String[] wb_relations = relations.Split(',');
-                                    String str_wb_relations = "";
-                                    for (int j = 0; j < wb_relations.Length; j++)
+                                    String[] entries = relations.Split(',');
+                                    String entry = "";
+                                    for (int j = 0; j < entries.Length; j++)
                                     {
-                                        if (cus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == wb_relations[j].Split(':')[0].Trim())
+                                        if (cus.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[j].Split(':')[0].Trim())
                                         {
-                                            str_wb_relations = wb_relations[j];
-                                            String[] isRelations = str_wb_relations.Split(':');
-                                            this.dgv2.Rows[i].Cells["Cus_Relations"].Value = isRelations[1];
+                                            entry = entries[j];
+                                            String[] parts = entry.Split(':');
+                                            this.dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                                         }
                                     }
                                 }
@@ -243,8 +243,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                 // With a single pair, the part after the colon is shown without
                                 // checking the number. Text with no colon would make index 1
                                 // throw, and the catch below reports it.
-                                String[] isRelations = relations.Split(':');
-                                this.dgv2.Rows[i].Cells["Cus_Relations"].Value = isRelations[1];
+                                String[] parts = relations.Split(':');
+                                this.dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }
                     }
@@ -623,14 +623,14 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSystemCategory = new BLL_ErpSystemCategory();
-            DataTable bllDt = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
 
-            bllDt = bllSystemCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bllSystemCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // The first row for the class code is taken as the parent category, and its children
             // become the list items. If the category is missing, Rows[0] throws. When called from
             // the Shown handler, that catch reports the error.
-            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + bllDt.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             this.cmbCus_Grade.DataSource = dt;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -652,9 +652,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSystemCategory = new BLL_ErpSystemCategory();
-            DataTable bllDt = new DataTable();
-            bllDt = bllSystemCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + bllDt.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bllSystemCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             this.cmbtxtCus_Region.DataSource = dt;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -674,9 +674,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSystemCategory = new BLL_ErpSystemCategory();
-            DataTable bllDt = new DataTable();
-            bllDt = bllSystemCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + bllDt.Rows[0]["ID"] + "", "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bllSystemCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bllSystemCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"] + "", "ID desc").Tables[0];
             this.cmbCus_CustomerSource.DataSource = dt;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
