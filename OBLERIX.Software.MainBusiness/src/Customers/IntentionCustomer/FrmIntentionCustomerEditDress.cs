@@ -187,33 +187,33 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                                 dt = bLL_ErpCustomer.View_tb_ErpCustomer(" and Cus_Relations like '%" + bLL_ErpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString().Replace("'", "''") + "%'").Tables[0];
                                 if (dt.Rows.Count > 0)
                                 {
-                                    string[] stringArray = Cus_Relations.Split(',');
+                                    string[] entries = Cus_Relations.Split(',');
 
-                                    string Cus_Relations1 = "";
+                                    string entry = "";
                                     //循环后获取最新的关系
-                                    for (int j = 0; j < stringArray.Length; j++)
+                                    for (int j = 0; j < entries.Length; j++)
                                     {
                                         // A relation entry has the form "customerNumber:relation",
                                         // with entries separated by commas. Only the entry whose
                                         // number matches this customer is kept, so the grid shows
                                         // how that prospect is related to this one. If no entry
                                         // matches, the full raw string stays in the cell.
-                                        if (bLL_ErpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == stringArray[j].Split(':')[0].Trim())
+                                        if (bLL_ErpCustomer.View_tb_ErpCustomer(" and ID=" + ID).Tables[0].Rows[0]["Cus_CustomerNumber"].ToString() == entries[j].Split(':')[0].Trim())
                                         {
-                                            Cus_Relations1 = stringArray[j];
-                                            string[] stringArray1 = Cus_Relations1.Split(':');
-                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = stringArray1[1];
+                                            entry = entries[j];
+                                            string[] parts = entry.Split(':');
+                                            dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                                         }
                                     }
                                 }    
                             }
                             else
                             {
-                                string[] stringArray = Cus_Relations.Split(':');
-                                // A single entry with no colon makes stringArray[1] throw. The
+                                string[] parts = Cus_Relations.Split(':');
+                                // A single entry with no colon makes parts[1] throw. The
                                 // catch block in the Shown handler then reports it and stops
                                 // filling the remaining rows.
-                                dgv2.Rows[i].Cells["Cus_Relations"].Value = stringArray[1];
+                                dgv2.Rows[i].Cells["Cus_Relations"].Value = parts[1];
                             }
                         }
                     }
