@@ -591,12 +591,12 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dtcode = new DataTable();
+            DataTable parentCategory = new DataTable();
             // This row belongs to the empty table and is replaced below by a row of the bound
             // table.
             DataRow dr = dt.NewRow();
-            dtcode = bll.GetList("Sc_ClassCode='" + "BFADBIBEFCFCIDCDG"+ "'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtcode.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bll.GetList("Sc_ClassCode='" + "BFADBIBEFCFCIDCDG"+ "'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dt;
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
             cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -615,9 +615,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dtcode = new DataTable();
-            dtcode = bll.GetList("Sc_ClassCode='" + "AAAAAAC" + "'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtcode.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='" + "AAAAAAC" + "'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -634,9 +634,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bll = new BLL_ErpSystemCategory();
-            DataTable dtcode = new DataTable();
-            dtcode = bll.GetList("Sc_ClassCode='" + "AAAAAAF" + "'", "ID desc").Tables[0];
-            dt = bll.GetList("Sc_ClassParentID=" + dtcode.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bll.GetList("Sc_ClassCode='" + "AAAAAAF" + "'", "ID desc").Tables[0];
+            dt = bll.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";

@@ -336,13 +336,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bSc = new BLL_ErpSystemCategory();
-            DataTable dt_C = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            dt_C = bSc.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bSc.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // The parent lookup assumes the category code query returns at least one row; if it is
             // empty, Rows[0] throws and the Shown handler reports the error instead of loading the
             // lists.
-            dt = bSc.GetList("Sc_ClassParentID=" + dt_C.Rows[0]["ID"], "ID desc").Tables[0];
+            dt = bSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dt;
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
             cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -364,9 +364,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bSc = new BLL_ErpSystemCategory();
-            DataTable dt_C = new DataTable();
-            dt_C = bSc.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bSc.GetList("Sc_ClassParentID=" + dt_C.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bSc.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dt;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -386,9 +386,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bSc = new BLL_ErpSystemCategory();
-            DataTable dt_C = new DataTable();
-            dt_C = bSc.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bSc.GetList("Sc_ClassParentID=" + dt_C.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bSc.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dt;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";

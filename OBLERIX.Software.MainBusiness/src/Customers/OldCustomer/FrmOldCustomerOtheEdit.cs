@@ -367,12 +367,12 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dtCusGrade = new DataTable();
             BLL_ErpSystemCategory bllCus = new BLL_ErpSystemCategory();
-            DataTable CusDt = new DataTable();
+            DataTable parentCategory = new DataTable();
             DataRow dr = dtCusGrade.NewRow();
-            CusDt = bllCus.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            parentCategory = bllCus.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
             // Rows[0] throws if the parent category row is missing. Callers catch this and show
             // the message.
-            dtCusGrade = bllCus.GetList("Sc_ClassParentID=" + CusDt.Rows[0]["ID"], "ID desc").Tables[0];
+            dtCusGrade = bllCus.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dtCusGrade;
             cmbCus_Grade.ValueMember = "Sc_ClassCode";
             cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -391,11 +391,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dtRegion = new DataTable();
             BLL_ErpSystemCategory bllCus = new BLL_ErpSystemCategory();
-            DataTable CusDt = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            CusDt = bllCus.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            parentCategory = bllCus.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
             // Throws if the region parent category row is missing.
-            dtRegion = bllCus.GetList("Sc_ClassParentID=" + CusDt.Rows[0]["ID"], "ID desc").Tables[0];
+            dtRegion = bllCus.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dtRegion;
             cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -412,11 +412,11 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             DataTable dtCustomerSource = new DataTable();
             BLL_ErpSystemCategory bllCus = new BLL_ErpSystemCategory();
-            DataTable CusDt = new DataTable();
+            DataTable parentCategory = new DataTable();
 
-            CusDt = bllCus.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            parentCategory = bllCus.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
             // Throws if the source parent category row is missing.
-            dtCustomerSource = bllCus.GetList("Sc_ClassParentID=" + CusDt.Rows[0]["ID"], "ID desc").Tables[0];
+            dtCustomerSource = bllCus.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dtCustomerSource;
             cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
