@@ -518,13 +518,13 @@ namespace OBLERIX.Software.MainBusiness.Customers
             try
             {
                 FrmSystemSet frm = new FrmSystemSet();
-                BLL_ErpSystemCategory bllIO = new BLL_ErpSystemCategory();
+                BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
                 // The grade list is the set of categories whose parent has this class code; the
                 // same code is used in GetCus_Grade, and both must change together.
-                DataTable dtFalse = bllIO.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-                if (dtFalse.Rows.Count > 0)
+                DataTable parentCategory = bllCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+                if (parentCategory.Rows.Count > 0)
                 {
-                    frm.TypeName = dtFalse.Rows[0]["Sc_ClassCode"].ToString();
+                    frm.TypeName = parentCategory.Rows[0]["Sc_ClassCode"].ToString();
                 }
                 frm.Version = "Version";
                 // The list is rebound only when the settings form reports OK, so cancelling keeps
@@ -552,12 +552,12 @@ namespace OBLERIX.Software.MainBusiness.Customers
             try
             {
                 FrmSystemSet frm = new FrmSystemSet();
-                BLL_ErpSystemCategory bllIO = new BLL_ErpSystemCategory();
+                BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
                 // Shares its class code with GetCustomerSource.
-                DataTable dtFalse = bllIO.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-                if (dtFalse.Rows.Count > 0)
+                DataTable parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+                if (parentCategory.Rows.Count > 0)
                 {
-                    frm.TypeName = dtFalse.Rows[0]["Sc_ClassCode"].ToString();
+                    frm.TypeName = parentCategory.Rows[0]["Sc_ClassCode"].ToString();
                 }
                 frm.Version = "Version";
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -583,12 +583,12 @@ namespace OBLERIX.Software.MainBusiness.Customers
             try
             {
                 FrmSystemSet frm = new FrmSystemSet();
-                BLL_ErpSystemCategory bllIO = new BLL_ErpSystemCategory();
+                BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
                 // Shares its class code with GetRegion.
-                DataTable dtFalse = bllIO.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-                if (dtFalse.Rows.Count > 0)
+                DataTable parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+                if (parentCategory.Rows.Count > 0)
                 {
-                    frm.TypeName = dtFalse.Rows[0]["Sc_ClassCode"].ToString();
+                    frm.TypeName = parentCategory.Rows[0]["Sc_ClassCode"].ToString();
                 }
                 frm.Version = "Version";
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -605,18 +605,18 @@ namespace OBLERIX.Software.MainBusiness.Customers
         #region 绑定
         /// <summary>
         /// Binds the grade combo to the children of the category with the given class code.
-        /// dtf.Rows[0] is read without a check, so a missing parent category throws to the caller.
+        /// parentCategory.Rows[0] is read without a check, so a missing parent category throws to the caller.
         /// </summary>
         public void GetCus_Grade()
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSc = new BLL_ErpSystemCategory();
-            DataTable dtf = new DataTable();
+            DataTable parentCategory = new DataTable();
             // This row belongs to the initial empty table and is replaced before use.
             DataRow dr = dt.NewRow();
 
-            dtf = bllSc.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bllSc.GetList("Sc_ClassParentID=" + dtf.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllSc.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bllSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_Grade.DataSource = dt;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -638,9 +638,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSc = new BLL_ErpSystemCategory();
-            DataTable dtf = new DataTable();
-            dtf = bllSc.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bllSc.GetList("Sc_ClassParentID=" + dtf.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bllSc.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bllSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbtxtCus_Region.DataSource = dt;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -658,9 +658,9 @@ namespace OBLERIX.Software.MainBusiness.Customers
         {
             DataTable dt = new DataTable();
             BLL_ErpSystemCategory bllSc = new BLL_ErpSystemCategory();
-            DataTable dtf = new DataTable();
-            dtf = bllSc.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bllSc.GetList("Sc_ClassParentID=" + dtf.Rows[0]["ID"], "ID desc").Tables[0];
+            DataTable parentCategory = new DataTable();
+            parentCategory = bllSc.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bllSc.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             cmbCus_CustomerSource.DataSource = dt;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
