@@ -57,8 +57,8 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 }
                 if (this.tab.SelectedTab.Name == "tabPage5")
                 {
-                    FrmOldCustomerOtherAdd add2 = new FrmOldCustomerOtherAdd();
-                    if (add2.ShowDialog() == DialogResult.OK)
+                    FrmOldCustomerOtherAdd add = new FrmOldCustomerOtherAdd();
+                    if (add.ShowDialog() == DialogResult.OK)
                     {
                         this.BindFw();
                     }
@@ -117,19 +117,19 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     else if (MessageBoxCustom.Show("你确定要删除吗？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        BLL_ErpCustomer customer2 = new BLL_ErpCustomer();
-                        if (customer2.Delete(Convert.ToInt32(this.dgv2.CurrentRow.Cells["ID2"].Value)))
+                        BLL_ErpCustomer customer = new BLL_ErpCustomer();
+                        if (customer.Delete(Convert.ToInt32(this.dgv2.CurrentRow.Cells["ID2"].Value)))
                         {
-                            BLL_ErpSystemLogs logs2 = new BLL_ErpSystemLogs();
-                            Model_ErpSystemLogs model2 = new Model_ErpSystemLogs();
-                            model2.Slogs_Type = "user";
-                            model2.Slogs_Topic = "删除老客户";
-                            model2.Slogs_Content = "删除老客户名称：" + this.dgv2.CurrentRow.Cells["Cus_Name2"].Value.ToString();
-                            model2.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            model2.Slogs_IP = "";
-                            model2.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
-                            model2.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            logs2.Add(model2);
+                            BLL_ErpSystemLogs logs = new BLL_ErpSystemLogs();
+                            Model_ErpSystemLogs model = new Model_ErpSystemLogs();
+                            model.Slogs_Type = "user";
+                            model.Slogs_Topic = "删除老客户";
+                            model.Slogs_Content = "删除老客户名称：" + this.dgv2.CurrentRow.Cells["Cus_Name2"].Value.ToString();
+                            model.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            model.Slogs_IP = "";
+                            model.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
+                            model.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            logs.Add(model);
                             MessageBoxCustom.Show("删除成功！", "提示消息!");
                             this.BindEt();
                         }
@@ -147,19 +147,19 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     else if (MessageBoxCustom.Show("你确定要删除吗？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        BLL_ErpCustomer customer3 = new BLL_ErpCustomer();
-                        if (customer3.Delete(Convert.ToInt32(this.dgv3.CurrentRow.Cells["ID3"].Value)))
+                        BLL_ErpCustomer customer = new BLL_ErpCustomer();
+                        if (customer.Delete(Convert.ToInt32(this.dgv3.CurrentRow.Cells["ID3"].Value)))
                         {
-                            BLL_ErpSystemLogs logs3 = new BLL_ErpSystemLogs();
-                            Model_ErpSystemLogs model3 = new Model_ErpSystemLogs();
-                            model3.Slogs_Type = "user";
-                            model3.Slogs_Topic = "删除老客户";
-                            model3.Slogs_Content = "删除老客户名称：" + this.dgv3.CurrentRow.Cells["Cus_Name3"].Value.ToString();
-                            model3.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            model3.Slogs_IP = "";
-                            model3.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
-                            model3.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            logs3.Add(model3);
+                            BLL_ErpSystemLogs logs = new BLL_ErpSystemLogs();
+                            Model_ErpSystemLogs model = new Model_ErpSystemLogs();
+                            model.Slogs_Type = "user";
+                            model.Slogs_Topic = "删除老客户";
+                            model.Slogs_Content = "删除老客户名称：" + this.dgv3.CurrentRow.Cells["Cus_Name3"].Value.ToString();
+                            model.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            model.Slogs_IP = "";
+                            model.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
+                            model.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            logs.Add(model);
                             MessageBoxCustom.Show("删除成功！", "提示消息!");
                             this.BindXz();
                         }
@@ -177,19 +177,19 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     }
                     else if (MessageBoxCustom.Show("你确定要删除吗？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        BLL_ErpCustomer customer4 = new BLL_ErpCustomer();
-                        if (customer4.Delete(Convert.ToInt32(this.dgv4.CurrentRow.Cells["ID4"].Value)))
+                        BLL_ErpCustomer customer = new BLL_ErpCustomer();
+                        if (customer.Delete(Convert.ToInt32(this.dgv4.CurrentRow.Cells["ID4"].Value)))
                         {
-                            BLL_ErpSystemLogs logs4 = new BLL_ErpSystemLogs();
-                            Model_ErpSystemLogs model4 = new Model_ErpSystemLogs();
-                            model4.Slogs_Type = "user";
-                            model4.Slogs_Topic = "删除老客户";
-                            model4.Slogs_Content = "删除老客户名称：" + this.dgv4.CurrentRow.Cells["Cus_Name4"].Value.ToString();
-                            model4.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            model4.Slogs_IP = "";
-                            model4.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
-                            model4.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            logs4.Add(model4);
+                            BLL_ErpSystemLogs logs = new BLL_ErpSystemLogs();
+                            Model_ErpSystemLogs model = new Model_ErpSystemLogs();
+                            model.Slogs_Type = "user";
+                            model.Slogs_Topic = "删除老客户";
+                            model.Slogs_Content = "删除老客户名称：" + this.dgv4.CurrentRow.Cells["Cus_Name4"].Value.ToString();
+                            model.Slogs_UserName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            model.Slogs_IP = "";
+                            model.Slogs_CreateDatetime = new DateTime?(DateTime.Now);
+                            model.Slogs_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            logs.Add(model);
                             MessageBoxCustom.Show("删除成功！", "提示消息!");
                             this.BindFw();
                         }
@@ -398,10 +398,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 {
                     if (this.dgv4.SelectedRows.Count > 0)
                     {
-                        FrmOldCustomerOtheEdit edit2 = new FrmOldCustomerOtheEdit {
+                        FrmOldCustomerOtheEdit edit = new FrmOldCustomerOtheEdit {
                             ID = Convert.ToInt32(this.dgv4.CurrentRow.Cells["ID4"].Value)
                         };
-                        if (edit2.ShowDialog() == DialogResult.OK)
+                        if (edit.ShowDialog() == DialogResult.OK)
                         {
                             this.BindFw();
                         }
