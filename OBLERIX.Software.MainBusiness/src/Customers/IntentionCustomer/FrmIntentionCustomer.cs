@@ -591,13 +591,13 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                 System.Data.DataTable dt = new DataTable();
                 OBLERIX.BLL.BLL_ErpSystemCategory bs = new OBLERIX.BLL.BLL_ErpSystemCategory();
-                System.Data.DataTable dts = new System.Data.DataTable();
+                System.Data.DataTable parentCategory = new System.Data.DataTable();
 
                 System.Data.DataRow row = dt.NewRow();
 
-                dts = bs.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+                parentCategory = bs.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
 
-                dt = bs.GetList("Sc_ClassParentID=" + dts.Rows[0]["ID"], "ID desc").Tables[0];
+                dt = bs.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
                 cmbCus_Grade.DataSource = dt;
                 cmbCus_Grade.ValueMember = "Sc_ClassCode";
                 cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -666,8 +666,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             {
                 if (tab.SelectedTab.Name == "tabPage1")
                 {
-                    FrmIntentionCustomerAddDress fica = new FrmIntentionCustomerAddDress();
-                    if (fica.ShowDialog() == DialogResult.OK)
+                    FrmIntentionCustomerAddDress addDress = new FrmIntentionCustomerAddDress();
+                    if (addDress.ShowDialog() == DialogResult.OK)
                     {
                         BindHs();
                     }
@@ -675,8 +675,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                 if (tab.SelectedTab.Name == "tabPage2")
                 {
-                    FrmIntentionCustomerAddBaby ficb = new FrmIntentionCustomerAddBaby();
-                    if (ficb.ShowDialog() == DialogResult.OK)
+                    FrmIntentionCustomerAddBaby addBaby = new FrmIntentionCustomerAddBaby();
+                    if (addBaby.ShowDialog() == DialogResult.OK)
                     {
                         BindEt();
                     }
@@ -684,8 +684,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                 if (tab.SelectedTab.Name == "tabPage3")
                 {
-                    FrmIntentionCustomerAddPortrait ficp = new FrmIntentionCustomerAddPortrait();
-                    if (ficp.ShowDialog() == DialogResult.OK)
+                    FrmIntentionCustomerAddPortrait addPortrait = new FrmIntentionCustomerAddPortrait();
+                    if (addPortrait.ShowDialog() == DialogResult.OK)
                     {
                         BindXz();
                     }
@@ -694,8 +694,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
                 if (tab.SelectedTab.Name == "tabPage5")
                 {
-                    FrmIntentionCustomerAddOther fico = new FrmIntentionCustomerAddOther();
-                    if (fico.ShowDialog() == DialogResult.OK)
+                    FrmIntentionCustomerAddOther addOther = new FrmIntentionCustomerAddOther();
+                    if (addOther.ShowDialog() == DialogResult.OK)
                     {
                         BindFw();
                     }
@@ -728,9 +728,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 }
                 #endregion
 
-                FrmIntentionCustomerEditDress fice = new FrmIntentionCustomerEditDress();
-                fice.ID = Convert.ToInt32(dgv.CurrentRow.Cells["ID"].Value);
-                if (fice.ShowDialog() == DialogResult.OK)
+                FrmIntentionCustomerEditDress editDress = new FrmIntentionCustomerEditDress();
+                editDress.ID = Convert.ToInt32(dgv.CurrentRow.Cells["ID"].Value);
+                if (editDress.ShowDialog() == DialogResult.OK)
                 {
                     BindHs();
                 }
@@ -752,9 +752,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 }
                 #endregion
 
-                FrmIntentionCustomerEditBaby fice2 = new FrmIntentionCustomerEditBaby();
-                fice2.ID = Convert.ToInt32(dgv2.CurrentRow.Cells["ID2"].Value);
-                if (fice2.ShowDialog() == DialogResult.OK)
+                FrmIntentionCustomerEditBaby editBaby = new FrmIntentionCustomerEditBaby();
+                editBaby.ID = Convert.ToInt32(dgv2.CurrentRow.Cells["ID2"].Value);
+                if (editBaby.ShowDialog() == DialogResult.OK)
                 {
                     BindEt();
                 }
@@ -776,9 +776,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 }
                 #endregion
 
-                FrmIntentionCustomerEditPortrait fice3 = new FrmIntentionCustomerEditPortrait();
-                fice3.ID = Convert.ToInt32(dgv3.CurrentRow.Cells["ID3"].Value);
-                if (fice3.ShowDialog() == DialogResult.OK)
+                FrmIntentionCustomerEditPortrait editPortrait = new FrmIntentionCustomerEditPortrait();
+                editPortrait.ID = Convert.ToInt32(dgv3.CurrentRow.Cells["ID3"].Value);
+                if (editPortrait.ShowDialog() == DialogResult.OK)
                 {
                     BindXz();
                 }
@@ -800,9 +800,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 }
                 #endregion
 
-                FrmIntentionCustomerEditOher fice4 = new FrmIntentionCustomerEditOher();
-                fice4.ID = Convert.ToInt32(dgv4.CurrentRow.Cells["ID4"].Value);
-                if (fice4.ShowDialog() == DialogResult.OK)
+                FrmIntentionCustomerEditOher editOther = new FrmIntentionCustomerEditOher();
+                editOther.ID = Convert.ToInt32(dgv4.CurrentRow.Cells["ID4"].Value);
+                if (editOther.ShowDialog() == DialogResult.OK)
                 {
                     BindFw();
                 }
@@ -822,9 +822,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     if (dgv.SelectedRows.Count > 0)
                     {
-                        FrmIntentionCustomerEditDress fice = new FrmIntentionCustomerEditDress();
-                        fice.ID = Convert.ToInt32(dgv.CurrentRow.Cells["ID"].Value);
-                        if (fice.ShowDialog() == DialogResult.OK)
+                        FrmIntentionCustomerEditDress editDress = new FrmIntentionCustomerEditDress();
+                        editDress.ID = Convert.ToInt32(dgv.CurrentRow.Cells["ID"].Value);
+                        if (editDress.ShowDialog() == DialogResult.OK)
                         {
                             BindHs();
                         }
@@ -835,9 +835,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     if (dgv2.SelectedRows.Count > 0)
                     {
-                        FrmIntentionCustomerEditBaby fice2 = new FrmIntentionCustomerEditBaby();
-                        fice2.ID = Convert.ToInt32(dgv2.CurrentRow.Cells["ID2"].Value);
-                        if (fice2.ShowDialog() == DialogResult.OK)
+                        FrmIntentionCustomerEditBaby editBaby = new FrmIntentionCustomerEditBaby();
+                        editBaby.ID = Convert.ToInt32(dgv2.CurrentRow.Cells["ID2"].Value);
+                        if (editBaby.ShowDialog() == DialogResult.OK)
                         {
                             BindEt();
                         }
@@ -848,9 +848,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     if (dgv3.SelectedRows.Count > 0)
                     {
-                        FrmIntentionCustomerEditPortrait fice3 = new FrmIntentionCustomerEditPortrait();
-                        fice3.ID = Convert.ToInt32(dgv3.CurrentRow.Cells["ID3"].Value);
-                        if (fice3.ShowDialog() == DialogResult.OK)
+                        FrmIntentionCustomerEditPortrait editPortrait = new FrmIntentionCustomerEditPortrait();
+                        editPortrait.ID = Convert.ToInt32(dgv3.CurrentRow.Cells["ID3"].Value);
+                        if (editPortrait.ShowDialog() == DialogResult.OK)
                         {
                             BindXz();
                         }
@@ -861,9 +861,9 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 {
                     if (dgv4.SelectedRows.Count > 0)
                     {
-                        FrmIntentionCustomerEditOher fice4 = new FrmIntentionCustomerEditOher();
-                        fice4.ID = Convert.ToInt32(dgv4.CurrentRow.Cells["ID4"].Value);
-                        if (fice4.ShowDialog() == DialogResult.OK)
+                        FrmIntentionCustomerEditOher editOther = new FrmIntentionCustomerEditOher();
+                        editOther.ID = Convert.ToInt32(dgv4.CurrentRow.Cells["ID4"].Value);
+                        if (editOther.ShowDialog() == DialogResult.OK)
                         {
                             BindFw();
                         }
