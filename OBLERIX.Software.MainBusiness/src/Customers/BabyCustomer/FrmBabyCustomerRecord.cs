@@ -112,44 +112,44 @@ namespace OBLERIX.Software.MainBusiness.Customers.BabyCustomer
                     // columns by name.
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        DataGridViewRow DataRow = new DataGridViewRow();
-                        DataGridViewCell AddColumn = null;
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["ID"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
+                        DataGridViewRow row = new DataGridViewRow();
+                        DataGridViewCell cell = null;
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["ID"].ToString().Trim();
+                        row.Cells.Add(cell);
 
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_CustomizeNumber"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_Name"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_CustomizeNumber"].ToString().Trim();
+                        row.Cells.Add(cell);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_Name"].ToString().Trim();
+                        row.Cells.Add(cell);
 
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["sex"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["sex"].ToString().Trim();
+                        row.Cells.Add(cell);
 
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_Relations"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_QQ"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_Telephone"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_Region"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_Address"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_Relations"].ToString().Trim();
+                        row.Cells.Add(cell);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_QQ"].ToString().Trim();
+                        row.Cells.Add(cell);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_Telephone"].ToString().Trim();
+                        row.Cells.Add(cell);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_Region"].ToString().Trim();
+                        row.Cells.Add(cell);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_Address"].ToString().Trim();
+                        row.Cells.Add(cell);
 
-                        AddColumn = new DataGridViewTextBoxCell();
-                        AddColumn.Value = dt.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
-                        DataRow.Cells.Add(AddColumn);
+                        cell = new DataGridViewTextBoxCell();
+                        cell.Value = dt.Rows[i]["Cus_CustomerNumber"].ToString().Trim();
+                        row.Cells.Add(cell);
 
-                        dgv2.Rows.Add(DataRow);
+                        dgv2.Rows.Add(row);
                     }
                     // No relative starts out selected. Saving writes a relative only while a row
                     // is selected, so until the user picks one a save touches just the child.
