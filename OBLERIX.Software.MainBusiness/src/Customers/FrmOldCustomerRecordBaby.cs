@@ -60,7 +60,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 DataTable dt = new DataTable();
                 BLL_ErpCustomer bllCus = new BLL_ErpCustomer();
-                BLL_ErpOrder cao = new BLL_ErpOrder();
+                BLL_ErpOrder bllOrder = new BLL_ErpOrder();
                 //类型绑定
                 GetCus_Grade();
                 GetRegion();
@@ -186,7 +186,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                     // Orders are found by substring match on Ord_CustomerListID, which can hold
                     // several customer numbers; the same substring caveat applies. Newest orders
                     // come first.
-                    dt = cao.GetList("Ord_CustomerListID like '%" + Cus_CustomerNumber.Replace("'", "''") + "%'", "ID desc").Tables[0];
+                    dt = bllOrder.GetList("Ord_CustomerListID like '%" + Cus_CustomerNumber.Replace("'", "''") + "%'", "ID desc").Tables[0];
                     dgv.AutoGenerateColumns = false;
                     dgv.DataSource = dt;
                 }
