@@ -623,15 +623,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             try
             {
-                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet FSS = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
+                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet setUI = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
                 OBLERIX.BLL.BLL_ErpSystemCategory Bll_SC = new OBLERIX.BLL.BLL_ErpSystemCategory();
                 System.Data.DataTable dt = Bll_SC.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    FSS.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                FSS.Version = "Version";
-                if (FSS.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCus_Grade();
                 }
@@ -653,15 +653,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             try
             {
-                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet FSS = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
+                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet setUI = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
                 OBLERIX.BLL.BLL_ErpSystemCategory Bll_SC = new OBLERIX.BLL.BLL_ErpSystemCategory();
                 System.Data.DataTable dt = Bll_SC.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    FSS.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                FSS.Version = "Version";
-                if (FSS.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCustomerSource();
                 }
@@ -683,15 +683,15 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         {
             try
             {
-                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet FSS = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
+                OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet setUI = new OBLERIX.Software.MainBusiness.InitialSet.FrmSystemSet();
                 OBLERIX.BLL.BLL_ErpSystemCategory Bll_SC = new OBLERIX.BLL.BLL_ErpSystemCategory();
                 System.Data.DataTable dt = Bll_SC.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    FSS.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                FSS.Version = "Version";
-                if (FSS.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetRegion();
                 }

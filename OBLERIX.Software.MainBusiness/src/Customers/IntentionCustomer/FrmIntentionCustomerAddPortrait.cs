@@ -549,19 +549,19 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
             try
             {
-                FrmSystemSet fsss = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bllsystemClass = new BLL_ErpSystemCategory();
                 // Looks up the grade category by its class code and passes it to the settings
                 // form. If no row matches, TypeName is left unset.
                 DataTable dt = bllsystemClass.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    fsss.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                fsss.Version = "Version";
+                setUI.Version = "Version";
                 // The grade list is reloaded only when the settings form returns OK, so the
                 // options shown match the stored ones.
-                if (fsss.ShowDialog() == DialogResult.OK)
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCus_Grade();
                 }
@@ -582,16 +582,16 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
             try
             {
-                FrmSystemSet fsss = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bllsystemClass = new BLL_ErpSystemCategory();
                 // Same pattern as the grade setting, but for the customer source category.
                 DataTable dt = bllsystemClass.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    fsss.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                fsss.Version = "Version";
-                if (fsss.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
                     GetCustomerSource();
                 }
@@ -613,16 +613,16 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
             try
             {
-                FrmSystemSet fsss = new FrmSystemSet();
+                FrmSystemSet setUI = new FrmSystemSet();
                 BLL_ErpSystemCategory bllsystemClass = new BLL_ErpSystemCategory();
                 // Same pattern, for the region category.
                 DataTable dt = bllsystemClass.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    fsss.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
+                    setUI.TypeName = dt.Rows[0]["Sc_ClassCode"].ToString();
                 }
-                fsss.Version = "Version";
-                if (fsss.ShowDialog() == DialogResult.OK)
+                setUI.Version = "Version";
+                if (setUI.ShowDialog() == DialogResult.OK)
                 {
 
                     GetRegion();
