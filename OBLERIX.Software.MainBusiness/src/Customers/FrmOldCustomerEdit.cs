@@ -948,11 +948,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetCus_Grade1()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            parentCategory = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_Grade.DataSource = dt;
             this.cmbCus_Grade.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade.DisplayMember = "Sc_ClassName";
@@ -969,11 +969,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetCus_Grade2()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
             DataRow dr = dt.NewRow();
-            parentCategory = bec.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='BFADBIBEFCFCIDCDG'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_Grade2.DataSource = dt;
             this.cmbCus_Grade2.ValueMember = "Sc_ClassCode";
             this.cmbCus_Grade2.DisplayMember = "Sc_ClassName";
@@ -989,10 +989,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetCustomerSource1()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
-            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_CustomerSource.DataSource = dt;
             this.cmbCus_CustomerSource.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource.DisplayMember = "Sc_ClassName";
@@ -1009,10 +1009,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetCustomerSource2()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
-            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAF'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbCus_CustomerSource2.DataSource = dt;
             this.cmbCus_CustomerSource2.ValueMember = "Sc_ClassCode";
             this.cmbCus_CustomerSource2.DisplayMember = "Sc_ClassName";
@@ -1029,10 +1029,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetRegion1()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
-            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbtxtCus_Region.DataSource = dt;
             this.cmbtxtCus_Region.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region.DisplayMember = "Sc_ClassName";
@@ -1049,10 +1049,10 @@ namespace OBLERIX.Software.MainBusiness.Customers
         public void GetRegion2()
         {
             DataTable dt = new DataTable();
-            BLL_ErpSystemCategory bec = new BLL_ErpSystemCategory();
+            BLL_ErpSystemCategory bllCategory = new BLL_ErpSystemCategory();
             DataTable parentCategory = new DataTable();
-            parentCategory = bec.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
-            dt = bec.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
+            parentCategory = bllCategory.GetList("Sc_ClassCode='AAAAAAC'", "ID desc").Tables[0];
+            dt = bllCategory.GetList("Sc_ClassParentID=" + parentCategory.Rows[0]["ID"], "ID desc").Tables[0];
             this.cmbtxtCus_Region2.DataSource = dt;
             this.cmbtxtCus_Region2.ValueMember = "Sc_ClassCode";
             this.cmbtxtCus_Region2.DisplayMember = "Sc_ClassName";
