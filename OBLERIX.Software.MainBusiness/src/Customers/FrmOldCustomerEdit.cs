@@ -313,7 +313,6 @@ namespace OBLERIX.Software.MainBusiness.Customers
         }
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
             FrmCustomerQuery frm = new FrmCustomerQuery();
             frm.ManCus_Name = this.txtCus_Name.Text;
             frm.ManCus_Telephone = this.txtCus_Telephone.Text;
@@ -321,7 +320,6 @@ namespace OBLERIX.Software.MainBusiness.Customers
         }
         protected override void btnCusSelect2_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
             FrmCustomerWomenQuery frm = new FrmCustomerWomenQuery();
             frm.ManCus_Name = this.txtCus_Name2.Text;
             frm.ManCus_Telephone = this.txtCus_Telephone2.Text;

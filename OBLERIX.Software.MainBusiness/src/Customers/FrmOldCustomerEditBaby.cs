@@ -62,10 +62,8 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// </summary>
         protected override void btnSave2_Click(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             Model_ErpCustomer modCustomer = new Model_ErpCustomer();
-            Model_ErpCustomer modCustomer2 = new Model_ErpCustomer();
             if (string.IsNullOrEmpty(txtCus_Name.Text))
             {
                 MessageBoxCustom.Show("客户姓名不能为空", "提示消息!", MessageBoxButtons.OK);
@@ -189,10 +187,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// </summary>
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
-            Model_ErpCustomer modCustomer = new Model_ErpCustomer();
-            Model_ErpCustomer modCustomer2 = new Model_ErpCustomer();
 
 
             if (string.IsNullOrEmpty(txtCus_Name.Text))
@@ -1164,7 +1159,6 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// </summary>
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bllCon = new BLL_ErpCustomer();
             FrmCustomerQuery frmCQuery = new FrmCustomerQuery();
             // The query form is prefilled with the current name and phone; its result is not read
             // back.
@@ -1178,8 +1172,6 @@ namespace OBLERIX.Software.MainBusiness.Customers
         /// </summary>
         protected override void btnCusSelect2_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bllCon = new BLL_ErpCustomer();
-
             CustomersQuery.FrmCustomerWomenQuery frmCQuery = new Software.MainBusiness.Customers.CustomersQuery.FrmCustomerWomenQuery();
             frmCQuery.ManCus_Name = txtCus_Name2.Text;
             frmCQuery.ShowDialog();

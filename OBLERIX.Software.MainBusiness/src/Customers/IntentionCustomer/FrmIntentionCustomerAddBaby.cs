@@ -66,10 +66,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void btnSave2_Click(object sender, System.EventArgs e)
         {
-            DataTable dt = new DataTable();
             BLL_ErpCustomer bll_Customer = new BLL_ErpCustomer();
             Model_ErpCustomer model_Customer = new Model_ErpCustomer();
-            Model_ErpCustomer model_Customer2 = new Model_ErpCustomer();
 
             if (string.IsNullOrEmpty(txtCus_Name.Text))
             {
@@ -188,10 +186,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void btnAdd_Click(object sender, System.EventArgs e)
         {
-            DataTable dt = new DataTable();
             BLL_ErpCustomer bll_Customer = new BLL_ErpCustomer();
-            Model_ErpCustomer model_Customer = new Model_ErpCustomer();
-            Model_ErpCustomer model_Customer2 = new Model_ErpCustomer();
 
             if (string.IsNullOrEmpty(txtCus_Name.Text))
             {
@@ -1037,8 +1032,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void btnCusSelect_Click(object sender, System.EventArgs e)
         {
-            BLL.BLL_ErpCustomer bll_Customer = new BLL.BLL_ErpCustomer();
-
             FrmCustomerQuery frmcusq = new FrmCustomerQuery();
             frmcusq.ManCus_Name = txtCus_Name.Text;
             frmcusq.ManCus_Telephone = txtCus_Telephone.Text;
@@ -1052,8 +1045,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void btnCusSelect2_Click(object sender, System.EventArgs e)
         {
-            BLL.BLL_ErpCustomer bll_Customer = new BLL.BLL_ErpCustomer();
-
             MainBusiness.Customers.CustomersQuery.FrmCustomerWomenQuery frmcusq = new MainBusiness.Customers.CustomersQuery.FrmCustomerWomenQuery();
             frmcusq.ManCus_Name = txtCus_Name2.Text;
             frmcusq.ShowDialog();

@@ -401,7 +401,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// </summary>
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bll = new BLL_ErpCustomer();
             FrmCustomerQuery f = new FrmCustomerQuery();
             f.ManCus_Name = this.txtCus_Name.Text;
             f.ManCus_Telephone = this.txtCus_Telephone.Text;
@@ -415,7 +414,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// </summary>
         protected override void btnCusSelect2_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bll = new BLL_ErpCustomer();
             Customers.CustomersQuery.FrmCustomerWomenQuery f = new Customers.CustomersQuery.FrmCustomerWomenQuery();
             f.ManCus_Name = this.txtCus_Name2.Text;
             f.ManCus_Telephone = this.txtCus_Telephone2.Text;

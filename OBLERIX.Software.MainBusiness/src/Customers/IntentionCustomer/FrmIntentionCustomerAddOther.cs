@@ -98,9 +98,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            OBLERIX.BLL.BLL_ErpCustomer customer = new OBLERIX.BLL.BLL_ErpCustomer();
-            // The query form receives the current name and phone. The customer object created
-            // above is not used.
+            // The query form receives the current name and phone.
             new FrmCustomerQuery { 
                 ManCus_Name = this.txtCus_Name.Text, 
                 ManCus_Telephone = this.txtCus_Telephone.Text
@@ -213,10 +211,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
 
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            System.Data.DataTable dataTable = new System.Data.DataTable();
             OBLERIX.BLL.BLL_ErpCustomer customer = new OBLERIX.BLL.BLL_ErpCustomer();
             OBLERIX.Model.Model_ErpCustomer model = new OBLERIX.Model.Model_ErpCustomer();
-            OBLERIX.Model.Model_ErpCustomer model2 = new OBLERIX.Model.Model_ErpCustomer();
             if (string.IsNullOrEmpty(this.txtCus_Name.Text))
             {
                 MessageBoxCustom.Show("客户姓名不能为空", "提示消息!", MessageBoxButtons.OK, null);

@@ -881,8 +881,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
         /// <param name="e"></param>
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
-
             // Opens the customer search with the current name and mobile number. The result does
             // not change this form.
             FrmCustomerQuery cq = new FrmCustomerQuery();

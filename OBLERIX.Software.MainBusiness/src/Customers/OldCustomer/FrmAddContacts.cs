@@ -65,7 +65,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         {
             try
             {
-                DataTable dt = new DataTable();
                 BLL_ErpCustomer eb = new BLL_ErpCustomer();
                 // A new model is created on every save attempt, replacing any earlier one even
                 // when validation later fails.

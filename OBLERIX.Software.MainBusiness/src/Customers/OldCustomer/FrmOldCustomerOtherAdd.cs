@@ -65,10 +65,8 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// </summary>
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            DataTable dt = new DataTable();
             BLL_ErpCustomer bllSpecify = new BLL_ErpCustomer();
             Model_ErpCustomer Model = new Model_ErpCustomer();
-            Model_ErpCustomer Model1 = new Model_ErpCustomer();
             if (string.IsNullOrEmpty(txtCus_Name.Text))
             {
                 MessageBoxCustom.Show("客户姓名不能为空", "提示消息!", MessageBoxButtons.OK);
@@ -509,7 +507,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         /// </summary>
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bllMembership = new BLL_ErpCustomer();
             OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery familyForm = new OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery();
             familyForm.ManCus_Name = txtCus_Name.Text;
             familyForm.ManCus_Telephone = txtCus_Telephone.Text;

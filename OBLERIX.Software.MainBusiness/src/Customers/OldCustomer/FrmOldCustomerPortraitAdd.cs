@@ -1038,8 +1038,6 @@ namespace OBLERIX.Software.MainBusiness.Customers.OldCustomer
         #region "选择客户"
         protected override void btnCusSelect_Click(object sender, EventArgs e)
         {
-            BLL_ErpCustomer bll = new BLL_ErpCustomer();
-
             OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery frm = new OBLERIX.Software.MainBusiness.Customers.FrmCustomerQuery();
             frm.ManCus_Name = this.txtCus_Name.Text;
             frm.ManCus_Telephone = this.txtCus_Telephone.Text;
