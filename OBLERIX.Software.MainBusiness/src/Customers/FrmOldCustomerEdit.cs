@@ -53,11 +53,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
         }
         protected override void txtCus_Telephone_TextChanged(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
+            BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             DataTable dt = new DataTable();
             if (string.IsNullOrEmpty(txtCus_Name.Text))
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect.Visible = true;
@@ -74,7 +74,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             }
             else
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect.Visible = true;
@@ -93,7 +93,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 if (!string.IsNullOrEmpty(txtCus_Name.Text))
                 {
-                    dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%'").Tables[0];
+                    dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%'").Tables[0];
                     if (dt.Rows.Count > 0)
                     {
                         this.txtCusSelect.Visible = true;
@@ -118,11 +118,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
         protected override void txtCus_Name_TextChanged(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
+            BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             DataTable dt = new DataTable();
             if (string.IsNullOrEmpty(this.txtCus_Telephone.Text))
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect.Visible = true;
@@ -139,7 +139,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             }
             else
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect.Visible = true;
@@ -159,7 +159,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 if (!string.IsNullOrEmpty(this.txtCus_Telephone.Text))
                 {
-                    dt = ben.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
+                    dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone.Text) + "%'").Tables[0];
                     if (dt.Rows.Count > 0)
                     {
                         this.txtCusSelect.Visible = true;
@@ -184,11 +184,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
         protected override void txtCus_Telephone2_TextChanged(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
+            BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             DataTable dt = new DataTable();
             if (string.IsNullOrEmpty(txtCus_Name2.Text))
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect2.Visible = true;
@@ -205,7 +205,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             }
             else
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect2.Visible = true;
@@ -224,7 +224,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 if (!string.IsNullOrEmpty(this.txtCus_Name2.Text))
                 {
-                    dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%'").Tables[0];
+                    dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%'").Tables[0];
                     if (dt.Rows.Count > 0)
                     {
                         this.txtCusSelect2.Visible = true;
@@ -248,11 +248,11 @@ namespace OBLERIX.Software.MainBusiness.Customers
         }
         protected override void txtCus_Name2_TextChanged(object sender, EventArgs e)
         {
-            BLL_ErpCustomer ben = new BLL_ErpCustomer();
+            BLL_ErpCustomer bllCustomer = new BLL_ErpCustomer();
             DataTable dt = new DataTable();
             if (string.IsNullOrEmpty(txtCus_Telephone2.Text))
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect2.Visible = true;
@@ -269,7 +269,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             }
             else
             {
-                dt = ben.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
+                dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Name like '%" + EscapeSql(txtCus_Name2.Text) + "%' and  Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     this.txtCusSelect2.Visible = true;
@@ -289,7 +289,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             {
                 if (!string.IsNullOrEmpty(this.txtCus_Telephone2.Text))
                 {
-                    dt = ben.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
+                    dt = bllCustomer.View_tb_ErpCustomer(" and Cus_Telephone like '%" + EscapeSql(txtCus_Telephone2.Text) + "%'").Tables[0];
                     if (dt.Rows.Count > 0)
                     {
                         this.txtCusSelect2.Visible = true;
