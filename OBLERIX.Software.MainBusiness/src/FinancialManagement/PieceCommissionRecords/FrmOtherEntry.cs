@@ -15,7 +15,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
     public class FrmOtherEntry : Software.UI.FinancialManagement.PieceCommissionRecords.FrmOtherEntry
     {
 
-        bool bl = false;
+        bool saved = false;
         DataTable tbl_TextQuery = new DataTable();
         /// <summary>
         /// 构造函数
@@ -37,7 +37,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
 
         void FrmOtherEntry_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 // FormClosed is used so the OK result is set no matter how the form is closed,
                 // including the title-bar button.
@@ -108,7 +108,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
         protected override void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
-            if (bl)
+            if (saved)
             {
                 DialogResult = DialogResult.OK;
             }
@@ -174,7 +174,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                     // The flag means at least one record was saved. Closing then returns
                     // DialogResult.OK so the caller can refresh. Several saves in one session each
                     // add a new record.
-                    bl = true;
+                    saved = true;
                 }
                 else
                 {

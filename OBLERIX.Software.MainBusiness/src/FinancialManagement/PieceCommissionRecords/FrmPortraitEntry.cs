@@ -19,7 +19,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
         /// Set only after a successful save. On close it turns into DialogResult.OK so the caller
         /// can tell that a record was added and reload its list.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         /// <summary>
         /// 窗体构造
         /// </summary>
@@ -46,7 +46,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
         {
             // FormClosed runs after every way of closing, including the title-bar button, so OK is
             // reported even when btnClose is not used.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -121,7 +121,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
         {
             this.Close();
             // The same flag check is repeated here for closes that come from the Close button.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -175,12 +175,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
                 // The entry person is always the logged-in user, whoever the commission is for.
                 pieceCommissionRecordsModel.Pcr_EntryPeople = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
                 pieceCommissionRecordsModel.Pcr_Type = 0;
-                // bl is set only when Add reports success. A failed or throwing save leaves the
+                // saved is set only when Add reports success. A failed or throwing save leaves the
                 // form open and the flag unchanged.
                 if (pieceCommissionRecordsBLL.Add(pieceCommissionRecordsModel))
                 {
                     MessageBoxCustom.Show("保存成功！");
-                    bl = true;
+                    saved = true;
                 }
                 else
                 {
