@@ -389,7 +389,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 #region 变量声明
                 List<CommandInfo> listCom = new List<CommandInfo>();
-                DateTime dt = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string User_Name = SuccessfulLogin.LoginUserModel.User_Name;
 
                 decimal decAmount = superForm.IsAmount;
@@ -400,14 +400,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 mEMCAC.Mcacl_Number = this.StrNumber;
                 mEMCAC.Mcacl_UseAmount = decAmount;
                 mEMCAC.Mcacl_Remark = "主卡" + txtCardNumber.Text.Trim() + "为副卡" + dgvData.CurrentRow.Cells["副卡号"].Value.ToString().Trim() + "成功充值" + decAmount.ToString().Trim() + ",主卡扣款：" + decAmount.ToString().Trim();
-                mEMCAC.Mcacl_CreateDatetime = dt;
+                mEMCAC.Mcacl_CreateDatetime = now;
                 mEMCAC.Mcacl_CreateName = User_Name;
 
                 Model_ErpMemberCard mEMC = bll_Card.GetModel("Mc_Number", this.StrNumber);
                 mEMCAC.Mcacl_OriginalAmount = mEMC.Mc_Money;
                 mEMC.Mc_Money = mEMC.Mc_Money - decAmount;
                 mEMCAC.Mcacl_ExistingAmount = mEMC.Mc_Money;
-                mEMC.Mc_UpdateDateTime = dt;
+                mEMC.Mc_UpdateDateTime = now;
                 mEMC.Mc_UpdateName = User_Name;
                 listCom.Add(bll_Card.GetUpdateCommandInfo(mEMC, "ID", "=", "ID"));
                 listCom.Add(bll_Log.GetAddCommandInfo(mEMCAC, "ID"));
@@ -417,14 +417,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 mEMCAC.Mcacl_Number = dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim();
                 mEMCAC.Mcacl_UseAmount = decAmount;
                 mEMCAC.Mcacl_Remark = "主卡" + txtCardNumber.Text.Trim() + "为副卡" + dgvData.CurrentRow.Cells["副卡号"].Value.ToString().Trim() + "成功充值" + decAmount.ToString().Trim() + ",副卡到帐：" + decAmount.ToString().Trim();
-                mEMCAC.Mcacl_CreateDatetime = dt;
+                mEMCAC.Mcacl_CreateDatetime = now;
                 mEMCAC.Mcacl_CreateName = User_Name;
 
                 Model_ErpMemberCardViceCard mEMCVC = bll_ViceCard.GetModel("Mvc_ViceNumber", dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim());
                 mEMCAC.Mcacl_OriginalAmount = mEMCVC.Mvc_ViceMoney;
                 mEMCVC.Mvc_ViceMoney = mEMCVC.Mvc_ViceMoney + decAmount;
                 mEMCAC.Mcacl_ExistingAmount = mEMCVC.Mvc_ViceMoney;
-                mEMCVC.Mvc_UpdateDateTime = dt;
+                mEMCVC.Mvc_UpdateDateTime = now;
                 mEMCVC.Mvc_UpdateName = User_Name;
                 listCom.Add(bll_ViceCard.GetUpdateCommandInfo(mEMCVC, "ID", "=", "ID"));
                 listCom.Add(bll_Log.GetAddCommandInfo(mEMCAC, "ID"));
@@ -499,7 +499,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 #region 变量声明
                 List<CommandInfo> listCom = new List<CommandInfo>();
-                DateTime dt = DateTime.Now;
+                DateTime now = DateTime.Now;
                 string User_Name = SuccessfulLogin.LoginUserModel.User_Name;
 
                 decimal decAmount = superForm.IsAmount;
@@ -510,14 +510,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 mEMCAC.Mcacl_Number = dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim();
                 mEMCAC.Mcacl_UseAmount = decAmount;
                 mEMCAC.Mcacl_Remark = "副卡" + dgvData.CurrentRow.Cells["副卡号"].Value.ToString().Trim() + "成功提现" + decAmount.ToString().Trim() + ",副卡扣款：" + decAmount.ToString().Trim();
-                mEMCAC.Mcacl_CreateDatetime = dt;
+                mEMCAC.Mcacl_CreateDatetime = now;
                 mEMCAC.Mcacl_CreateName = User_Name;
 
                 Model_ErpMemberCardViceCard mEMCVC = bll_ViceCard.GetModel("Mvc_ViceNumber", dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim());
                 mEMCAC.Mcacl_OriginalAmount = mEMCVC.Mvc_ViceMoney;
                 mEMCVC.Mvc_ViceMoney = mEMCVC.Mvc_ViceMoney - decAmount;
                 mEMCAC.Mcacl_ExistingAmount = mEMCVC.Mvc_ViceMoney;
-                mEMCVC.Mvc_UpdateDateTime = dt;
+                mEMCVC.Mvc_UpdateDateTime = now;
                 mEMCVC.Mvc_UpdateName = User_Name;
                 listCom.Add(bll_ViceCard.GetUpdateCommandInfo(mEMCVC, "ID", "=", "ID"));
                 listCom.Add(bll_Log.GetAddCommandInfo(mEMCAC, "ID"));
@@ -633,8 +633,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 if (!string.IsNullOrEmpty(model.Mvc_ViceTraderPassword))
                 {
                     #region 验证原密码
-                    bool bl = true;
-                    while (bl)
+                    bool oldPasswordWrong = true;
+                    while (oldPasswordWrong)
                     {
                         superForm.Text = "请输入原密码";
 
@@ -650,7 +650,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             }
                             else
                             {
-                                bl = false;
+                                oldPasswordWrong = false;
                             }
                         }
                         else
@@ -665,8 +665,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 string ConfrimPassWord = "";
 
                 #region 让用户输入新密码及确认密码
-                bool bI = true;
-                while (bI)
+                bool passwordsDiffer = true;
+                while (passwordsDiffer)
                 {
                     for (int i = 0; i < 2; i++)
                     {
@@ -701,7 +701,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     }
                     else
                     {
-                        bI = false;
+                        passwordsDiffer = false;
                     }
                     #endregion
                 }
@@ -819,8 +819,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             #region 卡副卡类型判断是否为空
             string CardNumber = "";
 
-            bool bl = true;
-            while (bl)
+            bool askCardNumber = true;
+            while (askCardNumber)
             {
                 GoldCardViceCardNumberSmallForm superForm = new GoldCardViceCardNumberSmallForm();
                 superForm.ShowDialog();
@@ -834,13 +834,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     }
                     else
                     {
-                        bl = false;
+                        askCardNumber = false;
                         CardNumber = superForm.strViceCardNumber;
                     }
                 }
                 else
                 {
-                    bl = false;
+                    askCardNumber = false;
                 }
             }
 
@@ -851,7 +851,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             {
                 if (MessageBoxCustom.Show("你确定要更换此副卡？", "温馨提示", MessageBoxButtons.YesNo, null) == DialogResult.Yes)
                 {
-                    DateTime dt = DateTime.Now;
+                    DateTime now = DateTime.Now;
                     string User_Name = SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
                     Model_ErpMemberCardViceCard model = bll_ViceCard.GetModel("Mvc_ViceNumber", dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim());
@@ -884,10 +884,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     modelViceCard.Mvc_ViceTraderPassword = model.Mvc_ViceTraderPassword;
                     modelViceCard.Mvc_Status = "3";
                     modelViceCard.Mvc_UsedNumber = "";
-                    modelViceCard.Mvc_Remark = "由卡副卡号" + dgvData.CurrentRow.Cells["副卡号"].Value + "更换为" + CardNumber + ",操作人：" + User_Name + ",操作时间：" + dt;
-                    modelViceCard.Mvc_CreateDatetime = dt;
+                    modelViceCard.Mvc_Remark = "由卡副卡号" + dgvData.CurrentRow.Cells["副卡号"].Value + "更换为" + CardNumber + ",操作人：" + User_Name + ",操作时间：" + now;
+                    modelViceCard.Mvc_CreateDatetime = now;
                     modelViceCard.Mvc_CreateName = User_Name;
-                    modelViceCard.Mvc_UpdateDateTime = dt;
+                    modelViceCard.Mvc_UpdateDateTime = now;
                     modelViceCard.Mvc_UpdateName = User_Name;
 
                     listCom.Add(bll_ViceCard.GetAddCommandInfo(modelViceCard, "ID"));
