@@ -195,10 +195,10 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         /// </summary>
         public string Week()
         {
-            DateTime dt = Convert.ToDateTime(numYear.Value + "-" + numMonth.Value + "-" + numDay.Value);
+            DateTime date = Convert.ToDateTime(numYear.Value + "-" + numMonth.Value + "-" + numDay.Value);
             // DayOfWeek.ToString gives the English enum member name whatever the UI culture is, so
             // the switch can match on those names.
-            string weekdayName = dt.DayOfWeek.ToString();
+            string weekdayName = date.DayOfWeek.ToString();
             switch (weekdayName)
             {
                 case "Monday":

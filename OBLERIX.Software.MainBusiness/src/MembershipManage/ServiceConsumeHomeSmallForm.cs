@@ -245,7 +245,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                 else
                 {
                     Hashtable ht = (Hashtable)array[0];
-                    DateTime dt = System.DateTime.Now;
+                    DateTime now = System.DateTime.Now;
                     string strEmployeeNmber = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                     GetTextSuperSmallForm GetTextSuperSmallForm = new GetTextSuperSmallForm();
                     GetTextSuperSmallForm.Text = "请输入本次消费次数(消费项：" + ht["ServiceCount"].ToString().Trim() + ")";
@@ -275,7 +275,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                         List<CommandInfo> cmdArray = new List<CommandInfo>();
                         Model_ErpMemberCardServiceContent mcscContent = mcscbll.GetModel("Mcse_MemberServiceNumber", ht["ServiceNumber"].ToString().Trim());
                         mcscContent.Mcse_ServiceCount = mcscContent.Mcse_ServiceCount - Number;
-                        mcscContent.Mcse_UpdateDateTime = dt;
+                        mcscContent.Mcse_UpdateDateTime = now;
                         mcscContent.Mcse_UpdateName = strEmployeeNmber;
                         cmdArray.Add(mcscbll.GetUpdateCommandInfo(mcscContent, "ID", "=", "ID", null));//可使用次数扣除
 
@@ -284,7 +284,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                         Log.Mcsl_MemberServiceNumber = ht["ServiceNumber"].ToString().Trim();
                         Log.Mcsl_ServiceContent = ht["ServiceName"].ToString().Trim();
                         Log.Mcsl_ServiceUesNumber = Number;
-                        Log.Mcsl_UpdateDateTime = dt;
+                        Log.Mcsl_UpdateDateTime = now;
                         Log.Mcsl_UpdateName = strEmployeeNmber;
                         cmdArray.Add(mcsculog.GetAddCommandInfo(Log, "ID"));//消费记录
 
@@ -296,11 +296,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage
                                 //发送短信
                                 Model_ErpSMSRecord Model_ErpSMSRecord = new Model_ErpSMSRecord();
                                 Model_ErpSMSRecord.Smsr_RecipientNumber = PublicCodeClasses.MaskedTextBoxExGetText(txtTelephone);
-                                Model_ErpSMSRecord.Smsr_Content = "您会员卡" + txtMemberCardNumber.Text.Trim() + "于日期" + dt.ToString("MM-dd HH:mm") + "消费：使用" + ht["ServiceName"].ToString().Trim() + Number + "次，剩余可使用次数" + mcscContent.Mcse_ServiceCount + "次。";
-                                Model_ErpSMSRecord.Smsr_SendCreateDatetime = dt;
+                                Model_ErpSMSRecord.Smsr_Content = "您会员卡" + txtMemberCardNumber.Text.Trim() + "于日期" + now.ToString("MM-dd HH:mm") + "消费：使用" + ht["ServiceName"].ToString().Trim() + Number + "次，剩余可使用次数" + mcscContent.Mcse_ServiceCount + "次。";
+                                Model_ErpSMSRecord.Smsr_SendCreateDatetime = now;
                                 Model_ErpSMSRecord.Smsr_Status = "暂未发送";
                                 Model_ErpSMSRecord.Smsr_SendPeople = strEmployeeNmber;
-                                Model_ErpSMSRecord.Smsr_CreateDatetime = dt;
+                                Model_ErpSMSRecord.Smsr_CreateDatetime = now;
                                 cmdArray.Add(rbll.GetAddCommandInfo(Model_ErpSMSRecord, "ID"));
                             }
                         }

@@ -155,7 +155,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 StrCardNumber = StrCardNumber.Substring(1, StrCardNumber.Length - 1);
             }
             Model_ErpMemberCardViceCard mcvc = null;
-            DateTime dt = DateTime.Now;
+            DateTime now = DateTime.Now;
             string StrUserID = SuccessfulLogin.LoginUserModel.User_EmployeeID;
             List<CommandInfo> cmds = new List<CommandInfo>();
             for (int i = 0; i < dgvData.Rows.Count; i++)
@@ -185,14 +185,14 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     }
                     mcvc.Mvc_Status = "1";
                     mcvc.Mvc_UsedNumber = "";
-                    mcvc.Mvc_CreateDatetime = dt;
+                    mcvc.Mvc_CreateDatetime = now;
                     mcvc.Mvc_CreateName = StrUserID;
                     cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 }
             }
             Model_ErpMemberCard mcd = bll_mcd.GetModel("Mc_Number", StrNumber);
             mcd.Mc_Money = Convert.ToDecimal(txtAmount.Text.Trim()) - SumAmount;
-            mcd.Mc_UpdateDateTime = dt;
+            mcd.Mc_UpdateDateTime = now;
             mcd.Mc_UpdateName = StrUserID;
             cmds.Add(bll_mcd.GetUpdateCommandInfo(mcd, "ID", "=", "ID"));
             decimal Amount = Convert.ToDecimal(txtAmount.Text);
@@ -213,7 +213,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         mcacl.Mcacl_UseAmount = Convert.ToDecimal(dgvData.Rows[i].Cells["金额"].Value);
                         mcacl.Mcacl_GiveAmount = 0;
                         mcacl.Mcacl_Remark = "主卡" + txtMainCardNumber.Text.Trim() + "发放副卡" + dgvData.Rows[i].Cells["副卡号"].Value.ToString().Trim() + "成功，并为副卡充值" + dgvData.Rows[i].Cells["金额"].Value.ToString().Trim() + "元";
-                        mcacl.Mcacl_CreateDatetime = dt;
+                        mcacl.Mcacl_CreateDatetime = now;
                         mcacl.Mcacl_CreateName = StrUserID;
                         cmds.Add(mcaclogbll.GetAddCommandInfo(mcacl, "ID"));
                     }

@@ -65,7 +65,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                    StrMemberCardType = "现金副卡"; 
                    break; 
             }
-            DateTime dt = DateTime.Now;
+            DateTime now = DateTime.Now;
             string StrUserID = SuccessfulLogin.LoginUserModel.User_EmployeeID;
             //得到副卡编号
             DataTable tbl = mcvcbll.GetMemberViceCard_TopOne("Mvc_ViceNumber", "", "ID DESC").Tables[0];
@@ -96,7 +96,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mcvc.Mvc_ViceTraderPassword = "";
                 mcvc.Mvc_Status = "1";
                 mcvc.Mvc_UsedNumber = "";
-                mcvc.Mvc_CreateDatetime = dt;
+                mcvc.Mvc_CreateDatetime = now;
                 mcvc.Mvc_CreateName = StrUserID;
                 cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 if (tbl.Select("Mvc_ViceCardNumber ='" + EscapeSqlValue(txtviceCardNumber1.Text.Trim()) + "'").Length > 0)
@@ -117,7 +117,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mcvc.Mvc_ViceTraderPassword = "";
                 mcvc.Mvc_Status = "1";
                 mcvc.Mvc_UsedNumber = "";
-                mcvc.Mvc_CreateDatetime = dt;
+                mcvc.Mvc_CreateDatetime = now;
                 mcvc.Mvc_CreateName = StrUserID;
                 cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 if (tbl.Select("Mvc_ViceCardNumber ='" + EscapeSqlValue(txtviceCardNumber2.Text.Trim()) + "'").Length > 0)
@@ -138,7 +138,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mcvc.Mvc_ViceTraderPassword = "";
                 mcvc.Mvc_Status = "1";
                 mcvc.Mvc_UsedNumber = "";
-                mcvc.Mvc_CreateDatetime = dt;
+                mcvc.Mvc_CreateDatetime = now;
                 mcvc.Mvc_CreateName = StrUserID;
                 cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 if (tbl.Select("Mvc_ViceCardNumber ='" + EscapeSqlValue(txtviceCardNumber3.Text.Trim()) + "'").Length > 0)
@@ -159,7 +159,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mcvc.Mvc_ViceTraderPassword = "";
                 mcvc.Mvc_Status = "1";
                 mcvc.Mvc_UsedNumber = "";
-                mcvc.Mvc_CreateDatetime = dt;
+                mcvc.Mvc_CreateDatetime = now;
                 mcvc.Mvc_CreateName = StrUserID;
                 cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 if (tbl.Select("Mvc_ViceCardNumber ='" + EscapeSqlValue(txtviceCardNumber4.Text.Trim()) + "'").Length > 0)
@@ -180,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mcvc.Mvc_ViceTraderPassword = "";
                 mcvc.Mvc_Status = "1";
                 mcvc.Mvc_UsedNumber = "";
-                mcvc.Mvc_CreateDatetime = dt;
+                mcvc.Mvc_CreateDatetime = now;
                 mcvc.Mvc_CreateName = StrUserID;
                 cmds.Add(mcvcbll.GetAddCommandInfo(mcvc, "ID"));
                 if (tbl.Select("Mvc_ViceCardNumber ='" + EscapeSqlValue(txtviceCardNumber5.Text.Trim()) + "'").Length > 0)
