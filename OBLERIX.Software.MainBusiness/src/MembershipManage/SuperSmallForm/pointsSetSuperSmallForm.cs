@@ -56,18 +56,18 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     // The stored value is a '|'-separated list, e.g.
                     // "CumulativePoints|CumulativeAmount" ticks chk3 and chk1; unknown tokens are
                     // ignored.
-                    string[] str = dt.Rows[i]["Sconfig_Value"].ToString().Trim().Split('|');
-                    for (int j = 0; j < str.Length; j++)
+                    string[] tokens = dt.Rows[i]["Sconfig_Value"].ToString().Trim().Split('|');
+                    for (int j = 0; j < tokens.Length; j++)
                     {
-                        if (str[j].Trim() == "MaximumAmount")
+                        if (tokens[j].Trim() == "MaximumAmount")
                         {
                             chk2.Checked = true;
                         }
-                        else if (str[j].Trim() == "CumulativeAmount")
+                        else if (tokens[j].Trim() == "CumulativeAmount")
                         {
                             chk1.Checked = true;
                         }
-                        else if (str[j].Trim() == "CumulativePoints")
+                        else if (tokens[j].Trim() == "CumulativePoints")
                         {
                             chk3.Checked = true;
                         }
@@ -78,18 +78,18 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 {
                     // Same '|' format as the upgrade scheme; the click handlers allow only one
                     // discount box, so one token is expected.
-                    string[] str = dt.Rows[i]["Sconfig_Value"].ToString().Trim().Split('|');
-                    for (int j = 0; j < str.Length; j++)
+                    string[] tokens = dt.Rows[i]["Sconfig_Value"].ToString().Trim().Split('|');
+                    for (int j = 0; j < tokens.Length; j++)
                     {
-                        if (str[j].Trim() == "RechargeDiscount")//充值折扣
+                        if (tokens[j].Trim() == "RechargeDiscount")//充值折扣
                         {
                             chkA1.Checked = true;
                         }
-                        else if (str[j].Trim() == "RatingDiscount")//等级
+                        else if (tokens[j].Trim() == "RatingDiscount")//等级
                         {
                             chkA2.Checked = true;
                         }
-                        else if (str[j].Trim() == "JointlyDiscount")
+                        else if (tokens[j].Trim() == "JointlyDiscount")
                         {
                             chkA3.Checked = true;
                         }
@@ -137,36 +137,36 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             // Built in a fixed order (points, amount, maximum), e.g. all three ticked gives
             // "CumulativePoints|CumulativeAmount|MaximumAmount", matching the tokens the load step
             // parses.
-            string str = "";
+            string upgradeScheme = "";
             if (chk3.Checked)//累计积分
             {
-                str = "CumulativePoints";
+                upgradeScheme = "CumulativePoints";
             }
             if (chk1.Checked)//累计金额
             {
-                if (str != "")
+                if (upgradeScheme != "")
                 {
-                    str = str + "|CumulativeAmount";
+                    upgradeScheme = upgradeScheme + "|CumulativeAmount";
                 }
                 else
                 {
-                    str = "CumulativeAmount";
+                    upgradeScheme = "CumulativeAmount";
                 }
             }
             if (chk2.Checked)//单次最高金额
             {
-                if (str != "")
+                if (upgradeScheme != "")
                 {
-                    str = str + "|MaximumAmount";
+                    upgradeScheme = upgradeScheme + "|MaximumAmount";
                 }
                 else
                 {
-                    str = "MaximumAmount";
+                    upgradeScheme = "MaximumAmount";
                 }
             }
 
             // With no scheme box ticked the stored scheme row is left as it was.
-            if (str != "")
+            if (upgradeScheme != "")
             {
                 string code = "MemberUpgradeScheme";
                 model = bll.GetModel("Sconfig_Code", code);
@@ -174,7 +174,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 // fixed name, remark and order.
                 if (model.ID > 0)
                 {
-                    model.Sconfig_Value = str;
+                    model.Sconfig_Value = upgradeScheme;
                     model.Sconfig_CreateDatetime = mynowday;
                     model.Sconfig_CreateName = mySystemName;
                     infoList.Add(bll.GetUpdateCommandInfo(model, "ID", "=", "ID"));
@@ -184,7 +184,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     model = new OBLERIX.Model.Model_ErpSystemConfigure();
                     model.Sconfig_Code = code;
                     model.Sconfig_Name = "会员升级方案";
-                    model.Sconfig_Value = str;
+                    model.Sconfig_Value = upgradeScheme;
                     model.Sconfig_IsEnabled = true;
                     model.Sconfig_Remark = "会员升级时的方案设置，MaximumAmount:充值单次最高金额；CumulativeAmount:充值累计金额；CumulativePoints:累计积分";
                     model.Sconfig_Type = "";
@@ -197,33 +197,33 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             #endregion
 
             #region * 充值折扣与等级折扣设置
-            string strA = "";
-            // Because this is an else-if chain only the first ticked box is saved, so strA never
+            string discountScheme = "";
+            // Because this is an else-if chain only the first ticked box is saved, so discountScheme never
             // contains '|' and the joining branches below never add to a non-empty value.
             if (chkA1.Checked == true)//充值折扣
             {
-                strA = "RechargeDiscount";
+                discountScheme = "RechargeDiscount";
             }
             else if (chkA2.Checked == true)//等级
             {
-                if (strA != "")
+                if (discountScheme != "")
                 {
-                    strA = strA + "|RatingDiscount";
+                    discountScheme = discountScheme + "|RatingDiscount";
                 }
                 else
                 {
-                    strA = "RatingDiscount";
+                    discountScheme = "RatingDiscount";
                 }
             }
             else if (chkA3.Checked == true)
             {
-                if (strA != "")
+                if (discountScheme != "")
                 {
-                    strA = strA + "|JointlyDiscount";
+                    discountScheme = discountScheme + "|JointlyDiscount";
                 }
                 else
                 {
-                    strA = "JointlyDiscount";
+                    discountScheme = "JointlyDiscount";
                 }
             }
             else
@@ -235,13 +235,13 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             }
 
 
-            if (strA != "")
+            if (discountScheme != "")
             {
                 string code = "MemberDiscount";
                 model = bll.GetModel("Sconfig_Code", code);
                 if (model.ID > 0)
                 {
-                    model.Sconfig_Value = strA;
+                    model.Sconfig_Value = discountScheme;
                     model.Sconfig_CreateDatetime = mynowday;
                     model.Sconfig_CreateName = mySystemName;
                     infoList.Add(bll.GetUpdateCommandInfo(model, "ID", "=", "ID"));
@@ -251,7 +251,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     model = new OBLERIX.Model.Model_ErpSystemConfigure();
                     model.Sconfig_Code = code;
                     model.Sconfig_Name = "会员折扣设置";
-                    model.Sconfig_Value = strA;
+                    model.Sconfig_Value = discountScheme;
                     model.Sconfig_IsEnabled = true;
                     model.Sconfig_Remark = "当充值折扣与等级折扣都存在时，RechargeDiscount:只用充值折扣；RatingDiscount:只用等级折扣；JointlyDiscount:充值、等级共用";
                     model.Sconfig_Type = "";
