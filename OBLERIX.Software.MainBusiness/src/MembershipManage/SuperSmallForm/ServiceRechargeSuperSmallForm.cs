@@ -235,7 +235,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 
                         // Amount due is count times unit price; for example, 3 sessions at 80.00
                         // gives 240.00.
-                        decConsumption += (decimal)Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) * Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value);
+                        decConsumption += Convert.ToInt32(dgvData.Rows[i].Cells["Column3"].Value) * Convert.ToDecimal(dgvData.Rows[i].Cells["Column4"].Value);
                         break;
                     }
                 }
