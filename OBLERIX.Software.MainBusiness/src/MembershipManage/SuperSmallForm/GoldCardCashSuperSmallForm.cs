@@ -119,10 +119,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     // The update is keyed by ID, so the loaded model must carry its ID.
                     ltCmdInfo.Add(mcbll.GetUpdateCommandInfo(mc, "ID", "=", "ID"));//修改必须赋值主健
 
-                    decimal mb = 0;
+                    decimal writeOffAmount = 0;
                     if (txtTouchAccount.Text.Trim()!="")
                     {
-                        mb = Convert.ToDecimal(txtTouchAccount.Text);
+                        writeOffAmount = Convert.ToDecimal(txtTouchAccount.Text);
                     }
                     
 
@@ -133,15 +133,15 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                     mcp.Mcacl_OriginalAmount = originCash;
                     // Logged amounts match the card update: original 500, used 250, remaining 250
                     // in the example above.
-                    mcp.Mcacl_ExistingAmount = (originCash - (Convert.ToDecimal(txtCashAmount.Text.Trim())+mb));
-                    mcp.Mcacl_UseAmount = Convert.ToDecimal(txtCashAmount.Text.Trim()) +mb;
+                    mcp.Mcacl_ExistingAmount = (originCash - (Convert.ToDecimal(txtCashAmount.Text.Trim())+writeOffAmount));
+                    mcp.Mcacl_UseAmount = Convert.ToDecimal(txtCashAmount.Text.Trim()) +writeOffAmount;
                     if (txtTouchAccount.Text.Trim() == "")
                     {
                         mcp.Mcacl_Remark = "主卡" + this.txtCradNumber.Text.Trim() + "提现金额为:" + this.txtCashAmount.Text.Trim() + "元";
                     }
                     else
                     {
-                        mcp.Mcacl_Remark = "主卡" + this.txtCradNumber.Text.Trim() + "提现金额为:" + this.txtCashAmount.Text.Trim() + "元,摸帐:"+mb ;
+                        mcp.Mcacl_Remark = "主卡" + this.txtCradNumber.Text.Trim() + "提现金额为:" + this.txtCashAmount.Text.Trim() + "元,摸帐:"+writeOffAmount ;
                     }
                     mcp.Mcacl_CreateDatetime = sysTime;
                     mcp.Mcacl_CreateName = actionUser;

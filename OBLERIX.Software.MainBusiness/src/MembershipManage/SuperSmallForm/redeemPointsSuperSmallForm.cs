@@ -116,7 +116,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             // Used to decide between update and insert: an ID of 0 or less means the card has no
             // points row yet.
             OBLERIX.Model.Model_ErpMemberCardPoints myMcpOBj = mcpbll.GetModel("Mcps_Number", StrNumber);
-            bool IFO = true;
+            bool pointsRowExists = true;
             if (this.Text == "赠送积分")
             {
                 //赠送说明
@@ -130,7 +130,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 // number, so the grant creates the balance.
                 if (!(myMcpOBj.ID > 0))
                 {
-                    IFO = false;
+                    pointsRowExists = false;
                     mcpOBj.MPlg_OriginalPoints = 0;//原有积分
                     myMcpOBj.Mcps_Number = StrNumber;//会员卡号
                 }
@@ -154,7 +154,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 // whether the redemption can go ahead.
                 if (!(myMcpOBj.ID > 0))
                 {
-                    IFO = false;
+                    pointsRowExists = false;
                     mcpOBj.MPlg_OriginalPoints = 0;//原有积分
                 }
                 else
@@ -191,7 +191,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             mcpOBj.MPlg_CreateDatetime = System.DateTime.Now;// 作业时间
             mcpOBj.MPlg_CreateName = mySystemName;//操作者
             //积分值操作
-            if (IFO == true)
+            if (pointsRowExists == true)
             {
                 // The points row change and the log entry go into one list and run in one
                 // transaction, so the balance and its log are saved together.
