@@ -115,10 +115,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 dg_c.Value = "";
                 dgv_r.Cells.Add(dg_c);
                 dg_c = new DataGridViewTextBoxCell();
-                dg_c.Value = txtCostPrice.Text.ToString().Trim();
+                dg_c.Value = txtCostPrice.Text.Trim();
                 dgv_r.Cells.Add(dg_c);
                 dg_c = new DataGridViewTextBoxCell();
-                dg_c.Value = txtSalePrice.Text.ToString().Trim();
+                dg_c.Value = txtSalePrice.Text.Trim();
                 dgv_r.Cells.Add(dg_c);
                 dg_c = new DataGridViewTextBoxCell();
                 dg_c.Value = cmbStatus.Text.Trim();
