@@ -19,11 +19,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
         public string TimeStart = "";
         public string TimeEnd = "";
 
-        decimal Sum_1 = 0;
-        decimal Sum_2 = 0;
-        decimal Sum_3 = 0;
-        decimal Sum_4 = 0;
-        decimal Sum_5 = 0;
+        decimal sumBasicWage = 0;
+        decimal sumPreliminaryResults = 0;
+        decimal sumLateResults = 0;
+        decimal sumPieceCommission = 0;
+        decimal sumTotalWages = 0;
 
         decimal QQYJ_TC = 0;//前期这里成交业绩
         decimal EXYJ_TC = 0;//尾款这里成交业绩
@@ -85,11 +85,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
             try
             {
                 // The sums are reset so that repeated queries do not accumulate.
-                Sum_1 = 0;
-                Sum_2 = 0;
-                Sum_3 = 0;
-                Sum_4 = 0;
-                Sum_5 = 0;
+                sumBasicWage = 0;
+                sumPreliminaryResults = 0;
+                sumLateResults = 0;
+                sumPieceCommission = 0;
+                sumTotalWages = 0;
 
                 BLL_ErpWagesSet bll = new BLL_ErpWagesSet();
                 DataTable dt = bll.GetView_WagesSet("").Tables[0];
@@ -114,7 +114,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         cell.Value = dt.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dt.Rows[i]["Ws_BasicWage"].ToString();
                         row.Cells.Add(cell);
                         //基本工资
-                        Sum_1 = Sum_1 + Convert.ToDecimal(dt.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dt.Rows[i]["Ws_BasicWage"].ToString());
+                        sumBasicWage = sumBasicWage + Convert.ToDecimal(dt.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dt.Rows[i]["Ws_BasicWage"].ToString());
                         cell = new DataGridViewTextBoxCell();
                         cell.Value = "";
                         //前期提成
@@ -176,12 +176,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                             GetWages(Tsorder_OpenSingle);
 
                             dgv.Rows[i].Cells["PreliminaryResults"].Value = QQYJ_TC.ToString("N2");
-                            Sum_2 = Sum_2 + QQYJ_TC;
+                            sumPreliminaryResults = sumPreliminaryResults + QQYJ_TC;
                             dgv.Rows[i].Cells["LateResults"].Value = EXYJ_TC.ToString("N2");
-                            Sum_3 = Sum_3 + EXYJ_TC;
+                            sumLateResults = sumLateResults + EXYJ_TC;
 
                             dgv.Rows[i].Cells["PieceCommission"].Value = YJTC_TC.ToString("N2");
-                            Sum_4 = Sum_4 + YJTC_TC;
+                            sumPieceCommission = sumPieceCommission + YJTC_TC;
 
                             // Total wage = base wage + commission on up-front collections
                             // (QQSK_TC) + commission on photo/makeup/guide amounts (QQSK_SH_TC) +
@@ -189,7 +189,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                             // 200 + 50 + 120 + 80 = 3450.00. The three performance columns above
                             // show amounts, not commissions, so they do not add up to this total.
                             dgv.Rows[i].Cells["TotalWages"].Value = Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");
-                            Sum_5 = Sum_5 + Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));
+                            sumTotalWages = sumTotalWages + Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));
 
                         }
                     
@@ -201,11 +201,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                 // follow the column order built above.
                 int totalsRow = dgv.Rows.Add();
                 dgv.Rows[totalsRow].Cells[1].Value = "统计：";
-                dgv.Rows[totalsRow].Cells[2].Value = Sum_5.ToString("N2");
-                dgv.Rows[totalsRow].Cells[3].Value = Sum_1.ToString("N2");
-                dgv.Rows[totalsRow].Cells[4].Value = Sum_2.ToString("N2");
-                dgv.Rows[totalsRow].Cells[5].Value = Sum_3.ToString("N2");
-                dgv.Rows[totalsRow].Cells[6].Value = Sum_4.ToString("N2");
+                dgv.Rows[totalsRow].Cells[2].Value = sumTotalWages.ToString("N2");
+                dgv.Rows[totalsRow].Cells[3].Value = sumBasicWage.ToString("N2");
+                dgv.Rows[totalsRow].Cells[4].Value = sumPreliminaryResults.ToString("N2");
+                dgv.Rows[totalsRow].Cells[5].Value = sumLateResults.ToString("N2");
+                dgv.Rows[totalsRow].Cells[6].Value = sumPieceCommission.ToString("N2");
             }
             catch (Exception ex)
             {
@@ -981,11 +981,11 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         cell.Value = Convert.ToDateTime(dt.Rows[i]["Pcr_Date"]).ToString("yyyy-MM-dd");
                         row.Cells.Add(cell);
 
-                        decimal dc = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(Wcs_Percentage));
+                        decimal lineAmount = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(Wcs_Percentage));
                         // The sum adds the rounded line amounts so that it matches the displayed
                         // lines. For example, three lines of 1.255 show 1.26 each and sum to 3.78,
                         // not 3.765.
-                        SumPrice = SumPrice + Convert.ToDecimal(dc.ToString("N2"));
+                        SumPrice = SumPrice + Convert.ToDecimal(lineAmount.ToString("N2"));
                         dgv4.Rows.Add(row);
                         dgv4.ClearSelection();
                         lblPrice.Text = "(总和：" + SumPrice + ")";
