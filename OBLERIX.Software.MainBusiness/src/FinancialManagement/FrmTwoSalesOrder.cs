@@ -367,8 +367,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                 {
                     BLL_ErpTwoSalesOrder bllmember = new BLL_ErpTwoSalesOrder();
                     // The delete is keyed by order number, not by the row ID.
-                    string ID = dgv.CurrentRow.Cells["Tsorder_Number"].Value.ToString();
-                    if (bllmember.DeleteTwo(ID))
+                    string orderNumber = dgv.CurrentRow.Cells["Tsorder_Number"].Value.ToString();
+                    if (bllmember.DeleteTwo(orderNumber))
                     {                        
                         // The log entry is written only after a successful delete, and the grid is
                         // refreshed after the message.
@@ -376,7 +376,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         Model_ErpSystemLogs model = new Model_ErpSystemLogs();
                         model.Slogs_Type = "user";
                         model.Slogs_Topic = "删除其他消费";
-                        model.Slogs_Content = "删除其他消费订单号为：" + ID;
+                        model.Slogs_Content = "删除其他消费订单号为：" + orderNumber;
                         model.Slogs_UserName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
                         // No IP address is recorded for this log entry.
                         model.Slogs_IP = "";
