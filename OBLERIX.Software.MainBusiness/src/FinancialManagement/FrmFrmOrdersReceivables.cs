@@ -241,8 +241,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         // The amount owing is rounded to a whole number before the colour is chosen, and
         // Convert.ToInt32 rounds halves to even. So 0.4 and 0.5 count as 0 and show blue, while
         // 0.6 counts as 1 and shows red. Any non-zero result, positive or negative, is red.
-        int int32 = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
-        if (int32 < 0 || int32 > 0)
+        int arrears = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
+        if (arrears < 0 || arrears > 0)
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Red;
         else
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
@@ -389,8 +389,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       for (int rowIndex = 0; rowIndex < this.dgv.Rows.Count; ++rowIndex)
       {
-        int int32 = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
-        if (int32 < 0 || int32 > 0)
+        int arrears = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
+        if (arrears < 0 || arrears > 0)
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Red;
         else
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
@@ -533,8 +533,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       for (int rowIndex = 0; rowIndex < this.dgv.Rows.Count; ++rowIndex)
       {
-        int int32 = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
-        if (int32 < 0 || int32 > 0)
+        int arrears = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
+        if (arrears < 0 || arrears > 0)
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Red;
         else
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
@@ -683,8 +683,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       for (int rowIndex = 0; rowIndex < this.dgv.Rows.Count; ++rowIndex)
       {
-        int int32 = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
-        if (int32 < 0 || int32 > 0)
+        int arrears = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
+        if (arrears < 0 || arrears > 0)
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Red;
         else
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
@@ -832,8 +832,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
       }
       for (int rowIndex = 0; rowIndex < this.dgv.Rows.Count; ++rowIndex)
       {
-        int int32 = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
-        if (int32 < 0 || int32 > 0)
+        int arrears = Convert.ToInt32(this.dgv.Rows[rowIndex].Cells["Arrears"].Value);
+        if (arrears < 0 || arrears > 0)
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Red;
         else
           this.dgv.Rows[rowIndex].DefaultCellStyle.ForeColor = Color.Blue;
