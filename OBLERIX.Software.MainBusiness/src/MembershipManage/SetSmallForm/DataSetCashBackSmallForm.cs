@@ -249,7 +249,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             if (Convert.ToInt32(this.txtCardsNo.Text.Trim()) > 0 && Convert.ToInt32(this.txtCardsNo.Text.Trim()) <= 10)
             {
                 // Running total of the percentages for slots 1..count.
-                decimal de = 0;//存储系统套系返现每次消费返现比例总和
+                decimal ratioTotal = 0;//存储系统套系返现每次消费返现比例总和
                 string packageRates = "";
                 // Only the enabled slots 1..count are summed and joined; slots beyond the count
                 // are left out of the stored string.
@@ -262,45 +262,45 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                         case 1:
                             // A box holding text that is not a decimal makes Convert.ToDecimal
                             // throw, so nothing is saved.
-                            de += Convert.ToDecimal(this.txtOne.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtOne.Text.Trim());
                             // The first value starts the string without a leading comma; every
                             // later slot adds "," before its value.
                             packageRates = this.txtOne.Text.Trim();
                             break;
                         case 2:
-                            de += Convert.ToDecimal(this.txtTwo.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtTwo.Text.Trim());
                             packageRates += "," + this.txtTwo.Text.Trim();
                             break;
                         case 3:
-                            de += Convert.ToDecimal(this.txtThree.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtThree.Text.Trim());
                             packageRates += "," + this.txtThree.Text.Trim();
                             break;
                         case 4:
-                            de += Convert.ToDecimal(this.txtFour.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtFour.Text.Trim());
                             packageRates += "," + this.txtFour.Text.Trim();
                             break;
                         case 5:
-                            de += Convert.ToDecimal(this.txtFive.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtFive.Text.Trim());
                             packageRates += "," + this.txtFive.Text.Trim();
                             break;
                         case 6:
-                            de += Convert.ToDecimal(this.txtSix.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtSix.Text.Trim());
                             packageRates += "," + this.txtSix.Text.Trim();
                             break;
                         case 7:
-                            de += Convert.ToDecimal(this.txtSeven.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtSeven.Text.Trim());
                             packageRates += "," + this.txtSeven.Text.Trim();
                             break;
                         case 8:
-                            de += Convert.ToDecimal(this.txtEight.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtEight.Text.Trim());
                             packageRates += "," + this.txtEight.Text.Trim();
                             break;
                         case 9:
-                            de += Convert.ToDecimal(this.txtNine.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtNine.Text.Trim());
                             packageRates += "," + this.txtNine.Text.Trim();
                             break;
                         case 10:
-                            de += Convert.ToDecimal(this.txtTen.Text.Trim());
+                            ratioTotal += Convert.ToDecimal(this.txtTen.Text.Trim());
                             packageRates += "," + this.txtTen.Text.Trim();
                             break;
                     }
@@ -313,7 +313,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 }
                 // The sum is compared as a decimal, so 33.33 + 33.33 + 33.34 equals 100 exactly,
                 // while 33.33 three times (99.99) is rejected.
-                if (de != 100)
+                if (ratioTotal != 100)
                 {
                     MessageBoxCustom.Show("套系返现每次消费返现比例之和必须等于100%", "提示消息!", MessageBoxButtons.OK, null);
                 }

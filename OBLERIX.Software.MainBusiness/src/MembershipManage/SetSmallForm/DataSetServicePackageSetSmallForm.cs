@@ -49,7 +49,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         /// ID of the package being edited; 0 means the form is in add mode, and save and delete
         /// both branch on it.
         /// </summary>
-        int StrID = 0;
+        int selectedPackageID = 0;
 
         #endregion
         #region 窗体事件
@@ -160,8 +160,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 cmbtreevClass.Tag = this.dgvData.CurrentRow.Cells["Column1"].Value.ToString().Trim();
                 txtRemark.Text = this.dgvData.CurrentRow.Cells["Column7"].Value.ToString().Trim();
                 
-                // Setting StrID switches save into update mode for this row.
-                StrID = Convert.ToInt32(this.dgvData.CurrentRow.Cells["Column8"].Value);
+                // Setting selectedPackageID switches save into update mode for this row.
+                selectedPackageID = Convert.ToInt32(this.dgvData.CurrentRow.Cells["Column8"].Value);
 
                 DoubleRowsIndex = this.dgvData.CurrentRow.Index;
             }
@@ -296,9 +296,9 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
 
             Model_ErpMemberCardServicePackageSet Mcpsmodel;
 
-            if (StrID > 0)
+            if (selectedPackageID > 0)
             {
-                Mcpsmodel = mcpsbll.GetModel(StrID);
+                Mcpsmodel = mcpsbll.GetModel(selectedPackageID);
 
                 Mcpsmodel.MscPs_PackageName = this.txtName.Text.Trim();
                 // Category and package number are not copied on update; only name, price, remark
@@ -310,7 +310,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 Mcpsmodel.MscPs_UpdateName = tempName;
 
                 // On success the grid row is updated in place and the form goes back to add mode
-                // with StrID reset to 0.
+                // with selectedPackageID reset to 0.
                 if (mcpsbll.Update(Mcpsmodel, "ID", "=", "ID"))
                 {
                     this.dgvData.Rows[DoubleRowsIndex].Cells["Column4"].Value = this.txtName.Text.Trim();
@@ -318,7 +318,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     this.dgvData.Rows[DoubleRowsIndex].Cells["Column6"].Value = this.cmbStatus.Text.Trim();
                     this.dgvData.Rows[DoubleRowsIndex].Cells["Column7"].Value = this.txtRemark.Text.Trim();
 
-                    StrID = 0;
+                    selectedPackageID = 0;
                     this.txtName.Text = "";
                     this.txtName.Tag = null;
                     this.txtPrice.Text = "";
@@ -411,7 +411,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
         {
             if (this.dgvData.Rows.Count > 0)
             {
-                if (StrID > 0)
+                if (selectedPackageID > 0)
                 {
                     // Deletion cannot be undone, hence the Yes/No confirmation first.
                     if (MessageBoxCustom.Show("你是否要删除此套系包，一但删除则不能找回？？", "温馨提示", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -423,7 +423,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     // without the other.
                     List<CommandInfo> cmdList = new List<CommandInfo>();
                     // 1.加入会员卡套系包
-                    cmdList.Add(mcpsbll.GetDeleteCommandInfo("ID", "=", StrID));
+                    cmdList.Add(mcpsbll.GetDeleteCommandInfo("ID", "=", selectedPackageID));
                     // 2.加入会员卡套系包明细
                     cmdList.Add(mcpcbll.GetDeleteCommandInfo("MscPc_PackageNumber", "=", txtName.Tag.ToString().Trim()));
 
@@ -441,7 +441,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                             // DoubleRowsIndex; the loop stops at the first match.
                             for (int i = 0; i < this.dgvData.Rows.Count; i++)
                             {
-                                if (this.dgvData.Rows[i].Cells["Column8"].Value.ToString().Trim() == StrID.ToString().Trim())
+                                if (this.dgvData.Rows[i].Cells["Column8"].Value.ToString().Trim() == selectedPackageID.ToString().Trim())
                                 {
                                     this.dgvData.Rows.RemoveAt(i);
 
@@ -449,7 +449,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                                 }
                             }
 
-                            // Clearing resets StrID to 0 so a later save cannot update the deleted
+                            // Clearing resets selectedPackageID to 0 so a later save cannot update the deleted
                             // package.
                             btnClear_Click(this, null);
 
@@ -468,7 +468,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             this.cmbStatus.Text = "";
             this.cmbtreevClass.Text = "";
             this.cmbtreevClass.Tag = null;
-            StrID = 0;
+            selectedPackageID = 0;
         }
 
         #endregion
