@@ -84,15 +84,15 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.PieceCommissionRecor
             dr["Sc_ClassName"] = "";
             tbl.Rows.InsertAt(dr, 0);
             this.cmbPcr_CompletionContents.SelectedIndex = 0;
-            BLL_ErpDepartment bad1 = new BLL_ErpDepartment();
-            DataTable tbl1 = bad1.GetAllList("ID desc").Tables[0];
-            if (tbl1.Rows.Count > 0)
+            BLL_ErpDepartment departmentBll = new BLL_ErpDepartment();
+            DataTable departments = departmentBll.GetAllList("ID desc").Tables[0];
+            if (departments.Rows.Count > 0)
             {
                 TreeNode node = null;
-                for (int i = 0; i < tbl1.Rows.Count; i++)
+                for (int i = 0; i < departments.Rows.Count; i++)
                 {
-                    node = new TreeNode(tbl1.Rows[i]["Dt_Name"].ToString());
-                    CreateTreeViewDepartmentUser(node.Nodes, tbl1.Rows[i]["ID"].ToString());
+                    node = new TreeNode(departments.Rows[i]["Dt_Name"].ToString());
+                    CreateTreeViewDepartmentUser(node.Nodes, departments.Rows[i]["ID"].ToString());
                     this.cmbPcr_DigitalDivision.TreeView.Nodes.Add(node);
                 }
             }
