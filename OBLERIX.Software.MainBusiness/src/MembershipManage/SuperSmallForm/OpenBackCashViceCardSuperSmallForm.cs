@@ -100,10 +100,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 dt = sbll.GetSystemConfigureCustom("Sconfig_Value", "Sconfig_Code = 'Proportion' ").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
-                    string[] strs = dt.Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
-                    txtPackagesNumber.Text = strs[0].Trim();
-                    // A setting without a '|' throws here, since strs then has only one element.
-                    BackCashProportion = strs[1].Trim();
+                    string[] proportionParts = dt.Rows[0]["Sconfig_Value"].ToString().Trim().Split('|');
+                    txtPackagesNumber.Text = proportionParts[0].Trim();
+                    // A setting without a '|' throws here, since proportionParts then has only one element.
+                    BackCashProportion = proportionParts[1].Trim();
                 }
                 else
                 {
