@@ -173,7 +173,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         decimal extraItemsAmount;
         // An empty sum becomes 0 with scale 2, so it displays as "0.00" rather than "0".
         if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
-          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
+          extraItemsAmount = new decimal(0, 0, 0, false, 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = new DataGridViewTextBoxCell();
@@ -193,7 +193,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
-          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
+          paidAmount = new decimal(0, 0, 0, false, 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
         cell14.Value = paidAmount;
@@ -333,7 +333,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
         if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
-          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
+          extraItemsAmount = new decimal(0, 0, 0, false, 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = new DataGridViewTextBoxCell();
@@ -349,7 +349,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
-          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
+          paidAmount = new decimal(0, 0, 0, false, 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
         cell14.Value = paidAmount;
@@ -477,7 +477,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
         if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
-          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
+          extraItemsAmount = new decimal(0, 0, 0, false, 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = new DataGridViewTextBoxCell();
@@ -493,7 +493,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
-          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
+          paidAmount = new decimal(0, 0, 0, false, 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
         cell14.Value = paidAmount;
@@ -627,7 +627,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
         if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
-          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
+          extraItemsAmount = new decimal(0, 0, 0, false, 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = new DataGridViewTextBoxCell();
@@ -643,7 +643,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
-          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
+          paidAmount = new decimal(0, 0, 0, false, 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
         cell14.Value = paidAmount;
@@ -776,7 +776,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable extraItemsSum = new BLL_ErpPlusPickItems().GetSum(" Plu_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal extraItemsAmount;
         if (string.IsNullOrEmpty(extraItemsSum.Rows[0]["Plu_Amount"].ToString()))
-          extraItemsAmount = new decimal(0, 0, 0, false, (byte) 2);
+          extraItemsAmount = new decimal(0, 0, 0, false, 2);
         else
           extraItemsAmount = Convert.ToDecimal(extraItemsSum.Rows[0]["Plu_Amount"]);
         DataGridViewCell cell11 = new DataGridViewTextBoxCell();
@@ -792,7 +792,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         DataTable paymentSum = new BLL_ErpPayment().GetSum(" Pay_OrdNumber='" + dataTable.Rows[index]["Ord_Number"].ToString().Trim().Replace("'", "''") + "'").Tables[0];
         decimal paidAmount;
         if (string.IsNullOrEmpty(paymentSum.Rows[0]["Pay_AmountOf"].ToString()))
-          paidAmount = new decimal(0, 0, 0, false, (byte) 2);
+          paidAmount = new decimal(0, 0, 0, false, 2);
         else
           paidAmount = Convert.ToDecimal(paymentSum.Rows[0]["Pay_AmountOf"]);
         cell14.Value = paidAmount;
