@@ -39,9 +39,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                 // leaves only the other-services tab visible.
                 for (int i = 0; i < Versions.Count; i++)
                 {
-                    EnumPermissions.BusinessType pr = Versions[i];
+                    EnumPermissions.BusinessType version = Versions[i];
                     //当拥有婚纱版本权限，启动婚纱版
-                    if (pr.ToString() == EnumPermissions.BusinessType.婚纱版.ToString())
+                    if (version.ToString() == EnumPermissions.BusinessType.婚纱版.ToString())
                     {
                         // The page is attached before its grid is bound, so the page exists in the
                         // tab control when its data loads.
@@ -49,13 +49,13 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         BindHS();
                     }
                     //当拥有儿童版本权限，启动儿童版
-                    if (pr.ToString() == EnumPermissions.BusinessType.儿童版.ToString())
+                    if (version.ToString() == EnumPermissions.BusinessType.儿童版.ToString())
                     {
                         tabPage2.Parent = this.tab;
                         BindET();
                     }
                     //当拥有写真版版本权限，启动写真版
-                    if (pr.ToString() == EnumPermissions.BusinessType.写真版.ToString())
+                    if (version.ToString() == EnumPermissions.BusinessType.写真版.ToString())
                     {
                         tabPage3.Parent = this.tab;
                         BindXz();
@@ -338,9 +338,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         //删除
                         OBLERIX.BLL.BLL_ErpPieceCommissionRecords Pie = new OBLERIX.BLL.BLL_ErpPieceCommissionRecords();
                         // The ID column name differs per grid: ID, ID2, ID3, ID4.
-                        int pr = Convert.ToInt32(this.dgv.CurrentRow.Cells["ID"].Value);
+                        int recordId = Convert.ToInt32(this.dgv.CurrentRow.Cells["ID"].Value);
                         //开始删除
-                        if (Pie.Delete(pr) == true)
+                        if (Pie.Delete(recordId) == true)
                         {
                             //记录日志
                             OBLERIX.BLL.BLL_ErpSystemLogs sys = new OBLERIX.BLL.BLL_ErpSystemLogs();
@@ -384,9 +384,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         //删除
                         OBLERIX.BLL.BLL_ErpPieceCommissionRecords Pie = new OBLERIX.BLL.BLL_ErpPieceCommissionRecords();
                         // The ID column for this grid is ID2.
-                        int pr = Convert.ToInt32(this.dgv2.CurrentRow.Cells["ID2"].Value);
+                        int recordId = Convert.ToInt32(this.dgv2.CurrentRow.Cells["ID2"].Value);
                         //开始删除
-                        if (Pie.Delete(pr) == true)
+                        if (Pie.Delete(recordId) == true)
                         {
                             //记录日志
                             OBLERIX.BLL.BLL_ErpSystemLogs sys = new OBLERIX.BLL.BLL_ErpSystemLogs();
@@ -427,9 +427,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         //删除
                         OBLERIX.BLL.BLL_ErpPieceCommissionRecords Pie = new OBLERIX.BLL.BLL_ErpPieceCommissionRecords();
                         // The ID column for this grid is ID3.
-                        int pr = Convert.ToInt32(this.dgv3.CurrentRow.Cells["ID3"].Value);
+                        int recordId = Convert.ToInt32(this.dgv3.CurrentRow.Cells["ID3"].Value);
                         //开始删除
-                        if (Pie.Delete(pr) == true)
+                        if (Pie.Delete(recordId) == true)
                         {
                             //记录日志
                             OBLERIX.BLL.BLL_ErpSystemLogs sys = new OBLERIX.BLL.BLL_ErpSystemLogs();
@@ -469,9 +469,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                         //删除
                         OBLERIX.BLL.BLL_ErpPieceCommissionRecords Pie = new OBLERIX.BLL.BLL_ErpPieceCommissionRecords();
                         // The ID column for this grid is ID4.
-                        int pr = Convert.ToInt32(this.dgv4.CurrentRow.Cells["ID4"].Value);
+                        int recordId = Convert.ToInt32(this.dgv4.CurrentRow.Cells["ID4"].Value);
                         //开始删除
-                        if (Pie.Delete(pr) == true)
+                        if (Pie.Delete(recordId) == true)
                         {
                             //记录日志
                             OBLERIX.BLL.BLL_ErpSystemLogs sys = new OBLERIX.BLL.BLL_ErpSystemLogs();
