@@ -223,27 +223,27 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
 
 
                 DataGridViewRow dgr = new DataGridViewRow();
-                DataGridViewCell dgc1 = null;
+                DataGridViewCell cell = null;
 
-                dgc1 = new DataGridViewTextBoxCell();
-                dgc1.Value = i + 1;
-                dgr.Cells.Add(dgc1);
+                cell = new DataGridViewTextBoxCell();
+                cell.Value = i + 1;
+                dgr.Cells.Add(cell);
 
-                dgc1 = new DataGridViewTextBoxCell();
-                dgc1.Value = mcbc_BackCache.Rows[i]["Mctc_PackagesMoney"].ToString().Trim();
-                dgr.Cells.Add(dgc1);
+                cell = new DataGridViewTextBoxCell();
+                cell.Value = mcbc_BackCache.Rows[i]["Mctc_PackagesMoney"].ToString().Trim();
+                dgr.Cells.Add(cell);
 
-                dgc1 = new DataGridViewTextBoxCell();
-                dgc1.Value = mcbc_BackCache.Rows[i]["Mctc_CashAmount"].ToString().Trim();
-                dgr.Cells.Add(dgc1);
+                cell = new DataGridViewTextBoxCell();
+                cell.Value = mcbc_BackCache.Rows[i]["Mctc_CashAmount"].ToString().Trim();
+                dgr.Cells.Add(cell);
 
-                dgc1 = new DataGridViewTextBoxCell();
-                dgc1.Value = Convert.ToDateTime(mcbc_BackCache.Rows[i]["Mctc_UpdateDateTime"]).ToString("yyyy-MM-dd");
-                dgr.Cells.Add(dgc1);
+                cell = new DataGridViewTextBoxCell();
+                cell.Value = Convert.ToDateTime(mcbc_BackCache.Rows[i]["Mctc_UpdateDateTime"]).ToString("yyyy-MM-dd");
+                dgr.Cells.Add(cell);
 
-                dgc1 = new DataGridViewTextBoxCell();
-                dgc1.Value = mcbc_BackCache.Rows[i]["Mctc_UpdateName"].ToString().Trim();//经手人
-                dgr.Cells.Add(dgc1);
+                cell = new DataGridViewTextBoxCell();
+                cell.Value = mcbc_BackCache.Rows[i]["Mctc_UpdateName"].ToString().Trim();//经手人
+                dgr.Cells.Add(cell);
 
                 this.dgvData.Rows.Add(dgr);
             }
