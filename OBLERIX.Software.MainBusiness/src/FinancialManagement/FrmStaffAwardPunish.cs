@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             DataTable dt = Cla.GetAllList("ID desc").Tables[0];
             if (dt.Rows.Count > 0)
             {
-                TreeNode tn2 = null;
+                TreeNode node = null;
                 // Departments are read in "ID desc" order, and each one becomes a top-level node
                 // filled with its users.
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -32,13 +32,13 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     // When the department list is empty, the tree gets no nodes at all.
                     if (i == 0)
                     {
-                        tn2 = new TreeNode("全部");
-                        this.txtTsorder_OpenSingle.TreeView.Nodes.Add(tn2);
+                        node = new TreeNode("全部");
+                        this.txtTsorder_OpenSingle.TreeView.Nodes.Add(node);
                     }
-                    tn2 = new TreeNode(dt.Rows[i]["Dt_Name"].ToString());
-                    tn2.Tag = string.Empty;
-                    CreateTreeViewDepartmentUser(tn2.Nodes, dt.Rows[i]["ID"].ToString());
-                    this.txtTsorder_OpenSingle.TreeView.Nodes.Add(tn2);
+                    node = new TreeNode(dt.Rows[i]["Dt_Name"].ToString());
+                    node.Tag = string.Empty;
+                    CreateTreeViewDepartmentUser(node.Nodes, dt.Rows[i]["ID"].ToString());
+                    this.txtTsorder_OpenSingle.TreeView.Nodes.Add(node);
                 }
             }
 
