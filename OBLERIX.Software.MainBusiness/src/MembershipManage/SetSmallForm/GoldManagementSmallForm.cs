@@ -111,8 +111,8 @@ using OBLERIX.ComponentLibrary;
                 txtUseDiscount.Text = tblpanel.Rows[0]["折扣"].ToString().Trim();
                 txtPackagesAmount.Text = tblpanel.Rows[0]["套系金额"].ToString().Trim();
 
-                string versionnumber = "Mcim_Number = '" + (StrNumber ?? "").Replace("'", "''") + "'";
-                tblpanel = mcimbll.GetList(versionnumber, "ID desc").Tables[0];
+                string interfaceWhere = "Mcim_Number = '" + (StrNumber ?? "").Replace("'", "''") + "'";
+                tblpanel = mcimbll.GetList(interfaceWhere, "ID desc").Tables[0];
                 if (tblpanel.Rows.Count > 0)
                 {
                     Json.IJson<DataTable> json = new Json.JsontoDataTable();
