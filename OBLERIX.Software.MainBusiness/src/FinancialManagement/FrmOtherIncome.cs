@@ -17,7 +17,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
 {
     public class FrmOtherIncome : OBLERIX.Software.UI.FinancialManagement.FrmOtherIncome
     {
-        private bool Isbl = false;
+        private bool isLoaded = false;
 
         public FrmOtherIncome()
         {
@@ -35,17 +35,17 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
             wf.ShowForm(this);
             try
             {
-                // The spinners are filled while Isbl is still false, so their ValueChanged
+                // The spinners are filled while isLoaded is still false, so their ValueChanged
                 // handlers skip bind. Without this, each spinner would rebind on its own, and a
-                // half-set date such as the new month with an old day could be invalid. Isbl is
+                // half-set date such as the new month with an old day could be invalid. isLoaded is
                 // set only after the first bind, and from then on every spinner change reloads.
-                if (!this.Isbl)
+                if (!this.isLoaded)
                 {
                     this.numYear.Value = Convert.ToDecimal(DateTime.Now.ToString("yyyy"));//年
                     this.numMonth.Value = Convert.ToDecimal(DateTime.Now.ToString("MM"));//月
                     this.numDay.Value = Convert.ToDecimal(DateTime.Now.ToString("dd"));//日
                     bind();
-                    this.Isbl = true;
+                    this.isLoaded = true;
                 }
 
                 //录入
@@ -198,7 +198,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         /// </summary>
         protected override void radExpenditure_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.Isbl)
+            if (this.isLoaded)
             {
                 bind();
             }
@@ -287,7 +287,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         /// <param name="e"></param>
         protected override void numYear_ValueChanged(object sender, EventArgs e)
         {
-            if (this.Isbl)
+            if (this.isLoaded)
             {
                 WaitForm wf = new WaitForm();
                 wf.ShowForm(this);
@@ -313,7 +313,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         /// <param name="e"></param>
         protected override void numDay_ValueChanged(object sender, EventArgs e)
         {
-            if (this.Isbl)
+            if (this.isLoaded)
             {
                 WaitForm wf = new WaitForm();
                 wf.ShowForm(this);
@@ -339,7 +339,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
         /// <param name="e"></param>
         protected override void numMonth_ValueChanged(object sender, EventArgs e)
         {
-            if (this.Isbl)
+            if (this.isLoaded)
             {
                 WaitForm wf = new WaitForm();
                 wf.ShowForm(this);
