@@ -225,10 +225,10 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                 {
                     // Reads the owed amount back from the grid cell by column name, so the
                     // "Arrears" column must hold the value set in the loop above.
-                    decimal KsMer = Convert.ToDecimal(dgv.Rows[i].Cells["Arrears"].Value);
+                    decimal arrears = Convert.ToDecimal(dgv.Rows[i].Cells["Arrears"].Value);
                     // Any nonzero balance is shown in red, including a negative one from
                     // overpaying. For example, -50.00 is red and only exactly 0 is blue.
-                    if (KsMer < 0 || KsMer > 0)
+                    if (arrears < 0 || arrears > 0)
                     {
                         dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     }
@@ -572,8 +572,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                 }
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    decimal KsMer = Convert.ToDecimal(dgv.Rows[i].Cells["Arrears"].Value);
-                    if (KsMer < 0 || KsMer > 0)
+                    decimal arrears = Convert.ToDecimal(dgv.Rows[i].Cells["Arrears"].Value);
+                    if (arrears < 0 || arrears > 0)
                     {
                         dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                     }
