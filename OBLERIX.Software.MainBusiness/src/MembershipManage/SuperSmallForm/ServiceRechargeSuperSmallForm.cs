@@ -324,15 +324,15 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         // by string truncation; for example, 250 paid at a rate of 10 gives 25.0,
                         // which becomes 25.
                         string strPointScale = (Convert.ToDecimal(ReturnStr[0].Trim()) / 100 * Convert.ToDecimal(cModel.Sconfig_Value)).ToString().Trim();
-                        int decPoints = Convert.ToInt32(strPointScale.IndexOf('.') >= 0 ? strPointScale.Substring(0, strPointScale.IndexOf('.')) : strPointScale);
+                        int earnedPoints = Convert.ToInt32(strPointScale.IndexOf('.') >= 0 ? strPointScale.Substring(0, strPointScale.IndexOf('.')) : strPointScale);
 
                         Model_ErpMemberCardPoints cpModel = mcptsbll.GetModel("Mcps_Number", htData["StrNumber"].ToString().Trim());
                         Model_ErpMemberCardPointsLOG cplModel = new Model_ErpMemberCardPointsLOG();
                         cplModel.MPlg_Number = htData["StrNumber"].ToString().Trim();
                         cplModel.MPlg_Type = "3";
                         cplModel.MPlg_OriginalPoints = 0;
-                        cplModel.MPlg_ExistingPoints = decPoints;
-                        cplModel.MPlg_UsePoints = decPoints;
+                        cplModel.MPlg_ExistingPoints = earnedPoints;
+                        cplModel.MPlg_UsePoints = earnedPoints;
                         cplModel.MPlg_RedeemArticle = "";
                         cplModel.MPlg_RedeemAmount = 0;
                         cplModel.MPlg_OrderNumber = "";
@@ -348,10 +348,10 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                             cplModel.MPlg_OriginalPoints = cpModel.Mcps_AvailablePoints;
                             cplModel.MPlg_ExistingPoints = cplModel.MPlg_ExistingPoints + cpModel.Mcps_AvailablePoints;
                             // The log records only the points added by this payment.
-                            cplModel.MPlg_UsePoints = decPoints;
+                            cplModel.MPlg_UsePoints = earnedPoints;
 
-                            cpModel.Mcps_TotalPoints = cpModel.Mcps_TotalPoints + decPoints;
-                            cpModel.Mcps_AvailablePoints = cpModel.Mcps_AvailablePoints + decPoints;
+                            cpModel.Mcps_TotalPoints = cpModel.Mcps_TotalPoints + earnedPoints;
+                            cpModel.Mcps_AvailablePoints = cpModel.Mcps_AvailablePoints + earnedPoints;
                             cpModel.Mcps_UpdateDateTime = dtTime;
                             cpModel.Mcps_UpdateName = strLoginName;
 
@@ -361,8 +361,8 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         {
                             cpModel = new Model_ErpMemberCardPoints();
                             cpModel.Mcps_Number = htData["StrNumber"].ToString().Trim();
-                            cpModel.Mcps_TotalPoints = decPoints;
-                            cpModel.Mcps_AvailablePoints = decPoints;
+                            cpModel.Mcps_TotalPoints = earnedPoints;
+                            cpModel.Mcps_AvailablePoints = earnedPoints;
                             cpModel.Mcps_UpdateDateTime = dtTime;
                             cpModel.Mcps_UpdateName = strLoginName;
 
