@@ -151,7 +151,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
             }
 
             DateTime time = DateTime.Now;
-            string result = LoginUserModel.User_EmployeeID;
+            string userID = LoginUserModel.User_EmployeeID;
             //判断在grid中是否存在此等级名称
             for (int i = 0; i < dgvData.Rows.Count; i++)
             {
@@ -184,7 +184,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mdl.Mcgs_Discount = Convert.ToDecimal(txtGradeDiscount.Text);
                 mdl.Mcgs_Remark = txtGradeRemark.Text.Trim();
                 mdl.Mcgs_UpdateDatetime = time;
-                mdl.Mcgs_UpdateName = result;
+                mdl.Mcgs_UpdateName = userID;
 
                 if (!(mcgsbll.Update(mdl, "ID", "=", "ID")))
                 {
@@ -224,7 +224,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 mdl.Mcgs_Discount = Convert.ToDecimal(txtGradeDiscount.Text);
                 mdl.Mcgs_Remark = txtGradeRemark.Text.Trim();
                 mdl.Mcgs_CreateDatetime = time;
-                mdl.Mcgs_CreateName = result;
+                mdl.Mcgs_CreateName = userID;
 
                 if (!(mcgsbll.Add(mdl)))
                 {

@@ -59,17 +59,17 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                 MessageBoxCustom.Show("请输入新卡号", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
-            DataTable temptablePrime;
+            DataTable cardsInUse;
             // A new number in use by an active main card or active sub-card is refused.
-            temptablePrime = mcbll.GetList("Mc_CradNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mc_Status='1'", "ID desc").Tables[0];
-            if (temptablePrime.Rows.Count > 0)
+            cardsInUse = mcbll.GetList("Mc_CradNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mc_Status='1'", "ID desc").Tables[0];
+            if (cardsInUse.Rows.Count > 0)
             {
                 MessageBoxCustom.Show("此卡有在使用，请核对后再保存", "提示消息!", MessageBoxButtons.OK);
                 return;
             }
 
-            temptablePrime = mcvcbll.GetList("Mvc_ViceCardNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mvc_Status='1'", "ID desc").Tables[0];
-            if (temptablePrime.Rows.Count > 0)
+            cardsInUse = mcvcbll.GetList("Mvc_ViceCardNumber='" + this.txtNewCradNo.Text.Trim().Replace("'", "''") + "' and Mvc_Status='1'", "ID desc").Tables[0];
+            if (cardsInUse.Rows.Count > 0)
             {
                 MessageBoxCustom.Show("此卡有在使用，请核对后再保存", "提示消息!", MessageBoxButtons.OK);
                 return;
