@@ -187,7 +187,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     // Amount owed is order money minus amount paid. For example, 500.00 due with
                     // 300.00 paid gives 200.00 owed, and an order with no payments owes its full
                     // amount.
-                    cell.Value = Convert.ToDecimal(dt.Rows[j]["Tsorder_Money"]) - Convert.ToDecimal(AmountOf);
+                    cell.Value = Convert.ToDecimal(dt.Rows[j]["Tsorder_Money"]) - AmountOf;
                     row.Cells.Add(cell);                   
                     
                     cell = new DataGridViewTextBoxCell();
@@ -540,7 +540,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement
                     row.Cells.Add(cell);
 
                     cell = new DataGridViewTextBoxCell();
-                    cell.Value = Convert.ToDecimal(dt.Rows[i]["Tsorder_Money"]) - Convert.ToDecimal(Pmoney);
+                    cell.Value = Convert.ToDecimal(dt.Rows[i]["Tsorder_Money"]) - Pmoney;
                     row.Cells.Add(cell);
 
                     cell = new DataGridViewTextBoxCell();

@@ -188,8 +188,8 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                             // after-sale commission (S_EXYJ_Tc) + piece pay. For example, 3000 +
                             // 200 + 50 + 120 + 80 = 3450.00. The three performance columns above
                             // show amounts, not commissions, so they do not add up to this total.
-                            dgv.Rows[i].Cells["TotalWages"].Value = Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");
-                            sumTotalWages = sumTotalWages + Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));
+                            dgv.Rows[i].Cells["TotalWages"].Value = Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + S_EXYJ_Tc + YJTC_TC).ToString("N2");
+                            sumTotalWages = sumTotalWages + Convert.ToDecimal(Convert.ToDecimal(BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + S_EXYJ_Tc + YJTC_TC);
 
                         }
                     
@@ -1606,7 +1606,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         if (dt.Rows.Count > 0)
                         {
                             Sc_ClassCode = dt.Rows[0]["Sc_ClassCode"].ToString();
-                            S_EXYJ_Tc = S_EXYJ_Tc + bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Convert.ToDecimal(Pay_AmountOf));
+                            S_EXYJ_Tc = S_EXYJ_Tc + bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Pay_AmountOf);
                         }
                     }
                 }
@@ -1624,7 +1624,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         Sc_ClassCode = dt.Rows[0]["Ws_EarlyCommissionScheme"].ToString();
                         // The scheme is applied once to the total Q, not row by row, so tiered
                         // schemes see the whole sum.
-                        QQSK_TC = bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Convert.ToDecimal(Q));
+                        QQSK_TC = bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Q);
                     }
                     else
                     {
@@ -1635,7 +1635,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                     if (!string.IsNullOrEmpty(dt.Rows[0]["Ws_PhotographyMakeupCommissionScheme"].ToString()))
                     {
                         Sc_ClassCode = dt.Rows[0]["Ws_PhotographyMakeupCommissionScheme"].ToString();
-                        QQSK_SH_TC = bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Convert.ToDecimal(Y));
+                        QQSK_SH_TC = bllErpWageCommissionSet.GetCommissionSpecifications(Sc_ClassCode, Y);
                     }
                     else
                     {
