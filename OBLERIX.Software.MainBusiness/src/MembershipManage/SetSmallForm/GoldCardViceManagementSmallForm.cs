@@ -852,7 +852,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 if (MessageBoxCustom.Show("你确定要更换此副卡？", "温馨提示", MessageBoxButtons.YesNo, null) == DialogResult.Yes)
                 {
                     DateTime now = DateTime.Now;
-                    string User_Name = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                    string userID = SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
                     Model_ErpMemberCardViceCard model = bll_ViceCard.GetModel("Mvc_ViceNumber", dgvData.CurrentRow.Cells["副卡编号"].Value.ToString().Trim());
 
@@ -884,11 +884,11 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                     modelViceCard.Mvc_ViceTraderPassword = model.Mvc_ViceTraderPassword;
                     modelViceCard.Mvc_Status = "3";
                     modelViceCard.Mvc_UsedNumber = "";
-                    modelViceCard.Mvc_Remark = "由卡副卡号" + dgvData.CurrentRow.Cells["副卡号"].Value + "更换为" + CardNumber + ",操作人：" + User_Name + ",操作时间：" + now;
+                    modelViceCard.Mvc_Remark = "由卡副卡号" + dgvData.CurrentRow.Cells["副卡号"].Value + "更换为" + CardNumber + ",操作人：" + userID + ",操作时间：" + now;
                     modelViceCard.Mvc_CreateDatetime = now;
-                    modelViceCard.Mvc_CreateName = User_Name;
+                    modelViceCard.Mvc_CreateName = userID;
                     modelViceCard.Mvc_UpdateDateTime = now;
-                    modelViceCard.Mvc_UpdateName = User_Name;
+                    modelViceCard.Mvc_UpdateName = userID;
 
                     listCom.Add(bll_ViceCard.GetAddCommandInfo(modelViceCard, "ID"));
 
