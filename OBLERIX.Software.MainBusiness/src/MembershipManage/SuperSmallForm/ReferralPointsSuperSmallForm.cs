@@ -295,19 +295,19 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SuperSmallForm
                         //记录订单
                         StrOrdNumber = drResult[0]["Ord_Number"].ToString().Trim();
 
-                        string tempDateType = "";
+                        string orderTypeCode = "";
 
                         // These codes only choose label captions in SetLocation; any other type
                         // gets the combined captions.
                         switch (drResult[0]["订单类型"].ToString().Trim())
                         {
-                            case "婚纱订单": tempDateType = "0"; break;
-                            case "儿童订单": tempDateType = "1"; break;
-                            case "写真订单": tempDateType = "2"; break;
-                            case "服务订单": tempDateType = "3"; break;
-                            default: tempDateType = "-1"; break;
+                            case "婚纱订单": orderTypeCode = "0"; break;
+                            case "儿童订单": orderTypeCode = "1"; break;
+                            case "写真订单": orderTypeCode = "2"; break;
+                            case "服务订单": orderTypeCode = "3"; break;
+                            default: orderTypeCode = "-1"; break;
                         }
-                        SetLocation(tempDateType);
+                        SetLocation(orderTypeCode);
                     }
                     else
                     {
