@@ -1410,12 +1410,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                     {
                                         // These variables keep the photographer names, but here
                                         // they hold the makeup artist and makeup assistant.
-                                        string Ordpg_Photographer = dt.Rows[s]["OrdPg_MakeupArtist"].ToString();
-                                        string Ordpg_PhotographyAssistant = dt.Rows[s]["OrdPg_MakeupAssistant"].ToString();
+                                        string Ordpg_MakeupArtist = dt.Rows[s]["OrdPg_MakeupArtist"].ToString();
+                                        string Ordpg_MakeupAssistant = dt.Rows[s]["OrdPg_MakeupAssistant"].ToString();
 
-                                        if (Ordpg_Photographer == Tsorder_OpenSingle)
+                                        if (Ordpg_MakeupArtist == Tsorder_OpenSingle)
                                         {
-                                            if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                            if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                             {
                                                 HQ += OrdPg_PhotographyRatioNew * (HzMainCQTcRatio / 100);
                                             }
@@ -1425,9 +1425,9 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                             }
                                         }
 
-                                        if (Ordpg_PhotographyAssistant == Tsorder_OpenSingle)
+                                        if (Ordpg_MakeupAssistant == Tsorder_OpenSingle)
                                         {
-                                            if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                            if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                             {
                                                 BD += OrdPg_PhotographyRatioNew * (HzFuzhuCQTcRatio / 100);
                                             }
@@ -1461,15 +1461,15 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                     decimal BD = 0;
                                     for (int s = 0; s < dt.Rows.Count; s++)
                                     {
-                                        string Ordpg_Photographer = dt.Rows[s]["OrdPg_MakeupArtist"].ToString();
-                                        string Ordpg_PhotographyAssistant = dt.Rows[s]["OrdPg_MakeupAssistant"].ToString();
+                                        string Ordpg_MakeupArtist = dt.Rows[s]["OrdPg_MakeupArtist"].ToString();
+                                        string Ordpg_MakeupAssistant = dt.Rows[s]["OrdPg_MakeupAssistant"].ToString();
                                         string OrdPg_SightsLevel = dt.Rows[s]["OrdPg_SightsLevel"].ToString();
 
-                                        if (Ordpg_Photographer == Tsorder_OpenSingle)
+                                        if (Ordpg_MakeupArtist == Tsorder_OpenSingle)
                                         {
                                             if (OrdPg_SightsLevel == "BEBBBCADDEBFJDFFC")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     HQ += PhotographyA * (HzMainCQTcRatio / 100);
                                                 }
@@ -1480,7 +1480,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                             }
                                             if (OrdPg_SightsLevel == "BEBBBCADEGBGAFFJC")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     HQ += PhotographyB * (HzMainCQTcRatio / 100);
                                                 }
@@ -1491,7 +1491,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                             }
                                             if (OrdPg_SightsLevel == "BEBBBCADAFBHBCHCI")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     HQ += PhotographyC * (HzMainCQTcRatio / 100);
                                                 }
@@ -1502,12 +1502,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                             }
                                         }
 
-                                        if (Ordpg_PhotographyAssistant == Tsorder_OpenSingle)
+                                        if (Ordpg_MakeupAssistant == Tsorder_OpenSingle)
                                         {
 
                                             if (OrdPg_SightsLevel == "BEBBBCADDEBFJDFFC")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     BD += PhotographyA * (HzFuzhuCQTcRatio / 100);
                                                 }
@@ -1518,7 +1518,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                             }
                                             if (OrdPg_SightsLevel == "BEBBBCADEGBGAFFJC")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     BD += PhotographyB * (HzFuzhuCQTcRatio / 100);
                                                 }
@@ -1530,7 +1530,7 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
 
                                             if (OrdPg_SightsLevel == "BEBBBCADAFBHBCHCI")
                                             {
-                                                if (!string.IsNullOrEmpty(Ordpg_Photographer) && !string.IsNullOrEmpty(Ordpg_PhotographyAssistant))
+                                                if (!string.IsNullOrEmpty(Ordpg_MakeupArtist) && !string.IsNullOrEmpty(Ordpg_MakeupAssistant))
                                                 {
                                                     BD += PhotographyC * (HzFuzhuCQTcRatio / 100);
                                                 }
