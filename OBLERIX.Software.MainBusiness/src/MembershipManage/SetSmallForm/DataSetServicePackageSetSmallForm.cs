@@ -292,7 +292,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
             }
 
             DateTime tempDate = DateTime.Now;
-            string tempName = SuccessfulLogin.LoginUserModel.User_EmployeeID;
+            string userID = SuccessfulLogin.LoginUserModel.User_EmployeeID;
 
             Model_ErpMemberCardServicePackageSet Mcpsmodel;
 
@@ -307,7 +307,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 Mcpsmodel.MscPs_PackageRemark = this.txtRemark.Text.Trim();
                 Mcpsmodel.MscPs_PackageStatus = this.cmbStatus.Text.Trim();
                 Mcpsmodel.MscPs_UpdateDateTime = tempDate;
-                Mcpsmodel.MscPs_UpdateName = tempName;
+                Mcpsmodel.MscPs_UpdateName = userID;
 
                 // On success the grid row is updated in place and the form goes back to add mode
                 // with selectedPackageID reset to 0.
@@ -355,7 +355,7 @@ namespace OBLERIX.Software.MainBusiness.MembershipManage.SetSmallForm
                 Mcpsmodel.MscPs_PackageRemark = this.txtRemark.Text.Trim();
                 Mcpsmodel.MscPs_PackageStatus = this.cmbStatus.Text.Trim();
                 Mcpsmodel.MscPs_CreateDatetime = tempDate;
-                Mcpsmodel.MscPs_CreateName = tempName;
+                Mcpsmodel.MscPs_CreateName = userID;
 
                 if (mcpsbll.Add(Mcpsmodel))
                 {
