@@ -14,7 +14,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         /// Set by BindRefresh after any successful add, rename or delete; on close it turns into
         /// DialogResult.OK so the caller knows to reload.
         /// </summary>
-        bool bl = false;
+        bool dataChanged = false;
 
         public FrmDepartmentSet()
         {
@@ -46,7 +46,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
 
         private void FrmDepartmentSet_FormClosed(object sender, FormClosedEventArgs e)            
         {
-            if (this.bl == true)
+            if (this.dataChanged == true)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -111,7 +111,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 if (trvdep.SelectedNode.Text != "所有部门")
                 {
                     MessageBoxCustom.Show("此节点不能添加！请添加一级部门", "提示消息!", MessageBoxButtons.OK);
-                    // Rebuilding the tree also sets bl, so the caller is told of a change even
+                    // Rebuilding the tree also sets dataChanged, so the caller is told of a change even
                     // though nothing was added.
                     BindRefresh();
                 }
@@ -265,7 +265,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             this.Close();
             // Runs after Close, so for a modal dialog the result set here replaces the one set by
             // the FormClosed handler.
-            if (bl)
+            if (dataChanged)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -289,7 +289,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             trvdep.Select();
             // Marks the screen as changed for the caller; every successful add, rename and delete
             // ends here.
-            bl = true;
+            dataChanged = true;
 
         }
     }

@@ -14,10 +14,9 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
     {
         /// <summary>
         /// This flag is set after any successful add, update or delete. FrmSystemSet_FormClosed
-        /// turns it into DialogResult.OK so the opener knows data changed. The local variables
-        /// named bl in trvSystemSet_AfterSelect are separate from this field.
+        /// turns it into DialogResult.OK so the opener knows data changed.
         /// </summary>
-        private bool bl = false;
+        private bool dataChanged = false;
         public string TypeName;
         public string Version;
 
@@ -28,7 +27,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         private void FrmSystemSet_FormClosed(object sender, FormClosedEventArgs e)
         //关闭窗口时 如果该界面上数据进行了增删改操作 返回值为OK
         {
-            if (bl)
+            if (dataChanged)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -187,8 +186,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     // The flag is parsed from its text form, so only "True" or "False" pass. A
                     // null column gives an empty string, which throws and is reported by the
                     // catch.
-                    bool bl = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsDisable"].ToString());
-                    if (!bl)
+                    bool isDisable = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsDisable"].ToString());
+                    if (!isDisable)
                     {
                         this.radSc_IsDisableFlase2.Checked = true;
                     }
@@ -196,8 +195,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     {
                         this.radSc_IsDisableTrue2.Checked = true;
                     }
-                    bool bl2 = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsReadOnly"].ToString());
-                    if (!bl2)
+                    bool isReadOnly = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsReadOnly"].ToString());
+                    if (!isReadOnly)
                     {
                         this.radSc_IsReadOnlyFlase2.Checked = true;
                     }
@@ -206,8 +205,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                         this.radSc_IsReadOnlyTrue2.Checked = true;
                     }
 
-                    bool bl3 = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsEnabledURL"].ToString());
-                    if (!bl3)
+                    bool isEnabledUrl = Convert.ToBoolean(dtSC.Rows[0]["Sc_IsEnabledURL"].ToString());
+                    if (!isEnabledUrl)
                     {
                         this.radSc_IsEnabledURLFlase2.Checked = true;
                     }
@@ -324,7 +323,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
 
                 if (SC.Add(SCModel))
                 {
-                    bl = true;
+                    dataChanged = true;
                     MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
                     // The form is reset before the reload because FrmSystemSet_Load does not touch
                     // these boxes. Without the reset, stale values from the deleted or saved node
@@ -414,7 +413,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 SCModel.Sc_UpdateDatetime = System.DateTime.Now;
                 if (SC.Update(SCModel, "ID", "=", "ID,Sc_ClassCode,Sc_ClassParentID,Sc_CreateDatetime"))
                 {
-                    bl = true;
+                    dataChanged = true;
                     MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
                     this.txtSc_ClassCode.Text = "";
                     this.txtSc_ClassName.Text = "";
@@ -562,7 +561,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                         // after the delete has succeeded. If this call throws, the category is
                         // already gone and the catch shows the selection message.
                         bllwcs.DeleteWageCommissionSet("Wcs_TypeCode='" + txtSc_ClassCode2.Text.Replace("'", "''") + "'");
-                        bl = true;
+                        dataChanged = true;
                         MessageBoxCustom.Show("删除成功！", "提示消息!", MessageBoxButtons.OK);
                         this.txtSc_ClassCode.Text = "";
                         this.txtSc_ClassName.Text = "";
