@@ -14,7 +14,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
 
         //字段,属性                
 
-        private bool bl = false;
+        private bool sent = false;
 
         private string PhotoFilePath = "";
 
@@ -30,7 +30,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
         //窗体关闭
         private void FrmAnnouncement_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            if (bl == true)
+            if (sent == true)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -103,7 +103,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                     this.txtImail_Attachment.Text = "";
                     this.txtImail_Content.Text = "";
 
-                    bl = true;
+                    sent = true;
                 }
             }
             catch (System.Exception ex)

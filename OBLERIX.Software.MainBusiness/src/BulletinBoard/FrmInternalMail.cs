@@ -14,7 +14,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
 
         //字段,属性                
 
-        private bool bl = false;
+        private bool sent = false;
 
         /// <summary>
         /// 默认构造函数,初始化
@@ -44,7 +44,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
         //窗体关闭
         private void FrmInternalMail_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            if (bl == true)
+            if (sent == true)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -212,7 +212,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                     //初始化
                     this.txtImail_Content.Text = "";
 
-                    bl = true;
+                    sent = true;
                 }
             }
             catch (System.Exception ex)

@@ -17,7 +17,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
         public string Ord_CustomerName2;
         public string type;
         public string Ordv_ViceNumber;
-        private bool bl = false;
+        private bool saved = false;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -31,10 +31,10 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
         /// </summary>
         void FrmCustomerSatisfactionSurveycs_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // bl is set only after a save completes, so closing the form reports OK to the caller
+            // saved is set only after a save completes, so closing the form reports OK to the caller
             // only when at least one save ran. A form closed without saving keeps its default
             // result.
-            if (bl)
+            if (saved)
             {
                 //窗口返回值
                 this.DialogResult = DialogResult.OK;
@@ -1067,7 +1067,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                 #endregion
                 // This is set before the message box and the reload, so the OK result holds even
                 // if the reload afterwards fails silently.
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功!", "提示消息!", MessageBoxButtons.OK);
                 // Re-running the Shown handler reloads every grid from the database. Each
                 // just-saved rating then comes back with its visit-person filled in, so a second

@@ -12,7 +12,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
     {
         #region 构造函数
         public string ID;
-        bool bl = false;
+        bool saved = false;
         /// <summary>
         /// The DialogResult is set on close so that the caller learns whether anything was saved.
         /// </summary>
@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
 
         private void FrmInventory_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -102,7 +102,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
             try
             {
                 // Every row is written, whether edited or not. The update result is not checked,
-                // so bl is set even if some update returned false.
+                // so saved is set even if some update returned false.
                 if (dgv1.Rows.Count > 0)
                 {
                     for (int i = 0; i < dgv1.Rows.Count; i++)
@@ -121,7 +121,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                         // asset save.
                         ddc.Update(model_ddc, "ID", "=", "ID");
                     }
-                    bl = true;
+                    saved = true;
                     MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
                 }
             }

@@ -24,7 +24,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// Set only after a successful save, so closing the form reports OK to the caller only when
         /// something was written.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         public string Dsro_Number;
 
         public FrmPreselectedUpdate()
@@ -45,7 +45,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// </summary>
         void FrmPreselectedUpdate_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
@@ -302,7 +302,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 // The trailing arguments are passed to the BLL update as "ID", "=", "ID".
                 order.Update(sale, "ID", "=", "ID");
                 // Set only after the update call returns without throwing.
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
 
             }

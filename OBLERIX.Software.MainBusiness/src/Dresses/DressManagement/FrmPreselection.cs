@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// Set only after a successful save, so that closing the form then reports DialogResult.OK
         /// to the caller.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         public FrmPreselection()
         {
             this.FormClosed += new FormClosedEventHandler(FrmPreselection_FormClosed);
@@ -35,7 +35,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
         /// </summary>
         private void FrmPreselection_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -502,7 +502,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                         }
                     }
                     MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK, null);
-                    bl = true;
+                    saved = true;
                     this.Close();
                 }
             }

@@ -21,7 +21,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         /// 采购单编号
         /// </summary>
         public string Pord_PurchaseNumber;
-        private bool bl = false;
+        private bool saved = false;
         public FrmAcceptanceManagement()
         {
             this.FormClosed += new FormClosedEventHandler(FrmAcceptanceManagement_FormClosed);
@@ -31,7 +31,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         {
             // DialogResult is set only if some action saved. Closing without one leaves the
             // default result.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -330,9 +330,9 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 // Reloading rebuilds the rows, so remaining and cumulative values match the
                 // database before any further action.
                 this.GetPurchaseProduct(Pord_PurchaseNumber);
-                // Setting bl makes the form return DialogResult.OK on close, so the caller can
+                // Setting saved makes the form return DialogResult.OK on close, so the caller can
                 // refresh after any accept or reject.
-                this.bl = true;
+                this.saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
             }
             catch (Exception ex)
@@ -393,7 +393,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     bll_ErpPurchaseProductid.UpdateCgDd(((int)EnumPublic.Ppt_PurchaseStatus.采购完成).ToString(), this.Pord_PurchaseNumber);
                 }
                 this.GetPurchaseProduct(Pord_PurchaseNumber);
-                this.bl = true;
+                this.saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
             }
             catch (Exception ex)

@@ -25,7 +25,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         /// Set once any status change has been saved, so that closing the form reports
         /// DialogResult.OK and the caller knows the order changed.
         /// </summary>
-        bool bl = false;
+        bool saved = false;
         public FrmPurchase()
         {
             this.FormClosed += new FormClosedEventHandler(FrmPurchase_FormClosed);
@@ -40,7 +40,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         }
         void FrmPurchase_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -236,7 +236,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 }
 
                 // This check comes after the edits are written, so with nothing selected the edits
-                // are saved without a success message and without setting bl.
+                // are saved without a success message and without setting saved.
                 if (dgv1.SelectedRows.Count == 0)
                 {
                     MessageBoxCustom.Show("请选择采购的商品！可多选！", "提示消息!", MessageBoxButtons.OK, null);
@@ -260,7 +260,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 }
                 ppp.UpdateCgDd("0", Pord_PurchaseNumber);
                 GetPurchaseProduct(Pord_PurchaseNumber);
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK, null);
             }
             catch (Exception ex)
@@ -303,7 +303,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     ppp.UpdateCgDd("2", Pord_PurchaseNumber);
                 }
                 GetPurchaseProduct(Pord_PurchaseNumber);
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK, null);
             }
             catch (Exception ex)
@@ -313,7 +313,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
         }
 
         /// <summary>
-        /// Saves quantity, price and supplier for all rows without changing any status, so bl stays
+        /// Saves quantity, price and supplier for all rows without changing any status, so saved stays
         /// false.
         /// </summary>
         protected override void btnSave_Click(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
         /// Set after any successful save so that closing the form reports DialogResult.OK to the
         /// caller, even if the user closes it with the Close button.
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
 
         public FrmAlsoBack()
         {
@@ -30,7 +30,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
 
         private void FrmAlsoBack_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (this.bl)
+            if (this.saved)
             {
                 base.DialogResult = DialogResult.OK;
             }
@@ -286,7 +286,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         detail.UpdateflStatic(backDressStatus, updateName, updateTime, this.Dsrd_Number, dressNumber);
                     }
                 }
-                this.bl = true;
+                this.saved = true;
                 MessageBoxCustom.Show("保存成功！");
                 // The grid is reloaded so that the stored names and back times appear. This also
                 // clears the selection.

@@ -19,7 +19,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
         /// <summary>
         /// 是否已保存
         /// </summary>
-        private bool bl = false;
+        private bool saved = false;
         /// <summary>
         /// 初始化
         /// </summary>
@@ -44,9 +44,9 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
         void FrmDressRental_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
 
-            // bl is true only after a successful save, so the caller sees OK only when an order
+            // saved is true only after a successful save, so the caller sees OK only when an order
             // was written.
-            if (bl)
+            if (saved)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -777,7 +777,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                 // Set after a successful save so that FormClosed reports DialogResult.OK to the
                 // caller. A return inside the validation stops before this line and leaves it
                 // false.
-                bl = true;
+                saved = true;
 
                 // Payment is opened after the save. The amount and deposit are parsed again from
                 // the text boxes, which were checked as non-empty only in the branch that ran.

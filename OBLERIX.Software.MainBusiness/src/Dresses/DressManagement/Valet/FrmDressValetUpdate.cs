@@ -18,7 +18,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
         /// every query here filters on it.
         /// </summary>
         public string Dsro_Number;
-        bool bl = false; //判断送洗是否修改 
+        bool saved = false; //判断送洗是否修改 
         public FrmDressValetUpdate()
         {
             // Closing always reports OK, so the list form rebinds after this dialog whether or not
@@ -182,7 +182,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
                 // Updates the row whose ID matches the model's ID.
                 bll.Update(model, "ID", "=", "ID");
                 // Set after a successful update.
-                bl = true;
+                saved = true;
                 MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
             }
             catch (System.Exception err)
