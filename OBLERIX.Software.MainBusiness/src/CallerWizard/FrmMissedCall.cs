@@ -107,23 +107,23 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
             {
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    string sql = "";
-                    sql = dgv.Rows[i].Cells["Callw_Telephone"].Value.ToString().Replace("'", "''");
+                    string telephone = "";
+                    telephone = dgv.Rows[i].Cells["Callw_Telephone"].Value.ToString().Replace("'", "''");
                     // Newest matching call record first; only the first row's customer name and
                     // type are used.
-                    DataTable tbel1 = blldbc.GetView_tb_ErpCallWizard("tb_ErpCallWizard.Callw_Telephone='" + sql + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
-                    if (tbel1.Rows.Count > 0)
+                    DataTable customerCalls = blldbc.GetView_tb_ErpCallWizard("tb_ErpCallWizard.Callw_Telephone='" + telephone + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
+                    if (customerCalls.Rows.Count > 0)
                     {
-                        dgv.Rows[i].Cells["Cus_Name"].Value = tbel1.Rows[0]["Cus_Name"].ToString();
-                        dgv.Rows[i].Cells["Type"].Value = tbel1.Rows[0]["Cus_Type"].ToString() + "来电";
+                        dgv.Rows[i].Cells["Cus_Name"].Value = customerCalls.Rows[0]["Cus_Name"].ToString();
+                        dgv.Rows[i].Cells["Type"].Value = customerCalls.Rows[0]["Cus_Type"].ToString() + "来电";
                     }
 
                     // Runs after the customer lookup, so an employee match overwrites any customer
                     // name and type set above.
-                    DataTable tbel2 = blldbc.GetView_tb_ErpCallWizard_tb_ErpUser("tb_ErpCallWizard.Callw_Telephone='" + sql + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
-                    if (tbel2.Rows.Count > 0)
+                    DataTable userCalls = blldbc.GetView_tb_ErpCallWizard_tb_ErpUser("tb_ErpCallWizard.Callw_Telephone='" + telephone + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
+                    if (userCalls.Rows.Count > 0)
                     {
-                        dgv.Rows[i].Cells["Cus_Name"].Value = tbel2.Rows[0]["User_Name"].ToString();
+                        dgv.Rows[i].Cells["Cus_Name"].Value = userCalls.Rows[0]["User_Name"].ToString();
                         dgv.Rows[i].Cells["Type"].Value = "员工来电";
                     }
                     // Both cells are still empty only when neither lookup matched, so the caller
@@ -298,21 +298,21 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
             {
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
-                    string sql = "";
-                    sql = dgv.Rows[i].Cells["Callw_Telephone"].Value.ToString().Replace("'", "''");
+                    string telephone = "";
+                    telephone = dgv.Rows[i].Cells["Callw_Telephone"].Value.ToString().Replace("'", "''");
                     // Only the newest customer record for this number decides the name and type.
-                    DataTable tbel1 = blldbc.GetView_tb_ErpCallWizard("tb_ErpCallWizard.Callw_Telephone='" + sql + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
-                    if (tbel1.Rows.Count > 0)
+                    DataTable customerCalls = blldbc.GetView_tb_ErpCallWizard("tb_ErpCallWizard.Callw_Telephone='" + telephone + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
+                    if (customerCalls.Rows.Count > 0)
                     {
-                        dgv.Rows[i].Cells["Cus_Name"].Value = tbel1.Rows[0]["Cus_Name"].ToString();
-                        dgv.Rows[i].Cells["Type"].Value = tbel1.Rows[0]["Cus_Type"].ToString() + "来电";
+                        dgv.Rows[i].Cells["Cus_Name"].Value = customerCalls.Rows[0]["Cus_Name"].ToString();
+                        dgv.Rows[i].Cells["Type"].Value = customerCalls.Rows[0]["Cus_Type"].ToString() + "来电";
                     }
 
                     // An employee match runs second and takes priority over a customer match.
-                    DataTable tbel2 = blldbc.GetView_tb_ErpCallWizard_tb_ErpUser("tb_ErpCallWizard.Callw_Telephone='" + sql + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
-                    if (tbel2.Rows.Count > 0)
+                    DataTable userCalls = blldbc.GetView_tb_ErpCallWizard_tb_ErpUser("tb_ErpCallWizard.Callw_Telephone='" + telephone + "'  order by tb_ErpCallWizard.Id desc").Tables[0];
+                    if (userCalls.Rows.Count > 0)
                     {
-                        dgv.Rows[i].Cells["Cus_Name"].Value = tbel2.Rows[0]["User_Name"].ToString();
+                        dgv.Rows[i].Cells["Cus_Name"].Value = userCalls.Rows[0]["User_Name"].ToString();
                         dgv.Rows[i].Cells["Type"].Value = "员工来电";
                     }
                     // Reached with both cells still empty only when no lookup matched this number.
