@@ -1220,22 +1220,22 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
                 string time = Convert.ToDateTime(this.numYear.Value + "-" + this.numMonth.Value).ToString("yyyy年MM月");
                 string month = Convert.ToDateTime(this.numYear.Value + "-" + this.numMonth.Value).ToString("yyyy-MM");
                 BLL_ErpPayment bll = new BLL_ErpPayment();
-                string s_cout = "0";
-                string s_cout1 = "0";
-                string s_cout2 = "0";
+                string posAmount = "0";
+                string storedValueAmount = "0";
+                string counterCashAmount = "0";
                 // Each sum is for one payment-method code and keeps "0" when the SUM is empty. The
                 // results appear below as the POS, stored-value and counter-cash figures.
-                DataTable result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
-                if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
-                    s_cout = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
+                DataTable methodSum = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFBBEBDEEGF'").Tables[0];
+                if (!string.IsNullOrEmpty(methodSum.Rows[0]["Pay_AmountOf"].ToString())) {
+                    posAmount = Command_Validate.RemoveLastExcessZero(methodSum.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
-                if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
-                    s_cout1 = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
+                methodSum = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFEGECFBJFD'").Tables[0];
+                if (!string.IsNullOrEmpty(methodSum.Rows[0]["Pay_AmountOf"].ToString())) {
+                    storedValueAmount = Command_Validate.RemoveLastExcessZero(methodSum.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
-                result_0 = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
-                if (!string.IsNullOrEmpty(result_0.Rows[0]["Pay_AmountOf"].ToString())) {
-                    s_cout2 = Command_Validate.RemoveLastExcessZero(result_0.Rows[0]["Pay_AmountOf"].ToString().Trim());
+                methodSum = bll.GetSum("convert(varchar,Pay_CreateDatetime,120) like '%" + month + "%' and Pay_PaymentMethod='BEBACCAFFHEAJICDF'").Tables[0];
+                if (!string.IsNullOrEmpty(methodSum.Rows[0]["Pay_AmountOf"].ToString())) {
+                    counterCashAmount = Command_Validate.RemoveLastExcessZero(methodSum.Rows[0]["Pay_AmountOf"].ToString().Trim());
                 }
                 // The header text is built from the totals boxes as they are now, so it follows
                 // the radio filter in effect. "|" and "\r\n" split it into parts and lines for the
@@ -1244,7 +1244,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
                 ///===总业绩===
                 StrText = StrText + "     订单数：" + this.txtOrderNumber.Text.Trim() + "     \r\n总业绩：" + this.txtTotalPerformance.Text.Trim() + "     前期业绩：" + this.txtPreliminaryResults.Text.Trim() + "     二销业绩:" + this.txtLateResults.Text.Trim();
                 ///===总的已收===
-                StrText = StrText + "     总已收：" + this.txtReceived.Text.Trim() + "     \r\nPOS机刷卡：" + s_cout + "     储值卡扣款：" + s_cout1 + "     柜台现金：" + s_cout2;
+                StrText = StrText + "     总已收：" + this.txtReceived.Text.Trim() + "     \r\nPOS机刷卡：" + posAmount + "     储值卡扣款：" + storedValueAmount + "     柜台现金：" + counterCashAmount;
 
                 Hashtable ht = new Hashtable();
                 // The report reads its data from these two keys.
