@@ -154,8 +154,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
             {
                 var dt = new DataTable();
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersBirthday'", "ID desc").Tables[0];
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersBirthday'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -169,7 +169,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersBirthday.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //2、结婚纪念日当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='WeddingAnniversary'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='WeddingAnniversary'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -180,7 +180,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtWeddingAnniversary.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //3、婚礼当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='BlessingWeddingDay'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='BlessingWeddingDay'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -190,7 +190,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtBlessingWeddingDay.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //4、客户交件
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerOrderFulfillment'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerOrderFulfillment'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -200,7 +200,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerOrderFulfillment.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //5、顾客拼版时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPiecesTogether'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPiecesTogether'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -210,7 +210,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPiecesTogether.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //6、客户欠款
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -219,7 +219,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     }
                 }
                 //7拍照时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPictures'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPictures'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -229,7 +229,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPictures.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //8选片时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerSelectionOfFilms'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerSelectionOfFilms'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -239,7 +239,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerSelectionOfFilms.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //9、客户试装没订单时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersLikeToSee'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersLikeToSee'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -249,7 +249,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersLikeToSee.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //10、客户取件时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPickup'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPickup'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -259,7 +259,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPickup.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //11、每晚自动发财务信息到老板手机
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSAutoFinance'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSAutoFinance'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -283,14 +283,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 {
                     txtShopName.Text = dt.Rows[0]["Company_Name"].ToString();
                 }
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='ShopName'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
                 {
                     txtShopName.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSMembershipCard'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSMembershipCard'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -301,7 +301,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSReferrals'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSReferrals'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -312,7 +312,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSRedeem'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSRedeem'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -340,8 +340,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
             {
                 var dt = new DataTable();
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersBirthday2'", "ID desc").Tables[0];
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersBirthday2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -352,7 +352,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersBirthday2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //2、结婚纪念日当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='WeddingAnniversary2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='WeddingAnniversary2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -363,7 +363,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtWeddingAnniversary2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //3、婚礼当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='BlessingWeddingDay2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='BlessingWeddingDay2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -373,7 +373,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtBlessingWeddingDay2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //4、客户交件
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerOrderFulfillment2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerOrderFulfillment2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -383,7 +383,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerOrderFulfillment2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //5、顾客拼版时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPiecesTogether2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPiecesTogether2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -393,7 +393,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPiecesTogether2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //6、客户欠款
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -402,7 +402,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     }
                 }
                 //7拍照时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPictures2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPictures2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -412,7 +412,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPictures2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //8选片时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerSelectionOfFilms2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerSelectionOfFilms2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -422,7 +422,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerSelectionOfFilms2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //9、客户试装没订单时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersLikeToSee2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersLikeToSee2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -432,7 +432,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersLikeToSee2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //10、客户取件时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPickup2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPickup2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -442,7 +442,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPickup2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //11、每晚自动发财务信息到老板手机
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSAutoFinance2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSAutoFinance2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -461,14 +461,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 {
                     txtShopName2.Text = dt.Rows[0]["Company_Name"].ToString();
                 }
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='ShopName2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
                 {
                     txtShopName2.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSMembershipCard2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSMembershipCard2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -479,7 +479,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSReferrals2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSReferrals2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -490,7 +490,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSRedeem2'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSRedeem2'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -516,8 +516,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
             {
                 var dt = new DataTable();
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersBirthday3'", "ID desc").Tables[0];
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersBirthday3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -528,7 +528,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersBirthday3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //2、结婚纪念日当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='WeddingAnniversary3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='WeddingAnniversary3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -539,7 +539,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtWeddingAnniversary3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //3、婚礼当天
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='BlessingWeddingDay3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='BlessingWeddingDay3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -549,7 +549,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtBlessingWeddingDay3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //4、客户交件
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerOrderFulfillment3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerOrderFulfillment3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -559,7 +559,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerOrderFulfillment3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //5、顾客拼版时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPiecesTogether3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPiecesTogether3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -569,7 +569,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPiecesTogether3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //6、客户欠款
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='HangSMS'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -578,7 +578,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     }
                 }
                 //7拍照时（选图前）
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPictures3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPictures3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -588,7 +588,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPictures3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //8选片时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerSelectionOfFilms3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerSelectionOfFilms3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -598,7 +598,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerSelectionOfFilms3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //9、客户试装没订单时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomersLikeToSee3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomersLikeToSee3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -608,7 +608,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomersLikeToSee3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //10、客户取件时
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='CustomerPickup3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='CustomerPickup3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -618,7 +618,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     txtCustomerPickup3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
                 //11、每晚自动发财务信息到老板手机
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSAutoFinance3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSAutoFinance3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -637,14 +637,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 {
                     txtShopName3.Text = dt.Rows[0]["Company_Name"].ToString();
                 }
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='ShopName3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='ShopName3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0 && !string.IsNullOrEmpty(dt.Rows[0]["Sconfig_Remark"].ToString()))
                 {
                     txtShopName3.Text = dt.Rows[0]["Sconfig_Remark"].ToString();
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSMembershipCard3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSMembershipCard3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -655,7 +655,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSReferrals3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSReferrals3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -666,7 +666,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
 
-                dt = bllSystemConfigureHs1.GetList("Sconfig_Code='SMSRedeem3'", "ID desc").Tables[0];
+                dt = bllSystemConfigure.GetList("Sconfig_Code='SMSRedeem3'", "ID desc").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     if (Convert.ToBoolean(dt.Rows[0]["Sconfig_IsEnabled"]))
@@ -798,7 +798,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
 
                 // Each reminder maps to one configuration row and is rewritten as a raw SET clause
                 // keyed by its code. A bool renders as True or False. Example with the box
@@ -817,7 +817,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 // Doubling single quotes keeps the text inside its quoted SQL literal. Every
                 // remark must go through this before being concatenated.
                 var bll1Remark = txtCustomersBirthday.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
                                     "CustomersBirthday");
 
                 //2、结婚纪念日当天
@@ -832,7 +832,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll2Value = numWeddingAnniversary.Value.ToString();
                 var bll2Remark = txtWeddingAnniversary.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
                                     "WeddingAnniversary");
 
                 //3、婚礼当天
@@ -846,7 +846,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll3IsEnabled = false;
                 }
                 var bll3Remark = txtBlessingWeddingDay.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
                                     "BlessingWeddingDay");
 
                 //4、客户交件
@@ -860,7 +860,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll4IsEnabled = false;
                 }
                 var bll4Remark = txtCustomerOrderFulfillment.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
                                     "CustomerOrderFulfillment");
 
                 //5、顾客拼版时（选图前）
@@ -874,7 +874,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll5IsEnabled = false;
                 }
                 var bll5Remark = txtCustomerPiecesTogether.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
                                     "CustomerPiecesTogether");
 
                 //6、客户欠款
@@ -889,7 +889,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 // Only the on/off switch is stored here. The debt reminder's details are set in
                 // FrmHangSMS, which opens when the box is checked.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
                                     "HangSMS");
 
                 //7拍照时（选图前）
@@ -903,7 +903,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll7IsEnabled = false;
                 }
                 var bll7Remark = txtCustomerPictures.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
                                     "CustomerPictures");
 
                 //8选片时
@@ -917,7 +917,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll8IsEnabled = false;
                 }
                 var bll8Remark = txtCustomerSelectionOfFilms.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
                                     "CustomerSelectionOfFilms");
 
                 //9、客户试装没订单时
@@ -931,7 +931,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll9IsEnabled = false;
                 }
                 var bll9Remark = txtCustomersLikeToSee.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
                                     "CustomersLikeToSee");
 
                 //10、客户取件时
@@ -945,7 +945,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll10IsEnabled = false;
                 }
                 var bll10Remark = txtCustomerPickup.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
                                     "CustomerPickup");
 
                 //11、每晚自动发财务信息到老板手机
@@ -960,13 +960,13 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll11Value = numSMSAutoFinance.Value.ToString();
                 var bll11Remark = txtSMSAutoFinance.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
                                     "SMSAutoFinance");
 
                 //12、店名
                 var bll12Remark = txtShopName.Text.Replace("'", "''");
                 // Written to the configuration code ShopName, which BindHs reads back.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName");
 
                 var bll13IsEnabled = false;
@@ -980,7 +980,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll13IsEnabled = false;
                 }
                 bll13Remark = txtSMSMembershipCard.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
                                     "SMSMembershipCard");
 
                 var bll14IsEnabled = false;
@@ -994,7 +994,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll14IsEnabled = false;
                 }
                 bll14Remark = txtSMSReferrals.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
                                     "SMSReferrals");
 
                 var bll15IsEnabled = false;
@@ -1008,7 +1008,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll15IsEnabled = false;
                 }
                 bll15Remark = txtSMSRedeem.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
                                     "SMSRedeem");
 
                 var bll16IsEnabled = false;
@@ -1024,7 +1024,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 bll16Remark = txtSMSCashSpending.Text.Replace("'", "''");
                 // The spending reminder is shared. Every tab's save writes this row from the same
                 // controls, which are loaded only when the form is shown.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
                                     "SMSCashSpending");
 
                 // Shown whenever the configuration writes finish, even if the account part above
@@ -1146,7 +1146,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
 
                 var bll1IsEnabled = false;
                 if (chkCustomersBirthday2.Checked)
@@ -1161,7 +1161,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 var bll1Remark = txtCustomersBirthday2.Text.Replace("'", "''");
                 // The children tab uses the same SET clause format as the wedding tab, but its
                 // codes end in 2.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
                                     "CustomersBirthday2");
 
                 //2、结婚纪念日当天
@@ -1176,7 +1176,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll2Value = numWeddingAnniversary2.Value.ToString();
                 var bll2Remark = txtWeddingAnniversary2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
                                     "WeddingAnniversary2");
 
                 //3、婚礼当天
@@ -1190,7 +1190,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll3IsEnabled = false;
                 }
                 var bll3Remark = txtBlessingWeddingDay2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
                                     "BlessingWeddingDay2");
 
                 //4、客户交件
@@ -1204,7 +1204,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll4IsEnabled = false;
                 }
                 var bll4Remark = txtCustomerOrderFulfillment2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
                                     "CustomerOrderFulfillment2");
 
                 //5、顾客拼版时（选图前）
@@ -1218,7 +1218,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll5IsEnabled = false;
                 }
                 var bll5Remark = txtCustomerPiecesTogether2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
                                     "CustomerPiecesTogether2");
 
                 //6、客户欠款
@@ -1232,7 +1232,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll6IsEnabled = false;
                 }
                 // This is the same shared HangSMS row that the other two tabs write.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
                                     "HangSMS");
 
                 //7拍照时（选图前）
@@ -1246,7 +1246,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll7IsEnabled = false;
                 }
                 var bll7Remark = txtCustomerPictures2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
                                     "CustomerPictures2");
 
                 //8选片时
@@ -1260,7 +1260,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll8IsEnabled = false;
                 }
                 var bll8Remark = txtCustomerSelectionOfFilms2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
                                     "CustomerSelectionOfFilms2");
 
                 //9、客户试装没订单时
@@ -1274,7 +1274,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll9IsEnabled = false;
                 }
                 var bll9Remark = txtCustomersLikeToSee2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
                                     "CustomersLikeToSee2");
 
                 //10、客户取件时
@@ -1288,7 +1288,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll10IsEnabled = false;
                 }
                 var bll10Remark = txtCustomerPickup2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
                                     "CustomerPickup2");
 
                 //11、每晚自动发财务信息到老板手机
@@ -1303,13 +1303,13 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll11Value = numSMSAutoFinance2.Value.ToString();
                 var bll11Remark = txtSMSAutoFinance2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
                                     "SMSAutoFinance2");
 
                 //12、店名
                 var bll12Remark = txtShopName2.Text.Replace("'", "''");
                 // Written to ShopName2, which BindEt reads back.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName2");
 
                 var bll13IsEnabled = false;
@@ -1323,7 +1323,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll13IsEnabled = false;
                 }
                 bll13Remark = txtSMSMembershipCard2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
                                     "SMSMembershipCard2");
 
                 var bll14IsEnabled = false;
@@ -1337,7 +1337,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll14IsEnabled = false;
                 }
                 bll14Remark = txtSMSReferrals2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
                                     "SMSReferrals2");
 
                 var bll15IsEnabled = false;
@@ -1352,7 +1352,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
                 bll15Remark = txtSMSRedeem2.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
                                     "SMSRedeem2");
 
                 var bll16IsEnabled = false;
@@ -1368,7 +1368,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
 
                 bll16Remark = txtSMSCashSpending.Text.Replace("'", "''");
                 // The children tab's save also overwrites the shared spending reminder.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
                                     "SMSCashSpending");
 
                 MessageBoxCustom.Show("保存成功！", "提示消息!");
@@ -1485,7 +1485,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
                 //1、客户生日当天
-                var bllSystemConfigureHs1 = new BLL_ErpSystemConfigure();
+                var bllSystemConfigure = new BLL_ErpSystemConfigure();
 
                 var bll1IsEnabled = false;
                 if (chkCustomersBirthday3.Checked)
@@ -1499,7 +1499,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 var bll1Value = numCustomersBirthday3.Value.ToString();
                 var bll1Remark = txtCustomersBirthday3.Text.Replace("'", "''");
                 // The portrait tab uses codes ending in 3.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll1IsEnabled + "',Sconfig_Value='" + bll1Value + "',Sconfig_Remark='" + bll1Remark + "'",
                                     "CustomersBirthday3");
 
                 //2、结婚纪念日当天
@@ -1514,7 +1514,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll2Value = numWeddingAnniversary3.Value.ToString();
                 var bll2Remark = txtWeddingAnniversary3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll2IsEnabled + "',Sconfig_Value='" + bll2Value + "',Sconfig_Remark='" + bll2Remark + "'",
                                     "WeddingAnniversary3");
 
                 //3、婚礼当天
@@ -1528,7 +1528,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll3IsEnabled = false;
                 }
                 var bll3Remark = txtBlessingWeddingDay3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll3IsEnabled + "',Sconfig_Remark='" + bll3Remark + "'",
                                     "BlessingWeddingDay3");
 
                 //4、客户交件
@@ -1542,7 +1542,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll4IsEnabled = false;
                 }
                 var bll4Remark = txtCustomerOrderFulfillment3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll4IsEnabled + "',Sconfig_Remark='" + bll4Remark + "'",
                                     "CustomerOrderFulfillment3");
 
                 //5、顾客拼版时（选图前）
@@ -1556,7 +1556,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll5IsEnabled = false;
                 }
                 var bll5Remark = txtCustomerPiecesTogether3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll5IsEnabled + "',Sconfig_Remark='" + bll5Remark + "'",
                                     "CustomerPiecesTogether3");
 
                 //6、客户欠款
@@ -1570,7 +1570,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll6IsEnabled = false;
                 }
                 // This is the same shared HangSMS row that the other two tabs write.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll6IsEnabled + "'",
                                     "HangSMS");
 
                 //7拍照时（选图前）
@@ -1584,7 +1584,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll7IsEnabled = false;
                 }
                 var bll7Remark = txtCustomerPictures3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll7IsEnabled + "',Sconfig_Remark='" + bll7Remark + "'",
                                     "CustomerPictures3");
 
                 //8选片时
@@ -1598,7 +1598,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll8IsEnabled = false;
                 }
                 var bll8Remark = txtCustomerSelectionOfFilms3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll8IsEnabled + "',Sconfig_Remark='" + bll8Remark + "'",
                                     "CustomerSelectionOfFilms3");
 
                 //9、客户试装没订单时
@@ -1612,7 +1612,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll9IsEnabled = false;
                 }
                 var bll9Remark = txtCustomersLikeToSee3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll9IsEnabled + "',Sconfig_Remark='" + bll9Remark + "'",
                                     "CustomersLikeToSee3");
 
                 //10、客户取件时
@@ -1626,7 +1626,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll10IsEnabled = false;
                 }
                 var bll10Remark = txtCustomerPickup3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll10IsEnabled + "',Sconfig_Remark='" + bll10Remark + "'",
                                     "CustomerPickup3");
 
                 //11、每晚自动发财务信息到老板手机
@@ -1641,13 +1641,13 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 var bll11Value = numSMSAutoFinance3.Value.ToString();
                 var bll11Remark = txtSMSAutoFinance3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll11IsEnabled + "',Sconfig_Value='" + bll11Value + "',Sconfig_Remark='" + bll11Remark + "'",
                                     "SMSAutoFinance3");
 
                 //12、店名
                 var bll12Remark = txtShopName3.Text.Replace("'", "''");
                 // Written to ShopName3, which BindXz reads back.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_Remark='" + bll12Remark + "'",
                                     "ShopName3");
 
                 var bll13IsEnabled = false;
@@ -1661,7 +1661,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll13IsEnabled = false;
                 }
                 bll13Remark = txtSMSMembershipCard3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll13IsEnabled + "',Sconfig_Remark='" + bll13Remark + "'",
                                     "SMSMembershipCard3");
 
                 var bll14IsEnabled = false;
@@ -1675,7 +1675,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     bll14IsEnabled = false;
                 }
                 bll14Remark = txtSMSReferrals3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll14IsEnabled + "',Sconfig_Remark='" + bll14Remark + "'",
                                     "SMSReferrals3");
 
                 var bll15IsEnabled = false;
@@ -1690,7 +1690,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
 
                 bll15Remark = txtSMSRedeem3.Text.Replace("'", "''");
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll15IsEnabled + "',Sconfig_Remark='" + bll15Remark + "'",
                                     "SMSRedeem3");
 
                 var bll16IsEnabled = false;
@@ -1706,7 +1706,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
 
                 bll16Remark = txtSMSCashSpending.Text.Replace("'", "''");
                 // The portrait tab's save also overwrites the shared spending reminder.
-                bllSystemConfigureHs1.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
+                bllSystemConfigure.UpdateErpSystemConfigure("Sconfig_IsEnabled='" + bll16IsEnabled + "',Sconfig_Remark='" + bll16Remark + "'",
                                     "SMSCashSpending");
 
                 MessageBoxCustom.Show("保存成功！", "提示消息!");
