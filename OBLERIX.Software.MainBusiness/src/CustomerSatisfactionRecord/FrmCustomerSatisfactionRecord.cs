@@ -148,16 +148,16 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
             // would append a second copy of each row.
             dgv2.Rows.Clear();
             DataTable myDatatable = null;
-            string keyword2 = txtkeyword.Text;
+            string keyword = txtkeyword.Text;
             BLL_ErpClientSatisfaction bllclientsatis = new BLL_ErpClientSatisfaction();
-            if (string.IsNullOrEmpty(keyword2))//搜索条件为空
+            if (string.IsNullOrEmpty(keyword))//搜索条件为空
             {
                 myDatatable = bllclientsatis.GetView_ClientSatisfaction2(" and Ord_Type='1'", "Id desc,Ord_Number desc").Tables[0];
             }
             else
             {
-                keyword2 = keyword2.Replace("'", "''");
-                myDatatable = bllclientsatis.GetView_ClientSatisfaction2(" and Ord_Type='1' and (男宾姓名 like '%" + keyword2 + "%' or 女宾姓名 like '%" + keyword2 + "%' or Ord_Number like '%" + keyword2 + "%')", "Id desc,Ord_Number desc").Tables[0];
+                keyword = keyword.Replace("'", "''");
+                myDatatable = bllclientsatis.GetView_ClientSatisfaction2(" and Ord_Type='1' and (男宾姓名 like '%" + keyword + "%' or 女宾姓名 like '%" + keyword + "%' or Ord_Number like '%" + keyword + "%')", "Id desc,Ord_Number desc").Tables[0];
             }
             if (myDatatable.Rows.Count > 0)
             {
@@ -425,17 +425,17 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
         {
             BLL_ErpClientSatisfaction bllclientsatis = new BLL_ErpClientSatisfaction();
             DataTable myDatatable = null;
-            string keyword3 = txtkeyword.Text;
-            if (string.IsNullOrEmpty(keyword3))//搜索条件为空
+            string keyword = txtkeyword.Text;
+            if (string.IsNullOrEmpty(keyword))//搜索条件为空
             {
                 myDatatable = bllclientsatis.GetView_ClientSatisfaction(" and Ord_Type='2'", "Id desc").Tables[0];
             }
             else
             {
-                keyword3 = keyword3.Replace("'", "''");
+                keyword = keyword.Replace("'", "''");
                 // Portrait orders are searched by the first guest name and the order number only.
                 // The second guest name is not matched here.
-                myDatatable = bllclientsatis.GetView_ClientSatisfaction(" and Ord_Type='2' and (男宾姓名 like '%" + keyword3 + "%' or Ord_Number like '%" + keyword3 + "%')", "Id desc").Tables[0];
+                myDatatable = bllclientsatis.GetView_ClientSatisfaction(" and Ord_Type='2' and (男宾姓名 like '%" + keyword + "%' or Ord_Number like '%" + keyword + "%')", "Id desc").Tables[0];
             }
             dgv3.AutoGenerateColumns = false;
             dgv3.DataSource = myDatatable;
