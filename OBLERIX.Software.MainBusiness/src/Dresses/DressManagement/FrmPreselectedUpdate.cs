@@ -170,14 +170,14 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
             if (dgv.Rows.Count>0)
             {
                 BLL_ErpDressFrom fors = new BLL_ErpDressFrom();
-                DataTable s = new DataTable();
-                string a = dgv.CurrentRow.Cells["Dsfm_DressNumber"].Value.ToString();
-                s = fors.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + EscapeSql(a) + "'").Tables[0];
-                if (s.Rows.Count > 0)
+                DataTable dressForms = new DataTable();
+                string dressNumber = dgv.CurrentRow.Cells["Dsfm_DressNumber"].Value.ToString();
+                dressForms = fors.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + EscapeSql(dressNumber) + "'").Tables[0];
+                if (dressForms.Rows.Count > 0)
                 {
                     // Image.FromFile keeps the file open while the image is in use. A missing file
                     // throws, and nothing in this handler catches it.
-                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\"+ s.Rows[0]["Dsfm_PicturePath"]));
+                    picDsfm_PicturePath.Image = Image.FromFile(System.IO.Path.GetFullPath(BLL_ErpDressFrom.GetDressFromPath() + "\\"+ dressForms.Rows[0]["Dsfm_PicturePath"]));
                 }
             }
         }
@@ -235,8 +235,8 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 BLL_ErpDressSaleRentalOrder order = new BLL_ErpDressSaleRentalOrder();
                 // Throws IndexOutOfRange if the number no longer exists; the catch turns that into
                 // a message box.
-                DataTable ds = order.GetList(" Dsro_Number='" + EscapeSql(Dsro_Number) + "'", "ID desc").Tables[0];
-                Model_ErpDressSaleRentalOrder sale = order.GetModel(Convert.ToInt32(ds.Rows[0]["ID"]));
+                DataTable orderRows = order.GetList(" Dsro_Number='" + EscapeSql(Dsro_Number) + "'", "ID desc").Tables[0];
+                Model_ErpDressSaleRentalOrder sale = order.GetModel(Convert.ToInt32(orderRows.Rows[0]["ID"]));
          
                 // The model is loaded before validation runs, so a missing order fails even when
                 // the form's own input is invalid.
