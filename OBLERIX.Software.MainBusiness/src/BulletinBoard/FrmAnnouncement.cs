@@ -68,12 +68,12 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                 //附件
                 if (!string.IsNullOrEmpty(this.txtImail_Attachment.Text))
                 {
-                    string[] strarr;
-                    strarr = this.txtImail_Attachment.Text.ToString().Split('\\');
-                    string str = strarr.Last();
-                    File.Copy(PhotoFilePath, BLL_ErpInternalMail.GetAnnouncementPath() + "\\" + str);
+                    string[] pathParts;
+                    pathParts = this.txtImail_Attachment.Text.ToString().Split('\\');
+                    string fileName = pathParts.Last();
+                    File.Copy(PhotoFilePath, BLL_ErpInternalMail.GetAnnouncementPath() + "\\" + fileName);
 
-                    model.Imail_Attachment = str;
+                    model.Imail_Attachment = fileName;
                 }
                 else
                 {
