@@ -341,14 +341,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 // The phone string builds up only within the branch for the selected tab. At most
                 // one tab branch runs, because SelectedTab has a single name.
                 string phone = "";
-                string phone2 = "";
-                string phone3 = "";
-                string phone4 = "";
-                string phone5 = "";
-                string phone6 = "";
-                string phone7 = "";
+                string secondPhones = "";
+                string telephone1 = "";
+                string telephone2 = "";
+                string childPhone = "";
+                string portraitPhone = "";
+                string servicePhone = "";
                 OBLERIX.Software.MainBusiness.SMSManagement.SmsSend.FrmSendSms frm = new SmsSend.FrmSendSms();
-                OBLERIX.Software.MainBusiness.SMSManagement.SmsSend.FrmSendSmsBaby frm1 = new SmsSend.FrmSendSmsBaby();
+                OBLERIX.Software.MainBusiness.SMSManagement.SmsSend.FrmSendSmsBaby frmBaby = new SmsSend.FrmSendSmsBaby();
                 if (this.tab.SelectedTab.Name == "tabPage1")
                 {
                     if (this.dgv.SelectedRows.Count == 0)
@@ -361,39 +361,39 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                         // Cells of the first two phone columns are read with Value.ToString(), so
                         // a row whose cell Value is null throws here and the outer catch shows
                         // that exception's message.
-                        phone3 = this.dgv.SelectedRows[i].Cells["Ord_CustomerTelephone1"].Value.ToString();
-                        phone4 = this.dgv.SelectedRows[i].Cells["Ord_CustomerTelephone2"].Value.ToString();
+                        telephone1 = this.dgv.SelectedRows[i].Cells["Ord_CustomerTelephone1"].Value.ToString();
+                        telephone2 = this.dgv.SelectedRows[i].Cells["Ord_CustomerTelephone2"].Value.ToString();
                         // An empty number is skipped rather than rejected, so a row may contribute
                         // one number, two, or none.
-                        if (!string.IsNullOrEmpty(phone3))
+                        if (!string.IsNullOrEmpty(telephone1))
                         {
                             // Only the length is checked: an 11-character value passes even if it
                             // holds non-digits. The first bad number stops the whole send and no
                             // dialog opens, even for numbers already gathered.
-                            if (phone3.Length != 11)
+                            if (telephone1.Length != 11)
                             {
-                                MessageBoxCustom.Show(phone3 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                                MessageBoxCustom.Show(telephone1 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                                 return;
                             }
                             // Numbers accumulate as "n1,n2,…," with a trailing comma. Telephone1
-                            // numbers go to phone and Telephone2 numbers to phone2, so all first
+                            // numbers go to phone and Telephone2 numbers to secondPhones, so all first
                             // numbers come before all second numbers. For example, rows (A1,A2)
                             // and (B1,B2) give "A1,B1,A2,B2,". Duplicates are not removed.
-                            phone = phone + phone3 + ",";
+                            phone = phone + telephone1 + ",";
                         }
-                        if (!string.IsNullOrEmpty(phone4))
+                        if (!string.IsNullOrEmpty(telephone2))
                         {
-                            if (phone4.Length != 11)
+                            if (telephone2.Length != 11)
                             {
-                                MessageBoxCustom.Show(phone4 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                                MessageBoxCustom.Show(telephone2 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                                 return;
                             }
-                            phone2 = phone2 + phone4 + ",";
+                            secondPhones = secondPhones + telephone2 + ",";
                         }
                     }
                     // The wedding and portrait tabs open FrmSendSms; the child and service tabs
                     // open FrmSendSmsBaby.
-                    frm.Phone = phone + phone2;
+                    frm.Phone = phone + secondPhones;
                     frm.ShowDialog();
                 }
 
@@ -408,19 +408,19 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     {
                         // The child, portrait and service grids each read only one phone column,
                         // so any second number is never collected.
-                        phone5 = this.dgv2.SelectedRows[i].Cells["Ord_CustomerTelephone12"].Value.ToString();
-                        if (!string.IsNullOrEmpty(phone5))
+                        childPhone = this.dgv2.SelectedRows[i].Cells["Ord_CustomerTelephone12"].Value.ToString();
+                        if (!string.IsNullOrEmpty(childPhone))
                         {
-                            if (phone5.Length != 11)
+                            if (childPhone.Length != 11)
                             {
-                                MessageBoxCustom.Show(phone5 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                                MessageBoxCustom.Show(childPhone + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                                 return;
                             }
-                            phone = phone + phone5 + ",";
+                            phone = phone + childPhone + ",";
                         }
                     }
-                    frm1.Phone = phone;
-                    frm1.ShowDialog();
+                    frmBaby.Phone = phone;
+                    frmBaby.ShowDialog();
                 }
                 if (this.tab.SelectedTab.Name == "tabPage3")
                 {
@@ -431,15 +431,15 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     }
                     for (int i = 0; i < this.dgv3.SelectedRows.Count; i++)
                     {
-                        phone6 = this.dgv3.SelectedRows[i].Cells["Ord_CustomerTelephone13"].Value.ToString();
-                        if (!string.IsNullOrEmpty(phone6))
+                        portraitPhone = this.dgv3.SelectedRows[i].Cells["Ord_CustomerTelephone13"].Value.ToString();
+                        if (!string.IsNullOrEmpty(portraitPhone))
                         {
-                            if (phone6.Length != 11)
+                            if (portraitPhone.Length != 11)
                             {
-                                MessageBoxCustom.Show(phone6 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                                MessageBoxCustom.Show(portraitPhone + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                                 return;
                             }
-                            phone = phone + phone6 + ",";
+                            phone = phone + portraitPhone + ",";
                         }
                     }
                     frm.Phone = phone;
@@ -454,19 +454,19 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                     }
                     for (int i = 0; i < this.dgv4.SelectedRows.Count; i++)
                     {
-                        phone7 = this.dgv4.SelectedRows[i].Cells["Ord_CustomerTelephone14"].Value.ToString();
-                        if (!string.IsNullOrEmpty(phone7))
+                        servicePhone = this.dgv4.SelectedRows[i].Cells["Ord_CustomerTelephone14"].Value.ToString();
+                        if (!string.IsNullOrEmpty(servicePhone))
                         {
-                            if (phone7.Length != 11)
+                            if (servicePhone.Length != 11)
                             {
-                                MessageBoxCustom.Show(phone7 + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                                MessageBoxCustom.Show(servicePhone + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                                 return;
                             }
-                            phone = phone + phone7 + ",";
+                            phone = phone + servicePhone + ",";
                         }
                     }
-                    frm1.Phone = phone;
-                    frm1.ShowDialog();
+                    frmBaby.Phone = phone;
+                    frmBaby.ShowDialog();
                 }
 
             }
