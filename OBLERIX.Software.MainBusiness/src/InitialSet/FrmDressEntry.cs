@@ -66,11 +66,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 #endregion
                 #region 编号显示
                 BLL_ErpFormalDress _BLL_ErpFormalDress = new BLL_ErpFormalDress();
-                DataTable _t1 = new DataTable();
-                _t1 = _BLL_ErpFormalDress.View_tb_ErpFormalDress("").Tables[0];
+                DataTable formalDresses = new DataTable();
+                formalDresses = _BLL_ErpFormalDress.View_tb_ErpFormalDress("").Tables[0];
                 // With an empty table, the first number is fixed at "LF001" and GetMaxID is not
                 // called.
-                if (_t1.Rows.Count > 0)
+                if (formalDresses.Rows.Count > 0)
                 {
                     int maxid = _BLL_ErpFormalDress.GetMaxID("ID");//获取最大ID
                     // The number is the prefix plus whatever GetMaxID returns. For example, 12
@@ -98,10 +98,10 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
         {
             //查询所有的礼服信息
             BLL_ErpFormalDress _BLL_ErpFormalDress = new BLL_ErpFormalDress();
-            DataTable _t1 = new DataTable();
-            _t1 = _BLL_ErpFormalDress.View_tb_ErpFormalDress("").Tables[0];
+            DataTable formalDresses = new DataTable();
+            formalDresses = _BLL_ErpFormalDress.View_tb_ErpFormalDress("").Tables[0];
             dgv1.AutoGenerateColumns = false;
-            dgv1.DataSource = _t1;
+            dgv1.DataSource = formalDresses;
             // Clearing the selection makes the next Save an insert. Leaving a row preselected
             // would turn Save into an update of that row.
             dgv1.ClearSelection();
