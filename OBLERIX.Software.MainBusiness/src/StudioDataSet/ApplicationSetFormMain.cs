@@ -156,8 +156,8 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
         }
         private void GetPhoto(string ShopName)
         {
-            Thread m1;
-            m1 = new Thread(() =>
+            Thread photoThread;
+            photoThread = new Thread(() =>
             {
                 DataTable tblPhoto = orbll.GetView_Custom("tb_ErpCompanyInfo", "Company_DividedShop = '" + ShopName + "'", "", "Company_DimensionalCode,Company_WeddingSingleLOG,Company_ChildSingleLOG").Tables[0];
                 try
@@ -187,7 +187,7 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
                 }
             });
             cmbStoreName.Enabled = false;
-            m1.Start();
+            photoThread.Start();
         }
 
         protected override void btnDimCodeUpdate_Click(object sender, EventArgs e)
@@ -197,9 +197,9 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
             {
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
-                    FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictDimCode.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
-                    fs1.Close();
+                    FileStream imageStream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
+                    pictDimCode.Image = Image.FromStream(new MemoryStream(new BinaryReader(imageStream).ReadBytes((int)imageStream.Length)));
+                    imageStream.Close();
                 }
             }
         }
@@ -214,9 +214,9 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
             {
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
-                    FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictWeddingLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
-                    fs1.Close();
+                    FileStream imageStream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
+                    pictWeddingLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(imageStream).ReadBytes((int)imageStream.Length)));
+                    imageStream.Close();
                 }
             }
         }
@@ -231,9 +231,9 @@ namespace OBLERIX.Software.MainBusiness.StudioDataSet
             {
                 if (openFileDialog1.FileName != "openFileDialog1")
                 {
-                    FileStream fs1 = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
-                    pictChildLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(fs1).ReadBytes((int)fs1.Length)));
-                    fs1.Close();
+                    FileStream imageStream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read);
+                    pictChildLOG.Image = Image.FromStream(new MemoryStream(new BinaryReader(imageStream).ReadBytes((int)imageStream.Length)));
+                    imageStream.Close();
                 }
             }
         }
