@@ -469,15 +469,13 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                     try
                     {
                         FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=upload";
-                        string pid2 = pid;
-                        string postData = "pid=" + pid2;
+                        string postData = "pid=" + pid;
                         // Photo ids are numbered from 1 in the order the photos were uploaded,
                         // after the pid field.
                         for (int i = 0; i < pp.Length - 1; i++)
                         {
                             int j = i + 1;
-                            string a1 = pp[i];
-                            string PicimgUrl = a1;
+                            string PicimgUrl = pp[i];
                             string PicInfo = "";
                             postData = postData + "&" + "photoid[]=" + Convert.ToInt32(j) + "&" + "url[]=" + PicimgUrl + "&" + "description=" + PicInfo;
 
@@ -485,8 +483,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                         HTMLCONTECT = HttpPost(FormUrl, postData);
                         Random random = new Random();
                         FormUrl = MicroAlbumServerUrl + "/index.php?m=Photo&a=getQrcode";
-                        pid2 = pid;
-                        data = string.Format("pid={0}", pid2);
+                        data = string.Format("pid={0}", pid);
                         // The file goes into a folder named by F_Number. The random suffix from
                         // 1000 to 9999 lets repeated albums for the same number get different file
                         // names.
