@@ -421,7 +421,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 string Customer_Name = this.txtCustomerName.Text.Trim();//客户姓名
                 string Location = this.txtShootingAttractions.Text.Trim();//拍摄景点
                 // The first uploaded photo becomes the album cover.
-                string Picurl = pp[0].ToString().Replace("{data:[", "").Replace("}", "").Replace("]", "").Split(',')[0];//封面图片
+                string Picurl = pp[0].Replace("{data:[", "").Replace("}", "").Replace("]", "").Split(',')[0];//封面图片
                 string Info = this.txtAlbumItroduction.Text.Trim();//简介
                 string Dresser = this.txtMakeupArtist.Text.Trim();//化妆师
                 // Music is optional. An empty value creates the album without background audio.
@@ -445,9 +445,9 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 // 200. A reply with fewer than three comma-separated parts throws here, and the
                 // outer catch reports it.
                 string[] PIID = HTMLCONTECT.Split(',');
-                string pid = PIID[0].ToString().Replace("{\"data\":", "");
-                string albumid = PIID[1].ToString().Replace("info\":\"", "").Replace("\"", "");
-                string tatus = PIID[2].ToString().Replace("\"status\":", "").Replace("}", "");
+                string pid = PIID[0].Replace("{\"data\":", "");
+                string albumid = PIID[1].Replace("info\":\"", "").Replace("\"", "");
+                string tatus = PIID[2].Replace("\"status\":", "").Replace("}", "");
                 // Code 200 goes on to add the photos. Codes 201 to 203 are shown to the user. Any
                 // other code is silent.
                 switch (tatus)
@@ -477,7 +477,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                             int j = i + 1;
                             string PicimgUrl = pp[i];
                             string PicInfo = "";
-                            postData = postData + "&" + "photoid[]=" + Convert.ToInt32(j) + "&" + "url[]=" + PicimgUrl + "&" + "description=" + PicInfo;
+                            postData = postData + "&" + "photoid[]=" + j + "&" + "url[]=" + PicimgUrl + "&" + "description=" + PicInfo;
 
                         }
                         HTMLCONTECT = HttpPost(FormUrl, postData);
