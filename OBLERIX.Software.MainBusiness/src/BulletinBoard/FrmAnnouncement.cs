@@ -69,7 +69,7 @@ namespace OBLERIX.Software.MainBusiness.BulletinBoard
                 if (!string.IsNullOrEmpty(this.txtImail_Attachment.Text))
                 {
                     string[] pathParts;
-                    pathParts = this.txtImail_Attachment.Text.ToString().Split('\\');
+                    pathParts = this.txtImail_Attachment.Text.Split('\\');
                     string fileName = pathParts.Last();
                     File.Copy(PhotoFilePath, BLL_ErpInternalMail.GetAnnouncementPath() + "\\" + fileName);
 

@@ -153,7 +153,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             // The package is found by its displayed name, and only the newest row by ID is used
             // when several share the name. The name is escaped through SqlText because it is
             // placed inside a quoted SQL literal.
-            dt = Packages.GetList("Pak_Name='" + SqlText(CtvPak_Name.Text.ToString()) + "'", "ID desc").Tables[0];
+            dt = Packages.GetList("Pak_Name='" + SqlText(CtvPak_Name.Text) + "'", "ID desc").Tables[0];
             if (dt.Rows.Count > 0)
             {
                 txtPak_PackagesID.Text = dt.Rows[0]["Pak_PackagesID"].ToString();
@@ -289,7 +289,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 // package matches the name.
                 if (string.IsNullOrEmpty(txtPak_PackagesID.Text))
                 {
-                    MessageBoxCustom.Show(CtvPak_Name.Text.ToString() + "     此类型无套系名称！请添加套系名称", "提示消息!", MessageBoxButtons.OK);
+                    MessageBoxCustom.Show(CtvPak_Name.Text + "     此类型无套系名称！请添加套系名称", "提示消息!", MessageBoxButtons.OK);
                     // Clearing the name also blocks saving and the toolbox buttons, since they all
                     // require a name.
                     CtvPak_Name.Text = "";
@@ -841,7 +841,7 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 }
                 if (string.IsNullOrEmpty(txtPak_PackagesID.Text))
                 {
-                    MessageBoxCustom.Show(CtvPak_Name.Text.ToString() + "     此类型无套系名称！请添加套系名称", "提示消息!", MessageBoxButtons.OK);
+                    MessageBoxCustom.Show(CtvPak_Name.Text + "     此类型无套系名称！请添加套系名称", "提示消息!", MessageBoxButtons.OK);
                     CtvPak_Name.Text = "";
                     return;
                 }

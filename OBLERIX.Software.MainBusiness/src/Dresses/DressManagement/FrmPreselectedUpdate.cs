@@ -285,7 +285,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 {
                     sale.Dsro_MortgageAmount = Convert.ToDecimal(txtDsro_MortgageAmount.Text == "" ? "0.00" : txtDsro_MortgageAmount.Text);
                 }
-                sale.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
+                sale.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
                 if (type == "0")
                 {
                     // Convert.ToDateTime(null) gives DateTime.MinValue, so a sale is stored with
@@ -294,7 +294,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                 }
                 else
                 {
-                    sale.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text.ToString());
+                    sale.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text);
                 }
                 sale.Dsro_Remark = txtDsro_Remark.Text.Trim();
                 sale.Dsro_UpdateDateTime = DateTime.Now;

@@ -399,8 +399,8 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 
                     rolm.Dsro_Amount = Convert.ToDecimal(txtDsro_Amount.Text == "" ? "0.00" : txtDsro_Amount.Text);
                     rolm.Dsro_MortgageAmount = Convert.ToDecimal(txtDsro_MortgageAmount.Text == "" ? "0.00" : txtDsro_MortgageAmount.Text);
-                    rolm.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
-                    rolm.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text.ToString());
+                    rolm.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
+                    rolm.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text);
                     rolm.Dsro_Remark = txtDsro_Remark.Text.Trim();
                     rolm.Dsro_CreateDateTime = System.DateTime.Now;
                     rolm.Dsro_CreateName = MainBusiness.CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
@@ -431,11 +431,11 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
                         cm.Cus_CustomizeNumber = "";
                         cm.Cus_Type = "订单客户";
                         cm.Cus_ServiceType = "Clothing";
-                        cm.Cus_Name = txtCus_Name.Text.ToString().Trim();
-                        cm.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-                        cm.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-                        cm.Cus_Address = txtCus_Address.Text.ToString().Trim();
-                        cm.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+                        cm.Cus_Name = txtCus_Name.Text.Trim();
+                        cm.Cus_Telephone = txtCus_Telephone.Text.Trim();
+                        cm.Cus_QQ = txtCus_QQ.Text.Trim();
+                        cm.Cus_Address = txtCus_Address.Text.Trim();
+                        cm.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
 
                         if (txtCus_Birthday.Checked == true)
                         {

@@ -53,7 +53,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             else
             {
                 NumberSjId = cmbFactory.SelectedValue.ToString();
-                NumberSjName = cmbFactory.Text.ToString();
+                NumberSjName = cmbFactory.Text;
                 this.Close();
             }
         }

@@ -419,7 +419,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         Model_ErpDressSaleRentalOrder.Dsro_Type = "0";
                         Model_ErpDressSaleRentalOrder.Dsro_Amount = Convert.ToDecimal(txtDsro_Amount.Text == "" ? "0.00" : txtDsro_Amount.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_MortgageAmount = Convert.ToDecimal(txtDsro_MortgageAmount.Text == "" ? "0.00" : txtDsro_MortgageAmount.Text);
-                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
+                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
                         BLL.BLL_ErpSystemConfigure objErpSystemConfigure = new BLL.BLL_ErpSystemConfigure();
                         Model_ErpDressSaleRentalOrder.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text); 
                         Model_ErpDressSaleRentalOrder.Dsro_Remark = txtDsro_Remark.Text.Trim();
@@ -437,7 +437,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         Model_ErpDressSaleRentalOrder.Dsro_Type = "0";
                         Model_ErpDressSaleRentalOrder.Dsro_Amount = Convert.ToDecimal((txtDsro_Amount.Text==""?"0.00":txtDsro_Amount.Text));
                         Model_ErpDressSaleRentalOrder.Dsro_MortgageAmount = Convert.ToDecimal((txtDsro_MortgageAmount.Text==""?"0.00":txtDsro_MortgageAmount.Text));
-                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
+                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
                         BLL.BLL_ErpSystemConfigure objErpSystemConfigure = new BLL.BLL_ErpSystemConfigure();
                         Model_ErpDressSaleRentalOrder.Dsro_ReservationBackTime = Convert.ToDateTime(txtDsro_ReservationBackTime.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_Remark = txtDsro_Remark.Text.Trim();
@@ -471,11 +471,11 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                             Model_ErpCustomer.Cus_CustomizeNumber = "";
                             Model_ErpCustomer.Cus_Type = "订单客户";
                             Model_ErpCustomer.Cus_ServiceType = "Clothing";
-                            Model_ErpCustomer.Cus_Name = txtCus_Name.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_Address = txtCus_Address.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+                            Model_ErpCustomer.Cus_Name = txtCus_Name.Text.Trim();
+                            Model_ErpCustomer.Cus_Telephone = txtCus_Telephone.Text.Trim();
+                            Model_ErpCustomer.Cus_QQ = txtCus_QQ.Text.Trim();
+                            Model_ErpCustomer.Cus_Address = txtCus_Address.Text.Trim();
+                            Model_ErpCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
                             if (txtCus_Birthday.Checked == true)
                             {
                                 Model_ErpCustomer.Cus_Birthday = Convert.ToDateTime(txtCus_Birthday.Text);
@@ -628,7 +628,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         Model_ErpDressSaleRentalOrder.Dsro_Type = "1";
                         Model_ErpDressSaleRentalOrder.Dsro_Amount = Convert.ToDecimal(txtDsro_Amount.Text == "" ? "0.00" : txtDsro_Amount.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_MortgageAmount = 0m;
-                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
+                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_ReservationBackTime = Convert.ToDateTime(null);
                         Model_ErpDressSaleRentalOrder.Dsro_Remark = txtDsro_Remark.Text.Trim();
                         Model_ErpDressSaleRentalOrder.Dsro_UpdateDateTime = DateTime.Now;
@@ -666,7 +666,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         Model_ErpDressSaleRentalOrder.Dsro_Type = "1";
                         Model_ErpDressSaleRentalOrder.Dsro_Amount = Convert.ToDecimal(txtDsro_Amount.Text == "" ? "0.00" : txtDsro_Amount.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_MortgageAmount = 0m;
-                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text.ToString());
+                        Model_ErpDressSaleRentalOrder.Dsro_TakeDressTime = Convert.ToDateTime(txtDsro_TakeDressTime.Text);
                         Model_ErpDressSaleRentalOrder.Dsro_ReservationBackTime = Convert.ToDateTime(null);
                         Model_ErpDressSaleRentalOrder.Dsro_Remark = txtDsro_Remark.Text.Trim();
                         Model_ErpDressSaleRentalOrder.Dsro_CreateDateTime = DateTime.Now;
@@ -691,11 +691,11 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                             Model_ErpCustomer.Cus_CustomizeNumber = "";
                             Model_ErpCustomer.Cus_Type = "订单客户";
                             Model_ErpCustomer.Cus_ServiceType = "Clothing";
-                            Model_ErpCustomer.Cus_Name = txtCus_Name.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_Telephone = txtCus_Telephone.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_QQ = txtCus_QQ.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_Address = txtCus_Address.Text.ToString().Trim();
-                            Model_ErpCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.ToString().Trim();
+                            Model_ErpCustomer.Cus_Name = txtCus_Name.Text.Trim();
+                            Model_ErpCustomer.Cus_Telephone = txtCus_Telephone.Text.Trim();
+                            Model_ErpCustomer.Cus_QQ = txtCus_QQ.Text.Trim();
+                            Model_ErpCustomer.Cus_Address = txtCus_Address.Text.Trim();
+                            Model_ErpCustomer.Cus_WorkUnit = txtCus_WorkUnit.Text.Trim();
                             if (txtCus_Birthday.Checked == true)
                             {
                                 Model_ErpCustomer.Cus_Birthday = Convert.ToDateTime(txtCus_Birthday.Text);
