@@ -265,7 +265,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             }
             catch (Exception ex)
             {
-                MessageBoxCustom.Show(ex.Message.ToString(), "提示消息!", MessageBoxButtons.OK, null);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
             }
         }
         /// <summary>
@@ -308,7 +308,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             }
             catch (Exception ex)
             {
-                MessageBoxCustom.Show(ex.Message.ToString(), "提示消息!", MessageBoxButtons.OK, null);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
             }
         }
 
@@ -351,7 +351,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             }
             catch (Exception ex)
             {
-                MessageBoxCustom.Show(ex.Message.ToString(), "提示消息!", MessageBoxButtons.OK, null);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
             }
         }
         protected override void btnClose_Click(object sender, EventArgs e)
@@ -411,7 +411,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             }
             catch (Exception ex)
             {
-                MessageBoxCustom.Show(ex.Message.ToString(), "提示消息!", MessageBoxButtons.OK, null);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
             }
 
         }

@@ -27,7 +27,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
             }
             catch (Exception ex)
             {
-                MessageBoxCustom.Show(ex.Message.ToString(), "提示消息!", MessageBoxButtons.OK, null);
+                MessageBoxCustom.Show(ex.Message, "提示消息!", MessageBoxButtons.OK, null);
             }
         }
         public void BindVendor()
