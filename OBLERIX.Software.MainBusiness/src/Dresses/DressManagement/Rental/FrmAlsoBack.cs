@@ -67,45 +67,45 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         for (int i = 0; i < table.Rows.Count; i++)
                         {
                             DataGridViewRow item = new DataGridViewRow();
-                            DataGridViewTextBoxCell cell2 = null;
-                            cell2 = new DataGridViewTextBoxCell {
+                            DataGridViewTextBoxCell cell = null;
+                            cell = new DataGridViewTextBoxCell {
                                 Value = table.Rows[i]["Dswd_DressNumber"].ToString().Trim()
                             };
-                            item.Cells.Add(cell2);
-                            cell2 = new DataGridViewTextBoxCell {
+                            item.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = table.Rows[i]["Dswd_DressName"].ToString().Trim()
                             };
-                            item.Cells.Add(cell2);
-                            cell2 = new DataGridViewTextBoxCell {
+                            item.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = table.Rows[i]["Dswd_SendWashQuantity"].ToString().Trim()
                             };
-                            item.Cells.Add(cell2);
-                            cell2 = new DataGridViewTextBoxCell();
+                            item.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell();
                             // Status codes map to labels: "1" returned, "2" damaged, "3" not
                             // returned. Any other code leaves the cell empty. btnSave_Click maps
                             // the labels back to the same codes, so both places must change
                             // together.
                             if (table.Rows[i]["Dswd_BackStatus"].ToString().Trim() == "1")
                             {
-                                cell2.Value = "已还";
+                                cell.Value = "已还";
                             }
                             if (table.Rows[i]["Dswd_BackStatus"].ToString().Trim() == "2")
                             {
-                                cell2.Value = "报损";
+                                cell.Value = "报损";
                             }
                             if (table.Rows[i]["Dswd_BackStatus"].ToString().Trim() == "3")
                             {
-                                cell2.Value = "未还";
+                                cell.Value = "未还";
                             }
-                            item.Cells.Add(cell2);
-                            cell2 = new DataGridViewTextBoxCell {
+                            item.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = table.Rows[i]["Dswd_UpdateName"].ToString().Trim()
                             };
-                            item.Cells.Add(cell2);
-                            cell2 = new DataGridViewTextBoxCell {
+                            item.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = table.Rows[i]["Dswd_BackTime"].ToString().Trim()
                             };
-                            item.Cells.Add(cell2);
+                            item.Cells.Add(cell);
                             this.dgv.Rows.Add(item);
                             // Clearing the selection after each added row leaves nothing selected,
                             // so a save needs an explicit user selection.
@@ -122,43 +122,43 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                     {
                         for (int j = 0; j < rentalDetails.Rows.Count; j++)
                         {
-                            DataGridViewRow row2 = new DataGridViewRow();
-                            DataGridViewTextBoxCell cell3 = null;
-                            cell3 = new DataGridViewTextBoxCell {
+                            DataGridViewRow row = new DataGridViewRow();
+                            DataGridViewTextBoxCell cell = null;
+                            cell = new DataGridViewTextBoxCell {
                                 Value = rentalDetails.Rows[j]["Dsrd_DressNumber"].ToString().Trim()
                             };
-                            row2.Cells.Add(cell3);
-                            cell3 = new DataGridViewTextBoxCell {
+                            row.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = rentalDetails.Rows[j]["Dsrd_DressName"].ToString().Trim()
                             };
-                            row2.Cells.Add(cell3);
-                            cell3 = new DataGridViewTextBoxCell {
+                            row.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = rentalDetails.Rows[j]["Dsrd_SaleRentalQuantity"].ToString().Trim()
                             };
-                            row2.Cells.Add(cell3);
-                            cell3 = new DataGridViewTextBoxCell();
+                            row.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell();
                             if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "1")
                             {
-                                cell3.Value = "已还";
+                                cell.Value = "已还";
                             }
                             if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "2")
                             {
-                                cell3.Value = "报损";
+                                cell.Value = "报损";
                             }
                             if (rentalDetails.Rows[j]["Dsrd_BackStatus"].ToString().Trim() == "3")
                             {
-                                cell3.Value = "未还";
+                                cell.Value = "未还";
                             }
-                            row2.Cells.Add(cell3);
-                            cell3 = new DataGridViewTextBoxCell {
+                            row.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = rentalDetails.Rows[j]["Dsrd_UpdateName"].ToString().Trim()
                             };
-                            row2.Cells.Add(cell3);
-                            cell3 = new DataGridViewTextBoxCell {
+                            row.Cells.Add(cell);
+                            cell = new DataGridViewTextBoxCell {
                                 Value = rentalDetails.Rows[j]["Dsrd_BackTime"].ToString().Trim()
                             };
-                            row2.Cells.Add(cell3);
-                            this.dgv.Rows.Add(row2);
+                            row.Cells.Add(cell);
+                            this.dgv.Rows.Add(row);
                             this.dgv.ClearSelection();
                         }
                     }
