@@ -70,19 +70,19 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
             {
                 for (int i = 0; i < v_dt_dsro.Rows.Count; i++)
                 {
-                    DataGridViewRow Row1 = new DataGridViewRow();
-                    DataGridViewCell Cell1 = null;
+                    DataGridViewRow row = new DataGridViewRow();
+                    DataGridViewCell cell = null;
 
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = v_dt_dsro.Rows[i]["Dsro_Number"].ToString().Trim();
-                    Row1.Cells.Add(Cell1);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = v_dt_dsro.Rows[i]["Dsro_Number"].ToString().Trim();
+                    row.Cells.Add(cell);
 
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = v_dt_dsro.Rows[i]["Dsro_Amount"].ToString().Trim();
-                    Row1.Cells.Add(Cell1);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = v_dt_dsro.Rows[i]["Dsro_Amount"].ToString().Trim();
+                    row.Cells.Add(cell);
 
                     //绑定已付
-                    Cell1 = new DataGridViewTextBoxCell();
+                    cell = new DataGridViewTextBoxCell();
                     BLL_ErpPayment v_bp = new BLL_ErpPayment();
                     DataTable v_dt = new DataTable();
                     // One sum query runs per order row, so load time grows with the number of
@@ -99,42 +99,42 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                     else {
                         pay = Convert.ToDecimal(v_dt.Rows[0]["Pay_AmountOf"]);
                     }
-                    Cell1.Value = pay;
-                    Row1.Cells.Add(Cell1);
+                    cell.Value = pay;
+                    row.Cells.Add(cell);
 
-                    Cell1 = new DataGridViewTextBoxCell();
+                    cell = new DataGridViewTextBoxCell();
                     // Balance is amount minus paid, e.g. 500.00 - 200.00 = 300.00; it goes
                     // negative if more than the amount was paid.
-                    Cell1.Value = (Convert.ToDecimal(v_dt_dsro.Rows[i]["Dsro_Amount"]) - Convert.ToDecimal(pay));
-                    Row1.Cells.Add(Cell1);
+                    cell.Value = (Convert.ToDecimal(v_dt_dsro.Rows[i]["Dsro_Amount"]) - Convert.ToDecimal(pay));
+                    row.Cells.Add(cell);
 
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = v_dt_dsro.Rows[i]["Cus_Name"].ToString().Trim();
-                    Row1.Cells.Add(Cell1);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = v_dt_dsro.Rows[i]["Cus_Name"].ToString().Trim();
+                    row.Cells.Add(cell);
 
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = v_dt_dsro.Rows[i]["Cus_Telephone"].ToString().Trim();
-                    Row1.Cells.Add(Cell1);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = v_dt_dsro.Rows[i]["Cus_Telephone"].ToString().Trim();
+                    row.Cells.Add(cell);
 
-                    Cell1 = new DataGridViewTextBoxCell();
+                    cell = new DataGridViewTextBoxCell();
                     // The take-dress time is parsed from its string form and shown as date only,
                     // so the time of day is dropped.
-                    Cell1.Value = (Convert.ToDateTime(v_dt_dsro.Rows[i]["Dsro_TakeDressTime"].ToString().Trim())).ToString("yyyy-MM-dd");
-                    Row1.Cells.Add(Cell1);
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = v_dt_dsro.Rows[i]["Dsro_Remark"].ToString().Trim();
-                    Row1.Cells.Add(Cell1);
+                    cell.Value = (Convert.ToDateTime(v_dt_dsro.Rows[i]["Dsro_TakeDressTime"].ToString().Trim())).ToString("yyyy-MM-dd");
+                    row.Cells.Add(cell);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = v_dt_dsro.Rows[i]["Dsro_Remark"].ToString().Trim();
+                    row.Cells.Add(cell);
                     BLL_ErpUser v_bu = new BLL_ErpUser();
-                    Cell1 = new DataGridViewTextBoxCell();
+                    cell = new DataGridViewTextBoxCell();
                     // The order stores the creator's employee ID; the grid shows the name looked
                     // up from it.
-                    Cell1.Value = v_bu.GetUserName(v_dt_dsro.Rows[i]["Dsro_CreateName"].ToString().Trim());
-                    Row1.Cells.Add(Cell1);
-                    Cell1 = new DataGridViewTextBoxCell();
-                    Cell1.Value = Convert.ToDateTime(v_dt_dsro.Rows[i]["Dsro_CreateDateTime"].ToString().Trim()).ToString("yyyy-MM-dd");
-                    Row1.Cells.Add(Cell1);
+                    cell.Value = v_bu.GetUserName(v_dt_dsro.Rows[i]["Dsro_CreateName"].ToString().Trim());
+                    row.Cells.Add(cell);
+                    cell = new DataGridViewTextBoxCell();
+                    cell.Value = Convert.ToDateTime(v_dt_dsro.Rows[i]["Dsro_CreateDateTime"].ToString().Trim()).ToString("yyyy-MM-dd");
+                    row.Cells.Add(cell);
 
-                    this.dgv.Rows.Add(Row1);
+                    this.dgv.Rows.Add(row);
                     // No row is left preselected, so delete, edit, pay and print ask the user to
                     // pick a row first.
                     this.dgv.ClearSelection();
