@@ -319,8 +319,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                                 // The resource bitmap is scaled to a 16×16 thumbnail so it fits
                                 // the grid row. The collapse and expand handlers use the same
                                 // size.
-                                Image image1 = img.GetThumbnailImage(16, 16, null, new IntPtr());
-                                image.Value = image1;
+                                Image icon = img.GetThumbnailImage(16, 16, null, new IntPtr());
+                                image.Value = icon;
                                 dgvr.Cells.Add(image);
                             }
                             else
@@ -1133,11 +1133,11 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                         // click on the icon take the collapse branch.
                         dgv2.Rows[e.RowIndex].Cells["IsEx"].Value = "true";
                         //修改图标
-                        Image img2 = new Bitmap(OBLERIX.ComponentLibrary.Properties.Resources.Collapse);
+                        Image bitmap = new Bitmap(OBLERIX.ComponentLibrary.Properties.Resources.Collapse);
                         // The resource image is scaled to 16×16 so it fits the row height of the
                         // image column, the same size BindEt uses.
-                        Image rand2 = img2.GetThumbnailImage(16, 16, null, new IntPtr());
-                        dgv2.Rows[e.RowIndex].Cells["EX"].Value = rand2;
+                        Image icon = bitmap.GetThumbnailImage(16, 16, null, new IntPtr());
+                        dgv2.Rows[e.RowIndex].Cells["EX"].Value = icon;
                     }
                     else if (dgv2.Columns[e.ColumnIndex].Name == "EX" && isParent == "true")
                     {
@@ -1154,9 +1154,9 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                         // expand branch again.
                         dgv2.Rows[e.RowIndex].Cells["IsEx"].Value = "false";
                         //修改图标
-                        Image img2 = new Bitmap(OBLERIX.ComponentLibrary.Properties.Resources.Expand);
-                        Image rand2 = img2.GetThumbnailImage(16, 16, null, new IntPtr());
-                        dgv2.Rows[e.RowIndex].Cells["EX"].Value = rand2;
+                        Image bitmap = new Bitmap(OBLERIX.ComponentLibrary.Properties.Resources.Expand);
+                        Image icon = bitmap.GetThumbnailImage(16, 16, null, new IntPtr());
+                        dgv2.Rows[e.RowIndex].Cells["EX"].Value = icon;
                     }
 
                 }
