@@ -112,14 +112,14 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     Dglinq.Cells.Add(Dncellt);
 
                     Dncellt = new DataGridViewTextBoxCell();
-                    BLL_ErpProduct b = new BLL_ErpProduct();
+                    BLL_ErpProduct productBll = new BLL_ErpProduct();
                     DataTable productRows;
                     // A stored price of exactly "0.00" counts as unset and falls back to the
                     // product's cost price. Any other text, such as "0" or "0.0", is shown as
                     // stored.
                     if (dt.Rows[i]["Ppt_PurchasePrice"].ToString().Trim()=="0.00")
                     {
-                        productRows = b.GetList("Prod_Number='" + SqlText(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "'", "ID desc").Tables[0];
+                        productRows = productBll.GetList("Prod_Number='" + SqlText(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "'", "ID desc").Tables[0];
                         if (productRows.Rows.Count > 0)
                         {
                             Dncellt.Value = productRows.Rows[0]["Prod_CostPrice"].ToString();
@@ -218,12 +218,12 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     for (int i = 0; i < dgv1.Rows.Count; i++)
                     {
                         string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                        string mane = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
+                        string productName = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
                         // A row that is already purchased stops the loop, so rows above it keep
                         // their saved edits and the rest are skipped.
                         if (status.ToString() == "采购完成")
                         {
-                            MessageBoxCustom.Show(mane + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
+                            MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                             return;
                         }
                         int ID = Convert.ToInt32(dgv1.Rows[i].Cells["ID"].Value);
@@ -247,10 +247,10 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 for (int i = 0; i < dgv1.SelectedRows.Count; i++)
                 {
                     string status = dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
-                    string mane = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
+                    string productName = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
                     if (status.ToString() == "采购完成")
                     {
-                        MessageBoxCustom.Show(mane + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
+                        MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                         return;
                     }
                     int ID = Convert.ToInt32(dgv1.SelectedRows[i].Cells["ID"].Value);
@@ -285,10 +285,10 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 for (int i = 0; i < dgv1.SelectedRows.Count; i++)
                 {
                     string status = dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
-                    string mane = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
+                    string productName = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
                     if (status.ToString() == "采购完成")
                     {
-                        MessageBoxCustom.Show(mane + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
+                        MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                         return;
                     }
                     int ID = Convert.ToInt32(dgv1.SelectedRows[i].Cells["ID"].Value);
@@ -296,9 +296,9 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 }
                 // The order itself becomes status "2" only when every one of its lines has status
                 // 2. Example: 3 of 4 lines at status 2 leaves the order status untouched.
-                int number= ppp.GetCount("Ppt_PurchaseNumber='" + SqlText(Pord_PurchaseNumber) + "'");
-                int number1 = ppp.GetCount("Ppt_PurchaseNumber='" + SqlText(Pord_PurchaseNumber) + "' and Ppt_PurchaseStatus='2'");                
-                if (number == number1)
+                int lineCount= ppp.GetCount("Ppt_PurchaseNumber='" + SqlText(Pord_PurchaseNumber) + "'");
+                int cancelledCount = ppp.GetCount("Ppt_PurchaseNumber='" + SqlText(Pord_PurchaseNumber) + "' and Ppt_PurchaseStatus='2'");                
+                if (lineCount == cancelledCount)
                 {
                     ppp.UpdateCgDd("2", Pord_PurchaseNumber);
                 }
@@ -328,12 +328,12 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                         for (int i = 0; i < dgv1.Rows.Count; i++)
                         {
                             string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                            string mane = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
+                            string productName = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
                             // An already purchased row aborts the save. Rows above it are already
                             // written.
                             if (status.ToString() == "采购完成")
                             {
-                                MessageBoxCustom.Show(mane + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
+                                MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                                 return;
                             }
                             int ID = Convert.ToInt32(dgv1.Rows[i].Cells["ID"].Value);
@@ -497,9 +497,9 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 if (dgv1.CurrentCell.ColumnIndex == dgv1.Columns["Ppt_PurchaseVendor"].Index)
                 {
                     DataGridViewCell dgvCell = dgv1.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                    Rectangle r1 = dgv1.GetCellDisplayRectangle(dgvCell.ColumnIndex, dgvCell.RowIndex, true);
-                    cmbFactory.Location = new Point(r1.Location.X + 5, r1.Location.Y + 36);
-                    cmbFactory.Size = r1.Size;
+                    Rectangle cellRect = dgv1.GetCellDisplayRectangle(dgvCell.ColumnIndex, dgvCell.RowIndex, true);
+                    cmbFactory.Location = new Point(cellRect.Location.X + 5, cellRect.Location.Y + 36);
+                    cmbFactory.Size = cellRect.Size;
                     if (dgvCell.Value != null)
                     {
                         // The cast assumes the cell holds a string. All cells are filled with
