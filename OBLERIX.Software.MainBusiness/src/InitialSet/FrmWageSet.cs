@@ -462,33 +462,33 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     {
                         // The model is fetched by the grid row's ID, not by the staff code matched
                         // above. Both come from the same current row.
-                        Model_ErpWagesSet set2 = set.GetModel(Convert.ToInt32(this.dgv.CurrentRow.Cells["ID"].Value));
+                        Model_ErpWagesSet wageModel = set.GetModel(Convert.ToInt32(this.dgv.CurrentRow.Cells["ID"].Value));
                         if (!string.IsNullOrEmpty(this.txtWs_BasicWage.Text))
                         {
-                            set2.Ws_BasicWage = Convert.ToDecimal(this.txtWs_BasicWage.Text);
+                            wageModel.Ws_BasicWage = Convert.ToDecimal(this.txtWs_BasicWage.Text);
                         }
                         else
                         {
-                            set2.Ws_BasicWage = 0.00M;
+                            wageModel.Ws_BasicWage = 0.00M;
                         }
                         if (!string.IsNullOrEmpty(this.cmbWs_EarlyCommissionScheme.Text))
                         {
-                            set2.Ws_EarlyCommissionScheme = this.cmbWs_EarlyCommissionScheme.SelectedValue.ToString();
+                            wageModel.Ws_EarlyCommissionScheme = this.cmbWs_EarlyCommissionScheme.SelectedValue.ToString();
                         }
                         else
                         {
-                            set2.Ws_EarlyCommissionScheme = "";
+                            wageModel.Ws_EarlyCommissionScheme = "";
                         }
                         if (!string.IsNullOrEmpty(this.cmbWs_PhotographyMakeupCommissionScheme.Text))
                         {
-                            set2.Ws_PhotographyMakeupCommissionScheme = this.cmbWs_PhotographyMakeupCommissionScheme.SelectedValue.ToString();
+                            wageModel.Ws_PhotographyMakeupCommissionScheme = this.cmbWs_PhotographyMakeupCommissionScheme.SelectedValue.ToString();
                         }
                         else
                         {
-                            set2.Ws_PhotographyMakeupCommissionScheme = "";
+                            wageModel.Ws_PhotographyMakeupCommissionScheme = "";
                         }
-                        set2.Ws_Remark = this.txtWs_Remark.Text;
-                        if (set.Update(set2, "ID", "=", "ID"))
+                        wageModel.Ws_Remark = this.txtWs_Remark.Text;
+                        if (set.Update(wageModel, "ID", "=", "ID"))
                         {
                             MessageBoxCustom.Show("保存成功！", "提示消息!", MessageBoxButtons.OK);
                             this.GetWages();
