@@ -460,19 +460,19 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     {
                         //添加日志
                         {
-                            BLL.BLL_ErpSystemLogs sysBll_system1 = new BLL.BLL_ErpSystemLogs();
-                            Model.Model_ErpSystemLogs sysMdl_system1 = new Model.Model_ErpSystemLogs();
+                            BLL.BLL_ErpSystemLogs sysBll_system = new BLL.BLL_ErpSystemLogs();
+                            Model.Model_ErpSystemLogs sysMdl_system = new Model.Model_ErpSystemLogs();
 
-                            sysMdl_system1.Slogs_Type = "user";
-                            sysMdl_system1.Slogs_Topic = "删除固定资料";
+                            sysMdl_system.Slogs_Type = "user";
+                            sysMdl_system.Slogs_Topic = "删除固定资料";
                             // The log text is read from the grid row after the delete, before
                             // Shown rebinds the grid.
-                            sysMdl_system1.Slogs_Content = "删除固定资料名称：" + dgvfax.CurrentRow.Cells["Fam_Name"].Value.ToString() + " 价格为：" + dgvfax.CurrentRow.Cells["Fam_PurchasePrice"].Value.ToString();
-                            sysMdl_system1.Slogs_UserName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            sysMdl_system1.Slogs_IP = "";
-                            sysMdl_system1.Slogs_CreateDatetime = DateTime.Now;
-                            sysMdl_system1.Slogs_CreateName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
-                            sysBll_system1.Add(sysMdl_system1);
+                            sysMdl_system.Slogs_Content = "删除固定资料名称：" + dgvfax.CurrentRow.Cells["Fam_Name"].Value.ToString() + " 价格为：" + dgvfax.CurrentRow.Cells["Fam_PurchasePrice"].Value.ToString();
+                            sysMdl_system.Slogs_UserName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            sysMdl_system.Slogs_IP = "";
+                            sysMdl_system.Slogs_CreateDatetime = DateTime.Now;
+                            sysMdl_system.Slogs_CreateName = CommonLogical.SuccessfulLogin.LoginUserModel.User_EmployeeID;
+                            sysBll_system.Add(sysMdl_system);
                         }
                         MessageBoxCustom.Show("删除成功！", "提示消息!", MessageBoxButtons.OK);
                         txtFam_Name.Text = "";
