@@ -55,11 +55,11 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
                     if (!li.Contains(phone))
                         li.Add(phone);
                 }
-                string[] newstr1 = li.ToArray();
+                string[] uniquePhones = li.ToArray();
                 string strmobiles = "";
-                for (int i = 0; i < newstr1.Length; i++)
+                for (int i = 0; i < uniquePhones.Length; i++)
                 {
-                    strmobiles = strmobiles + newstr1[i] + ",";
+                    strmobiles = strmobiles + uniquePhones[i] + ",";
                 }
                 richTelPhone.Text = strmobiles.TrimEnd(',');
                 int cou = richTelPhone.Text.Length - richTelPhone.Text.Replace(",", "").Length;
@@ -160,18 +160,18 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
                     if (!li.Contains(phone))
                         li.Add(phone);
                 }
-                string[] newstr1 = li.ToArray();
+                string[] uniquePhones = li.ToArray();
                 string strmobiles = "";
-                for (int i = 0; i < newstr1.Length; i++)
+                for (int i = 0; i < uniquePhones.Length; i++)
                 {
-                    strmobiles = strmobiles + newstr1[i] + ",";
+                    strmobiles = strmobiles + uniquePhones[i] + ",";
                 }
                 richTelPhone.Text = strmobiles.TrimEnd(',');
-                for (int i = 0; i < newstr1.Length; i++)
+                for (int i = 0; i < uniquePhones.Length; i++)
                 {
-                    if (newstr1[i].Length != 11)
+                    if (uniquePhones[i].Length != 11)
                     {
-                        MessageBoxCustom.Show(newstr1[i] + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
+                        MessageBoxCustom.Show(uniquePhones[i] + "    手机号码必须为11位数！", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
                 }
