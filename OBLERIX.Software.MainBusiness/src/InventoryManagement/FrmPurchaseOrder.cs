@@ -169,7 +169,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                     // status value; a row whose status matched none of the known codes makes this
                     // throw.
                     string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString()==EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status==EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         dgv1.Rows[i].DefaultCellStyle.ForeColor = System.Drawing.Color.YellowGreen;
                     }
@@ -283,7 +283,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 for (int i = 0; i < dgv1.Rows.Count; i++)
                 {
                     string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         dgv1.Rows[i].DefaultCellStyle.ForeColor = System.Drawing.Color.YellowGreen;
                     }
@@ -349,7 +349,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                         for (int cc = 0; cc < dgv1.Rows.Count; cc++)
                         {
                             string numer = fps.ListArray[c].ToString();
-                            if (numer.ToString() == dgv1.Rows[cc].Cells["Prod_Number"].Value.ToString())
+                            if (numer == dgv1.Rows[cc].Cells["Prod_Number"].Value.ToString())
                             {
                                 MessageBoxCustom.Show("【" + dgv1.Rows[cc].Cells["Ir_ProductName"].Value.ToString() + "】   商品已经存在列表，不能增加！");
                                 return;
@@ -480,7 +480,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 // kept so they stay visible.
                 string status=dgv1.CurrentRow.Cells["Status"].Value.ToString();
 
-                if (status.ToString() == "可申请")
+                if (status == "可申请")
                 {
 
                     if (MessageBoxCustom.Show("你确定要删除吗？", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -522,7 +522,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement
                 {
                     string name=dgv1.Rows[x].Cells["Ir_ProductName"].Value.ToString();
                     string status = dgv1.Rows[x].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status == EnumPublic.Ppt_PurchaseStatus.申请中.ToString() || status == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
                         MessageBoxCustom.Show(name + "  正在" + status + "不能采购！");
                         return;

@@ -107,7 +107,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         protected override void richNr_TextChanged(object sender, EventArgs e)
         {
             string SC = richNr.Text;
-            lblName.Text = "短信内容（手机64字/条）（现" + SC.Length + "字，共" + GetSmsSizeCount(SC.ToString(), Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + SC.Length + "字，共" + GetSmsSizeCount(SC, Works64) + "条短信)";
         }
 
 

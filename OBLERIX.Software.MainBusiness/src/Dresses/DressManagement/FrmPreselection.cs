@@ -588,7 +588,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 
                     }
                     string Birthdaydry = cdt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                    if (Birthdaydry.ToString() == "1")
+                    if (Birthdaydry == "1")
                     {
                         chkCus_BirthdayLunar.Checked = true;
                     }
@@ -604,7 +604,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement
 
                     }
                     string Marriage = cdt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (Marriage.ToString() == "1")
+                    if (Marriage == "1")
                     {
                         chkCus_DayForMarriageLunar.Checked = true;
                     }

@@ -186,7 +186,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 {
                     string type = this.dgv1.Rows[i].Cells["Status"].Value.ToString();
                     // Lines still in status 0 or 3 are shown in orange as open for acceptance.
-                    if (type.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString() || type.ToString() == EnumPublic.Ppt_PurchaseStatus.申请中.ToString())
+                    if (type == EnumPublic.Ppt_PurchaseStatus.采购中.ToString() || type == EnumPublic.Ppt_PurchaseStatus.申请中.ToString())
                     {
                         this.dgv1.Rows[i].DefaultCellStyle.ForeColor = Color.Orange;
                     }
@@ -216,17 +216,17 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     string name = this.dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();//产品名称
                     // These literals must match the enum names GetPurchaseProduct writes into the
                     // Status cell, or the checks never match.
-                    if (type.ToString() == "申请中")
+                    if (type == "申请中")
                     {
                         MessageBoxCustom.Show("商品正在申请中，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
-                    if (type.ToString() == "采购取消")
+                    if (type == "采购取消")
                     {
                         MessageBoxCustom.Show(name + "  商品已经取消采购，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
-                    if (type.ToString() == "采购完成")
+                    if (type == "采购完成")
                     {
                         MessageBoxCustom.Show(name + "  商品已经采购完成，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;
@@ -356,17 +356,17 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 {
                     string name = this.dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
                     string type = this.dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
-                    if (type.ToString() == "申请中")
+                    if (type == "申请中")
                     {
                         MessageBoxCustom.Show("商品正在申请中，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
-                    if (type.ToString() == "采购取消")
+                    if (type == "采购取消")
                     {
                         MessageBoxCustom.Show(name + "  商品已经取消采购，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;
                     }
-                    if (type.ToString() == "采购完成")
+                    if (type == "采购完成")
                     {
                         MessageBoxCustom.Show(name + "  商品已经采购完成，不能验收！", "提示消息!", MessageBoxButtons.OK);
                         return;

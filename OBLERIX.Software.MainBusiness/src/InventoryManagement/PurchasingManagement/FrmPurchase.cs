@@ -183,7 +183,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 for (int i = 0; i < dgv1.Rows.Count; i++)
                 {
                     string status = dgv1.Rows[i].Cells["Status"].Value.ToString();
-                    if (status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购完成.ToString() || status.ToString() == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
+                    if (status == EnumPublic.Ppt_PurchaseStatus.采购完成.ToString() || status == EnumPublic.Ppt_PurchaseStatus.采购中.ToString())
                     {
 
                         dgv1.Rows[i].DefaultCellStyle.ForeColor = Color.Orange;
@@ -221,7 +221,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                         string productName = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
                         // A row that is already purchased stops the loop, so rows above it keep
                         // their saved edits and the rest are skipped.
-                        if (status.ToString() == "采购完成")
+                        if (status == "采购完成")
                         {
                             MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                             return;
@@ -248,7 +248,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 {
                     string status = dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
                     string productName = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
-                    if (status.ToString() == "采购完成")
+                    if (status == "采购完成")
                     {
                         MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                         return;
@@ -286,7 +286,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                 {
                     string status = dgv1.SelectedRows[i].Cells["Status"].Value.ToString();
                     string productName = dgv1.SelectedRows[i].Cells["Ir_ProductName"].Value.ToString();
-                    if (status.ToString() == "采购完成")
+                    if (status == "采购完成")
                     {
                         MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                         return;
@@ -331,7 +331,7 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                             string productName = dgv1.Rows[i].Cells["Ir_ProductName"].Value.ToString();
                             // An already purchased row aborts the save. Rows above it are already
                             // written.
-                            if (status.ToString() == "采购完成")
+                            if (status == "采购完成")
                             {
                                 MessageBoxCustom.Show(productName + "  已经" + status + "不能修改！", "提示消息!", MessageBoxButtons.OK, null);
                                 return;

@@ -195,7 +195,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
             string nr = richNr.Text;
             // Recalculated on every edit, so the label tracks typed text as well as picked
             // templates.
-            lblName.Text = "短信内容（手机64字/条）（现" + nr.Length + "字，共" + GetSmsSizeCount(nr.ToString(), Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + nr.Length + "字，共" + GetSmsSizeCount(nr, Works64) + "条短信)";
         }
 
         protected override void btnSendSMS_Click(object sender, EventArgs e)

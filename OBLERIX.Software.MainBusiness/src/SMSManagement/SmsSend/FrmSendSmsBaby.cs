@@ -119,7 +119,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
         protected override void richNr_TextChanged(object sender, EventArgs e)
         {
             string content = richNr.Text;
-            lblName.Text = "短信内容（手机64字/条）（现" + content.Length + "字，共" + GetSmsSizeCount(content.ToString(), Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + content.Length + "字，共" + GetSmsSizeCount(content, Works64) + "条短信)";
         }
 
         /// <summary>

@@ -237,7 +237,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         txtCus_Birthday.Checked = false;
                     }
                     string LunBir2 = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                    if (LunBir2.ToString() == "1")
+                    if (LunBir2 == "1")
                     {
                         chkCus_BirthdayLunar.Checked = true;
                     }
@@ -250,7 +250,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string LunMar1 = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (LunMar1.ToString() == "1")
+                    if (LunMar1 == "1")
                     {
                         chkCus_DayForMarriageLunar.Checked = true;
                     }
@@ -854,7 +854,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         txtCus_Birthday.Checked = false;
                     }
                     string LunBir2 = dt.Rows[0]["Cus_BirthdayLunar"].ToString();
-                    if (LunBir2.ToString() == "1")
+                    if (LunBir2 == "1")
                     {
                         chkCus_BirthdayLunar.Checked = true;
                     }
@@ -867,7 +867,7 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Rental
                         txtCus_DayForMarriage.Checked = false;
                     }
                     string LunMar1 = dt.Rows[0]["Cus_DayForMarriageLunar"].ToString();
-                    if (LunMar1.ToString() == "1")
+                    if (LunMar1 == "1")
                     {
                         chkCus_DayForMarriageLunar.Checked = true;
                     }
