@@ -124,15 +124,15 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             DataView dv = ds.Tables[0].DefaultView;
             foreach (DataRowView drv in dv)
             {
-                string node = drv["Sc_ClassName"].ToString().Trim();
+                string className = drv["Sc_ClassName"].ToString().Trim();
                 int ID = Convert.ToInt32(drv["ID"].ToString().Trim());
-                TreeNode temp = new TreeNode(node);
-                temp.Text = node;
-                temp.Tag = ID;
+                TreeNode childNode = new TreeNode(className);
+                childNode.Text = className;
+                childNode.Tag = ID;
                 // Children are filled before the node is attached, one query per node. A cycle in
                 // Sc_ClassParentID would recurse without end.
-                TreeView_AddChildNodes(temp, ID);
-                parent.Nodes.Add(temp);
+                TreeView_AddChildNodes(childNode, ID);
+                parent.Nodes.Add(childNode);
             }
         }
          /// <summary>
@@ -146,13 +146,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             DataView dvChild = ds.Tables[0].DefaultView;
             foreach (DataRowView drvChild in dvChild)
             {
-                string cnode = drvChild["Sc_ClassName"].ToString().Trim();
+                string className = drvChild["Sc_ClassName"].ToString().Trim();
                 int cnodeID = Convert.ToInt32(drvChild["ID"].ToString().Trim());
-                TreeNode temp = new TreeNode(cnode);
-                temp.Text = cnode;
-                temp.Tag = cnodeID;
-                TreeView_AddChildNodes(temp, cnodeID);
-                node.Nodes.Add(temp);
+                TreeNode childNode = new TreeNode(className);
+                childNode.Text = className;
+                childNode.Tag = cnodeID;
+                TreeView_AddChildNodes(childNode, cnodeID);
+                node.Nodes.Add(childNode);
             }
         }
 
