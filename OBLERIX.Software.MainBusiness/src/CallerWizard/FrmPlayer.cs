@@ -38,7 +38,7 @@ namespace OBLERIX.Software.MainBusiness.CallerWizard
                     try
                     {
 
-                        string strPath = Path.ToString();
+                        string strPath = Path;
                         ad.RenderMedia(strPath, true);
                         // The seek bar range uses the same unit as MediaCurPos and Seek.
                         trackBar1.Maximum = ad.MediaDuration;

@@ -611,8 +611,8 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
                         {
                             model.Rcsf_OrdersNumber = Ord_Number;
                             model.Rcsf_Type = 1;
-                            model.Rcsf_RetailSatisfaction = fwtd.ToString();
-                            model.Rcsf_RetailName = ddh.ToString();
+                            model.Rcsf_RetailSatisfaction = fwtd;
+                            model.Rcsf_RetailName = ddh;
                             model.Rcsf_RetailVisitPeople = LoginUserModel.User_Name;
                             model.Rcsf_RetailTime = DateTime.Now;
                             model.Rcsf_CreateDatetime = DateTime.Now;

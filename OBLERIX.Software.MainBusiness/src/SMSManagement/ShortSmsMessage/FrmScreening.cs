@@ -237,7 +237,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                     // Lunar-flagged dates were turned into solar "MM-dd" before the snapshot, so
                     // the same equality covers them. Either partner's birthday being today is
                     // enough.
-                    DataRow[] dr = tbl_View.Select("Cus_Birthday1 = '" + soutDate.ToString() + "' or Cus_Birthday2='" + soutDate.ToString() + "'");
+                    DataRow[] dr = tbl_View.Select("Cus_Birthday1 = '" + soutDate + "' or Cus_Birthday2='" + soutDate + "'");
                     dgv.DataSource = null;
                     dgv.Rows.Clear();
                     for (int i = 0; i < dr.Length; i++)
