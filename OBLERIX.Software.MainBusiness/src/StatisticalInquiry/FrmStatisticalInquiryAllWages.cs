@@ -79,11 +79,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
         }
 
         #region  统计查询
-        decimal Sum_1 = 0;
-        decimal Sum_2 = 0;
-        decimal Sum_3 = 0;
-        decimal Sum_4 = 0;
-        decimal Sum_5 = 0;
+        decimal basicWageSum = 0;
+        decimal preliminaryResultsSum = 0;
+        decimal lateResultsSum = 0;
+        decimal pieceCommissionSum = 0;
+        decimal totalWagesSum = 0;
 
 
         decimal QQYJ_TC = 0;
@@ -99,11 +99,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             {
                 // All sums and per-employee results are reset so that a repeated query starts from
                 // zero.
-                Sum_1 = 0;
-                Sum_2 = 0;
-                Sum_3 = 0;
-                Sum_4 = 0;
-                Sum_5 = 0;
+                basicWageSum = 0;
+                preliminaryResultsSum = 0;
+                lateResultsSum = 0;
+                pieceCommissionSum = 0;
+                totalWagesSum = 0;
                 QQYJ_TC = 0;
                 EXYJ_TC = 0;
                 YJTC_TC = 0;
@@ -137,7 +137,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         cell.Value = dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString();//基本工资
                         row.Cells.Add(cell);
                         // An empty base wage counts as 0.00, both in the cell and in the sum.
-                        Sum_1 += Convert.ToDecimal(dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString());
+                        basicWageSum += Convert.ToDecimal(dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString());
                         cell = new DataGridViewTextBoxCell();
                         cell.Value = "";
                         row.Cells.Add(cell);
@@ -182,11 +182,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         GetWages(Tsorder_OpenSingle);
 
                         dgv.Rows[i].Cells["PreliminaryResults"].Value = QQYJ_TC.ToString("N2");//前期
-                        Sum_2 += QQYJ_TC;
+                        preliminaryResultsSum += QQYJ_TC;
                         dgv.Rows[i].Cells["LateResults"].Value = EXYJ_TC.ToString("N2");//后期
-                        Sum_3 += EXYJ_TC;
+                        lateResultsSum += EXYJ_TC;
                         dgv.Rows[i].Cells["PieceCommission"].Value = YJTC_TC.ToString("N2");//计件
-                        Sum_4 += YJTC_TC;
+                        pieceCommissionSum += YJTC_TC;
 
                         // The total adds the commission amounts: base wage, early commission,
                         // shoot/makeup commission, later-sales commission and piece pay. The
@@ -194,7 +194,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         // been run through a scheme. For that reason this total is not the sum of
                         // the visible columns.
                         dgv.Rows[i].Cells["TotalWages"].Value = Convert.ToDecimal(Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");//工资合计
-                        Sum_5 += Convert.ToDecimal(Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
+                        totalWagesSum += Convert.ToDecimal(Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
 
                     }
 
@@ -204,11 +204,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                 // the "统计：" text in cell 1.
                 int rowIndex = dgv.Rows.Add();
                 dgv.Rows[rowIndex].Cells[1].Value = "统计：";//员工姓名
-                dgv.Rows[rowIndex].Cells[2].Value = Sum_5.ToString("N2");//合计工资
-                dgv.Rows[rowIndex].Cells[3].Value = Sum_1.ToString("N2");//基本工资
-                dgv.Rows[rowIndex].Cells[4].Value = Sum_2.ToString("N2");//前期
-                dgv.Rows[rowIndex].Cells[5].Value = Sum_3.ToString("N2");//后期
-                dgv.Rows[rowIndex].Cells[6].Value = Sum_4.ToString("N2");//计件
+                dgv.Rows[rowIndex].Cells[2].Value = totalWagesSum.ToString("N2");//合计工资
+                dgv.Rows[rowIndex].Cells[3].Value = basicWageSum.ToString("N2");//基本工资
+                dgv.Rows[rowIndex].Cells[4].Value = preliminaryResultsSum.ToString("N2");//前期
+                dgv.Rows[rowIndex].Cells[5].Value = lateResultsSum.ToString("N2");//后期
+                dgv.Rows[rowIndex].Cells[6].Value = pieceCommissionSum.ToString("N2");//计件
             }
             catch
             {
@@ -913,7 +913,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             try
             {
                 dgv4.Rows.Clear();
-                decimal Piece1 = 0;
+                decimal pieceTotal = 0;
                 BLL_ErpPieceCommissionRecords commissionObj = new BLL_ErpPieceCommissionRecords();
                 DataTable dt = new DataTable();
                 StringBuilder sb = new StringBuilder();
@@ -982,17 +982,17 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         cell.Value = Convert.ToDateTime(dt.Rows[i]["Pcr_Date"]).ToString("yyyy-MM-dd");//日期
                         row.Cells.Add(cell);
 
-                        decimal piece2 = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate));
+                        decimal piecePay = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate));
                         // Each piece amount is rounded to two decimals before it is added. So
                         // three items of 1.333 sum to 3.99, not 4.00.
-                        Piece1 += Convert.ToDecimal(piece2.ToString("N2"));
+                        pieceTotal += Convert.ToDecimal(piecePay.ToString("N2"));
 
                         dgv4.Rows.Add(row);
                         dgv4.ClearSelection();
-                        lblPrice.Text = "(总和：" + Piece1 + ")";
+                        lblPrice.Text = "(总和：" + pieceTotal + ")";
                         // Piece keeps the last running sum, which after the loop is the employee's
                         // full piece pay. GetWages reads it.
-                        Piece = Piece1;
+                        Piece = pieceTotal;
                     }
                 }
                 else
