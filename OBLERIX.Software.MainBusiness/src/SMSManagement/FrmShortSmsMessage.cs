@@ -20,9 +20,9 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         /// </summary>
         private int SumCount = 0;
         /// <summary>
-        /// Works64 is the number of characters counted per message, as shown in the label text.
+        /// charsPerSms is the number of characters counted per message, as shown in the label text.
         /// </summary>
-        private int Works64 = 64;
+        private int charsPerSms = 64;
         /// <summary>
         /// nTxetMsg is the length compared against in GetSmsSizeCount. A remainder counts as an
         /// extra message only when it is greater than nTxetMsg - MSG_LENGTH (6).
@@ -77,7 +77,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 richNr.Text = SC;
                 // Choosing a template also fires richNr_TextChanged, so the label is refreshed
                 // twice with the same values.
-                SumCount = GetSmsSizeCount(SC.ToString(), Works64);
+                SumCount = GetSmsSizeCount(SC.ToString(), charsPerSms);
                 lblName.Text = "短信内容（手机64字/条）（现" + SC.Length + "字，共" + SumCount + "条短信)";
             }
         }
@@ -107,7 +107,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         protected override void richNr_TextChanged(object sender, EventArgs e)
         {
             string SC = richNr.Text;
-            lblName.Text = "短信内容（手机64字/条）（现" + SC.Length + "字，共" + GetSmsSizeCount(SC, Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + SC.Length + "字，共" + GetSmsSizeCount(SC, charsPerSms) + "条短信)";
         }
 
 

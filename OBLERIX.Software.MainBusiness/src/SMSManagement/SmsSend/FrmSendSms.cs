@@ -26,7 +26,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
         /// <summary>
         /// Characters per message, used as the length per message when counting messages.
         /// </summary>
-        int Works64 = 64;//每页多少字
+        int charsPerSms = 64;//每页多少字
         /// <summary>
         /// Threshold used by GetSmsSizeCount when it decides whether a remainder adds another
         /// message.
@@ -162,7 +162,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
             if (!string.IsNullOrEmpty(F))
             {
                 richNr.Text = F;
-                SumCount = GetSmsSizeCount(F.ToString(), Works64);
+                SumCount = GetSmsSizeCount(F.ToString(), charsPerSms);
 
                 lblName.Text = "短信内容（手机64字/条）（现" + F.Length + "字，共" + SumCount + "条短信)";
             }
@@ -195,7 +195,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
             string nr = richNr.Text;
             // Recalculated on every edit, so the label tracks typed text as well as picked
             // templates.
-            lblName.Text = "短信内容（手机64字/条）（现" + nr.Length + "字，共" + GetSmsSizeCount(nr, Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + nr.Length + "字，共" + GetSmsSizeCount(nr, charsPerSms) + "条短信)";
         }
 
         protected override void btnSendSMS_Click(object sender, EventArgs e)

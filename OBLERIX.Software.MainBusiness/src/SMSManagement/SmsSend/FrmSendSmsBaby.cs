@@ -23,7 +23,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
         /// <summary>
         /// 短信语句长度
         /// </summary>
-        private int Works64 = 64;
+        private int charsPerSms = 64;
         /// <summary>
         /// 短信语句长度限制
         /// </summary>
@@ -84,7 +84,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
             if (!string.IsNullOrEmpty(content))
             {
                 richNr.Text = content;
-                SumCount = GetSmsSizeCount(content.ToString(), Works64);
+                SumCount = GetSmsSizeCount(content.ToString(), charsPerSms);
                 lblName.Text = "短信内容（手机64字/条）（现" + content.Length + "字，共" + SumCount + "条短信)";
             }
         }
@@ -119,7 +119,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.SmsSend
         protected override void richNr_TextChanged(object sender, EventArgs e)
         {
             string content = richNr.Text;
-            lblName.Text = "短信内容（手机64字/条）（现" + content.Length + "字，共" + GetSmsSizeCount(content, Works64) + "条短信)";
+            lblName.Text = "短信内容（手机64字/条）（现" + content.Length + "字，共" + GetSmsSizeCount(content, charsPerSms) + "条短信)";
         }
 
         /// <summary>
