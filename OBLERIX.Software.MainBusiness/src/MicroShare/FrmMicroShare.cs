@@ -410,8 +410,8 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                     }
                 }, null, 500);
                 //创建
-                string[] pp = UpLoadName.Split('|');
-                if (Array.IndexOf(pp, "") < pp.Length - 1)
+                string[] uploadReplies = UpLoadName.Split('|');
+                if (Array.IndexOf(uploadReplies, "") < uploadReplies.Length - 1)
                 {
                     MessageBoxCustom.Show("图片上传失败！", "提示消息!", MessageBoxButtons.OK);
                     return;
@@ -421,7 +421,7 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                 string Customer_Name = this.txtCustomerName.Text.Trim();//客户姓名
                 string Location = this.txtShootingAttractions.Text.Trim();//拍摄景点
                 // The first uploaded photo becomes the album cover.
-                string Picurl = pp[0].Replace("{data:[", "").Replace("}", "").Replace("]", "").Split(',')[0];//封面图片
+                string Picurl = uploadReplies[0].Replace("{data:[", "").Replace("}", "").Replace("]", "").Split(',')[0];//封面图片
                 string Info = this.txtAlbumItroduction.Text.Trim();//简介
                 string Dresser = this.txtMakeupArtist.Text.Trim();//化妆师
                 // Music is optional. An empty value creates the album without background audio.
@@ -472,10 +472,10 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                         string postData = "pid=" + pid;
                         // Photo ids are numbered from 1 in the order the photos were uploaded,
                         // after the pid field.
-                        for (int i = 0; i < pp.Length - 1; i++)
+                        for (int i = 0; i < uploadReplies.Length - 1; i++)
                         {
                             int j = i + 1;
-                            string PicimgUrl = pp[i];
+                            string PicimgUrl = uploadReplies[i];
                             string PicInfo = "";
                             postData = postData + "&" + "photoid[]=" + j + "&" + "url[]=" + PicimgUrl + "&" + "description=" + PicInfo;
 
