@@ -34,8 +34,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         /// </summary>         
         public FrmSMSSettings()
         {
-            var me = new WaitForm();
-            me.ShowForm(this);
+            var waitForm = new WaitForm();
+            waitForm.ShowForm(this);
             try
             {
                 // Every business tab is detached first and reattached only for business types in
@@ -69,14 +69,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 tabPage4.Parent = null;
                 // The wait form is closed on both the normal and the failing path. The catch
                 // swallows the error so the window still opens, possibly with some tabs unloaded.
-                me.CloseForm();
-                me = null;
+                waitForm.CloseForm();
+                waitForm = null;
             }
             catch
             {
                 // Any exception from tab setup ends up here with no message shown.
-                me.CloseForm();
-                me = null;
+                waitForm.CloseForm();
+                waitForm = null;
             }
         }
         #endregion
@@ -1772,8 +1772,8 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         /// <param name="e"></param> 
         protected override void tab_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var me = new WaitForm();
-            me.ShowForm(this);
+            var waitForm = new WaitForm();
+            waitForm.ShowForm(this);
             try
             {
                 // Switching tabs reloads the selected tab from the database. Unsaved edits on it
@@ -1794,13 +1794,13 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
                 }
                 // The wait form is closed on both paths, and a load error here is swallowed
                 // without a message.
-                me.CloseForm();
-                me = null;
+                waitForm.CloseForm();
+                waitForm = null;
             }
             catch
             {
-                me.CloseForm();
-                me = null;
+                waitForm.CloseForm();
+                waitForm = null;
             }
         }
 
