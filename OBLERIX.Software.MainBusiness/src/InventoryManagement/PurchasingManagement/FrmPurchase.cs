@@ -208,8 +208,8 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     // A selected row with no supplier aborts before anything is written.
                     for (int i = 0; i < dgv1.SelectedRows.Count; i++)
                     {
-                        string ve = dgv1.SelectedRows[i].Cells["Ppt_PurchaseVendor"].Value.ToString();
-                        if (string.IsNullOrEmpty(ve))
+                        string vendor = dgv1.SelectedRows[i].Cells["Ppt_PurchaseVendor"].Value.ToString();
+                        if (string.IsNullOrEmpty(vendor))
                         {
                             MessageBoxCustom.Show("商品厂商不能为空！", "提示消息!", MessageBoxButtons.OK, null);
                             return;
