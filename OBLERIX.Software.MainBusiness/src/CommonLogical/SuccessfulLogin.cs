@@ -286,8 +286,8 @@ namespace OBLERIX.Software.MainBusiness.CommonLogical
             {
                 // The payload is a fixed greeting; the reply string is parsed by
                 // RedPhotoFilePathList.
-                string s = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_RedPhoto_Directory, "Hello");
-                RedPhotoFilePathList.CurrentRedPhotoFilePathList = new RedPhotoFilePathList(s);
+                string reply = tcpClient.SendCommandToServer(TransferCommand.服务器Server_Get_RedPhoto_Directory, "Hello");
+                RedPhotoFilePathList.CurrentRedPhotoFilePathList = new RedPhotoFilePathList(reply);
             }
         }
 
