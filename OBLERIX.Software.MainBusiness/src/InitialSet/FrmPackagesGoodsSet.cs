@@ -783,24 +783,24 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             {
                 for (int i = 0; i < dgv1.Rows.Count; i++)
                 {
-                    costprice1 = costprice1 + Convert.ToDecimal(Convert.ToDecimal(dgv1.Rows[i].Cells["Prod_CostPrice"].Value) * Convert.ToDecimal(dgv1.Rows[i].Cells["Pgm_Quantity"].Value));
-                    sellingprice1 = sellingprice1 + Convert.ToDecimal(Convert.ToDecimal(dgv1.Rows[i].Cells["Prod_SalesPrice"].Value) * Convert.ToDecimal(dgv1.Rows[i].Cells["Pgm_Quantity"].Value));
+                    costprice1 = costprice1 + (Convert.ToDecimal(dgv1.Rows[i].Cells["Prod_CostPrice"].Value) * Convert.ToDecimal(dgv1.Rows[i].Cells["Pgm_Quantity"].Value));
+                    sellingprice1 = sellingprice1 + (Convert.ToDecimal(dgv1.Rows[i].Cells["Prod_SalesPrice"].Value) * Convert.ToDecimal(dgv1.Rows[i].Cells["Pgm_Quantity"].Value));
                 }
             }
             if (dgv2.Rows.Count > 0)
             {
                 for (int i = 0; i < dgv2.Rows.Count; i++)
                 {
-                    costprice2 = costprice2 + Convert.ToDecimal(Convert.ToDecimal(dgv2.Rows[i].Cells["Prod_CostPrice2"].Value) * Convert.ToDecimal(dgv2.Rows[i].Cells["Pgm_Quantity2"].Value));
-                    sellingprice2 = sellingprice2 + Convert.ToDecimal(Convert.ToDecimal(dgv2.Rows[i].Cells["Prod_SalesPrice2"].Value) * Convert.ToDecimal(dgv2.Rows[i].Cells["Pgm_Quantity2"].Value));
+                    costprice2 = costprice2 + (Convert.ToDecimal(dgv2.Rows[i].Cells["Prod_CostPrice2"].Value) * Convert.ToDecimal(dgv2.Rows[i].Cells["Pgm_Quantity2"].Value));
+                    sellingprice2 = sellingprice2 + (Convert.ToDecimal(dgv2.Rows[i].Cells["Prod_SalesPrice2"].Value) * Convert.ToDecimal(dgv2.Rows[i].Cells["Pgm_Quantity2"].Value));
                 }
             }
             if (dgv3.Rows.Count > 0)
             {
                 for (int i = 0; i < dgv3.Rows.Count; i++)
                 {
-                    costprice3 = costprice3 + Convert.ToDecimal(Convert.ToDecimal(dgv3.Rows[i].Cells["Prod_CostPrice3"].Value) * Convert.ToDecimal(dgv3.Rows[i].Cells["Pgm_Quantity3"].Value));
-                    sellingprice3 = sellingprice3 + Convert.ToDecimal(Convert.ToDecimal(dgv3.Rows[i].Cells["Prod_SalesPrice3"].Value) * Convert.ToDecimal(dgv3.Rows[i].Cells["Pgm_Quantity3"].Value));
+                    costprice3 = costprice3 + (Convert.ToDecimal(dgv3.Rows[i].Cells["Prod_CostPrice3"].Value) * Convert.ToDecimal(dgv3.Rows[i].Cells["Pgm_Quantity3"].Value));
+                    sellingprice3 = sellingprice3 + (Convert.ToDecimal(dgv3.Rows[i].Cells["Prod_SalesPrice3"].Value) * Convert.ToDecimal(dgv3.Rows[i].Cells["Pgm_Quantity3"].Value));
                 }
             }
             // Each business line the login holds overwrites both labels in turn, so when several

@@ -827,7 +827,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
             // Net income is taken from the rounded text values, not from the exact sums. For
             // example, revenue 100.6 shows as "101" and expenditure 50.4 as "50", so net shows 51
             // where the exact difference 50.2 would round to 50.
-            this.txtNetIncome.Text = Convert.ToDecimal(Convert.ToDecimal(this.txtTotalRevenue.Text) - Convert.ToDecimal(this.txtTotalExpenditure.Text)).ToString("N0");
+            this.txtNetIncome.Text = (Convert.ToDecimal(this.txtTotalRevenue.Text) - Convert.ToDecimal(this.txtTotalExpenditure.Text)).ToString("N0");
             this.txtOrderNumber.Text = PayOrdNumber.ToString();
         }
 
@@ -1113,7 +1113,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
                         this.dgvMonth.Rows[i].Cells["LatePaid"].Value = 0;
                     }
                     ///=== 总收款 
-                    this.dgvMonth.Rows[i].Cells["TotalPaid"].Value = Convert.ToDecimal(Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["OrdersPaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["FundsPaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["LatePaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["OtherIncome"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["Mcrr_RechargeAmount"].Value)).ToString("N0");
+                    this.dgvMonth.Rows[i].Cells["TotalPaid"].Value = (Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["OrdersPaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["FundsPaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["LatePaid"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["OtherIncome"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["Mcrr_RechargeAmount"].Value)).ToString("N0");
 
 
                     ///===加总日业绩====
@@ -1160,10 +1160,10 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry {
                     }
 
                     //=== 后续业绩
-                    this.dgvMonth.Rows[i].Cells["LateResults"].Value = Convert.ToDecimal(Convert.ToDecimal(PreliminaryResults) + Convert.ToDecimal(LateResults)).ToString("N0");
+                    this.dgvMonth.Rows[i].Cells["LateResults"].Value = (Convert.ToDecimal(PreliminaryResults) + Convert.ToDecimal(LateResults)).ToString("N0");
 
                     //===总业绩===
-                    this.dgvMonth.Rows[i].Cells["TotalPerformance"].Value = Convert.ToDecimal(Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["PreliminaryResults"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["LateResults"].Value)).ToString("N0");
+                    this.dgvMonth.Rows[i].Cells["TotalPerformance"].Value = (Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["PreliminaryResults"].Value) + Convert.ToDecimal(this.dgvMonth.Rows[i].Cells["LateResults"].Value)).ToString("N0");
                 }
             }
         }

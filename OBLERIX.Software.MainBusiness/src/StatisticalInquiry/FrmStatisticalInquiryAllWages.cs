@@ -193,8 +193,8 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         // Preliminary and Late columns above show raw amounts that have not yet
                         // been run through a scheme. For that reason this total is not the sum of
                         // the visible columns.
-                        dgv.Rows[i].Cells["TotalWages"].Value = Convert.ToDecimal(Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");//工资合计
-                        totalWagesSum += Convert.ToDecimal(Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
+                        dgv.Rows[i].Cells["TotalWages"].Value = (Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");//工资合计
+                        totalWagesSum += (Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
 
                     }
 
@@ -954,7 +954,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
 
 
                         cell = new DataGridViewTextBoxCell();
-                        cell.Value = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate)).ToString("N2");//计件金额
+                        cell.Value = (Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate)).ToString("N2");//计件金额
                         row.Cells.Add(cell);
 
                         cell = new DataGridViewTextBoxCell();
@@ -982,7 +982,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         cell.Value = Convert.ToDateTime(dt.Rows[i]["Pcr_Date"]).ToString("yyyy-MM-dd");//日期
                         row.Cells.Add(cell);
 
-                        decimal piecePay = Convert.ToDecimal(Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate));
+                        decimal piecePay = (Convert.ToDecimal(dt.Rows[i]["Pcr_Quantity"]) * Convert.ToDecimal(PieceRate));
                         // Each piece amount is rounded to two decimals before it is added. So
                         // three items of 1.333 sum to 3.99, not 4.00.
                         pieceTotal += Convert.ToDecimal(piecePay.ToString("N2"));

@@ -983,7 +983,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             txtTotalExpenditure.Text = toatlexpenditure.ToString("N0");
             // Net income is computed from the already rounded text boxes. Example: income 100.6
             // shows "101" and spending 20.4 shows "20", so net shows 81 rather than 80.
-            txtNetIncome.Text = Convert.ToDecimal(Convert.ToDecimal(txtTotalRevenue.Text) - Convert.ToDecimal(txtTotalExpenditure.Text)).ToString("N0");
+            txtNetIncome.Text = (Convert.ToDecimal(txtTotalRevenue.Text) - Convert.ToDecimal(txtTotalExpenditure.Text)).ToString("N0");
             txtOrderNumber.Text = ordernumber.ToString();
         }
         /// <summary>
@@ -1282,7 +1282,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                     // Monthly paid total = order receipts + booking top-ups + later receipts +
                     // other income + member recharges. Example: 10,000 + 2,000 + 3,000 + 500 +
                     // 1,000 = 16,500. Each part is read back from its rounded cell text.
-                    dgvMonth.Rows[i].Cells["TotalPaid"].Value = Convert.ToDecimal(Convert.ToDecimal(dgvMonth.Rows[i].Cells["OrdersPaid"].Value)
+                    dgvMonth.Rows[i].Cells["TotalPaid"].Value = (Convert.ToDecimal(dgvMonth.Rows[i].Cells["OrdersPaid"].Value)
                         + Convert.ToDecimal(dgvMonth.Rows[i].Cells["FundsPaid"].Value) + Convert.ToDecimal(dgvMonth.Rows[i].Cells["LatePaid"].Value)
                         + Convert.ToDecimal(dgvMonth.Rows[i].Cells["OtherIncome"].Value) + Convert.ToDecimal(dgvMonth.Rows[i].Cells["Mcrr_RechargeAmount"].Value)).ToString("N0");
                     //初期业绩
@@ -1316,8 +1316,8 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                     }
                     // Later results = plus-pick items + two-sales orders for the month. Total
                     // performance then adds the initial results read back from their cell.
-                    dgvMonth.Rows[i].Cells["LateResults"].Value = Convert.ToDecimal(Convert.ToDecimal(laterstage) + Convert.ToDecimal(twoguidepin)).ToString("N0");
-                    dgvMonth.Rows[i].Cells["TotalPerformance"].Value = Convert.ToDecimal(Convert.ToDecimal(dgvMonth.Rows[i].Cells["PreliminaryResults"].Value)
+                    dgvMonth.Rows[i].Cells["LateResults"].Value = (Convert.ToDecimal(laterstage) + Convert.ToDecimal(twoguidepin)).ToString("N0");
+                    dgvMonth.Rows[i].Cells["TotalPerformance"].Value = (Convert.ToDecimal(dgvMonth.Rows[i].Cells["PreliminaryResults"].Value)
                         + Convert.ToDecimal(dgvMonth.Rows[i].Cells["LateResults"].Value)).ToString("N0");
                 }
             }
