@@ -323,8 +323,8 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                         // quantity, e.g. 6 + 20 = 26. The read and the write are separate calls,
                         // so a concurrent change between them can be lost. Rows[0] throws when the
                         // product number has no match.
-                        int qg = BcAcceptance + Convert.ToInt32(dtquantity.Rows[0]["Prod_Quantity"]);
-                        bll_ErpProductid.UpdateProduct("Prod_Quantity=" + qg + "", ProductNumber);
+                        int newQuantity = BcAcceptance + Convert.ToInt32(dtquantity.Rows[0]["Prod_Quantity"]);
+                        bll_ErpProductid.UpdateProduct("Prod_Quantity=" + newQuantity + "", ProductNumber);
                     }
                 }
                 // Reloading rebuilds the rows, so remaining and cumulative values match the
