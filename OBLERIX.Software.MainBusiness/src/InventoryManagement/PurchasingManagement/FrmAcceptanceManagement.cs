@@ -122,25 +122,25 @@ namespace OBLERIX.Software.MainBusiness.InventoryManagement.PurchasingManagement
                     // matching row. With duplicate product lines on one order, every line shows
                     // the newest line's status.
                     dgvnew = new DataGridViewTextBoxCell();
-                    DataTable dttethod = new DataTable();
-                    dttethod = bll_ErpPurchaseProductid.GetList("Ppt_ProductNumber='" + SqlValue(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "' and Ppt_PurchaseNumber='" + SqlValue(Ppt_PurchaseNumber) + "'", "ID desc").Tables[0];
-                    if (dttethod.Rows.Count > 0)
+                    DataTable purchaseLines = new DataTable();
+                    purchaseLines = bll_ErpPurchaseProductid.GetList("Ppt_ProductNumber='" + SqlValue(dt.Rows[i]["Ppt_ProductNumber"].ToString().Trim()) + "' and Ppt_PurchaseNumber='" + SqlValue(Ppt_PurchaseNumber) + "'", "ID desc").Tables[0];
+                    if (purchaseLines.Rows.Count > 0)
                     {
                         // Only codes 0 to 3 are mapped. Any other code leaves the cell null, which
                         // makes the Status read in the colouring loop below throw.
-                        if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
+                        if (purchaseLines.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "0")
                         {
                             dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.采购中.ToString();
                         }
-                        if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
+                        if (purchaseLines.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "1")
                         {
                             dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.采购完成.ToString();
                         }
-                        if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "2")
+                        if (purchaseLines.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "2")
                         {
                             dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.采购取消.ToString();
                         }
-                        if (dttethod.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
+                        if (purchaseLines.Rows[0]["Ppt_PurchaseStatus"].ToString().Trim() == "3")
                         {
                             dgvnew.Value = EnumPublic.Ppt_PurchaseStatus.申请中.ToString();
                         }
