@@ -149,10 +149,10 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.Valet
                 BLL.BLL_ErpDressSendWashOrder bll = new BLL_ErpDressSendWashOrder();
                 // The row is fetched again by number to get its ID; if none is found, Rows[0]
                 // throws and the catch shows the message.
-                DataTable dttab = bll.GetList(" Dswo_Number='" + EscapeSql(Dsro_Number) + "'", "ID desc").Tables[0];
+                DataTable washOrderRows = bll.GetList(" Dswo_Number='" + EscapeSql(Dsro_Number) + "'", "ID desc").Tables[0];
                 // The stored model is loaded first so fields not edited on this form keep their
                 // saved values on Update.
-                Model_ErpDressSendWashOrder model = bll.GetModel(Convert.ToInt32(dttab.Rows[0]["ID"]));
+                Model_ErpDressSendWashOrder model = bll.GetModel(Convert.ToInt32(washOrderRows.Rows[0]["ID"]));
 
                 if (string.IsNullOrEmpty(txtDsro_Number.Text))
                 {
