@@ -27,11 +27,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             {
                 #region 礼服类别的bind
                 BLL_ErpSystemCategory _BLL_ErpSystemCategory = new BLL_ErpSystemCategory();
-                DataTable temp_table = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
+                DataTable parentCategory = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
                 // Rows[0] throws if no parent category with that class code exists. The catch
                 // below shows the message, and the rest of the setup is skipped: the area list,
                 // the number and the grid.
-                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + temp_table.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
+                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + parentCategory.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
 
                 cmbFd_Category.DataSource = _dtbl;
                 cmbFd_Category.ValueMember = "Sc_ClassCode";
@@ -49,8 +49,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                 cmbFd_Category.SelectedIndex = 0;
                 #endregion
                 #region 摆放区域的bind
-                temp_table = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
-                _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + temp_table.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
+                parentCategory = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
+                _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + parentCategory.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
 
                 cmbFd_PlacedArea.DataSource = _dtbl;
                 cmbFd_PlacedArea.ValueMember = "Sc_ClassCode";
@@ -113,13 +113,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             {
                 FrmSystemSet _FrmSystemSet = new FrmSystemSet();
                 BLL_ErpSystemCategory _BLL_ErpSystemCategory = new BLL_ErpSystemCategory();
-                DataTable tempDataTable = new DataTable();
-                tempDataTable = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
-                if (tempDataTable.Rows.Count > 0)
+                DataTable category = new DataTable();
+                category = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
+                if (category.Rows.Count > 0)
                 {
                     // The dialog gets the parent class code. If that code is missing, TypeName is
                     // left unset.
-                    _FrmSystemSet.TypeName = tempDataTable.Rows[0]["Sc_ClassCode"].ToString();
+                    _FrmSystemSet.TypeName = category.Rows[0]["Sc_ClassCode"].ToString();
                 }
                 _FrmSystemSet.Version = "Version";
                 // The list is reloaded only when the dialog returns OK, so a cancelled dialog
@@ -141,8 +141,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             try
             {
                 BLL_ErpSystemCategory _BLL_ErpSystemCategory = new BLL_ErpSystemCategory();
-                DataTable temp_table = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
-                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + temp_table.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
+                DataTable parentCategory = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADDCBAHFFA'", " ID desc").Tables[0];
+                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + parentCategory.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
 
                 cmbFd_Category.DataSource = _dtbl;
                 cmbFd_Category.ValueMember = "Sc_ClassCode";
@@ -168,11 +168,11 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             {
                 FrmSystemSet _FrmSystemSet = new FrmSystemSet();
                 BLL_ErpSystemCategory _BLL_ErpSystemCategory = new BLL_ErpSystemCategory();
-                DataTable tempDataTable = new DataTable();
-                tempDataTable = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
-                if (tempDataTable.Rows.Count > 0)
+                DataTable category = new DataTable();
+                category = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
+                if (category.Rows.Count > 0)
                 {
-                    _FrmSystemSet.TypeName = tempDataTable.Rows[0]["Sc_ClassCode"].ToString();
+                    _FrmSystemSet.TypeName = category.Rows[0]["Sc_ClassCode"].ToString();
                 }
                 _FrmSystemSet.Version = "Version";
                 if (_FrmSystemSet.ShowDialog() == DialogResult.OK)
@@ -192,8 +192,8 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
             try
             {
                 BLL_ErpSystemCategory _BLL_ErpSystemCategory = new BLL_ErpSystemCategory();
-                DataTable temp_table = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
-                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + temp_table.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
+                DataTable parentCategory = _BLL_ErpSystemCategory.GetList(" Sc_ClassCode='BEAJBGADBHCCHEFEI'", " ID desc").Tables[0];
+                DataTable _dtbl = _BLL_ErpSystemCategory.GetList(" Sc_ClassParentID=" + parentCategory.Rows[0]["ID"].ToString() + "", " ID desc").Tables[0];
 
                 cmbFd_PlacedArea.DataSource = _dtbl;
                 cmbFd_PlacedArea.ValueMember = "Sc_ClassCode";
