@@ -59,12 +59,12 @@ namespace OBLERIX.Software.MainBusiness.Dresses.DressManagement.PictureEditing
             char[] trimChars = new char[] { ',' };
             // A trailing comma is trimmed first, so "A1,B2," yields two numbers rather than a last
             // empty one. Inner empty entries remain and simply match no rows.
-            string[] strArray = this.Number.TrimEnd(trimChars).Split(new char[] { ',' });
-            for (int i = 0; i < strArray.Length; i++)
+            string[] dressNumbers = this.Number.TrimEnd(trimChars).Split(new char[] { ',' });
+            for (int i = 0; i < dressNumbers.Length; i++)
             {
                 // Each dress number may match several picture rows, and every row adds one path,
                 // so the thumbnail count can exceed the count of numbers.
-                DataTable table = from.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + EscapeSql(strArray[i]) + "'").Tables[0];
+                DataTable table = from.View_tb_ErpDressFrom(" and Dsfm_DressNumber='" + EscapeSql(dressNumbers[i]) + "'").Tables[0];
                 if (table.Rows.Count > 0)
                 {
                     this.ImageList1.ColorDepth = ColorDepth.Depth32Bit;
