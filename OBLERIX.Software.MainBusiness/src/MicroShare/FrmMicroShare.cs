@@ -665,10 +665,9 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
                     Value = SaveBinaryFile(respone, FileName);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Errors are swallowed here. The caller only sees false.
-                string a = ex.ToString();
             }
             return Value;
         }
