@@ -79,11 +79,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
         }
 
         #region  统计查询
-        decimal basicWageSum = 0;
-        decimal preliminaryResultsSum = 0;
-        decimal lateResultsSum = 0;
-        decimal pieceCommissionSum = 0;
-        decimal totalWagesSum = 0;
+        decimal sumBasicWage = 0;
+        decimal sumPreliminaryResults = 0;
+        decimal sumLateResults = 0;
+        decimal sumPieceCommission = 0;
+        decimal sumTotalWages = 0;
 
 
         decimal QQYJ_TC = 0;
@@ -99,11 +99,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
             {
                 // All sums and per-employee results are reset so that a repeated query starts from
                 // zero.
-                basicWageSum = 0;
-                preliminaryResultsSum = 0;
-                lateResultsSum = 0;
-                pieceCommissionSum = 0;
-                totalWagesSum = 0;
+                sumBasicWage = 0;
+                sumPreliminaryResults = 0;
+                sumLateResults = 0;
+                sumPieceCommission = 0;
+                sumTotalWages = 0;
                 QQYJ_TC = 0;
                 EXYJ_TC = 0;
                 YJTC_TC = 0;
@@ -137,7 +137,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         cell.Value = dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString();//基本工资
                         row.Cells.Add(cell);
                         // An empty base wage counts as 0.00, both in the cell and in the sum.
-                        basicWageSum += Convert.ToDecimal(dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString());
+                        sumBasicWage += Convert.ToDecimal(dtWages.Rows[i]["Ws_BasicWage"].ToString() == "" ? "0.00" : dtWages.Rows[i]["Ws_BasicWage"].ToString());
                         cell = new DataGridViewTextBoxCell();
                         cell.Value = "";
                         row.Cells.Add(cell);
@@ -182,11 +182,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         GetWages(Tsorder_OpenSingle);
 
                         dgv.Rows[i].Cells["PreliminaryResults"].Value = QQYJ_TC.ToString("N2");//前期
-                        preliminaryResultsSum += QQYJ_TC;
+                        sumPreliminaryResults += QQYJ_TC;
                         dgv.Rows[i].Cells["LateResults"].Value = EXYJ_TC.ToString("N2");//后期
-                        lateResultsSum += EXYJ_TC;
+                        sumLateResults += EXYJ_TC;
                         dgv.Rows[i].Cells["PieceCommission"].Value = YJTC_TC.ToString("N2");//计件
-                        pieceCommissionSum += YJTC_TC;
+                        sumPieceCommission += YJTC_TC;
 
                         // The total adds the commission amounts: base wage, early commission,
                         // shoot/makeup commission, later-sales commission and piece pay. The
@@ -194,7 +194,7 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                         // been run through a scheme. For that reason this total is not the sum of
                         // the visible columns.
                         dgv.Rows[i].Cells["TotalWages"].Value = (Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC)).ToString("N2");//工资合计
-                        totalWagesSum += (Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
+                        sumTotalWages += (Convert.ToDecimal(Ws_BasicWage) + Convert.ToDecimal(QQSK_TC + QQSK_SH_TC) + Convert.ToDecimal(S_EXYJ_Tc) + Convert.ToDecimal(YJTC_TC));//合计
 
                     }
 
@@ -204,11 +204,11 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                 // the "统计：" text in cell 1.
                 int rowIndex = dgv.Rows.Add();
                 dgv.Rows[rowIndex].Cells[1].Value = "统计：";//员工姓名
-                dgv.Rows[rowIndex].Cells[2].Value = totalWagesSum.ToString("N2");//合计工资
-                dgv.Rows[rowIndex].Cells[3].Value = basicWageSum.ToString("N2");//基本工资
-                dgv.Rows[rowIndex].Cells[4].Value = preliminaryResultsSum.ToString("N2");//前期
-                dgv.Rows[rowIndex].Cells[5].Value = lateResultsSum.ToString("N2");//后期
-                dgv.Rows[rowIndex].Cells[6].Value = pieceCommissionSum.ToString("N2");//计件
+                dgv.Rows[rowIndex].Cells[2].Value = sumTotalWages.ToString("N2");//合计工资
+                dgv.Rows[rowIndex].Cells[3].Value = sumBasicWage.ToString("N2");//基本工资
+                dgv.Rows[rowIndex].Cells[4].Value = sumPreliminaryResults.ToString("N2");//前期
+                dgv.Rows[rowIndex].Cells[5].Value = sumLateResults.ToString("N2");//后期
+                dgv.Rows[rowIndex].Cells[6].Value = sumPieceCommission.ToString("N2");//计件
             }
             catch
             {
