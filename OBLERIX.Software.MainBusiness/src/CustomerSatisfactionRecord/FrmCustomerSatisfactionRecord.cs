@@ -32,7 +32,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
         /// <summary>
         /// 是否第一次加载事件，默认未加载
         /// </summary>
-        private bool IsFrit = true;
+        private bool isLoading = true;
         public FrmCustomerSatisfactionRecord()
         {
             // All three order pages start detached from the tab control. Load attaches only those
@@ -78,7 +78,7 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
             }
             // This runs whether or not the block above threw, so tab changes start rebinding from
             // now on.
-            this.IsFrit = false;
+            this.isLoading = false;
         }
         /// <summary>
         /// 加载事件
@@ -669,9 +669,9 @@ namespace OBLERIX.Software.MainBusiness.CustomerSatisfactionRecord
             waitForm.ShowForm(this);
             try
             {
-                // Binding is skipped while the form is still loading; see IsFrit. After that,
+                // Binding is skipped while the form is still loading; see isLoading. After that,
                 // every tab switch requeries with the current keyword.
-                if (!IsFrit)
+                if (!isLoading)
                 {
                     if (tab.SelectedTab.Name == "tabPage1")
                     {

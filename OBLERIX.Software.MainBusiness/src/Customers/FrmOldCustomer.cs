@@ -16,7 +16,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
 
     public class FrmOldCustomer : OBLERIX.Software.UI.Customers.FrmOldCustomer
     {
-        private bool IsFrit = true;
+        private bool isLoading = true;
         private List<OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType> Versions = OBLERIX.Software.MainBusiness.CommonLogical.SuccessfulLogin.GetBusinessTypeList();
 
         public FrmOldCustomer()
@@ -587,7 +587,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
                 form.CloseForm();
                 form = null;
             }
-            this.IsFrit = false;
+            this.isLoading = false;
         }
 
         protected override void tab_SelectedIndexChanged(object sender, EventArgs e)
@@ -596,7 +596,7 @@ namespace OBLERIX.Software.MainBusiness.Customers
             form.ShowForm(this);
             try
             {
-                if (!this.IsFrit)
+                if (!this.isLoading)
                 {
                     if (this.tab.SelectedTab.Name == "tabPage1")
                     {

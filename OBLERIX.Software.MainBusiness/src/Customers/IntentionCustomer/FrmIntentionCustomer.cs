@@ -13,7 +13,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
     public class FrmIntentionCustomer : OBLERIX.Software.UI.Customers.IntentionCustomer.FrmIntentionCustomer
     {
         private List<BusinessType> Versions = SuccessfulLogin.GetBusinessTypeList();
-        private bool IsFrit = true;
+        private bool isLoading = true;
 
         
 
@@ -97,7 +97,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
                 wait.CloseForm();
                 wait = null;
             }
-            IsFrit = false;
+            isLoading = false;
         }
 
         /// <summary>
@@ -1177,7 +1177,7 @@ namespace OBLERIX.Software.MainBusiness.Customers.IntentionCustomer
             wait.ShowForm(this);
             try
             {
-                if (!IsFrit)
+                if (!isLoading)
                 {
                     if (tab.SelectedTab.Name == "tabPage1")
                     {
