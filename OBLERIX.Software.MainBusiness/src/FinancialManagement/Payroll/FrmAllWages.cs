@@ -989,13 +989,10 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                         dgv4.Rows.Add(row);
                         dgv4.ClearSelection();
                         lblPrice.Text = "(总和：" + SumPrice + ")";
-                        // This is set after the last row, so it holds the full sum. When there are
-                        // no rows, the else branch sets it to 0.
-                        if (i == dt.Rows.Count - 1)
-                        {
-                            this.Piece = SumPrice;
-                        }
                     }
+                    // Set once every row is added, so it holds the full sum; a row that throws
+                    // leaves the 0 set above. When there are no rows, the else branch sets it to 0.
+                    this.Piece = SumPrice;
                 }
                 else
                 {
