@@ -5,6 +5,7 @@ using OBLERIX.Helper;
 using OBLERIX.Model;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 
 namespace OBLERIX.BLL
 {
@@ -42,6 +43,12 @@ namespace OBLERIX.BLL
             DateTime now = SDateTime.Now;
             List<CommandInfo> CommandInfoList = new List<CommandInfo>();
             Model_ErpMemberCardPhotographerVice model_ErpMemberCardPhotographerVice = dal.GetModel(Convert.ToInt32(memberDynamic.ID));
+            //领取记录须属于该会员,不能领用其他会员的副照
+            if (!SQLHelper.Exists("select count(1) from tb_ErpMemberCardPhotographerVice where ID = @ID and Mcpv_Number = @Mcpv_Number",
+                new SqlParameter("@ID", model_ErpMemberCardPhotographerVice.ID), new SqlParameter("@Mcpv_Number", (string)memberDynamic.memberNumber)))
+            {
+                return new Result() { Status = false, StatusCode = -1, StatusMsg = "领取记录不存在" };
+            }
             model_ErpMemberCardPhotographerVice.Mcpv_UseStatus = "1";
             model_ErpMemberCardPhotographerVice.Mcpv_UpdateDatetime = now;
             model_ErpMemberCardPhotographerVice.Mcpv_UpdateName = (string)memberDynamic.userId;

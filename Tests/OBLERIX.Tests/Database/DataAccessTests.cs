@@ -68,5 +68,24 @@ namespace OBLERIX.Tests.Database
             Assert.Equal("管理员", row["创建人名称"]);
             Assert.Equal(500m, row["收款金额"]);
         }
+
+        [Fact]
+        public void APhotographerGiftIsClaimedOnlyByTheMemberItBelongsTo()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpMemberCardPhotographerVice (Mcpv_Number, Mcpv_UseStatus) values ('M002', '0')");
+            string id = SQLHelper.GetSingle("select max(ID) from tb_ErpMemberCardPhotographerVice").ToString();
+            IDictionary<string, object> request = new System.Dynamic.ExpandoObject();
+            request["ID"] = id;
+            request["userId"] = "20141125111443713";
+            var bll = new BLL_ErpMemberCardPhotographerVice();
+
+            request["memberNumber"] = "M001";
+            Assert.False(bll.SaveMyPhotographerCollarGifts(request).Status);
+            Assert.Equal("0", SQLHelper.GetSingle("select Mcpv_UseStatus from tb_ErpMemberCardPhotographerVice where ID = " + id));
+
+            request["memberNumber"] = "M002";
+            Assert.True(bll.SaveMyPhotographerCollarGifts(request).Status);
+            Assert.Equal("1", SQLHelper.GetSingle("select Mcpv_UseStatus from tb_ErpMemberCardPhotographerVice where ID = " + id));
+        }
     }
 }
