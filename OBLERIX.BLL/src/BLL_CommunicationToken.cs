@@ -37,6 +37,7 @@ namespace OBLERIX.BLL
                 string Cookiefile = AppDomain.CurrentDomain.BaseDirectory + "\\LocalCookie\\" + (string.IsNullOrEmpty(EnterpriseId) ? "" : EnterpriseId + "\\") + "cookie.txt";
                 EnterpriseModel = new EnterpriseTokenModel();
                 EnterpriseModel.EnterpriseID = EnterpriseId;
+                EnterpriseModel.TokenList = new List<TokenModel>();
                 TokenList.Add(EnterpriseModel);
                 var filecontent = BLL_Com_Data.ReadFileData(Cookiefile);
                 if (!string.IsNullOrEmpty(filecontent))
