@@ -138,7 +138,7 @@ namespace OBLERIX.BLL
                     Account = user.User_Account,
                     CreateTime = time,
                     PassWord = SDKSecurity.MD5Encrypt(user.User_Account + Token),
-                    StrPassWord = strPassWord,
+                    StrPassWord = Command.Command_MD5.md5(strPassWord),
                     EmployeeID = user.User_EmployeeID,
                     TokenTime = time,
                     UsedCount = 0,
