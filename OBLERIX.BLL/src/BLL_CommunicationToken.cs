@@ -375,10 +375,24 @@ namespace OBLERIX.BLL
                     };
                 }
 
+                // 判断是否拥有所需的模块操作权限
+                var urt = GetSpecifiedUserRightsTable(data.Account, data.diviShop, data.userRightList);
+                var moduleRights = CustomPublicMethod.GetPropertyValue(GetUserPermission(urt.Urt_BelongRoles ?? "", urt.Urt_Competence ?? ""), RightsValue) as CustomAttributes.RightsValue;
+                CustomAttributes.OperatingAuthority authority;
+                if (moduleRights == null || !Enum.TryParse(operatingAuthority, out authority) || !BLL_ErpUser.GetRights(moduleRights, authority, urt.Urt_BelongRoles ?? ""))
+                {
+                    return new Command.Result()
+                    {
+                        Status = false,
+                        StatusCode = -1,
+                        StatusMsg = ("失败，没有该操作权限")
+                    };
+                }
+
                 return new Command.Result()
                 {
                     Status = true,
-                    StatusCode = -1,
+                    StatusCode = 1,
                     StatusMsg = ("验证成功")
                 };
             }

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
@@ -160,6 +162,35 @@ namespace OBLERIX.Tests.Jobs
                 Application.DoEvents();
                 Assert.True(Find<Control>(screen, "btndelete").Enabled);
             }
+        }
+
+        [Fact]
+        public void AnApiLoginKeepsNoClearPasswordInItsCookieFileAndItsTokenPassesOnlyTheRightsTheUserHas()
+        {
+            var calls = new DAL_UserRights("");
+            calls.Model.CustomerCallsCompetence.Add(new PrivilegeKey("DeleteView:1"));
+            new BLL_ErpRolePermission().Add(new Model_ErpRolePermission { Rp_RoleMark = "RoleCalls", Rp_RoleName = "客服", Rp_PermissionValue = calls.GetPermissionValue(calls.Model) });
+            BLL_ErpUser.LoadRolePermissionList();
+            string zhang = AddEmployee("zhang", "男");
+            new BLL_UserRightsTable().Add(new Model_UserRightsTable { Urt_SID = "SSN001", Urt_UID = zhang, Urt_BelongRoles = "RoleCalls,", Urt_Competence = "", Urt_IsLogIn = 1 });
+            string enterprise = "E" + Guid.NewGuid().ToString("N");
+            BLL_CommunicationToken tokens = BLL_CommunicationToken.GetSington();
+            tokens.CreateEnterpriseData(enterprise);
+
+            string token = ((Result<string>)new BLL_ErpUser().LoginIn("zhang", "123", "SSN001", 0, enterprise)).Data;
+            string cookieFolder = AppDomain.CurrentDomain.BaseDirectory + "/LocalCookie/" + enterprise;
+            string cookie = File.ReadAllText(cookieFolder + "/cookie.txt");
+            Assert.Contains(token, cookie);
+            Assert.DoesNotContain("\"123\"", cookie);
+
+            Result allowed = tokens.GetUserTokenData(token, "CustomerCallsCompetence", "DeleteView", enterprise);
+            Assert.True(allowed.Status);
+            Assert.Equal(1, allowed.StatusCode);
+            Assert.False(tokens.GetUserTokenData(token, "CustomerCallsCompetence", "Add", enterprise).Status);
+            Assert.False(tokens.GetUserTokenData(token, "StockCompetence", "DeleteView", enterprise).Status);
+            string adminToken = ((Result<string>)new BLL_ErpUser().LoginIn("admin", "123456", "SSN001", 0, enterprise)).Data;
+            Assert.True(tokens.GetUserTokenData(adminToken, "StockCompetence", "DeleteView", enterprise).Status);
+            Directory.Delete(cookieFolder, true);
         }
     }
 }
