@@ -333,8 +333,9 @@ namespace OBLERIX.Software.MainBusiness.MicroShare
         {
             try
             {
-                string username = "YOUR_USERNAME";
-                string password = "YOUR_PASSWORD";
+                // 微单相册账号(appSettings MicroAlbumUsername / MicroAlbumPassword)
+                string username = System.Configuration.ConfigurationManager.AppSettings["MicroAlbumUsername"] ?? "YOUR_USERNAME";
+                string password = System.Configuration.ConfigurationManager.AppSettings["MicroAlbumPassword"] ?? "YOUR_PASSWORD";
                 string reslt = null;
                 string url = null;
                 reslt = string.Format("username={0}&password={1}", username, password);
