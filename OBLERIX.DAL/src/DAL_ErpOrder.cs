@@ -460,7 +460,7 @@ namespace OBLERIX.DAL
                       ",[Ordv_LookDesignDispatchTime]=" + GetDatetimeToString(orderDigitalModel.Ordv_LookDesignDispatchTime) + " ";
             }
             List<CommandInfo> _cmdList = GetOrderProductCommdinfoList(viceNumber, _OrderProductList, CurrentCompanyInfoID);
-            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + selectionFilmString + @"' " + _Ordv_DesignValidation + @",Ordv_FilmSelectionStatus='" + orderDigitalModel.Ordv_FilmSelectionStatus + @"' 
+            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + SqlText.Escape(selectionFilmString) + @"' " + _Ordv_DesignValidation + @",Ordv_FilmSelectionStatus='" + orderDigitalModel.Ordv_FilmSelectionStatus + @"' 
             ,Ordv_FilmSelectionTime=" + GetDatetimeToString(orderDigitalModel.Ordv_FilmSelectionTime) + @" 
             ,Ordv_FilmSelectionName='" + userID + @"' 
             ,Ordv_ReservationLookDesignTime=" + _ReservationLookDesignTime + @" 
@@ -514,7 +514,7 @@ namespace OBLERIX.DAL
                 _AutoSourceSQL = " ,[Ordv_DesignValidation]='" + _DesignValidation + "' ";
             }
             List<CommandInfo> _cmdList = GetOrderProductCommdinfoList(viceNumber, _OrderProductList, CurrentCompanyInfoID);
-            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + selectionFilmString + @"',[Ordv_ReservationLookDesignDividedShop]='" + CurrentCompanyInfoID + @"'" + _AutoSourceSQL + _AutoSaveSQL + " where Ordv_ViceNumber= '" + viceNumber + @"'  ";
+            string SQLString = @"UPDATE tb_ErpOrderDigital SET [Ordv_SelectionFilm]='" + SqlText.Escape(selectionFilmString) + @"',[Ordv_ReservationLookDesignDividedShop]='" + CurrentCompanyInfoID + @"'" + _AutoSourceSQL + _AutoSaveSQL + " where Ordv_ViceNumber= '" + viceNumber + @"'  ";
             _cmdList.Add(new CommandInfo(SQLString, null));
             int result = OBLERIX.Helper.SQLHelper.ExecuteSqlTran(_cmdList);
             if (result > 0) { flag = true; }

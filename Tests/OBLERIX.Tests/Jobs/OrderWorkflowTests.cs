@@ -139,6 +139,26 @@ namespace OBLERIX.Tests.Jobs
         }
     
 
+        /// <summary>
+        /// The selection of a product whose name has an apostrophe is saved as the film selection window writes it.
+        /// </summary>
+        [Fact]
+        public void AFilmSelectionForAProductNamedWithAnApostropheIsSaved()
+        {
+            Model_ErpOrderDigital digital = new BLL_ErpOrderDigital().GetModel("Ordv_ViceNumber", Vice);
+            digital.Ordv_FilmSelectionStatus = "1";
+            digital.Ordv_FilmSelectionTime = DateTime.Now;
+            digital.Ordv_RealAddPickQuantity = "0";
+            ProductSelectedPhotoInfo info = new ProductSelectedPhotoInfo();
+            ProductSelectedInfo product = new ProductSelectedInfo(info) { ProductName = "Kid's album", UniquelyIdentity = Vice };
+            product.AddPhoto("IMG_0001.jpg");
+            info.AddProduct(product);
+            string selection = info.ProductSelectedPhotoInfoString;
+
+            Assert.True(new BLL_ErpOrder().SaveSelectionFilm("SSN001", Vice, selection, SuccessfulLogin.LoginUserModel.User_EmployeeID, digital, new List<Model_ErpOrderProductList>()));
+            Assert.Equal(selection, SQLHelper.GetSingle("select Ordv_SelectionFilm from tb_ErpOrderDigital where Ordv_ViceNumber = @v", new SqlParameter("@v", Vice)).ToString());
+        }
+
         [Fact]
         public void ArrangingWorkForSeveralSelectedOrdersIsRefusedWhileOneOfThemIsStillBeingShot()
         {
