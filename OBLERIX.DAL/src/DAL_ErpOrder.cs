@@ -356,7 +356,7 @@ namespace OBLERIX.DAL
         public bool UpdateOrd_PhotoBackupPath(string orderNumber, string ord_PhotoBackupPath)
         {
             bool flag = false;
-            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoBackupPath]='" + ord_PhotoBackupPath + "'  where Ord_Number= '" + orderNumber + "'  ";
+            string ExecuteSql = "UPDATE tb_ErpOrder SET [Ord_PhotoBackupPath]='" + SqlText.Escape(ord_PhotoBackupPath) + "'  where Ord_Number= '" + orderNumber + "'  ";
             int result = OBLERIX.Helper.SQLHelper.ExecuteSql(ExecuteSql);
             if (result > 0) { flag = true; }
             return flag;

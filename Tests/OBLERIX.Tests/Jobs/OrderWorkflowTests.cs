@@ -159,6 +159,16 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal(selection, SQLHelper.GetSingle("select Ordv_SelectionFilm from tb_ErpOrderDigital where Ordv_ViceNumber = @v", new SqlParameter("@v", Vice)).ToString());
         }
 
+        /// <summary>
+        /// The order's photo backup folder is stored when its name has an apostrophe.
+        /// </summary>
+        [Fact]
+        public void APhotoBackupFolderNamedWithAnApostropheIsStored()
+        {
+            Assert.True(new BLL_ErpOrder().UpdateOrd_PhotoBackupPath(Number, @"D:\Backup\Kid's photos"));
+            Assert.Equal(@"D:\Backup\Kid's photos", SQLHelper.GetSingle("select Ord_PhotoBackupPath from tb_ErpOrder where Ord_Number = @n", new SqlParameter("@n", Number)).ToString());
+        }
+
         [Fact]
         public void ArrangingWorkForSeveralSelectedOrdersIsRefusedWhileOneOfThemIsStillBeingShot()
         {
