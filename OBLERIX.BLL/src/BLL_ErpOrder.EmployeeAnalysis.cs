@@ -69,10 +69,10 @@ from (select Plu_Amount AS SeriesPrice,Plu_OpenSingle AS OrdersPerson,Plu_Create
 
             for (int i = 0; i < people_Datatable.Rows.Count; i++)
             {
-                // This is a LIKE substring match, so a row is picked for every employee whose ID
-                // appears anywhere in the comma list, including as part of a longer ID. The checks
-                // below then decide which share applies.
-                DataRow[] dr = target_Datatable.Select("OrdersPerson like '%" + people_Datatable.Rows[i]["User_EmployeeID"].ToString().Trim() + "%'");
+                // The comma list is wrapped in commas and matched against ",ID,", so a row is picked
+                // only when the employee's whole ID is one of its entries, not part of a longer ID.
+                // The checks below then decide which share applies.
+                DataRow[] dr = target_Datatable.Select("',' + OrdersPerson + ',' like '%," + people_Datatable.Rows[i]["User_EmployeeID"].ToString().Trim() + ",%'");
                 decimal count = new decimal(0);
                 decimal count_contrast = new decimal(0);
                 for (int j = 0; j < dr.Length; j++)

@@ -123,6 +123,25 @@ namespace OBLERIX.Tests.Jobs
             }
         }
 
+        /// <summary>
+        /// 员工业绩分析 credits an order to its taker alone: an employee whose number is the start of the taker's is not
+        /// credited with it.
+        /// </summary>
+        [Fact]
+        public void EmployeeAnalysisCreditsAnOrderOnlyToItsTaker()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpUser (User_Name, User_EmployeeID, User_Status) values (@a, 'E1', @s), (@b, 'E10', @s)",
+                new SqlParameter("@a", "张伟"), new SqlParameter("@b", "李强"), new SqlParameter("@s", "在职"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_SeriesPrice, Ord_CreateDatetime) values ('O1', 1000, @d)", new SqlParameter("@d", DateTime.Now));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPerson (OrdPe_OrderNumber, OrdPe_OrdersPerson) values ('O1', 'E10')");
+
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Dictionary<string, string> achievement = new BLL_ErpOrder().Func_GetEmployeeAnalysis(today, today, "", "", "", "")
+                .Cast<IDictionary<string, object>>().ToDictionary(e => e["UserName"].ToString(), e => e["Achievement"].ToString());
+            Assert.Equal("1000", achievement["李强"]);
+            Assert.Equal("0", achievement["张伟"]);
+        }
+
         [Fact]
         public void AnAreaAddedInCustomerAreaSettingsIsStoredUnderTheCustomerAreaRoot()
         {
