@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data;
 using OBLERIX.Command;
 using System.Dynamic;
@@ -48,6 +49,7 @@ namespace OBLERIX.BLL
             {
                 string key = item;
                 if (string.IsNullOrEmpty(dicWhereList[key])) continue;
+                string inList = SqlInList(dicWhereList[key]);
                 if (key.ToLower() == "Ord_Number".ToLower())//编号
                 {
                     dicIsDisplay[filterTableName] = true;
@@ -60,9 +62,9 @@ namespace OBLERIX.BLL
                 {
                     dicIsDisplay[filterTableName] = true;
                     if (!string.IsNullOrEmpty(filterM_CardNumber)) filterM_CardNumber += " or ";
-                    if (dicWhereList[key].IndexOf("in (") != -1)
+                    if (inList != null)
                     {
-                        filterM_CardNumber = filterM_CardNumber + key + dicWhereList[key] + " ";
+                        filterM_CardNumber = filterM_CardNumber + key + " " + inList + " ";
                     }
                     else
                         filterM_CardNumber += key + " like '%" + dicWhereList[key].Replace("'", "''") + "%'";
@@ -73,9 +75,9 @@ namespace OBLERIX.BLL
                 {
                     dicIsDisplay[filterTableName] = true;
                     if (!string.IsNullOrEmpty(filterMEXTRAS_Flag)) filterMEXTRAS_Flag += " and ";
-                    if (dicWhereList[key].IndexOf("in (") != -1)
+                    if (inList != null)
                     {
-                        filterMEXTRAS_Flag = filterMEXTRAS_Flag + key + " " + dicWhereList[key];
+                        filterMEXTRAS_Flag = filterMEXTRAS_Flag + key + " " + inList;
                     }
                     else
                         filterMEXTRAS_Flag += key + " = '" + dicWhereList[key].Replace("'", "''") + "'";
@@ -96,7 +98,7 @@ namespace OBLERIX.BLL
                 {
                     dicIsDisplay[filterTableName] = true;
                     if (!string.IsNullOrEmpty(filterMEXTRAS_Flag)) filterMEXTRAS_Flag += " and ";
-                    filterMEXTRAS_Flag += key + " in (" + dicWhereList[key] + ")";
+                    filterMEXTRAS_Flag += key + " in (" + SqlValues(dicWhereList[key]) + ")";
                     continue;
                 }
 
@@ -147,17 +149,18 @@ namespace OBLERIX.BLL
                 {
                     if (dicWhereList[key].ToString().Trim().ToLower().IndexOf("in ()") != -1) continue;
                     dicIsDisplay["tb_ErpOrderDigitalStatus"] = true;
-                    if (dicWhereList[key].IndexOf("in (") != -1 || dicWhereList[key].IndexOf("<>") != -1)
+                    if (inList == null && dicWhereList[key].IndexOf("<>") != -1) inList = "<> " + SqlValues(dicWhereList[key].Substring(dicWhereList[key].IndexOf("<>") + 2));
+                    if (inList != null)
                     {
                         if (key.ToLower().IndexOf("Ords_ProductPickupIntStatus".ToLower()) != -1 || key.ToLower().IndexOf("Ords_ServiceIntStatus".ToLower()) != -1)
                         {
                             if (!string.IsNullOrEmpty(whereInOr)) whereInOr += " or ";
-                            whereInOr = whereInOr + key + " " + dicWhereList[key];
+                            whereInOr = whereInOr + key + " " + inList;
                         }
                         else
                         {
                             if (!string.IsNullOrEmpty(whereIn)) whereIn += " and ";
-                            whereIn = whereIn + key + " " + dicWhereList[key];
+                            whereIn = whereIn + key + " " + inList;
                         }
                     }
                     else
@@ -646,6 +649,23 @@ namespace OBLERIX.BLL
             exP.TotalCount = recordCount;
             exP.List = list;
             return new Result<dynamic>() { Data = exP, Status = true, StatusCode = 1, StatusMsg = "成功" };
+        }
+
+        /// <summary>
+        /// 条件值是 in (…) 或 not in (…) 列表时，返回其各项经 SqlValues 重写后的列表，否则返回 null
+        /// </summary>
+        private static string SqlInList(string value)
+        {
+            Match match = Regex.Match(value, @"^\s*(not\s+)?in \((.*)\)\s*$", RegexOptions.Singleline);
+            return match.Success ? match.Groups[1].Value + "in (" + SqlValues(match.Groups[2].Value) + ")" : null;
+        }
+
+        /// <summary>
+        /// 以逗号分隔的各项去掉两侧空白与单引号，转义其中的单引号，写成带单引号的值
+        /// </summary>
+        private static string SqlValues(string values)
+        {
+            return string.Join(",", values.Split(',').Select(v => "'" + v.Trim().Trim('\'').Replace("'", "''") + "'").ToArray());
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using OBLERIX.BLL;
+using OBLERIX.Command;
 using OBLERIX.ComponentLibrary;
 using OBLERIX.ComponentLibrary.MessageBox;
 using OBLERIX.Helper;
@@ -115,6 +116,26 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("王芳", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", first)).ToString());
             Assert.Equal("赵敏", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second)).ToString());
             Assert.Equal(new DateTime(2027, 5, 20), Convert.ToDateTime(SQLHelper.GetSingle("select 婚期 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", second))).Date);
+        }
+
+        /// <summary>
+        /// The order list's search (SearchErpOrderData) by a typed name with a bracket, by a list of names with an
+        /// apostrophe and by a list of shops.
+        /// </summary>
+        [Fact]
+        public void TheOrderListSearchFindsNamesWithABracketOrAnApostropheAndListsOfShops()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_OrderPersonName, Ord_DividedShop, Ord_SeriesPrice, Ord_CreateDatetime) values ('O1', '1', @a, 'SSN001', 3999, GETDATE()), ('O2', '1', @b, 'SSN001', 2999, GETDATE())",
+                new SqlParameter("@a", "O'Brien"), new SqlParameter("@b", "Kevin (Jr)"));
+            Func<string, string, string[]> search = (key, value) =>
+            {
+                object data = ((Result<object>)new BLL_ErpOrder().SearchErpOrderData(1, 0, 10, false, false, new Dictionary<string, string> { { key, value } })).Data;
+                return ((IEnumerable<object>)((IDictionary<string, object>)data)["List"]).Cast<IDictionary<string, object>>().Select(o => (string)o["Ord_Number"]).ToArray();
+            };
+
+            Assert.Equal(new[] { "O2" }, search("Ord_OrderPersonName", "Kevin (Jr)"));
+            Assert.Equal(new[] { "O1" }, search("Ord_OrderPersonName", " in ('O'Brien')"));
+            Assert.Equal(new[] { "O2", "O1" }, search("Ord_DividedShop", "in ('SSN001','SSN002')"));
         }
 
         /// <summary>
