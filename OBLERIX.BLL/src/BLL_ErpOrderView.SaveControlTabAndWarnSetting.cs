@@ -90,6 +90,7 @@ namespace OBLERIX.BLL
                         DataTable dt2 = pobll.GetView_Custom("tb_ErpSatisfactionReturningMattersSet", "ID= '" + returningMattersSetId + "'", "", "Sfrms_SurveySetID", -1, "").Tables[0];
                         if (dt2.Rows.Count > 0)
                         {
+                            p = surveyItem;
                             // The untrimmed order number is stored, not the trimmed OrdId.
                             surveyItem.Sfs_OrderNumber = Ord_Number;
                             surveyItem.Sfs_Type = surveyType;
@@ -124,6 +125,7 @@ namespace OBLERIX.BLL
                             }
                         }
                     }
+                    BaseBllOperate.ExecuteSqlTran(pcommand);
                 }
             }
             catch

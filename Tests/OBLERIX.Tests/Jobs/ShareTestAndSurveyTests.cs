@@ -85,5 +85,19 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("", second["Csf_EarlyRepairVisitPeople"].ToString());
             Assert.Equal("", second["Csf_OrderSatisfaction"].ToString());
         }
+
+        [Fact]
+        public void ASurveySavedByStageStoresItsAnswer()
+        {
+            LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpSatisfactionReturningMattersSet (Sfrms_SurveySetID, Sfrms_Contents) values ('7', '服务态度')");
+            string matter = SQLHelper.Query("select max(ID) from tb_ErpSatisfactionReturningMattersSet").Tables[0].Rows[0][0].ToString();
+            var answer = new Model_ErpSatisfactionSurvey { Sfs_ReturningMattersSetID = matter, Sfs_RatingSetID = "1", Sfs_EmployeeID = "E0001" };
+            Assert.Equal("保存成功", new OBLERIX.BLL.BLL_ErpOrderView().SaveControlTabInfo("26050100003", "26050100003_001", "2", "Photograph", new List<Model_ErpSatisfactionSurvey> { answer }, "admin"));
+            System.Data.DataRow row = SQLHelper.Query("select * from tb_ErpSatisfactionSurvey").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("26050100003_001", row["Sfs_OrderNumberDeputy"].ToString());
+            Assert.Equal("7", row["Sfs_SurveySetID"].ToString());
+            Assert.Equal("2", row["Sfs_Type"].ToString());
+        }
     }
 }
