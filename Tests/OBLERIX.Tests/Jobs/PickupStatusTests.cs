@@ -69,5 +69,17 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal("未取", status[Waiting]);
             }
         }
+
+        [Fact]
+        public void ThePickupDetailPrintReadsOKOnlyForASubOrderWhoseProductsAreAllCompleted()
+        {
+            SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_CompletedStatus = '1' where OPlist_ViceNumber = '" + Taken + "_001'");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_ProdName, OPlist_Type, OPlist_CompletedStatus) values (@n, @v, '放大相框', '2', '1')",
+                new SqlParameter("@n", Waiting), new SqlParameter("@v", Waiting + "_001"));
+            Dictionary<string, string> status = OBLERIX.BLL.BLL_ErpOrderView.GetData_CameraControlBookTotakePiece_DetailPrint("where Ordv_Number in ('" + Taken + "', '" + Waiting + "')").Rows
+                .Cast<System.Data.DataRow>().ToDictionary(r => r["Ordv_ViceNumber"].ToString(), r => r["完成状态"].ToString());
+            Assert.Equal("OK", status[Taken + "_001"]);
+            Assert.Equal("未完成", status[Waiting + "_001"]); // one of its two products completed
+        }
     }
 }
