@@ -473,6 +473,15 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AGoldCardsArrearsCountItsPaymentOrdersBeforeAnyPayment()
+        {
+            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpMemberCard (Mc_Number, Mc_CradNumber, Mc_Status, Mc_Money, Mc_TotalMoney, Mc_CreateDatetime) values ('MC20260001', 'VIP0009', '1', 0, 0, GETDATE())");
+            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpMemberCardPaymentOrder (Mcpo_Number, Mcpo_OrderNumber, Mcpo_OrderAmount) values ('MC20260001', 'MP20260001', 300)");
+            DataTable dt = BLL_ErpOrderView.GetData_MemberMainGoldMember(" And Mc_CradNumber = 'VIP0009'", 1);
+            Assert.Equal(300m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["欠款"]));
+        }
+
+        [Fact]
         public void AViceCardPasswordCanBeChangedTwice()
         {
             List<string> shown = new List<string>();
