@@ -304,14 +304,14 @@ namespace OBLERIX.BLL
                 isAdd = true;
                 //获取订单类型并组合成订单号
                 bool reCreateFlag = true;
-                // Keeps asking BLL_ErpOrder for a fresh number of the matching type until the
-                // number is not found in tb_ErpDressSaleRentalOrder. OrderType 0 is a sale, 1 a
-                // rental, 2 a reservation, and anything else uses the laundry type.
+                // Keeps asking BLL_ErpOrder for a fresh number of the matching type while the
+                // number is still empty or already found in tb_ErpDressSaleRentalOrder. OrderType 0
+                // is a sale, 1 a rental, 2 a reservation, and anything else uses the laundry type.
                 while (reCreateFlag)
                 {
                     //查询订单号在订单中是否存在
                     DataTable tableSelect = bll_ErpOrder.GetView_Custom("tb_ErpDressSaleRentalOrder", ("Dsro_Number = '" + EscapeSqlText(DressRentalModel.Dsro_Number) + "'"), "", "ID", -1, "").Tables[0];
-                    if (tableSelect.Rows.Count > 0)
+                    if (string.IsNullOrEmpty(DressRentalModel.Dsro_Number) || tableSelect.Rows.Count > 0)
                     {
                         if (OrderType == 0)
                         {
@@ -338,10 +338,10 @@ namespace OBLERIX.BLL
             }
 
 
-            // A numbered order is reloaded from the database, so only the update stamps, the type
-            // and the detail rows below change on it. Other fields on the passed-in model are
-            // replaced.
-            if (!String.IsNullOrEmpty(DressRentalModel.Dsro_Number))
+            // An order that came with a number is reloaded from the database, so only the update
+            // stamps, the type and the detail rows below change on it. Other fields on the
+            // passed-in model are replaced.
+            if (!isAdd)
             {
                 DressRentalModel = bll_ErpDressSaleRentalOrder.GetModel("Dsro_Number", DressRentalModel.Dsro_Number);
                 DressRentalModel.Dsro_UpdateDateTime = System.DateTime.Now;
@@ -349,7 +349,7 @@ namespace OBLERIX.BLL
             }
             else
             {
-                DressRentalModel = new Model_ErpDressSaleRentalOrder();
+                DressRentalModel = new Model_ErpDressSaleRentalOrder() { Dsro_Number = DressRentalModel.Dsro_Number };
                 DressRentalModel.Dsro_DividedShop = erpUser.User_DividedShop;
                 DressRentalModel.Dsro_CustomerNumber = customer.Cus_CustomerNumber;
                 DressRentalModel.Dsro_CreateDateTime = System.DateTime.Now;
@@ -505,7 +505,7 @@ namespace OBLERIX.BLL
                 {
                     //查询订单号在订单中是否存在
                     DataTable tableSelect = bll_ErpOrder.GetView_Custom("tb_ErpDressSendWashOrder", ("Dswo_Number = '" + EscapeSqlText(model_ErpDressSendWashOrder.Dswo_Number) + "'"), "", "ID", -1, "").Tables[0];
-                    if (tableSelect.Rows.Count > 0)
+                    if (string.IsNullOrEmpty(model_ErpDressSendWashOrder.Dswo_Number) || tableSelect.Rows.Count > 0)
                     {
                         model_ErpDressSendWashOrder.Dswo_Number = BLL_ErpOrder.GenerateNewDressNumber(EnumPublic.EnumDressOrderType.送洗订单);
                     }
@@ -520,14 +520,14 @@ namespace OBLERIX.BLL
             if (!bIsNew)
             {
                 // An existing laundry order is reloaded by number. A new one starts blank and
-                // carries only shop and creator fields.
+                // carries only its new number, shop and creator fields.
                 model_ErpDressSendWashOrder = bll_ErpDressSendWashOrder.GetModel("Dswo_Number", model_ErpDressSendWashOrder.Dswo_Number);
                 model_ErpDressSendWashOrder.Dswo_UpdateDateTime = dateNow;
                 model_ErpDressSendWashOrder.Dswo_UpdateName = userModel.User_EmployeeID;
             }
             else
             {
-                model_ErpDressSendWashOrder = new Model_ErpDressSendWashOrder();
+                model_ErpDressSendWashOrder = new Model_ErpDressSendWashOrder() { Dswo_Number = model_ErpDressSendWashOrder.Dswo_Number };
                 model_ErpDressSendWashOrder.Dswo_DividedShop = userModel.User_DividedShop;
                 model_ErpDressSendWashOrder.Dswo_CreateDateTime = dateNow;
                 model_ErpDressSendWashOrder.Dswo_CreateName = userModel.User_EmployeeID;

@@ -196,5 +196,26 @@ namespace OBLERIX.Tests.Jobs
             Assert.Contains("LF7301", text);
             Assert.Contains("LF7302", text);
         }
+
+        /// <summary>
+        /// A new preselection and a new laundry order come without a number: each is stored under a fresh number,
+        /// which its line carries too.
+        /// </summary>
+        [Fact]
+        public void NewPreselectionAndLaundryOrdersAreStoredUnderAFreshNumber()
+        {
+            Model_ErpUser user = SuccessfulLogin.LoginUserModel;
+            BLL_ErpDressFrom bll = new BLL_ErpDressFrom();
+            Assert.True(bll.SavePreselectionOrder(1, new Model_ErpCustomer { Cus_CustomerNumber = "", Cus_Name = "陈晓" }, new Model_ErpDressSaleRentalOrder(),
+                new List<Model_ErpDressSaleRentalDetail> { new Model_ErpDressSaleRentalDetail { Dsrd_DressNumber = "LF7401" } }, user).Status);
+            Assert.True(bll.SaveSendWashOrder(new Model_ErpDressSendWashOrder(), new List<Model_ErpDressSendWashDetail> { new Model_ErpDressSendWashDetail() }, user).Status);
+
+            string rental = OBLERIX.Helper.SQLHelper.GetSingle("select Dsro_Number from tb_ErpDressSaleRentalOrder")?.ToString();
+            Assert.False(string.IsNullOrEmpty(rental));
+            Assert.Equal(rental, OBLERIX.Helper.SQLHelper.GetSingle("select Dsrd_Number from tb_ErpDressSaleRentalDetail where Dsrd_DressNumber = 'LF7401'")?.ToString());
+            string wash = OBLERIX.Helper.SQLHelper.GetSingle("select Dswo_Number from tb_ErpDressSendWashOrder")?.ToString();
+            Assert.False(string.IsNullOrEmpty(wash));
+            Assert.Equal(wash, OBLERIX.Helper.SQLHelper.GetSingle("select Dswd_Number from tb_ErpDressSendWashDetail")?.ToString());
+        }
     }
 }
