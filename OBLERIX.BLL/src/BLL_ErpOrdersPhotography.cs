@@ -111,7 +111,7 @@ namespace OBLERIX.BLL
             ref Model_ErpOrdersPhotography model_Sights, Model_ErpOrder modelOrder, ref Model_ErpOrderDigital model_Digital, ref Model_ErpOrderDigitalStatus modelStatus,
             Api_ErpOrderModel erpOrder, int i, DataRow dtRow_Sights, DataTable dt_oldDigital, DataTable dt_oldSights, int ChildCount, ref int numberIndx)
         {
-            Result<Model_ErpOrdersPhotography> result = new Result<Model_ErpOrdersPhotography>();
+            Result<Model_ErpOrdersPhotography> result = new Result<Model_ErpOrdersPhotography>() { clist = new List<CommandInfo>() };
             List<CommandInfo> cList = new List<CommandInfo>();
 
             if (dtRow_Sights == null)//新增
@@ -409,6 +409,13 @@ namespace OBLERIX.BLL
                 // this assignment throw.
                 dt_oldStages.PrimaryKey = new DataColumn[1] { dt_oldStages.Columns["Ordpg_Sights"] };
                 dt_oldDigital.PrimaryKey = new DataColumn[1] { dt_oldDigital.Columns["Ordv_ViceNumber"] };
+            }
+            else
+            {
+                // The empty tables still need the columns that the lookups below match on.
+                dt_oldStages.Columns.Add("ID");
+                dt_oldStages.PrimaryKey = new DataColumn[1] { dt_oldStages.Columns.Add("Ordpg_Sights") };
+                dt_oldDigital.PrimaryKey = new DataColumn[1] { dt_oldDigital.Columns.Add("Ordv_ViceNumber") };
             }
 
             if (erpOrder.OrderSightData.Count > 0)

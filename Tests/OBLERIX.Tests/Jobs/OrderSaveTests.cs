@@ -149,5 +149,30 @@ namespace OBLERIX.Tests.Jobs
             Assert.NotEqual("", number);
             Assert.Equal("王芳", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_Telephone = '13900000001'")?.ToString());
         }
+
+        /// <summary>
+        /// A new service order's session, bound with the order's number or before it has one, gives its sub-order, the
+        /// sub-order's status and the session.
+        /// </summary>
+        [Fact]
+        public void ASessionOfANewOrderIsBoundWithOrWithoutTheOrdersNumber()
+        {
+            foreach (string number in new[] { "", "FW20240101001" })
+            {
+                OBLERIX.Model.API.Api_ErpOrderModel erpOrder = new OBLERIX.Model.API.Api_ErpOrderModel
+                {
+                    strTime = DateTime.Now,
+                    strUserID = SuccessfulLogin.LoginUserModel.User_EmployeeID,
+                    OrderSightData = new List<OBLERIX.Model.API.Api_StagesModel> { new OBLERIX.Model.API.Api_StagesModel { SightsOrderName = "海景", SightsRemark = "", StagesReservationPhotographyTime = "" } }
+                };
+                System.Collections.Hashtable groups = new System.Collections.Hashtable();
+                bool isContinue = false;
+                OBLERIX.Command.Result result = new BLL_ErpOrdersPhotography().GetOrderStagesValue(new BLL_ErpOrder(), new BLL_ErpOrderDigital(), new BLL_ErpOrderDigitalStatus(), new BLL_ErpSystemConfigure(),
+                    new OBLERIX.Model.API.Api_RegisterAndBottomQuantity(), erpOrder, new Model_ErpOrder { Ord_Number = number }, ref groups, ref isContinue);
+
+                Assert.True(result.Status);
+                Assert.Equal(3, ((OBLERIX.Command.Result<Model_ErpOrdersPhotography>)result).clist.Count);
+            }
+        }
     }
 }
