@@ -390,8 +390,9 @@ namespace OBLERIX.BLL
             if (!isAdd)
             {
                 // Detail rows that still carry an ID are kept. Rows stored for this order but
-                // missing from the incoming list are deleted below.
-                List<int> listAlreadyIDs = new List<int>();
+                // missing from the incoming list are deleted below. The 0, which no stored row
+                // has, keeps the "not in" list from being empty.
+                List<int> listAlreadyIDs = new List<int>() { 0 };
                 foreach (var item in DressRentalDetailList)
                 {
                     if (item.ID > 0)
@@ -547,7 +548,8 @@ namespace OBLERIX.BLL
             // 删除不需要的订单详情信息
             if (!bIsNew)
             {
-                List<int> listAlreadyIDs = new List<int>();
+                // The 0, which no stored row has, keeps the "not in" list below from being empty.
+                List<int> listAlreadyIDs = new List<int>() { 0 };
                 foreach (var item in list)
                 {
                     if (item.ID > 0)

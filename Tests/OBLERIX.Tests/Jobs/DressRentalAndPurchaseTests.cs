@@ -199,14 +199,15 @@ namespace OBLERIX.Tests.Jobs
 
         /// <summary>
         /// A new preselection and a new laundry order come without a number: each is stored under a fresh number,
-        /// which its line carries too.
+        /// which its line carries too. Saved again with only a new line, each order's stored line gives way to it.
         /// </summary>
         [Fact]
         public void NewPreselectionAndLaundryOrdersAreStoredUnderAFreshNumber()
         {
             Model_ErpUser user = SuccessfulLogin.LoginUserModel;
             BLL_ErpDressFrom bll = new BLL_ErpDressFrom();
-            Assert.True(bll.SavePreselectionOrder(1, new Model_ErpCustomer { Cus_CustomerNumber = "", Cus_Name = "陈晓" }, new Model_ErpDressSaleRentalOrder(),
+            Model_ErpCustomer customer = new Model_ErpCustomer { Cus_CustomerNumber = "", Cus_Name = "陈晓" };
+            Assert.True(bll.SavePreselectionOrder(1, customer, new Model_ErpDressSaleRentalOrder(),
                 new List<Model_ErpDressSaleRentalDetail> { new Model_ErpDressSaleRentalDetail { Dsrd_DressNumber = "LF7401" } }, user).Status);
             Assert.True(bll.SaveSendWashOrder(new Model_ErpDressSendWashOrder(), new List<Model_ErpDressSendWashDetail> { new Model_ErpDressSendWashDetail() }, user).Status);
 
@@ -216,6 +217,12 @@ namespace OBLERIX.Tests.Jobs
             string wash = OBLERIX.Helper.SQLHelper.GetSingle("select Dswo_Number from tb_ErpDressSendWashOrder")?.ToString();
             Assert.False(string.IsNullOrEmpty(wash));
             Assert.Equal(wash, OBLERIX.Helper.SQLHelper.GetSingle("select Dswd_Number from tb_ErpDressSendWashDetail")?.ToString());
+
+            Assert.True(bll.SavePreselectionOrder(1, customer, new Model_ErpDressSaleRentalOrder { Dsro_Number = rental },
+                new List<Model_ErpDressSaleRentalDetail> { new Model_ErpDressSaleRentalDetail { Dsrd_DressNumber = "LF7402" } }, user).Status);
+            Assert.True(bll.SaveSendWashOrder(new Model_ErpDressSendWashOrder { Dswo_Number = wash }, new List<Model_ErpDressSendWashDetail> { new Model_ErpDressSendWashDetail() }, user).Status);
+            Assert.Equal("LF7402", OBLERIX.Helper.SQLHelper.GetSingle("select Dsrd_DressNumber from tb_ErpDressSaleRentalDetail")?.ToString());
+            Assert.Equal(1, Convert.ToInt32(OBLERIX.Helper.SQLHelper.GetSingle("select count(1) from tb_ErpDressSendWashDetail")));
         }
     }
 }
