@@ -116,7 +116,7 @@ namespace OBLERIX.BLL
             switch (StrSelectedTab)
             {
                 case EnumPublic.ClientServiceTaskItem.满意度回访_接单回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '接单回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '接单回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                              "select Count(Sfss_Name) AS CountID from tb_ErpSatisfactionSurveySet Left Join tb_ErpSatisfactionReturningMattersSet on Sfrms_SurveySetID = tb_ErpSatisfactionSurveySet.ID " +
                              "Left Join tb_ErpOrdersPerson on OrdPe_OrderNumber = '" + StrOrdNumber + "' Where Sfss_Type = 0 And Sfrms_EnableStatus = 0;" +
                              "select Count(ID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_OrderNumber = '" + StrOrdNumber + "' And Sfs_Type = 0";
@@ -131,7 +131,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_选衣回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '选衣回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '选衣回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                             "select Count(Sfss_Name) AS CountID from tb_ErpSatisfactionSurveySet Left Join tb_ErpSatisfactionReturningMattersSet Left Join tb_ErpOrderDigital on Ordv_ViceNumber = '" + StrViceNumber + "' on " +
                             "Sfrms_SurveySetID = tb_ErpSatisfactionSurveySet.ID Where Sfss_Type = 1 And Sfrms_EnableStatus = 0 And Ordv_ClothingName != '';" +
                             "select Count(ID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_OrderNumber = '" + StrOrdNumber + "' And Sfs_OrderNumberDeputy = '" + StrViceNumber + "' And Sfs_Type = 1 And Sfs_RatingSetID > 0;";
@@ -146,7 +146,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_拍照回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '拍照回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '拍照回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                             "with t AS (select Ordpg_Photographer,'Photographer' AS Module from tb_ErpOrdersPhotography Where Ordpg_ViceNumber= '" + StrViceNumber + "' And Ordpg_Photographer != '' UNION ALL " +
                             "select Ordpg_PhotographyAssistant,'PhotographerAssistant' AS Module from tb_ErpOrdersPhotography Where Ordpg_ViceNumber= '" + StrViceNumber + "' And Ordpg_PhotographyAssistant != '' UNION ALL " +
                             "select Ordpg_MakeupArtist,'Makeup' AS Module from tb_ErpOrdersPhotography Where Ordpg_ViceNumber= '" + StrViceNumber + "' And Ordpg_MakeupArtist != '' UNION ALL " +
@@ -174,7 +174,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_选片回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '选片回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '选片回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                              "with t AS (select '初修师' AS Module from tb_ErpOrderDigital Where Ordv_ViceNumber= '" + StrViceNumber + "' And Ordv_EarlyRepairName != '' UNION ALL " +
                              "select '选片师' AS Module from tb_ErpOrderDigital Where Ordv_ViceNumber= '" + StrViceNumber + "' And Ordv_FilmSelectionName != '' UNION ALL " +
                              "select '精修师' AS Module from tb_ErpOrderDigital Where Ordv_ViceNumber= '" + StrViceNumber + "' And Ordv_RefinementName != '')" +
@@ -199,7 +199,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_看版回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '看版回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '看版回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                              "with t AS (select '设计师' AS Module from tb_ErpOrderDigital Where Ordv_ViceNumber= '" + StrViceNumber + "' And Ordv_DesignerName != '' UNION ALL " +
                              "select '看设计师' AS Module from tb_ErpOrderDigital Where Ordv_ViceNumber= '" + StrViceNumber + "' And Ordv_LookDesignName != '' )" +
                              "select Module from t;" +
@@ -223,7 +223,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_取件回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '取件回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '取件回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                              "select Count(Sfss_Name) AS CountID from tb_ErpSatisfactionSurveySet Left Join tb_ErpSatisfactionReturningMattersSet on Sfrms_SurveySetID = tb_ErpSatisfactionSurveySet.ID Where Sfss_Type = 5;" +
                              "select Count(ID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_OrderNumber = '" + StrOrdNumber + "' And Sfs_OrderNumberDeputy = '" + StrViceNumber + "' And Sfs_Type = 5 And Sfs_RatingSetID > 0;";
                     ds = BllErpOrder.GetView_Custom(StrSql);
@@ -237,7 +237,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_服务回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '服务回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '服务回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_ViceNumber = '" + StrViceNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                              "with t AS (select '服务人员1' AS Module from tb_ErpWeddingService Where Ws_Serviceman1 != '' And Ws_Number= '" + StrOrdNumber + "' And Ws_ViceNumber = '" + StrViceNumber + "' UNION ALL " +
                              "select '服务人员2' AS Module from tb_ErpWeddingService Where Ws_Serviceman2 != '' And Ws_Number= '" + StrOrdNumber + "' And Ws_ViceNumber = '" + StrViceNumber + "' )" +
                              "select Count(Module) AS CountID from t Left Join tb_ErpSatisfactionSurveySet on Module = Sfss_Name Left Join tb_ErpSatisfactionReturningMattersSet " +
@@ -254,7 +254,7 @@ namespace OBLERIX.BLL
                     }
                     break;
                 case EnumPublic.ClientServiceTaskItem.满意度回访_其它回访:
-                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '其它回访' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
+                    StrSql = "select Top 1 * from tb_ErpClientServiceTask Where Cst_TaskModule = '满意度回访' And Cst_TaskItem = '其它回访' And Cst_OrderNumber = '" + StrOrdNumber + "' And Cst_CompletionIntStatus = 0 And Cst_TaskTermTime >= GetDate() Order By Cst_TaskTermTime;" +
                                   "select Count(Sfss_Name) AS CountID from tb_ErpSatisfactionSurveySet Left Join tb_ErpSatisfactionReturningMattersSet on Sfrms_SurveySetID = tb_ErpSatisfactionSurveySet.ID And Sfrms_EnableStatus = 0 Where Sfss_Type = 7 And tb_ErpSatisfactionReturningMattersSet.ID is not null;" +
                                   "select Count(ID) AS CountID from tb_ErpSatisfactionSurvey Where Sfs_OrderNumber = '" + StrOrdNumber + "' And Sfs_Type = 7 And Sfs_RatingSetID > 0;";
                     ds = BllErpOrder.GetView_Custom(StrSql);

@@ -99,5 +99,21 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("7", row["Sfs_SurveySetID"].ToString());
             Assert.Equal("2", row["Sfs_Type"].ToString());
         }
+
+        [Fact]
+        public void ACompletedSurveyClosesTheTaskOfItsOwnOrder()
+        {
+            LogInAsAdmin();
+            // Pending 接单回访 (per order) and 拍照回访 (per sub-order) tasks; the first of each falls due sooner.
+            foreach (string[] task in new[] { new[] { "26050100005", "_001", "接单回访", "1" }, new[] { "26050100006", "_001", "接单回访", "2" },
+                                              new[] { "26050100007", "_001", "拍照回访", "1" }, new[] { "26050100007", "_002", "拍照回访", "2" } })
+                SQLHelper.ExecuteSql(string.Format("insert into tb_ErpClientServiceTask (Cst_OrderNumber, Cst_ViceNumber, Cst_TaskModule, Cst_TaskItem, Cst_CompletionIntStatus, Cst_TaskTermTime) " +
+                    "values ('{0}', '{0}{1}', '满意度回访', '{2}', 0, DATEADD(day, {3}, GETDATE()))", task));
+            string taskDay = "";
+            OBLERIX.BLL.BLL_ErpSatisfactionSurvey.GetIsSurveyComplete(EnumPublic.ClientServiceTaskItem.满意度回访_接单回访, "26050100006", "26050100006_001", "admin", "调查", ref taskDay);
+            OBLERIX.BLL.BLL_ErpSatisfactionSurvey.GetIsSurveyComplete(EnumPublic.ClientServiceTaskItem.满意度回访_拍照回访, "26050100007", "26050100007_002", "admin", "调查", ref taskDay);
+            Assert.Equal(new[] { "26050100005_001 0", "26050100006_001 1", "26050100007_001 0", "26050100007_002 1" },
+                SQLHelper.Query("select Cst_ViceNumber, Cst_CompletionIntStatus from tb_ErpClientServiceTask order by Cst_ViceNumber").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1]));
+        }
     }
 }
