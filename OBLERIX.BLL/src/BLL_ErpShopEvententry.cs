@@ -216,8 +216,8 @@ namespace OBLERIX.BLL
         {
             // Same here: a missing record throws before any field is set.
             Model_ErpShopEvententry erpShopEvententry = dal.GetModel(Id);
-            // The input is lower-cased, so "auditBatch" can never match and that branch does not
-            // run; any other type falls through and saves the record unchanged.
+            // The input is lower-cased, so "auditBatch" arrives as "auditbatch"; any other type
+            // falls through and saves the record unchanged.
             switch (strSubmitType.ToLower())
             {
                 case "audit":
@@ -242,7 +242,7 @@ namespace OBLERIX.BLL
                             break;
                     }
                     break;
-                case "auditBatch":
+                case "auditbatch":
                     erpShopEvententry.Matter_InstructedPeople = strUserId;
                     erpShopEvententry.Matter_InstructedTime = DateTime.Now;
                     erpShopEvententry.Matter_LeadershipInstruction = strAuditRemark;
@@ -250,9 +250,8 @@ namespace OBLERIX.BLL
                     {
                         case EnumPublic.MatterType.日常事务:
                         case EnumPublic.MatterType.请假:
-                            // Enum.GetName with a string argument fails on the type check and
-                            // throws, unlike the audit branch.
-                            erpShopEvententry.Matter_state = Enum.GetName(typeof(EnumPublic.MatterState), strAuditStatus);
+                            // The state is stored by name, whether given as its name or its number.
+                            erpShopEvententry.Matter_state = Enum.Parse(typeof(EnumPublic.MatterState), strAuditStatus).ToString();
                             break;
                         case EnumPublic.MatterType.事前审批:
                             erpShopEvententry.Matter_state = ((EnumPublic.MatterState)1).ToString().Trim();

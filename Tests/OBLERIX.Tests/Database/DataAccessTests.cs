@@ -87,5 +87,18 @@ namespace OBLERIX.Tests.Database
             Assert.True(bll.SaveMyPhotographerCollarGifts(request).Status);
             Assert.Equal("1", SQLHelper.GetSingle("select Mcpv_UseStatus from tb_ErpMemberCardPhotographerVice where ID = " + id));
         }
+
+        [Fact]
+        public void BatchAuditRecordsTheLeadersInstructionAndTheState()
+        {
+            var bll = new BLL_ErpShopEvententry();
+            Assert.True(bll.CreateShopEvententry("请假", "admin", "调休", "周六调休", "SJ001", "2026-05-02", "2026-05-03", "U001").Status);
+            int id = System.Convert.ToInt32(SQLHelper.GetSingle("select max(ID) from tb_ErpShopEvententry"));
+            Assert.True(bll.UpdateShopEvententry(id, "auditBatch", "admin", "1", "同意").Status);
+            Model_ErpShopEvententry saved = bll.GetModel(id);
+            Assert.Equal("同意", saved.Matter_LeadershipInstruction);
+            Assert.Equal("admin", saved.Matter_InstructedPeople);
+            Assert.Equal("申请通过", saved.Matter_state);
+        }
     }
 }
