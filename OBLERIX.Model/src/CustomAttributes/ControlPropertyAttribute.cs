@@ -69,11 +69,11 @@ namespace OBLERIX.CustomAttributes
                 ControlPropertyAttribute propertyDescription = obj as ControlPropertyAttribute;
                 if (this.SortID > propertyDescription.SortID)
                 {
-                    return 0;
+                    return 1;
                 }
                 else
                 {
-                    return 1;
+                    return this.SortID < propertyDescription.SortID ? -1 : 0;
                 }
             }
             catch (System.Exception e)

@@ -192,5 +192,16 @@ namespace OBLERIX.Tests.Jobs
             Assert.True(tokens.GetUserTokenData(adminToken, "StockCompetence", "DeleteView", enterprise).Status);
             Directory.Delete(cookieFolder, true);
         }
+
+        [Fact]
+        public void RightsLabelsSortBySortNumber()
+        {
+            var labels = new List<ControlPropertyAttribute>();
+            foreach (int sortID in new[] { 3, 1, 2, 1, 5, 4, 2 })
+                labels.Add(new ControlPropertyAttribute("L" + sortID, PropertyCategory.Function, sortID));
+            labels.Sort();
+            Assert.Equal(new[] { 1, 1, 2, 2, 3, 4, 5 }, labels.Select(l => l.SortID));
+            Assert.Equal(0, labels[0].CompareTo(labels[1]));
+        }
     }
 }
