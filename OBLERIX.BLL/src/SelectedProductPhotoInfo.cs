@@ -1094,9 +1094,9 @@ namespace OBLERIX.BLL
             //去除此照片的所有注释
             if (Directory.Exists(photoDirPath))
             {
-                // Every annotation file whose name starts with the photo's base name is deleted,
-                // for any extension.
-                string[] pExplainFileArray = Directory.GetFiles(photoDirPath, photoNameWithoutExten + "*.*");
+                // Every annotation file named after the photo's base name and an underscore is
+                // deleted, for any extension, so IMG_0010's notes stay when IMG_001 is removed.
+                string[] pExplainFileArray = Directory.GetFiles(photoDirPath, photoNameWithoutExten + "_*.*");
                 foreach (string path in pExplainFileArray)
                 {
                     try

@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Reflection;
 using OBLERIX.BLL;
 using OBLERIX.BLL.Common;
@@ -7,7 +8,8 @@ using Xunit;
 namespace OBLERIX.Tests.BLL
 {
     /// <summary>
-    /// BLL rules that need no database: commission tiers (wages), query date ranges and entered dates.
+    /// BLL rules that need no database: commission tiers (wages), query date ranges and entered dates, the JSON
+    /// text of a table and the notes removed with a selected photo.
     /// </summary>
     public class BllRulesTests
     {
@@ -52,6 +54,26 @@ namespace OBLERIX.Tests.BLL
             Assert.Equal(1, BLL_Com_Data.CheckDateValue("2023-13-01"));
             Assert.Equal(2, BLL_Com_Data.CheckDateValue("2023-02-29", "0"));   // solar calendar: no such day
             Assert.Equal(0, BLL_Com_Data.CheckDateValue("2023-02-30", "", "1")); // lunar calendar: allowed
+        }
+
+        [Fact]
+        public void RemovingAPhotoKeepsTheNotesOfAPhotoWhoseNameItBegins()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "explain" + System.Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(dir + "Explain/BOOK");
+            File.WriteAllText(dir + "Explain/BOOK/IMG_001_1.explain.jpg", "");
+            File.WriteAllText(dir + "Explain/BOOK/IMG_0010_1.explain.jpg", "");
+            try
+            {
+                var product = new ProductSelectedInfo("BOOK?BOOK:IMG_001.JPG?IMG_0010.JPG", new ProductSelectedPhotoInfo());
+                product.RemovePhoto(dir + "IMG_001.JPG");
+                Assert.False(File.Exists(dir + "Explain/BOOK/IMG_001_1.explain.jpg"));
+                Assert.True(File.Exists(dir + "Explain/BOOK/IMG_0010_1.explain.jpg"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
