@@ -8,7 +8,7 @@ namespace Json
 {
     /// <summary>
     /// Converts between a DataTable and a lightweight JSON-like text. Values are escaped with
-    /// ToSpecial on write and unescaped on read.
+    /// ToSpecial on write and unescaped on read; toJsonAjax writes standard JSON escapes instead.
     /// </summary>
     public class JsontoDataTable : IJson<DataTable>
     {
@@ -76,7 +76,7 @@ namespace Json
                 for (int i = 0; i < items.Length; i++)
                     if (items[i] == DBNull.Value && (dt.Columns[i].DataType == typeof(int) || dt.Columns[i].DataType == typeof(decimal)))
                         items[i] = "null";
-                sb.AppendFormat(col, items.ToArraybySpecial());
+                sb.AppendFormat(col, Array.ConvertAll(items, o => Regex.Replace(o.ToString(), "[\\\\\"\\x00-\\x1f]", m => m.Value == "\\" || m.Value == "\"" ? "\\" + m.Value : "\\u" + ((int)m.Value[0]).ToString("x4"))));
 
                 sb.Append(RowInfo[1].ToString() + RowSplit);
             }
@@ -94,7 +94,7 @@ namespace Json
                 return null;
             // Column names come from the first row only; later rows with other keys just leave
             // those columns empty.
-            MatchCollection coll = Regex.Matches(mc[0].Value, "(?<=[" + RowInfo[0] + ColumnSplit + "])[^\\:]+");
+            MatchCollection coll = Regex.Matches(mc[0].Value, "(?<=[" + RowInfo[0] + ColumnSplit + "])(?<!\\\\" + ColumnSplit + ")[^\\:]+");
             DataTable dt = new DataTable();
             foreach (Match matL in coll)
             {

@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using OBLERIX.BLL;
 using OBLERIX.BLL.Common;
@@ -54,6 +55,28 @@ namespace OBLERIX.Tests.BLL
             Assert.Equal(1, BLL_Com_Data.CheckDateValue("2023-13-01"));
             Assert.Equal(2, BLL_Com_Data.CheckDateValue("2023-02-29", "0"));   // solar calendar: no such day
             Assert.Equal(0, BLL_Com_Data.CheckDateValue("2023-02-30", "", "1")); // lunar calendar: allowed
+        }
+
+        [Fact]
+        public void AjaxJsonEscapesOnlyWhatJsonEscapes()
+        {
+            DataTable dt = new DataTable("T");
+            dt.Columns.Add("Id", typeof(int));
+            dt.Columns.Add("Time");
+            dt.Rows.Add(1, "2024-01-02 10:30, \"A\" C:\\x\nB");
+            Assert.Equal("{\"T\":[{\"Id\":1,\"Time\":\"2024-01-02 10:30, \\\"A\\\" C:\\\\x\\u000aB\"}]}", new Json.JsontoDataTable().toJsonAjax(dt));
+        }
+
+        [Fact]
+        public void StoredJsonReadsBackAFirstRowWithACommaInAValue()
+        {
+            DataTable dt = new DataTable("T");
+            dt.Columns.Add("Remark");
+            dt.Columns.Add("Name");
+            dt.Rows.Add("加急, 放大", "相册");
+            DataTable back = new Json.JsontoDataTable().toObject(new Json.JsontoDataTable().toJson(dt));
+            Assert.Equal(new[] { "Remark", "Name" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal("相册", back.Rows[0]["Name"]);
         }
 
         [Fact]
