@@ -231,7 +231,7 @@ namespace OBLERIX.BLL
                     // match.
                     string[] smallPath = Directory.GetFiles(smallDirectory, GetPhotoPrefixName(SelectPhotoHandling.PhotoType.Small) + "*" + photoName + Path.GetExtension(photoPath) + ".png");
                     //说明文件内容
-                    string[] explainPath = Directory.GetFiles(directoryPath, photoName + "*.explain.*", SearchOption.AllDirectories);
+                    string[] explainPath = Directory.GetFiles(directoryPath, photoName + "_*.explain.*", SearchOption.AllDirectories);
                     deletePhotoFileList.Add(previewPath);
                     deletePhotoFileList.AddRange(smallPath);
                     deletePhotoFileList.AddRange(explainPath);
