@@ -74,18 +74,14 @@ namespace OBLERIX.WinAPI
         }
 
         /// <summary>
-        /// 删除目录及其下所有文件
+        /// 删除已没有文件的目录（连同其下空的子目录）；目录下还有文件时留着
         /// </summary>
         public static bool DeleteDirectory(string directoryPath)
         {
             try
             {
-                if (Directory.Exists(directoryPath))
+                if (Directory.Exists(directoryPath) && Directory.GetFiles(directoryPath, "*", SearchOption.AllDirectories).Length == 0)
                 {
-                    foreach (string file in Directory.GetFiles(directoryPath, "*", SearchOption.AllDirectories))
-                    {
-                        File.SetAttributes(file, FileAttributes.Normal);
-                    }
                     Directory.Delete(directoryPath, true);
                 }
                 return true;
