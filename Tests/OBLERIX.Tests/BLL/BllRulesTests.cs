@@ -92,17 +92,6 @@ namespace OBLERIX.Tests.BLL
                 product.RemovePhoto(dir + "IMG_001.JPG");
                 Assert.False(File.Exists(dir + "Explain/BOOK/IMG_001_1.explain.jpg"));
                 Assert.True(File.Exists(dir + "Explain/BOOK/IMG_0010_1.explain.jpg"));
-
-                // Deleting the photo itself from the order's folder keeps the other photo's notes too.
-                Directory.CreateDirectory(dir + "ORD1/Explain");
-                Directory.CreateDirectory(dir + "ORD1/Small");
-                File.WriteAllText(dir + "ORD1/Original_IMG_001.jpg", "");
-                File.WriteAllText(dir + "ORD1/Explain/IMG_001_1.explain.jpg", "");
-                File.WriteAllText(dir + "ORD1/Explain/IMG_0010_1.explain.jpg", "");
-                // The log line after the deletes needs a signed-in user, which this test has not; the files go before it.
-                SelectPhotoHandling.DeletePhoto("ORD1", dir.Replace('/', '\\') + "ORD1\\Original_IMG_001.jpg");
-                Assert.False(File.Exists(dir + "ORD1/Explain/IMG_001_1.explain.jpg"));
-                Assert.True(File.Exists(dir + "ORD1/Explain/IMG_0010_1.explain.jpg"));
             }
             finally
             {

@@ -140,6 +140,32 @@ namespace OBLERIX.Tests.Jobs
     
 
         /// <summary>
+        /// Deleting one photo of an order (客户相片 window) takes its file and notes and keeps the folder's other photos
+        /// with their notes, though the other's name begins with the deleted one's.
+        /// </summary>
+        [Fact]
+        public void DeletingAPhotoKeepsTheOtherPhotosOfItsFolderAndTheirNotes()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "photos" + Guid.NewGuid().ToString("N")) + "/" + Number + "/";
+            Directory.CreateDirectory(dir + "Explain");
+            Directory.CreateDirectory(dir + "Small");
+            foreach (string name in new[] { "Original_IMG_001.jpg", "Original_IMG_0010.jpg", "Explain/IMG_001_1.explain.jpg", "Explain/IMG_0010_1.explain.jpg" })
+                File.WriteAllText(dir + name, "");
+            try
+            {
+                Assert.True(SelectPhotoHandling.DeletePhoto(Number, dir.Replace('/', '\\') + "Original_IMG_001.jpg"));
+                Assert.False(File.Exists(dir + "Original_IMG_001.jpg"));
+                Assert.False(File.Exists(dir + "Explain/IMG_001_1.explain.jpg"));
+                Assert.True(File.Exists(dir + "Original_IMG_0010.jpg"));
+                Assert.True(File.Exists(dir + "Explain/IMG_0010_1.explain.jpg"));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(dir.TrimEnd('/')), true);
+            }
+        }
+
+        /// <summary>
         /// The selection of a product whose name has an apostrophe is saved as the film selection window writes it.
         /// </summary>
         [Fact]
