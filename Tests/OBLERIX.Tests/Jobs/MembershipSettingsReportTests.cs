@@ -475,8 +475,7 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void AGoldCardsArrearsCountItsPaymentOrdersBeforeAnyPayment()
         {
-            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpMemberCard (Mc_Number, Mc_CradNumber, Mc_Status, Mc_Money, Mc_TotalMoney, Mc_CreateDatetime) values ('MC20260001', 'VIP0009', '1', 0, 0, GETDATE())");
-            OBLERIX.Helper.SQLHelper.ExecuteSql("update tb_ErpMemberCard set Mc_CustomerNumber = 'C20260009' where Mc_Number = 'MC20260001'");
+            OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpMemberCard (Mc_Number, Mc_CradNumber, Mc_CustomerNumber, Mc_Status, Mc_Money, Mc_TotalMoney, Mc_CreateDatetime) values ('MC20260001', 'VIP0009', 'C20260009', '1', 0, 0, GETDATE())");
             OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name) values ('C20260009', '欧阳')");
             OBLERIX.Helper.SQLHelper.ExecuteSql("insert into tb_ErpMemberCardPaymentOrder (Mcpo_Number, Mcpo_OrderNumber, Mcpo_OrderAmount) values ('MC20260001', 'MP20260001', 300)");
             DataTable dt = BLL_ErpOrderView.GetData_MemberMainGoldMember(" And Mc_CradNumber = 'VIP0009'", 1);
