@@ -92,7 +92,7 @@ namespace OBLERIX.BLL
             model.Hcr_CallTime = Convert.ToDateTime(recordDynamic.Hcr_CallTime);
             // Hcr_CallDuration has only been checked for being non-empty. Text that is not a whole
             // number throws instead of returning a Result.
-            model.Hcr_CallDuration = Convert.ToInt32(recordDynamic.Hcr_CallDuration);
+            model.Hcr_CallDuration = Convert.ToInt32(recordDynamic.Hcr_CallDuration).ToString();
             model.Hcr_CallType = recordDynamic.Hcr_CallType;
             model.Hcr_Homeaddress = recordDynamic.Hcr_Homeaddress;
             model.Hcr_CallStaff = recordDynamic.Hcr_CallStaff;

@@ -100,5 +100,22 @@ namespace OBLERIX.Tests.Database
             Assert.Equal("admin", saved.Matter_InstructedPeople);
             Assert.Equal("申请通过", saved.Matter_state);
         }
+
+        [Fact]
+        public void AContactRecordClosesThePendingTaskOfItsOwnClient()
+        {
+            // Pending 联络记录 tasks of two hospital clients (the other's falls due sooner) and a done one of this client.
+            foreach (string[] task in new[] { new[] { "YY002", "T1", "0", "1" }, new[] { "YY001", "T2", "1", "1" }, new[] { "YY001", "T3", "0", "2" } })
+                SQLHelper.ExecuteSql(string.Format("insert into tb_ErpClientServiceTask (Cst_OrderNumber, Cst_Number, Cst_TaskModule, Cst_TaskItem, Cst_CompletionIntStatus, Cst_TaskTermTime) " +
+                    "values ('{0}', '{1}', '额外跟进', '联络记录', {2}, DATEADD(day, {3}, GETDATE()))", task));
+            IDictionary<string, object> record = new System.Dynamic.ExpandoObject();
+            foreach (string[] field in new[] { new[] { "Hcr_Number", "YY001" }, new[] { "Hcr_CallTime", "2026-05-02 10:00" }, new[] { "Hcr_CallType", "回访" },
+                new[] { "Hcr_Homeaddress", "城东" }, new[] { "Hcr_CallDuration", "5" }, new[] { "Hcr_DividedShop", "" }, new[] { "Hcr_CallStaff", "admin" },
+                new[] { "Hcr_Remarks", "" }, new[] { "Hcr_CallMode", "电话" }, new[] { "Hcr_DispatchDoorID", "" }, new[] { "Hcr_CreateDatetime", "2026-05-02 10:00" },
+                new[] { "Hcr_CreateName", "admin" }, new[] { "Hcr_RemindTime", "" } })
+                record[field[0]] = field[1];
+            Assert.True(new BLL_ErpHospitalContactRecord().SaveHospitalContactRecord(record).Status);
+            Assert.Equal("5", SQLHelper.GetSingle("select Hcr_CallDuration from tb_ErpHospitalContactRecord where Hcr_Number = 'YY001'"));
+        }
     }
 }
