@@ -61,10 +61,10 @@ namespace OBLERIX.BLL
 
             List<CommandInfo> list = new List<CommandInfo>();
             string taskNumber = "";
-            // Only one task is closed, the one with the earliest Cst_TaskTermTime among those
-            // matching the module and item. If none matches, the record is still saved with an
-            // empty Hcr_TaskNumber.
-            DataTable dtTask = dal.GetViewDataSetByCustomer("select top 1 * from tb_ErpClientServiceTask where " + selectTerm + " Order By Cst_TaskTermTime").Tables[0];
+            // Only one task is closed, the one with the earliest Cst_TaskTermTime among the
+            // pending ones of this client (Cst_OrderNumber) matching the module and item. If none
+            // matches, the record is still saved with an empty Hcr_TaskNumber.
+            DataTable dtTask = dal.GetViewDataSetByCustomer("select top 1 * from tb_ErpClientServiceTask where " + selectTerm + " And Cst_OrderNumber = '" + ((string)recordDynamic.Hcr_Number).Replace("'", "''") + "' And Cst_CompletionIntStatus = 0 Order By Cst_TaskTermTime").Tables[0];
             if(dtTask.Rows.Count > 0)
             {
                 Model_ErpClientServiceTask modelTask = new BLL_ErpClientServiceTask().DataRowToModel(dtTask.Rows[0]);

@@ -116,6 +116,8 @@ namespace OBLERIX.Tests.Database
                 record[field[0]] = field[1];
             Assert.True(new BLL_ErpHospitalContactRecord().SaveHospitalContactRecord(record).Status);
             Assert.Equal("5", SQLHelper.GetSingle("select Hcr_CallDuration from tb_ErpHospitalContactRecord where Hcr_Number = 'YY001'"));
+            Assert.Equal("T3", SQLHelper.GetSingle("select Hcr_TaskNumber from tb_ErpHospitalContactRecord where Hcr_Number = 'YY001'"));
+            Assert.Equal("0", SQLHelper.GetSingle("select Cst_CompletionIntStatus from tb_ErpClientServiceTask where Cst_Number = 'T1'").ToString());
         }
     }
 }
