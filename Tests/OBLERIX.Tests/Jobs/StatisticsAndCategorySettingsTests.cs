@@ -142,6 +142,25 @@ namespace OBLERIX.Tests.Jobs
             Assert.Equal("0", achievement["张伟"]);
         }
 
+        /// <summary>
+        /// With both commission proportions set to 0, 员工业绩分析 still runs and credits a shared add-on with nothing, as it
+        /// does a shared order.
+        /// </summary>
+        [Fact]
+        public void EmployeeAnalysisRunsWithBothProportionsAtZero()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpUser (User_Name, User_EmployeeID, User_Status) values (@a, 'E1', @s), (@b, 'E2', @s)",
+                new SqlParameter("@a", "张伟"), new SqlParameter("@b", "李强"), new SqlParameter("@s", "在职"));
+            SQLHelper.ExecuteSql("insert into tb_ErpCommissionPercentage (Cp_ProportionCode, Cp_Proportion) values ('MainStoreProportion', 0), ('DeputyStoreProportion', 0)");
+            SQLHelper.ExecuteSql("insert into tb_ErpPlusPickItems (Plu_Number, Plu_OrdNumber, Plu_Amount, Plu_OpenSingle, Plu_CreateTime) values ('J1', 'O1', 500, 'E1,E2', @d)", new SqlParameter("@d", DateTime.Now));
+
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Dictionary<string, string> achievement = new BLL_ErpOrder().Func_GetEmployeeAnalysis(today, today, "", "", "", "")
+                .Cast<IDictionary<string, object>>().ToDictionary(e => e["UserName"].ToString(), e => e["Achievement"].ToString());
+            Assert.Equal("0", achievement["张伟"]);
+            Assert.Equal("0", achievement["李强"]);
+        }
+
         [Fact]
         public void AnAreaAddedInCustomerAreaSettingsIsStoredUnderTheCustomerAreaRoot()
         {
