@@ -65,9 +65,9 @@ namespace OBLERIX.BLL
                 orderProductModel.OPlist_Unit = dr["Prod_Unit"].ToString();
                 orderProductModel.OPlist_CostPrice = Convert.ToDecimal(dr["Prod_CostPrice"]);
                 orderProductModel.OPlist_ProdSoldPrice = Convert.ToDecimal(dr["Prod_SalesPrice"]);
-                // The quantity is always 1 per JSON entry, whatever OPlist_ProdQuantity the entry
-                // carries. Stock is reduced by this same value below.
-                orderProductModel.OPlist_ProdQuantity = 1;
+                // The quantity is the entry's OPlist_ProdQuantity. Stock is reduced by this same
+                // value below.
+                orderProductModel.OPlist_ProdQuantity = Convert.ToInt32(jobject["OPlist_ProdQuantity"].ToString());
                 orderProductModel.OPlist_OpenOrderRemark = jobject["OPlist_OpenOrderRemark"].ToString();
                 orderProductModel.OPlist_UniquelyIdentity = DAL_ErpOrderProductList.GetPorductUniquelyIdentity();
 

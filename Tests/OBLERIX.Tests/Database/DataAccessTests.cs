@@ -119,5 +119,18 @@ namespace OBLERIX.Tests.Database
             Assert.Equal("T3", SQLHelper.GetSingle("select Hcr_TaskNumber from tb_ErpHospitalContactRecord where Hcr_Number = 'YY001'"));
             Assert.Equal("0", SQLHelper.GetSingle("select Cst_CompletionIntStatus from tb_ErpClientServiceTask where Cst_Number = 'T1'").ToString());
         }
+
+        [Fact]
+        public void AProductAddedToAnOtherConsumptionKeepsItsQuantityAndTakesItFromStock()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_Unit, Prod_CostPrice, Prod_SalesPrice, Prod_Quantity, Prod_Availability) " +
+                "values ('SP01', '相框', 'C1', '个', 10, 30, 10, 1)");
+            var order = new Model_ErpTwoSalesOrder { Tsorder_Number = "QT001", Tsorder_DividedShop = "", Tsorder_CreateName = "admin", Tsorder_CreateDatetime = System.DateTime.Now };
+            OBLERIX.Command.Result result = new BLL_ErpOrderProductList().OtherOrderAddOrderProduct(order, Newtonsoft.Json.Linq.JArray.Parse("[{\"Prod_Number\":\"SP01\",\"OPlist_ProdQuantity\":\"3\",\"OPlist_OpenOrderRemark\":\"\"}]"));
+            Assert.True(SQLHelper.ExecuteSqlTran(((OBLERIX.Command.Result<object>)result).clist) > 0);
+            Assert.Equal("3", SQLHelper.GetSingle("select OPlist_ProdQuantity from tb_ErpOrderProductList where OPlist_OrderNumber = 'QT001'").ToString());
+            Assert.Equal("7", SQLHelper.GetSingle("select Prod_Quantity from tb_ErpProduct where Prod_Number = 'SP01'").ToString());
+            Assert.Equal("3", SQLHelper.GetSingle("select Pos_OutQuantity from tb_ErpProductOutStorage where Pos_ProductNumber = 'SP01'").ToString());
+        }
     }
 }
