@@ -346,10 +346,9 @@ namespace OBLERIX.Model
                 string convertString = "";
                 foreach (PhotoDirectoryItem dire in allternateDirectoryPathList)
                 {
-                    // Drops an entry whose path already appears as a substring of the text built
-                    // so far. This also means a path that is a prefix-substring of an earlier
-                    // entry's text is skipped, e.g. "D:\a\" after "D:\a\b\".
-                    if (!convertString.ToLower().Contains(dire.DirectoryPath.ToLower()))
+                    // Drops an entry whose path is already the path of an entry written so far,
+                    // so "D:\a\" after "D:\a\b\" is kept.
+                    if (!("|" + convertString.ToLower()).Contains("|" + dire.DirectoryPath.ToLower() + "?"))
                     {
                         convertString = convertString + dire.ToString() + "|";
                     }

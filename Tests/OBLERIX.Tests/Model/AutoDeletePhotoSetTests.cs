@@ -1,10 +1,12 @@
+using System.Linq;
 using OBLERIX.Model;
 using Xunit;
 
 namespace OBLERIX.Tests.Model
 {
     /// <summary>
-    /// The automatic photo deletion reads its four stage rules from one stored string, and writes them back.
+    /// The automatic photo deletion reads its four stage rules from one stored string, and writes them back; so does the
+    /// list of photo folders.
     /// </summary>
     public class AutoDeletePhotoSetTests
     {
@@ -34,6 +36,14 @@ namespace OBLERIX.Tests.Model
 
             var badType = new Model_ServerConfig.DeletePhotoSetItem("NoSuchStage|30:True,10:True");
             Assert.Equal(60, badType.Xday);
+        }
+
+        [Fact]
+        public void APhotoFolderListKeepsAParentFolderListedAfterItsSubfolder()
+        {
+            var list = new Model_ServerConfig.PhotoDirectoryList("/photos/2024/?S1?True?2024-01-01|/photos/?S2?False?2024-01-01|/photos/2024/?S1?True?2024-01-01|");
+            var again = new Model_ServerConfig.PhotoDirectoryList(list.ToString());
+            Assert.Equal(new[] { "/photos/2024/", "/photos/" }, again.AllternateDirectoryPathList.Select(d => d.DirectoryPath));
         }
     }
 }
