@@ -54,10 +54,10 @@ namespace OBLERIX.BLL
             Model_ErpPayment.Pay_OrdNumber = paymentDynamic.Pay_OrdNumber;
 
             //订单后期
-            if (!string.IsNullOrEmpty(paymentDynamic.Pay_PlusPickNumber) && string.IsNullOrEmpty(paymentDynamic.Pay_ViceNumber))
+            if (!string.IsNullOrEmpty(paymentDynamic.Pay_PlusPickNumber))
             {
                 Model_ErpOrder orderModel = new BLL_ErpOrder().GetOrderModel(paymentDynamic.Pay_OrdNumber);
-                if ((EnumPublic.OrderType)Enum.Parse(typeof(EnumPublic.OrderType), orderModel.Ord_Type) == EnumPublic.OrderType.LaterPeriod)
+                if (string.IsNullOrEmpty(paymentDynamic.Pay_ViceNumber) && (EnumPublic.OrderType)Enum.Parse(typeof(EnumPublic.OrderType), orderModel.Ord_Type) == EnumPublic.OrderType.LaterPeriod)
                     return new Result() { Status = false, StatusCode = -1, StatusMsg = "参数[Pay_ViceNumber]不能为空" };
 
 

@@ -132,5 +132,21 @@ namespace OBLERIX.Tests.Database
             Assert.Equal("7", SQLHelper.GetSingle("select Prod_Quantity from tb_ErpProduct where Prod_Number = 'SP01'").ToString());
             Assert.Equal("3", SQLHelper.GetSingle("select Pos_OutQuantity from tb_ErpProductOutStorage where Pos_ProductNumber = 'SP01'").ToString());
         }
+
+        [Fact]
+        public void AnAddOnPaymentWithItsSubOrderIsSavedAsALaterPaymentOfThatSubOrder()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type) values ('DD001', '0')");
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomerGroup (GP_CustomerGroupID, GP_OrderNumber) values ('G1', 'DD001')");
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomerGroupMembers (GM_CustomerGroupID, GM_CustomerID, GM_Master) values ('G1', 'KH001', 1)");
+            IDictionary<string, object> payment = new System.Dynamic.ExpandoObject();
+            foreach (string[] field in new[] { new[] { "Pay_DividedShop", "SSN001" }, new[] { "Pay_OrdNumber", "DD001" }, new[] { "AuthorizedUserId", "20141125111443713" },
+                new[] { "Pay_PlusPickNumber", "J1" }, new[] { "Pay_ViceNumber", "DD001_001" }, new[] { "Pay_ShootingName", "外景" }, new[] { "Pay_SerialNumber", "" },
+                new[] { "Pay_AmountOf", "100" }, new[] { "Pay_ThePayee", "20141125111443713" }, new[] { "Pay_PaymentMethod", "ZFFSXJ" }, new[] { "Pay_ReceivableProject", "加挑" },
+                new[] { "Pay_Remark", "" }, new[] { "Pay_CreateDatetime", "2026-05-02 10:00" }, new[] { "Pay_Category", "后期收款" }, new[] { "Pay_TwoPinsCategory", "" }, new[] { "Pay_McNumber", "" } })
+                payment[field[0]] = field[1];
+            Assert.True(new BLL_ErpPayment().SaveOrderPayment(payment).Status);
+            Assert.Equal("DD001_001 外景", SQLHelper.GetSingle("select Pay_ViceNumber + ' ' + Pay_ShootingName from tb_ErpPayment where Pay_PlusPickNumber = 'J1'"));
+        }
     }
 }
