@@ -76,7 +76,7 @@ namespace OBLERIX.BLL
             string openSingle = "";
             DataTable dt;
 
-            if (!string.IsNullOrEmpty(paymentDynamic.Pay_PlusPickNumber))
+            if (string.IsNullOrEmpty(paymentDynamic.Pay_PlusPickNumber))
             {
                 dt = dal.GetViewDataSetByCustomer("select Ord_OrderPersonNumber from tb_ErpOrder where Ord_Number = '" + Model_ErpPayment.Pay_OrdNumber.Replace("'", "''") + "'").Tables[0];
                 if (dt.Rows.Count > 0)
@@ -86,7 +86,7 @@ namespace OBLERIX.BLL
             }
             else
             {
-                dt = dal.GetViewDataSetByCustomer("select Plu_OpenSingle from tb_ErpPlusPickItems where Plu_OrdNumber = '" + Model_ErpPayment.Pay_OrdNumber.Replace("'", "''") + "'").Tables[0];
+                dt = dal.GetViewDataSetByCustomer("select Plu_OpenSingle from tb_ErpPlusPickItems where Plu_OrdNumber = '" + Model_ErpPayment.Pay_OrdNumber.Replace("'", "''") + "' And Plu_Number = '" + ((string)paymentDynamic.Pay_PlusPickNumber).Replace("'", "''") + "'").Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     openSingle = dt.Rows[0]["Plu_OpenSingle"].ToString().Trim();

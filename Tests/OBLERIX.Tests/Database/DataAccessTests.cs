@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using OBLERIX.BLL;
 using OBLERIX.DAL;
 using OBLERIX.Helper;
@@ -134,9 +135,10 @@ namespace OBLERIX.Tests.Database
         }
 
         [Fact]
-        public void AnAddOnPaymentWithItsSubOrderIsSavedAsALaterPaymentOfThatSubOrder()
+        public void PaymentsOfAnOrderAndItsAddOnAreSavedForTheirSubOrderAndTaker()
         {
-            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type) values ('DD001', '0')");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_OrderPersonNumber) values ('DD001', '0', 'E1')");
+            SQLHelper.ExecuteSql("insert into tb_ErpPlusPickItems (Plu_Number, Plu_OrdNumber, Plu_OpenSingle) values ('J0', 'DD001', 'E2'), ('J1', 'DD001', 'E3')");
             SQLHelper.ExecuteSql("insert into tb_ErpCustomerGroup (GP_CustomerGroupID, GP_OrderNumber) values ('G1', 'DD001')");
             SQLHelper.ExecuteSql("insert into tb_ErpCustomerGroupMembers (GM_CustomerGroupID, GM_CustomerID, GM_Master) values ('G1', 'KH001', 1)");
             IDictionary<string, object> payment = new System.Dynamic.ExpandoObject();
@@ -147,6 +149,10 @@ namespace OBLERIX.Tests.Database
                 payment[field[0]] = field[1];
             Assert.True(new BLL_ErpPayment().SaveOrderPayment(payment).Status);
             Assert.Equal("DD001_001 外景", SQLHelper.GetSingle("select Pay_ViceNumber + ' ' + Pay_ShootingName from tb_ErpPayment where Pay_PlusPickNumber = 'J1'"));
+            // The add-on's payment goes to the add-on's taker, the order's payment to the order's taker.
+            payment["Pay_PlusPickNumber"] = "";
+            Assert.True(new BLL_ErpPayment().SaveOrderPayment(payment).Status);
+            Assert.Equal(new[] { "J1 E3", " E1" }, SQLHelper.Query("select Pay_PlusPickNumber, Pay_OpenSingle from tb_ErpPayment order by ID").Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
         }
     }
 }
