@@ -48,9 +48,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         if (!Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                         {
                             // The customer number is kept in Tag, so the order links to the
-                            // existing customer instead of creating a new one.
-                            txtCus_Name1.Tag = dt.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
+                            // existing customer instead of creating a new one. It is set after
+                            // the name, whose handler clears it.
                             txtCus_Name1.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
+                            txtCus_Name1.Tag = dt.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                             txtCus_QQ1.Text = dt.Rows[0]["Cus_QQ"].ToString().Trim();
                             txtMicroSignal1.Text = dt.Rows[0]["Cus_MicroSignal"].ToString().Trim();
                             cmbCus_Region1.Text = dt.Rows[0]["Cus_Region"].ToString().Trim();

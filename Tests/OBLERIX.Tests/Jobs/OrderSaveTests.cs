@@ -119,6 +119,23 @@ namespace OBLERIX.Tests.Jobs
         }
 
         /// <summary>
+        /// A telephone that finds the groom fills his side and links the order to him, also where an earlier customer of
+        /// the other side shares the number (a family's telephone): she keeps her row.
+        /// </summary>
+        [Fact]
+        public void ATelephoneThatFindsTheGroomLinksTheOrderToHimAndNotToAnEarlierCustomerOfTheNumber()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType) values ('KH0001', @w, 1, '13800000009', 'Dress'), ('KH0002', @m, 0, '13800000009', 'Dress')",
+                new SqlParameter("@w", "王芳"), new SqlParameter("@m", "张伟"));
+
+            string number = SaveWeddingOrder("", "13800000009", "", "");
+
+            Assert.Equal("张伟", SQLHelper.GetSingle("select 男宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", number))?.ToString());
+            Assert.Equal("KH0002", SQLHelper.GetSingle("select Ord_MainContact from tb_ErpOrder where Ord_Number = @n", new SqlParameter("@n", number))?.ToString());
+            Assert.Equal("王芳", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_CustomerNumber = 'KH0001'").ToString());
+        }
+
+        /// <summary>
         /// The order list's search (SearchErpOrderData) by a typed name with a bracket, by a list of names with an
         /// apostrophe and by a list of shops.
         /// </summary>
