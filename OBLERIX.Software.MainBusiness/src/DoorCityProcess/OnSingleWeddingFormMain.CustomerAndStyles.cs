@@ -163,8 +163,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         // A true Cus_Sex is taken as a bride's record and fills this side.
                         if (Convert.ToBoolean(dt.Rows[0]["Cus_Sex"]))
                         {
-                            txtCus_Name2.Tag = dt.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                             txtCus_Name2.Text = dt.Rows[0]["Cus_Name"].ToString().Trim();
+                            txtCus_Name2.Tag = dt.Rows[0]["Cus_CustomerNumber"].ToString().Trim();
                             txtCus_QQ2.Text = dt.Rows[0]["Cus_QQ"].ToString().Trim();
                             txtMicroSignal2.Text = dt.Rows[0]["Cus_MicroSignal"].ToString().Trim();
                             cmbCus_Region2.Text = dt.Rows[0]["Cus_Region"].ToString().Trim();

@@ -119,20 +119,22 @@ namespace OBLERIX.Tests.Jobs
         }
 
         /// <summary>
-        /// A telephone that finds the groom fills his side and links the order to him, also where an earlier customer of
-        /// the other side shares the number (a family's telephone): she keeps her row.
+        /// A telephone that finds the groom or the bride fills that side and links the order to that customer, also where
+        /// an earlier customer of the other side shares the number (a family's telephone): that one keeps its row.
         /// </summary>
         [Fact]
-        public void ATelephoneThatFindsTheGroomLinksTheOrderToHimAndNotToAnEarlierCustomerOfTheNumber()
+        public void ATelephoneThatFindsTheGroomOrTheBrideLinksTheOrderToThemAndNotToAnEarlierCustomerOfTheNumber()
         {
-            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType) values ('KH0001', @w, 1, '13800000009', 'Dress'), ('KH0002', @m, 0, '13800000009', 'Dress')",
-                new SqlParameter("@w", "王芳"), new SqlParameter("@m", "张伟"));
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType) values ('KH0001', @w, 1, '13800000009', 'Dress'), ('KH0002', @m, 0, '13800000009', 'Dress'), ('KH0003', @m2, 0, '13900000009', 'Dress'), ('KH0004', @w2, 1, '13900000009', 'Dress')",
+                new SqlParameter("@w", "王芳"), new SqlParameter("@m", "张伟"), new SqlParameter("@m2", "李强"), new SqlParameter("@w2", "赵敏"));
 
-            string number = SaveWeddingOrder("", "13800000009", "", "");
+            string number = SaveWeddingOrder("", "13800000009", "", "13900000009");
 
             Assert.Equal("张伟", SQLHelper.GetSingle("select 男宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", number))?.ToString());
             Assert.Equal("KH0002", SQLHelper.GetSingle("select Ord_MainContact from tb_ErpOrder where Ord_Number = @n", new SqlParameter("@n", number))?.ToString());
             Assert.Equal("王芳", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_CustomerNumber = 'KH0001'").ToString());
+            Assert.Equal("赵敏", SQLHelper.GetSingle("select 女宾姓名 from NewView_OrderReport_Wedding where Ord_Number = @n", new SqlParameter("@n", number))?.ToString());
+            Assert.Equal("李强", SQLHelper.GetSingle("select Cus_Name from tb_ErpCustomer where Cus_CustomerNumber = 'KH0003'").ToString());
         }
 
         /// <summary>
