@@ -836,6 +836,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 }
             }
 
+            newHashtable["SqlList"] = sqlList;
             return newHashtable;
         }
         #endregion
