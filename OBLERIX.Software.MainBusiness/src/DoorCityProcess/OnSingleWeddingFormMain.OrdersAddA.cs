@@ -411,6 +411,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             else
             {
                 sqlList.Add(orbll.GetAddCommandInfo(model, "ID"));
+                sqlList.Add(odbll.GetAddCommandInfo(modelOrderDigital, "ID"));
             }
 
             WeddingOrdNumber = model.Ord_Number;
