@@ -342,6 +342,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
             if (WeddingOrdNumber != "")
             {
                 model = orbll.GetModel("Ord_Number", WeddingOrdNumber);
+                modelOrderDigital.Ordv_ViceNumber = WeddingOrdNumber + "_001";
             }
             else
             {
