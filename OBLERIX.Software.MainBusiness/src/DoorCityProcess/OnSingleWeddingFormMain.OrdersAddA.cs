@@ -102,7 +102,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                                 isMissing = false;
 
                         if (isMissing)
-                            newHashtable["ACusServiceType"] = serviceType + ",Dress";
+                            newHashtable["ACusServiceType"] = serviceType = serviceType + ",Dress";
                         else
                             newHashtable["BCusServiceType"] = serviceType;
                     }
