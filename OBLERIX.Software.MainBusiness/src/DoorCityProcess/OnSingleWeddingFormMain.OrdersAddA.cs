@@ -662,10 +662,10 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         #region 订单操作记录
 
                         OPR_SPJSON_T = new Json.JsontoDataTable().toJson<System.Data.DataTable>(libllTable);
-                        newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_原始','" + OPR_SPJSON_T + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
+                        newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_原始','" + SqlText(OPR_SPJSON_T) + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
 
                         UpdateSql = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson<System.Data.DataTable>(new PublicCodeClasses().GetDgvToTable((DataGridView)this.dgvData_T, newHashtable["OrdNumber"].ToString().Trim(), true));
-                        newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_预约','" + UpdateSql + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
+                        newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_预约','" + SqlText(UpdateSql) + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
 
                         #endregion
 
@@ -678,7 +678,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                     #region 订单操作记录
 
                     UpdateSql = "tb_ErpOrderProductList" + new Json.JsontoDataTable().toJson<System.Data.DataTable>(new PublicCodeClasses().GetDgvToTable((DataGridView)this.dgvData_T, newHashtable["OrdNumber"].ToString().Trim(), true));
-                    newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_修改','" + UpdateSql + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
+                    newHashtable["Update"] = newHashtable["Update"] + " insert into tb_ErpOrderProductLOG([Ordplg_OrderNumber],[Ordplg_LOGType],[Ordplg_ContentJson],[Ordplg_CreateDatetime],[Ordplg_CreateName],[Ordplg_CreateIP]) Values('" + newHashtable["OrdNumber"].ToString().Trim() + "','婚纱开单_修改','" + SqlText(UpdateSql) + "','" + newHashtable["StrTime"].ToString().Trim() + "','" + newHashtable["UserName"].ToString().Trim() + "','" + this.StrUserIP + "') ";
 
                     #endregion
                 }
