@@ -57,6 +57,40 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ANewServiceOrderRefusedAtTheConfirmationIsStoredWithItsNewCustomerAtTheNextSave()
+        {
+            Model_ErpUser user = LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0001', @n, 'BEBADABBEEEGAEGFG', 2000, 800, 0, 1, 0)",
+                new SqlParameter("@n", "婚车"));
+            List<string> shown;
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                ShowServiceOrder(form, user);
+                Driving(() => Click(form, "btnAdd"), new Dictionary<string, Action<Form>>
+                {
+                    ["ToolboxSamllForm"] = box =>
+                    {
+                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
+                        Click(box, "btnQuery");
+                        Click(box, "btnMovedInto");
+                        Click(box, "btnOK");
+                    },
+                });
+                // 保存 without a payment, answered 否 at 确定要保存吗？; then 保存 again, answered 是.
+                List<string> refused = new List<string>();
+                using (Timer timer = Answering<OBLERIX.Software.MainBusiness.DoorCityProcess.SuperSmallForm.OpenSinglePaymentSuperSmallForm>(refused, pay => pay.Close()))
+                {
+                    timer.Start();
+                    Click(form, "btnSave");
+                }
+                Assert.Contains(refused, s => s.Contains("确定要保存吗"));
+                shown = Driving(() => Click(form, "btnSave"), new Dictionary<string, Action<Form>> { ["OpenSinglePaymentSuperSmallForm"] = pay => { } });
+            }
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            Assert.Equal(1, Convert.ToInt32(SQLHelper.GetSingle("select count(*) from tb_ErpOrder o join tb_ErpCustomer c on c.Cus_CustomerNumber = o.Ord_CustomerListID where o.Ord_Type = '3' and c.Cus_Name = @n", new SqlParameter("@n", "孙丽"))));
+        }
+
+        [Fact]
         public void PickingTheListedTakerAgainInTheStaffDialogKeepsHimOnce()
         {
             Model_ErpUser user = LogInAsAdmin();

@@ -1117,9 +1117,12 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
             }
             // The confirmation is asked only after every command has been built. Answering No
             // discards cmdList, so nothing from this click reaches the database, including any
-            // payment entered in the dialog.
+            // payment entered in the dialog; a new order and a new customer give their generated
+            // numbers back, so the next save adds them again.
             if (MessageBoxCustom.Show("确定要保存吗？", "温馨提示", MessageBoxButtons.YesNo) == DialogResult.No)
             {
+                if (model.ID <= 0) OrdNumber = "";
+                if (ctmodel.ID <= 0) CustomerNumber = "";
                 return;
             }
             // Every customer, order, log, payment, staff and service change goes through this
