@@ -91,6 +91,41 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheServiceTypeOtherOfAnIntendedOrdersCustomerStaysWhenTheOrderIsConfirmed()
+        {
+            Model_ErpUser user = LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpProduct (Prod_Number, Prod_Name, Prod_Class, Prod_SalesPrice, Prod_CostPrice, Prod_SpecialPrice, Prod_IsEnabled, Prod_IsRetail) values ('FW0001', @n, 'BEBADABBEEEGAEGFG', 2000, 800, 0, 1, 0)",
+                new SqlParameter("@n", "婚车"));
+            // 保存意向订单 stores the order and its new customer with the service type Other.
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                ShowServiceOrder(form, user);
+                Driving(() => Click(form, "btnIntSave"), new Dictionary<string, Action<Form>>());
+            }
+            string number = SQLHelper.GetSingle("select Ord_Number from tb_ErpOrder where Ord_Type = '3'").ToString();
+            List<string> shown;
+            // The order opened again, a service added and 保存, without a payment.
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm { OrdNumber = number })
+            {
+                form.Show();
+                Application.DoEvents();
+                shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
+                {
+                    ["ToolboxSamllForm"] = box =>
+                    {
+                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
+                        Click(box, "btnQuery");
+                        Click(box, "btnMovedInto");
+                        Click(box, "btnOK");
+                    },
+                    ["OpenSinglePaymentSuperSmallForm"] = pay => { },
+                });
+            }
+            Assert.Contains(shown, s => s.Contains("保存成功"));
+            Assert.Equal("Other", SQLHelper.GetSingle("select Cus_ServiceType from tb_ErpCustomer where Cus_Name = @n", new SqlParameter("@n", "孙丽")));
+        }
+
+        [Fact]
         public void PickingTheListedTakerAgainInTheStaffDialogKeepsHimOnce()
         {
             Model_ErpUser user = LogInAsAdmin();

@@ -676,6 +676,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     {
                         newServiceType = serviceType + ",Other";
                     }
+                    else
+                    {
+                        newServiceType = serviceType;
+                    }
                 }
                 ctmodel.Cus_ServiceType = newServiceType;
                 if (rdoCus_Sex1_2.Checked)
