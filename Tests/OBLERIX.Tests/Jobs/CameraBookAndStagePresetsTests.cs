@@ -79,6 +79,23 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheCameraBookOverviewListsTodaysPickupWithItsProducts()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_Type, OPlist_ProdName, OPlist_ReservationTakeTime) values (@n, @v, '2', @p, @t)",
+                new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"), new SqlParameter("@p", "水晶相册"), new SqlParameter("@t", System.DateTime.Today.AddHours(10)));
+            using (Form overview = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.CameraControlBookOverviewSmallForm())
+            {
+                overview.Show();
+                Application.DoEvents();
+                DataGridView take = Find<DataGridView>(overview, "dgvTake");
+                Assert.Contains("商品名称", take.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                DataGridViewRow pickup = Assert.Single(take.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(new[] { Number, "水晶相册" }, new[] { pickup.Cells["订单号"].Value.ToString(), pickup.Cells["商品名称"].Value.ToString() });
+                overview.Close();
+            }
+        }
+
+        [Fact]
         public void TheDressReservationsDailyCountIsKeptForTheNextOpening()
         {
             using (Form dress = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.SelectDressReservationSmallForm())

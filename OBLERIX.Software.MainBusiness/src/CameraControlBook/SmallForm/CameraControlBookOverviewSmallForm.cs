@@ -149,9 +149,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 this.chkKidsVersion.Visible = false;
 				this.chkPortraitVersion.Visible = false;
 			}
-			// All eight grids are reloaded in this fixed order. PublicFunctionTake also fills
-			// dgvMarry, and PublicFunctionMarry runs after it and sets its own data source on
-			// dgvMarry.
+			// All eight grids are reloaded in this fixed order.
 			PublicFunctionPat();
 			PublicFunctionSelect();
 			PublicFunctionLook();
@@ -475,13 +473,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 				viewName = "NewView_CameraControlBookMainPickup_Almighty";
 				viewFields = "Ord_Number,Ordv_ViceNumber,订单号,订单类型,[男/家姓名],[女/宝姓名],[男/家电话],女宾电话,婚期,接单人,套系名称,套系价格,拍摄名称";
 			}
-            // dgvMarry is rebuilt by hand from this pickup query: one block per order, with that
+            // dgvTake is built by hand from this pickup query: one block per order, with that
             // sub-order's product rows appended to the right.
             DataTable pickupRows = obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0];
             bool productColumnsPending = true;
             //清空主表
-            dgvMarry.Columns.Clear();
-            dgvMarry.Rows.Clear();
+            dgvTake.Columns.Clear();
+            dgvTake.Rows.Clear();
             DataTable orderRows = new DataTable();
             for (int i = 0; i < pickupRows.Columns.Count; i++)
             {
@@ -528,7 +526,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 dgvtCol.ReadOnly = true;
                 dgvtCol.Name = orderRows.Columns[Si].ToString().Trim();
                 dgvtCol.HeaderText = orderRows.Columns[Si].ToString().Trim();
-                this.dgvMarry.Columns.Add(dgvtCol);
+                this.dgvTake.Columns.Add(dgvtCol);
             }
             for (int ii = 0; ii < orderRows.Rows.Count; ii++)
             {
@@ -550,7 +548,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         dgvtCol.ReadOnly = true;
                         dgvtCol.Name = products.Columns[i].ToString().Trim();
                         dgvtCol.HeaderText = products.Columns[i].ToString().Trim();
-                        this.dgvMarry.Columns.Add(dgvtCol);
+                        this.dgvTake.Columns.Add(dgvtCol);
                     }
                     productColumnsPending = false;
                 }
@@ -566,11 +564,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     // order, each order gets the next colour.
                     if (ii % 2 > 0)
                     {
-                        dr.DefaultCellStyle.BackColor = this.dgvMarry.DataGridViewRowsBackColor_Double();
+                        dr.DefaultCellStyle.BackColor = this.dgvTake.DataGridViewRowsBackColor_Double();
                     }
                     else
                     {
-                        dr.DefaultCellStyle.BackColor = this.dgvMarry.DataGridViewRowsBackColor_Single();
+                        dr.DefaultCellStyle.BackColor = this.dgvTake.DataGridViewRowsBackColor_Single();
                     }
                 }
                 else
@@ -603,7 +601,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             }
                             dr.Cells.Add(txc);
                         }
-                        dr.DefaultCellStyle.BackColor = this.dgvMarry.Rows[this.dgvMarry.Rows.Count - 1].DefaultCellStyle.BackColor;
+                        dr.DefaultCellStyle.BackColor = this.dgvTake.Rows[this.dgvTake.Rows.Count - 1].DefaultCellStyle.BackColor;
                     }
                     else
                     {
@@ -615,11 +613,11 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         }
                         if (ii % 2 > 0)
                         {
-                            dr.DefaultCellStyle.BackColor = this.dgvMarry.DataGridViewRowsBackColor_Double();
+                            dr.DefaultCellStyle.BackColor = this.dgvTake.DataGridViewRowsBackColor_Double();
                         }
                         else
                         {
-                            dr.DefaultCellStyle.BackColor = this.dgvMarry.DataGridViewRowsBackColor_Single();
+                            dr.DefaultCellStyle.BackColor = this.dgvTake.DataGridViewRowsBackColor_Single();
                         }
                     }
                 }
@@ -637,13 +635,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                                 txc.Value = products.Rows[i][products.Columns[si].ColumnName].ToString();
                                 dr.Cells.Add(txc);
                             }
-                            this.dgvMarry.Rows.Add(dr);
+                            this.dgvTake.Rows.Add(dr);
                         }
                         else
                         {
                             DataGridViewRow dre = new DataGridViewRow();
                             DataGridViewTextBoxCell txcd = null;
-                            dre.DefaultCellStyle.BackColor = this.dgvMarry.Rows[this.dgvMarry.Rows.Count - 1].DefaultCellStyle.BackColor;
+                            dre.DefaultCellStyle.BackColor = this.dgvTake.Rows[this.dgvTake.Rows.Count - 1].DefaultCellStyle.BackColor;
                             for (int si = 0; si < orderRows.Columns.Count; si++)
                             {
                                 bool keepValue = false;
@@ -672,7 +670,7 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                                 txcd.Value = products.Rows[i][products.Columns[sis].ColumnName].ToString();
                                 dre.Cells.Add(txcd);
                             }
-                            this.dgvMarry.Rows.Add(dre);
+                            this.dgvTake.Rows.Add(dre);
                         }
                     }
                 }
@@ -686,13 +684,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         txc.Value = "";
                         dr.Cells.Add(txc);
                     }
-                    this.dgvMarry.Rows.Add(dr);
+                    this.dgvTake.Rows.Add(dr);
                 }
 
             }
-			// dgvTake is bound separately to the same query. The hand-built rows above go only to
-			// dgvMarry.
-			this.dgvTake.DataSource(obll.GetView_Custom(viewName, Condition, "", viewFields).Tables[0], dgvKey);
 			SetControlsSize(dgvTake);
 		}
 		#endregion
