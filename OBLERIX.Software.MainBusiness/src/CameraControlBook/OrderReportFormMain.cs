@@ -135,6 +135,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
          */
         protected override void btnQuery_Click(object sender, EventArgs e)
         {
+            // The condition dialog's filters hold for every page of their query; pressing Query
+            // drops them.
+            DictData.Clear();
             PublicFunctionRows();
         }
         /*
@@ -857,10 +860,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook
                 }
             }
 
-            // The condition dialog's filters are consumed once: cleared after the first query is
-            // built, so paging to another page or pressing Query again drops them. Moving this
-            // line changes that behaviour.
-            DictData.Clear();
             #endregion
             //准客户
             if (this.chkIntent.Checked)

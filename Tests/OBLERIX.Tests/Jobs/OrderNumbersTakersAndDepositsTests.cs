@@ -77,6 +77,35 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheOrderReportKeepsTheConditionDialogsCustomerSourceOnItsSecondPage()
+        {
+            // Three wedding orders; the middle one came from another source. The report shows one order a page.
+            foreach (string[] order in new[] { new[] { "26010100001", "网络" }, new[] { "26010100002", "路过" }, new[] { "26010100003", "网络" } })
+                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_CustomerSource, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', '1', @s, 'SSN001', GETDATE())",
+                    new SqlParameter("@n", order[0]), new SqlParameter("@s", order[1]));
+            SuccessfulLogin.SoftwareInfo.BusinessType = (int)OBLERIX.Software.MainBusiness.EnumPermissions.BusinessType.婚纱版;
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel.ReportFormPageSize = 1;
+            using (var report = new OBLERIX.Software.MainBusiness.CameraControlBook.OrderReportFormMain())
+            {
+                report.Show();
+                DataGridView grid = Find<DataGridView>(report, "dgvData");
+                Wait(() => grid.Rows.Count > 0);
+                // 条件查询: customer source 网络.
+                Driving(() => Click(report, "btnConditionQuery"), new Dictionary<string, Action<Form>>
+                {
+                    ["ConditionQuerySamllForm"] = dialog =>
+                    {
+                        Find<Control>(dialog, "cmbCustomerSource").Text = "网络";
+                        Click(dialog, "btnOK");
+                    },
+                });
+                Click(report, "btnNext");
+                Assert.NotEqual("26010100002", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["订单号"].Value.ToString());
+                Assert.StartsWith("共 2 条", Find<Label>(report, "lblInfo").Text);
+            }
+        }
+
+        [Fact]
         public void AWeddingOrdersTakerAndDepositReachTheEditionsOrderReportThePieceEntryAndTheDayReport()
         {
             SQLHelper.ExecuteSql("insert into tb_ErpSystemCategory (Sc_ClassName, Sc_ClassCode, Sc_ClassParentID, Sc_IsDisable, Sc_IsReadOnly, Sc_IsDelete) select @n, 'TXLBHS', ID, 0, 0, 0 from tb_ErpSystemCategory where Sc_ClassCode = 'AAAAAAB'",
