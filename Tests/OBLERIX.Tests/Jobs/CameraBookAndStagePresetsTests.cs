@@ -25,10 +25,15 @@ namespace OBLERIX.Tests.Jobs
         public CameraBookAndStagePresetsTests()
         {
             LogInAsAdmin(new Model_SoftwareInfo { BusinessType = (int)BusinessType.婚纱版 });
-            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 'SSN001', GETDATE())",
-                new SqlParameter("@n", Number), new SqlParameter("@s", "浪漫套系"));
-            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"));
-            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, '海景')", new SqlParameter("@n", Number), new SqlParameter("@v", Number + "_001"));
+            AddOrder(Number, System.DateTime.Now);
+        }
+
+        private static void AddOrder(string number, System.DateTime taken)
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_SeriesName, Ord_DividedShop, Ord_CreateDatetime) values (@n, '0', @s, 'SSN001', @t)",
+                new SqlParameter("@n", number), new SqlParameter("@s", "浪漫套系"), new SqlParameter("@t", taken));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values (@n, @v, 0)", new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, OrdPg_Sights) values (@n, @v, '海景')", new SqlParameter("@n", number), new SqlParameter("@v", number + "_001"));
         }
 
         private static List<string> Listed(Form form, string button)
@@ -47,6 +52,35 @@ namespace OBLERIX.Tests.Jobs
         {
             using (Form query = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.CameraControlQuerySmallForm())
                 Assert.Contains(Number, Listed(query, null));
+        }
+
+        [Fact]
+        public void TheCameraBookPhotographyQueryKeepsTheConditionDialogsOrderDatesOnItsSecondPage()
+        {
+            // Two more orders, taken a year ago and today; the list shows one order a page.
+            AddOrder("26010100002", System.DateTime.Today.AddYears(-1));
+            AddOrder("26010100003", System.DateTime.Now);
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel.ReportFormPageSize = 1;
+            using (Form query = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.CameraControlQuerySmallForm())
+            {
+                query.Show();
+                Application.DoEvents();
+                // 条件查询: orders taken in the last week.
+                Driving(() => Click(query, "btnConditionQuery"), new Dictionary<string, System.Action<Form>>
+                {
+                    ["ConditionQuerySuperSmallForm"] = dialog =>
+                    {
+                        Find<CheckBox>(dialog, "chkData1").Checked = true;
+                        Find<DateTimePicker>(dialog, "dtpDate1_1").Value = System.DateTime.Today.AddDays(-7);
+                        Find<DateTimePicker>(dialog, "dtpDate1_2").Value = System.DateTime.Today;
+                        Click(dialog, "btnOK");
+                    },
+                });
+                Click(query, "btnNext");
+                DataGridView grid = Find<DataGridView>(query, "dgvData");
+                Assert.NotEqual("26010100002", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["订单号"].Value.ToString());
+                Assert.StartsWith("共 2 条", Find<Label>(query, "lblInfo").Text);
+            }
         }
 
         [Fact]

@@ -124,6 +124,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
         /// </summary>
         protected override void btnQuery_Click(object sender, EventArgs e)
         {
+            // The condition-dialog values hold for every page of their query; Query drops the
+            // date ranges. The scene survives because it was copied into cmbTextQuery.
+            this.DictData.Clear();
             this.PublicFunctionRows();
         } 
         #endregion
@@ -668,10 +671,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                     sqlStrWhere = sqlStrWhere + " Ord_DividedShop = '" + SuccessfulLogin.GetCompanyInfoID() + "'";
                 }
             }
-            // The condition-dialog values are cleared once the filter is built, so they apply to
-            // this query only. Later queries and page changes drop the date ranges unless the
-            // dialog is used again. The scene survives because it was copied into cmbTextQuery.
-            this.DictData.Clear();
             return sqlStrWhere;
         }
 
