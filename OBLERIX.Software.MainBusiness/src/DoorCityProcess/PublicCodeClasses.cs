@@ -343,7 +343,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                 {
                     values[i] = row.Cells[i].Value;
                 }
-                copy.Rows.Add(values);
+                copy.Rows[copy.Rows.Add(values)].Tag = row.Tag;
             }
             return copy;
         }

@@ -234,5 +234,28 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Contains(shown, s => s.Contains("请选择订单"));
             }
         }
+
+        [Fact]
+        public void SendingOnePhotoToAMakerKeepsTheOtherPhotosOfTheSubOrderWithTheirState()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpVendor (Vd_Number, Vd_Name) values ('V001', @m)", new SqlParameter("@m", "彩印坊"));
+            // Three photos of the sub-order in 相片冲印管理: one sent and completed, one sent and reworked, one not sent.
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderPhotoPrints (Opps_OrderNumber, Opps_PhotoName, Opps_PhotoQuantity, Opps_PhotoArea, Opps_SendStatus, Opps_SendVendor, Opps_SendTime, Opps_CompletedStatus, Opps_ReworkStatus, Opps_ReworkRemark) values "
+                + "(@v, 'IMG_0001', 1, '0.1', '1', @m, '2026-05-02', '1', '0', ''), (@v, 'IMG_0002', 1, '0.1', '1', @m, '2026-05-02', '0', '1', '划痕'), (@v, 'IMG_0003', 1, '0.1', '0', '', NULL, '0', '0', '')",
+                new SqlParameter("@v", Vice), new SqlParameter("@m", "彩印坊"));
+            using (var manage = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.PhotofinishingManageSmallForm { EntOrdNumber = Number, EntViceNumber = Vice })
+            {
+                manage.Show();
+                DataGridView send = Find<DataGridView>(manage, "dgvData_S");
+                send.CurrentCell = send.Rows[2].Cells["相片名称"];
+                Driving(() => Click(manage, "btnSendAll"),
+                    new Dictionary<string, Action<Form>> { { "VendorSelectionSuperSmallForm", f => { DataGridView v = Find<DataGridView>(f, "dgvVendor"); v.CurrentCell = v.Rows[0].Cells[1]; Click(f, "btnOK"); } } });
+                Driving(() => Click(manage, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Assert.Equal(new[] { "1 IMG_0001 彩印坊 1 0 ", "2 IMG_0002 彩印坊 0 1 划痕", "3 IMG_0003 彩印坊 0 0 " },
+                SQLHelper.Query("select * from tb_ErpOrderPhotoPrints order by ID").Tables[0].Rows.Cast<DataRow>()
+                    .Select(r => string.Join(" ", new[] { "ID", "Opps_PhotoName", "Opps_SendVendor", "Opps_CompletedStatus", "Opps_ReworkStatus", "Opps_ReworkRemark" }.Select(c => r[c].ToString()))));
+        }
+
     }
 }

@@ -430,9 +430,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                                 if (tbl.Rows[i]["Opps_PhotoName"].ToString().Trim() == ctl_dgv_S.Rows[j].Cells["相片名称"].Value.ToString().Trim())
                                 {
                                     // Only rows tagged "1" by an edit handler are updated. A
-                                    // matched row with no tag stays in both tables. It is then
-                                    // deleted from the database in the next pass and inserted
-                                    // again from the grid.
+                                    // matched row leaves both tables either way, so the next
+                                    // passes neither delete it nor insert it again.
                                     if (ctl_dgv_S.Rows[j].Tag != null)
                                     {
                                         //写要修改的SQL
@@ -460,14 +459,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                                             MessageBoxCustom.Show("保存失败", "提示消息!", MessageBoxButtons.OK, null);
                                             return;
                                         }
-                                        //修改完后，从列表中删除这一行
-                                        ctl_dgv_S.Rows.RemoveAt(j);
-                                        if (j > 0)
-                                            j--;
-                                        tbl.Rows.RemoveAt(i);
-                                        if (i > 0)
-                                            i--;
                                     }
+                                    //修改完后，从列表中删除这一行
+                                    ctl_dgv_S.Rows.RemoveAt(j);
+                                    tbl.Rows.RemoveAt(i);
+                                    i--;
+                                    break;
                                 }
                             }
                         }
