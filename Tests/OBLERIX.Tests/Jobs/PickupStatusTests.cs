@@ -71,6 +71,35 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void LeavingTheReworkChoiceOfAReworkedProductUnchangedKeepsItsRework()
+        {
+            SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_SendVendor = '彩印坊', OPlist_ReworkStatus = '1', OPlist_ReworkRemark = '工厂', OPlist_ReworkTime = '2026-05-02' where OPlist_ViceNumber = @v",
+                new SqlParameter("@v", Taken + "_001"));
+            List<string> shown;
+            using (var piece = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.HairPieceSingleSmallForm())
+            {
+                piece.DictDataArray["OrdNumber"] = Taken;
+                piece.DictDataArray["ViceNumber"] = Taken + "_001";
+                piece.Show();
+                Find<TabControl>(piece, "tabpanel").SelectedIndex = 1;
+                // The rework cell double-clicked, its choice left as it reads.
+                DataGridView rework = Find<DataGridView>(piece, "dgvDataRework");
+                rework.CurrentCell = rework.Rows[0].Cells["返工"];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(rework, new object[] { new DataGridViewCellEventArgs(rework.Columns["返工"].Index, 0) });
+                Control choice = Find<Control>(piece, "cmbdgv_R");
+                Assert.Equal("返工[工厂]", choice.Text);
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(choice, new object[] { EventArgs.Empty });
+                shown = Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            System.Data.DataRow product = SQLHelper.Query("select * from tb_ErpOrderProductList where OPlist_ViceNumber = @v", new SqlParameter("@v", Taken + "_001")).Tables[0].Rows[0];
+            Assert.Equal("1", product["OPlist_ReworkStatus"].ToString());
+            Assert.Equal("工厂", product["OPlist_ReworkRemark"].ToString());
+            Assert.Equal(new DateTime(2026, 5, 2), Convert.ToDateTime(product["OPlist_ReworkTime"]));
+            Assert.Contains(shown, s => s.Contains("未做任何修改操作"));
+        }
+
+        [Fact]
         public void ThePickupDetailPrintReadsOKOnlyForASubOrderWhoseProductsAreAllCompleted()
         {
             SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_CompletedStatus = '1' where OPlist_ViceNumber = '" + Taken + "_001'");

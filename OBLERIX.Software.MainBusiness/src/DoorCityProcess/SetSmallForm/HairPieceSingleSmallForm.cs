@@ -561,7 +561,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             {
                 string UserNameCode = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                 string UserName = DateTime.Now.ToString("yyyy-MM-dd") + "/" + SuccessfulLogin.LoginUserModel.User_Name;
-                if (this.cmbdgv_R.Tag.ToString().Trim() == "R")
+                // A choice left as the cell reads changes nothing.
+                if (this.cmbdgv_R.Tag.ToString().Trim() == "R" && this.cmbdgv_R.Text.Trim() != this.dgvDataRework.CurrentRow.Cells["返工"].Value.ToString().Trim())
                 {
                     // Only the "返工" choice opens the reason dialog. If no reason is given, the
                     // cells stay as they were, but the row is still tagged.
