@@ -71,6 +71,32 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AMakerChosenFromTheMenuForSeveralProductsGoesOnlyToTheUncompletedOnes()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpVendor (Vd_Number, Vd_Name) values ('V001', @m)", new SqlParameter("@m", "彩印坊"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_ProdName, OPlist_Type, OPlist_CompletedStatus) values (@n, @v, '放大相框', '2', '1')",
+                new SqlParameter("@n", Taken), new SqlParameter("@v", Taken + "_001"));
+            using (var piece = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.HairPieceSingleSmallForm())
+            {
+                piece.DictDataArray["OrdNumber"] = Taken;
+                piece.DictDataArray["ViceNumber"] = Taken + "_001";
+                piece.Show();
+                // Both products selected, the uncompleted one current; 选择供应商 of the grid's right-click menu.
+                DataGridView send = Find<DataGridView>(piece, "dgvDataSend");
+                send.CurrentCell = send.Rows[0].Cells["商品名称"];
+                send.SelectAll();
+                Driving(() => piece.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(piece, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "选择供应商", Tag = "S" }) }),
+                    new Dictionary<string, Action<Form>> { { "VendorSelectionSuperSmallForm", f => { DataGridView v = Find<DataGridView>(f, "dgvVendor"); v.CurrentCell = v.Rows[0].Cells[1]; Click(f, "btnOK"); } } });
+                Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Dictionary<string, string> vendor = SQLHelper.Query("select OPlist_ProdName, isnull(OPlist_SendVendor, '') as v from tb_ErpOrderProductList where OPlist_ViceNumber = @v", new SqlParameter("@v", Taken + "_001"))
+                .Tables[0].Rows.Cast<System.Data.DataRow>().ToDictionary(r => r["OPlist_ProdName"].ToString(), r => r["v"].ToString());
+            Assert.Equal("彩印坊", vendor["精美相册"]);
+            Assert.Equal("", vendor["放大相框"]);
+        }
+
+        [Fact]
         public void LeavingTheReworkChoiceOfAReworkedProductUnchangedKeepsItsRework()
         {
             SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_SendVendor = '彩印坊', OPlist_ReworkStatus = '1', OPlist_ReworkRemark = '工厂', OPlist_ReworkTime = '2026-05-02' where OPlist_ViceNumber = @v",

@@ -971,7 +971,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         Dictionary<string, string> dict = vendor.DictDataArray;
                         for (int i = 0; i < this.dgvDataSend.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                         {
-                            if (this.dgvDataSend.CurrentRow.Cells["完成"].Value.ToString().Trim() != "OK" && this.dgvDataSend.CurrentRow.Cells["返工"].Value.ToString().Trim() == "未返")//如果未完成且未返工
+                            if (this.dgvDataSend.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK" && this.dgvDataSend.SelectedRows[i].Cells["返工"].Value.ToString().Trim() == "未返")//如果未完成且未返工
                             {
                                 this.dgvDataSend.SelectedRows[i].Cells["发出"].Value = dict["VendorName"].ToString();
                                 this.dgvDataSend.SelectedRows[i].Cells["发出日期"].Value = UserName;
@@ -985,7 +985,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < this.dgvDataSend.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataSend.CurrentRow.Cells["完成"].Value.ToString().Trim() != "OK" && this.dgvDataSend.CurrentRow.Cells["返工"].Value.ToString().Trim() == "未返")//如果未完成且未返工
+                        if (this.dgvDataSend.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK" && this.dgvDataSend.SelectedRows[i].Cells["返工"].Value.ToString().Trim() == "未返")//如果未完成且未返工
                         {
                             this.dgvDataSend.SelectedRows[i].Cells["发出"].Value = "";
                             this.dgvDataSend.SelectedRows[i].Cells["发出日期"].Value = "/";
@@ -1007,7 +1007,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     string UserNametext = rework.UserName;
                     for (int i = 0; i < this.dgvDataRework.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataRework.CurrentRow.Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
+                        if (this.dgvDataRework.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
                         {
                             this.dgvDataRework.SelectedRows[i].Cells["返工"].Value = "返工/" + UserNametext;
                             this.dgvDataRework.SelectedRows[i].Cells["返工日期"].Value = UserName;
@@ -1020,7 +1020,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < this.dgvDataRework.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataRework.CurrentRow.Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
+                        if (this.dgvDataRework.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
                         {
                             this.dgvDataRework.SelectedRows[i].Cells["返工"].Value = item.Text;
                             this.dgvDataRework.SelectedRows[i].Cells["返工日期"].Value = "/";
@@ -1037,7 +1037,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < this.dgvDataComplete.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataComplete.CurrentRow.Cells["取走"].Value.ToString().Trim() != "OK")//如果未取走，允许点击完成
+                        if (this.dgvDataComplete.SelectedRows[i].Cells["取走"].Value.ToString().Trim() != "OK")//如果未取走，允许点击完成
                         {
                             this.dgvDataComplete.SelectedRows[i].Cells["完成"].Value = item.Text;
                             this.dgvDataComplete.SelectedRows[i].Cells["完成日期"].Value = UserName;
@@ -1050,7 +1050,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < this.dgvDataComplete.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataComplete.CurrentRow.Cells["取走"].Value.ToString().Trim() != "OK")//如果未取走，允许点击完成
+                        if (this.dgvDataComplete.SelectedRows[i].Cells["取走"].Value.ToString().Trim() != "OK")//如果未取走，允许点击完成
                         {
                             this.dgvDataComplete.SelectedRows[i].Cells["完成"].Value = item.Text;
                             this.dgvDataComplete.SelectedRows[i].Cells["完成日期"].Value = "/";
