@@ -141,7 +141,7 @@ namespace OBLERIX.Software.UI.DoorCityProcess.SetSmallForm
             this.lblTotalArea.Size = new System.Drawing.Size(110, 20);
             this.lblTotalArea.TabIndex = 5;
             this.lblTotalArea.AutoSize = true;
-            this.lblTotalArea.Text = "合计面积";
+            this.lblTotalArea.Text = "总面积：0";
             this.lblTotalArea.TextChanged += new System.EventHandler(this.lblTotalArea_TextChanged);
             // 
             // lblTotalNumber

@@ -257,5 +257,24 @@ namespace OBLERIX.Tests.Jobs
                     .Select(r => string.Join(" ", new[] { "ID", "Opps_PhotoName", "Opps_SendVendor", "Opps_CompletedStatus", "Opps_ReworkStatus", "Opps_ReworkRemark" }.Select(c => r[c].ToString()))));
         }
 
+        [Fact]
+        public void ThePhotoPrintMonthSummaryListsThisMonthsPhotosAndThoseOfAChosenMaker()
+        {
+            // A portrait studio, whose summary takes no order-type clause; the order is a portrait order.
+            LogIn("admin", new Model_SoftwareInfo { BusinessType = (int)BusinessType.写真版 });
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_Type = '2'");
+            SQLHelper.ExecuteSql("insert into tb_ErpVendor (Vd_Number, Vd_Name) values ('V001', @a), ('V002', @b)", new SqlParameter("@a", "彩印坊"), new SqlParameter("@b", "金像"));
+            // Two photos completed this month, one by each maker, as the summary's view finds them (by the order number).
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderPhotoPrints (Opps_OrderNumber, Opps_PhotoName, Opps_SendStatus, Opps_SendVendor, Opps_SendTime, Opps_CompletedStatus, Opps_CompletedTime) values "
+                + "(@n, 'IMG_0001', '1', @a, GETDATE(), '1', GETDATE()), (@n, 'IMG_0002', '1', @b, GETDATE(), '1', GETDATE())",
+                new SqlParameter("@n", Number), new SqlParameter("@a", "彩印坊"), new SqlParameter("@b", "金像"));
+            using (var month = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.PhotofinishingMonthSmallForm())
+            {
+                month.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(month, "dgvData");
+                Assert.Equal(2, grid.Rows.Count);
+            }
+        }
     }
 }
