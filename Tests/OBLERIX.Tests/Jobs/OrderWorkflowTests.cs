@@ -274,6 +274,10 @@ namespace OBLERIX.Tests.Jobs
                 Application.DoEvents();
                 DataGridView grid = Find<DataGridView>(month, "dgvData");
                 Assert.Equal(2, grid.Rows.Count);
+                ComboBox maker = Find<ComboBox>(month, "cmbMaker");
+                maker.SelectedIndex = maker.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "金像");
+                Application.DoEvents();
+                Assert.Equal(1, grid.Rows.Count);
             }
         }
     }

@@ -519,7 +519,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 }
                 // The maker's display text is used here, not its Vd_Number value. Quotes are
                 // doubled so a name containing ' stays inside the SQL literal.
-                WhereString = WhereString + " 是否发出='" + cmbMaker.Text.Trim().Replace("'", "''") + "'";
+                WhereString = WhereString + " Opps_SendVendor='" + cmbMaker.Text.Trim().Replace("'", "''") + "'";
             }
 
             // In portrait mode 写真个性照 is added to each business type's order types. Business types
