@@ -126,6 +126,36 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheMonthsProductsListedByMakerAreThoseSentToTheChosenMaker()
+        {
+            // A portrait studio, whose month lists take no order-type clause; both orders are portrait orders.
+            LogIn("admin", new Model_SoftwareInfo { BusinessType = (int)BusinessType.写真版 });
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_Type = '2'");
+            SQLHelper.ExecuteSql("insert into tb_ErpVendor (Vd_Number, Vd_Name) values ('V001', @a), ('V002', @b)", new SqlParameter("@a", "彩印坊"), new SqlParameter("@b", "金像"));
+            // Both products sent and completed this month, each to its maker.
+            SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_SendVendor = case OPlist_OrderNumber when @t then @a else @b end, OPlist_SendTime = GETDATE(), OPlist_CompletedStatus = '1', OPlist_CompletedTime = GETDATE()",
+                new SqlParameter("@t", Taken), new SqlParameter("@a", "彩印坊"), new SqlParameter("@b", "金像"));
+            foreach (Form month in new Form[] { new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.MonthPiecesSmallForm { Ord_Type = "2" }, new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.MonthPiecesNotBackSmallForm { Ord_Type = "2" } })
+            {
+                using (month)
+                {
+                    List<string> shown = Driving(() =>
+                    {
+                        month.Show();
+                        Application.DoEvents();
+                        Click(month, "rdoMakerBy");
+                        ComboBox maker = Find<ComboBox>(month, "cmbMaker");
+                        maker.SelectedIndex = maker.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "金像");
+                        Application.DoEvents();
+                    }, new Dictionary<string, Action<Form>>());
+                    Assert.Empty(shown);
+                    DataGridView grid = All(month).OfType<DataGridView>().First();
+                    Assert.Equal(new[] { Waiting }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["订单号"].Value.ToString()));
+                }
+            }
+        }
+
+        [Fact]
         public void ThePickupDetailPrintReadsOKOnlyForASubOrderWhoseProductsAreAllCompleted()
         {
             SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_CompletedStatus = '1' where OPlist_ViceNumber = '" + Taken + "_001'");

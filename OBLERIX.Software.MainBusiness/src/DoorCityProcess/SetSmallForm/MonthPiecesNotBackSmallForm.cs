@@ -446,13 +446,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     if (whereStr != "")
                     {
-                        // In maker mode the filter compares the maker's display name to 是否发出, not
+                        // In maker mode the filter compares the maker's display name to OPlist_SendVendor, not
                         // the Vd_Number stored as the item's value.
-                        whereStr = whereStr + " and 是否发出 = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
+                        whereStr = whereStr + " and OPlist_SendVendor = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
                     }
                     else
                     {
-                        whereStr = whereStr + " 是否发出 = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
+                        whereStr = whereStr + " OPlist_SendVendor = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
                     }
                 }
             }

@@ -700,11 +700,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     if (strWhere != "")//订单条件不为空需加要加And
                     {
-                        strWhere += " and 是否发出 = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
+                        strWhere += " and OPlist_SendVendor = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
                     }
                     else
                     {
-                        strWhere += " 是否发出 = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
+                        strWhere += " OPlist_SendVendor = '" + this.cmbMaker.Text.Trim().Replace("'", "''") + "'";
                     }
                 }
             }
