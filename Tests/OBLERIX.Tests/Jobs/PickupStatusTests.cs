@@ -126,6 +126,26 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AProductReworkedWithTheReworkButtonIsSavedWithItsReworkDate()
+        {
+            using (var piece = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.HairPieceSingleSmallForm())
+            {
+                piece.DictDataArray["OrdNumber"] = Taken;
+                piece.DictDataArray["ViceNumber"] = Taken + "_001";
+                piece.Show();
+                Find<TabControl>(piece, "tabpanel").SelectedIndex = 1;
+                Find<DataGridView>(piece, "dgvDataRework").SelectAll();
+                // 返工, the factory's fault.
+                Driving(() => Click(piece, "btnSendAll"), new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => { Click(f, "rdoFactory"); Click(f, "btnOK"); } } });
+                Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            System.Data.DataRow product = SQLHelper.Query("select * from tb_ErpOrderProductList where OPlist_ViceNumber = @v", new SqlParameter("@v", Taken + "_001")).Tables[0].Rows[0];
+            Assert.Equal("1", product["OPlist_ReworkStatus"].ToString());
+            Assert.Equal("工厂", product["OPlist_ReworkRemark"].ToString());
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(product["OPlist_ReworkTime"]));
+        }
+
+        [Fact]
         public void TheMonthsProductsListedByMakerAreThoseSentToTheChosenMaker()
         {
             // A portrait studio, whose month lists take no order-type clause; both orders are portrait orders.

@@ -218,9 +218,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                                 // value.
                                 string row = "返工/" + rework.UserName;
                                 this.dgvDataRework.SelectedRows[i].Cells["返工"].Value = row;
-                                // This date has no "/name" suffix, unlike the other date cells, so
-                                // the save stores its time as null (see the Split check in save).
-                                this.dgvDataRework.SelectedRows[i].Cells["返工日期"].Value = DateTime.Now.ToString("yyyy-MM-dd");
+                                this.dgvDataRework.SelectedRows[i].Cells["返工日期"].Value = DateTime.Now.ToString("yyyy-MM-dd") + "/" + UserName;
                                 this.dgvDataRework.SelectedRows[i].Cells["OPlist_ReworNameCode"].Value = UserNameCode;
                                 this.dgvDataRework.SelectedRows[i].Tag = "R";
                             }
