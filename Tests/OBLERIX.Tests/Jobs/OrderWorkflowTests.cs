@@ -258,6 +258,30 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ClearingTheReworkOfAPhotoWithItsEmptyChoiceSavesItAsNotReworked()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderPhotoPrints (Opps_OrderNumber, Opps_PhotoName, Opps_SendStatus, Opps_SendVendor, Opps_SendTime, Opps_CompletedStatus, Opps_ReworkStatus, Opps_ReworkRemark, Opps_ReworkTime) values (@v, 'IMG_0001', '1', @m, '2026-05-02', '0', '1', '划痕', '2026-05-03')",
+                new SqlParameter("@v", Vice), new SqlParameter("@m", "彩印坊"));
+            List<string> shown;
+            using (var manage = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.PhotofinishingManageSmallForm { EntOrdNumber = Number, EntViceNumber = Vice })
+            {
+                manage.Show();
+                Find<TabControl>(manage, "tabpanel").SelectedIndex = 1;
+                // The rework cell double-clicked and its empty choice taken.
+                DataGridView rework = Find<DataGridView>(manage, "dgvData_R");
+                rework.CurrentCell = rework.Rows[0].Cells["返工"];
+                typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(rework, new object[] { new DataGridViewCellMouseEventArgs(rework.Columns["返工"].Index, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+                ComboBox choice = Find<ComboBox>(manage, "cmbdgv_R");
+                choice.SelectedIndex = choice.Items.IndexOf("");
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(choice, new object[] { EventArgs.Empty });
+                shown = Driving(() => Click(manage, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Assert.Contains(shown, s => s.Contains("保存完成"));
+            Assert.Equal("0", SQLHelper.GetSingle("select Opps_ReworkStatus from tb_ErpOrderPhotoPrints").ToString());
+        }
+
+        [Fact]
         public void ThePhotoPrintMonthSummaryListsThisMonthsPhotosAndThoseOfAChosenMaker()
         {
             // A portrait studio, whose summary takes no order-type clause; the order is a portrait order.

@@ -664,9 +664,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     }
                     else
                     {
-                        // Clearing writes "" rather than "未返". Save treats "" as a rework entry,
-                        // not as a cleared one.
-                        dgvData_R.CurrentRow.Cells["返工"].Value = "";
+                        // Clearing writes "未返", the text save tests for to clear rework.
+                        dgvData_R.CurrentRow.Cells["返工"].Value = "未返";
 
                         dgvData_R.CurrentRow.Cells["返工日期"].Value = "";
                     }
