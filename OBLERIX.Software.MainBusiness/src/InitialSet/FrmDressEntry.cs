@@ -401,12 +401,17 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     //判断图片是否存在，如果存在就删除图片以及相关信息
                     if (!string.IsNullOrEmpty(_dtbl.Rows[0]["Fd_PhotoAlbum"].ToString()))
                     {
-                        // The displayed image is disposed before the file is deleted, so the
-                        // delete is not blocked by a lock held by this process.
-                        this.picFd_PhotoAlbum.Image.Dispose();
-                        // The stored photo value is used as a file name under Upload\Dresses next
-                        // to the executable.
-                        File.Delete(Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString());
+                        // The displayed image is taken off the picture box and disposed before
+                        // the file is deleted, so the delete is not blocked by a lock held by
+                        // this process and the picture box never paints a disposed image.
+                        Image shown = this.picFd_PhotoAlbum.Image;
+                        this.picFd_PhotoAlbum.Image = null;
+                        shown.Dispose();
+                        // The photo is stored in the record itself, as the hex string of its
+                        // bytes, and goes with the record. A file of that name under
+                        // Upload\Dresses next to the executable is deleted only where one exists.
+                        if (File.Exists(Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString()))
+                            File.Delete(Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString());
                     }
                     // The record is deleted after the file. If the record delete fails, the file
                     // is already gone.
