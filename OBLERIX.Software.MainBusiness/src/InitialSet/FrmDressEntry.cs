@@ -303,10 +303,10 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     this.txtFd_Quantity.Text = _dtbl.Rows[0]["Fd_Quantity"].ToString();
                     this.txtFd_RentalPrice.Text = _dtbl.Rows[0]["Fd_RentalPrice"].ToString();
                     this.txtFd_SalePrice.Text = _dtbl.Rows[0]["Fd_SalePrice"].ToString();
-                    // Checked is set before Text so the loaded date shows as ticked, the state
+                    // Checked is set before Value so the loaded date shows as ticked, the state
                     // Save requires.
                     this.txtFd_BuyDatetime.Checked = true;
-                    this.txtFd_BuyDatetime.Text = _dtbl.Rows[0]["Fd_BuyDatetime"].ToString();
+                    this.txtFd_BuyDatetime.Value = Convert.ToDateTime(_dtbl.Rows[0]["Fd_BuyDatetime"]);
                     this.txtFd_Remark.Text = _dtbl.Rows[0]["Fd_Remark"].ToString();
                     // An empty Fd_PhotoAlbum means no photo. Otherwise the string is turned back
                     // into bytes and then into an image.

@@ -141,25 +141,27 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
-        public void ADressWithAStoredPhotoIsDeleted()
+        public void ADressWithAStoredPhotoIsShownWhenClickedAndDeleted()
         {
             byte[] photo;
             using (var bmp = new System.Drawing.Bitmap(20, 20))
             using (var ms = new System.IO.MemoryStream()) { bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png); photo = ms.ToArray(); }
             Assert.True(new BLL_ErpFormalDress().Add(new Model_ErpFormalDress
             {
-                Fd_Number = "LF001", Fd_Name = "白色拖尾婚纱", Fd_Quantity = 2, Fd_RentalPrice = 300m, Fd_SalePrice = 2000m, Fd_BuyDatetime = DateTime.Today,
+                Fd_Number = "LF001", Fd_Name = "白色拖尾婚纱", Fd_Quantity = 2, Fd_RentalPrice = 300m, Fd_SalePrice = 2000m, Fd_BuyDatetime = new DateTime(2025, 3, 8), Fd_Remark = "新款",
                 Fd_PhotoAlbum = OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses.ToHexString(photo)
             }));
             using (var entry = new OBLERIX.Software.MainBusiness.InitialSet.FrmDressEntry())
             {
                 entry.Show();
                 Application.DoEvents();
-                // The row is chosen, with its photo shown as a click on it shows it.
                 DataGridView grid = Find<DataGridView>(entry, "dgv1");
                 grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 grid.Rows[0].Selected = true;
-                Find<PictureBox>(entry, "picFd_PhotoAlbum").Image = OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses.GetImage(photo);
+                Assert.Empty(Driving(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty }), new Dictionary<string, Action<Form>>()));
+                Assert.Equal(new DateTime(2025, 3, 8), Find<DateTimePicker>(entry, "txtFd_BuyDatetime").Value.Date);
+                Assert.Equal("新款", Find<Control>(entry, "txtFd_Remark").Text);
+                Assert.NotNull(Find<PictureBox>(entry, "picFd_PhotoAlbum").Image);
                 Assert.Contains(Driving(() => Click(entry, "btnDelete"), new Dictionary<string, Action<Form>>()), m => m.Contains("删除成功"));
                 Assert.Equal(0, Convert.ToInt32(SQLHelper.GetSingle("select count(1) from tb_ErpFormalDress")));
             }
