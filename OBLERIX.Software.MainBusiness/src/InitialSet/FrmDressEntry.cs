@@ -410,8 +410,9 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                         // The photo is stored in the record itself, as the hex string of its
                         // bytes, and goes with the record. A file of that name under
                         // Upload\Dresses next to the executable is deleted only where one exists.
-                        if (File.Exists(Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString()))
-                            File.Delete(Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString());
+                        string photoFile = Application.StartupPath + "\\Upload\\Dresses\\" + _dtbl.Rows[0]["Fd_PhotoAlbum"].ToString();
+                        if (File.Exists(photoFile))
+                            File.Delete(photoFile);
                     }
                     // The record is deleted after the file. If the record delete fails, the file
                     // is already gone.
