@@ -282,6 +282,27 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void APhotoReworkedFromTheMenuWithNoReasonChosenIsSavedAsReworked()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderPhotoPrints (Opps_OrderNumber, Opps_PhotoName, Opps_SendStatus, Opps_SendVendor, Opps_SendTime, Opps_CompletedStatus, Opps_ReworkStatus) values (@v, 'IMG_0001', '1', @m, '2026-05-02', '0', '0')",
+                new SqlParameter("@v", Vice), new SqlParameter("@m", "彩印坊"));
+            List<string> shown;
+            using (var manage = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.PhotofinishingManageSmallForm { EntOrdNumber = Number, EntViceNumber = Vice })
+            {
+                manage.Show();
+                Find<TabControl>(manage, "tabpanel").SelectedIndex = 1;
+                Find<DataGridView>(manage, "dgvData_R").SelectAll();
+                // 返工 of the grid's right-click menu, its reason window closed with no choice.
+                Driving(() => manage.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(manage, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "返工", Tag = "Rework" }) }),
+                    new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => f.Close() } });
+                shown = Driving(() => Click(manage, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Assert.Contains(shown, s => s.Contains("保存完成"));
+            Assert.Equal("1", SQLHelper.GetSingle("select Opps_ReworkStatus from tb_ErpOrderPhotoPrints").ToString());
+        }
+
+        [Fact]
         public void ThePhotoPrintMonthSummaryListsThisMonthsPhotosAndThoseOfAChosenMaker()
         {
             // A portrait studio, whose summary takes no order-type clause; the order is a portrait order.

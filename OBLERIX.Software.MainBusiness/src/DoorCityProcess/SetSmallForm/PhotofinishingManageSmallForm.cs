@@ -548,13 +548,13 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         {
                             // The rework cell holds text like "返工/[划痕]". The remark saved is the
                             // text between the first '[' and the first ']', so "返工/[划痕]" stores
-                            // "划痕". The reason form's UserName must therefore carry the reason in
-                            // square brackets, or this parsing will not find it.
+                            // "划痕". A text with no ']', such as "返工/" from the menu with no reason
+                            // chosen, stores an empty remark.
                             reworkInfo = reworkInfo.Substring(reworkInfo.IndexOf('[') + 1, reworkInfo.Length - (reworkInfo.IndexOf('[') + 1));
                             // The rework reason is quote-doubled here because it comes from free
                             // text. The date cell is written as the "yyyy-MM-dd" string that the
                             // grid handlers set.
-                            str_SQL = str_SQL + " Opps_ReworkStatus = '1',Opps_ReworkTime = '" + dgvData_R.Rows[i].Cells["返工日期"].Value + "',Opps_ReworName='" + currentUser + "',Opps_ReworkRemark='" + reworkInfo.Substring(0, reworkInfo.IndexOf(']')).Replace("'", "''") + "' ";
+                            str_SQL = str_SQL + " Opps_ReworkStatus = '1',Opps_ReworkTime = '" + dgvData_R.Rows[i].Cells["返工日期"].Value + "',Opps_ReworName='" + currentUser + "',Opps_ReworkRemark='" + (reworkInfo.IndexOf(']') == -1 ? "" : reworkInfo.Substring(0, reworkInfo.IndexOf(']'))).Replace("'", "''") + "' ";
                         }
                         else
                         {
