@@ -952,7 +952,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     string txt = frm.UserName;
                     for (int i = 0; i < dgvData_R.SelectedRows.Count; i++)
                     {
-                        if (dgvData_R.CurrentRow.Cells["是否完成"].Value.ToString().Trim() == "未完")
+                        if (dgvData_R.SelectedRows[i].Cells["是否完成"].Value.ToString().Trim() == "未完")
                         {
                             dgvData_R.SelectedRows[i].Cells["返工"].Value = "返工/" + txt;
                             dgvData_R.SelectedRows[i].Cells["返工日期"].Value = DateTime.Now.ToString("yyyy-MM-dd");
@@ -964,7 +964,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     for (int i = 0; i < dgvData_R.SelectedRows.Count; i++)
                     {
-                        if (dgvData_R.CurrentRow.Cells["是否完成"].Value.ToString().Trim() == "未完")
+                        if (dgvData_R.SelectedRows[i].Cells["是否完成"].Value.ToString().Trim() == "未完")
                         {
                             dgvData_R.SelectedRows[i].Cells["返工"].Value = item.Text;
                             dgvData_R.SelectedRows[i].Cells["返工日期"].Value = "";
