@@ -176,6 +176,17 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheDesignerPickerOfTheMonthsProductsListsTheStaffOfEachDepartment()
+        {
+            using (var month = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.MonthPiecesSmallForm { Ord_Type = "2" })
+            {
+                Driving(() => { month.Show(); Application.DoEvents(); }, new Dictionary<string, Action<Form>>());
+                TreeNode department = Find<OBLERIX.ComponentLibrary.ComboBoxTreeViewEx>(month, "cmbtreevDesigner").TreeView.Nodes.Cast<TreeNode>().First(n => n.Text == "管理部");
+                Assert.Equal(new[] { "管理员" }, department.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
+        }
+
+        [Fact]
         public void ThePickupDetailPrintReadsOKOnlyForASubOrderWhoseProductsAreAllCompleted()
         {
             SQLHelper.ExecuteSql("update tb_ErpOrderProductList set OPlist_CompletedStatus = '1' where OPlist_ViceNumber = '" + Taken + "_001'");

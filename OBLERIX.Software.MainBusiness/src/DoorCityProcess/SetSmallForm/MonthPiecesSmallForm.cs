@@ -45,7 +45,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
         //Erp_SystemCategory数据源
         System.Data.DataTable sctbl = new System.Data.DataTable();
 
-        //Erp_SystemCategory数据源(制作人员)
+        //Erp_User数据源(制作人员)
         System.Data.DataTable ustbl = new System.Data.DataTable();
 
         //MallProducts数据源
@@ -94,7 +94,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             this.pan1.Location = new Point(260, 4);
 
             // The designer picker gets one top-level node per department, and each node holds
-            // entries looked up by that department's ID.
+            // that department's staff.
             DataTable dt = new BLL_ErpDepartment().GetAllList("ID desc").Tables[0];
 
             if (dt.Rows.Count > 0)
@@ -226,13 +226,11 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 //如果数据源为空,就赋予数据源
                 if (!(ustbl.Rows.Count > 0))
                 {
-                    // This cache is separate from sctbl but is loaded from the same category BLL.
-                    // The designer tree's child entries therefore come from the category table,
-                    // keyed by department ID.
-                    ustbl = scbll.GetAllList("ID desc").Tables[0];
+                    // The staff table, so the designer tree lists each department's staff by name.
+                    ustbl = new BLL_ErpUser().GetAllList("ID desc").Tables[0];
                 }
 
-                DataRow[] dt = ustbl.Select("Sc_ClassParentID='" + ClassCode + "'");
+                DataRow[] dt = ustbl.Select("User_Department='" + ClassCode + "'");
 
                 if (dt.Length > 0)
                 {
@@ -242,9 +240,9 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     {
                         treeNode = new System.Windows.Forms.TreeNode();
 
-                        treeNode.Text = dt[i]["Sc_ClassName"].ToString();
-                        treeNode.Tag = dt[i]["Sc_ClassCode"].ToString();
-                        treeNode.Name = dt[i]["ID"].ToString();
+                        treeNode.Text = dt[i]["User_Name"].ToString();
+                        treeNode.Tag = dt[i]["User_EmployeeID"].ToString();
+                        treeNode.Name = dt[i]["User_Account"].ToString();
 
                         nodes.Add(treeNode);
                     }
