@@ -401,12 +401,13 @@ namespace OBLERIX.Software.MainBusiness.InitialSet
                     //判断图片是否存在，如果存在就删除图片以及相关信息
                     if (!string.IsNullOrEmpty(_dtbl.Rows[0]["Fd_PhotoAlbum"].ToString()))
                     {
-                        // The displayed image is taken off the picture box and disposed before
-                        // the file is deleted, so the delete is not blocked by a lock held by
-                        // this process and the picture box never paints a disposed image.
+                        // The displayed image, if any (a row reached by keyboard shows none), is
+                        // taken off the picture box and disposed before the file is deleted, so
+                        // the delete is not blocked by a lock held by this process and the
+                        // picture box never paints a disposed image.
                         Image shown = this.picFd_PhotoAlbum.Image;
                         this.picFd_PhotoAlbum.Image = null;
-                        shown.Dispose();
+                        if (shown != null) shown.Dispose();
                         // The photo is stored in the record itself, as the hex string of its
                         // bytes, and goes with the record. A file of that name under
                         // Upload\Dresses next to the executable is deleted only where one exists.
