@@ -56,7 +56,7 @@ namespace OBLERIX.BLL
         public Result SearchOtherPaymentData(Dictionary<string, string> SearchTextDictionary, string userId, int pageIndex, int pageSize, string orderByField = "ID", int sortBy = 1)
         {
             var tables = new Dictionary<string, bool>();
-            tables.Add("tb_ErpTwoSalesOrder", false);
+            tables.Add("tb_ErpTwoSalesOrder", true);
             tables.Add("tb_ErpCustomer", false);
 
             //一般条件
@@ -109,7 +109,7 @@ namespace OBLERIX.BLL
             DataTable dt = new DataTable();
             if (Convert.ToBoolean(tables["tb_ErpTwoSalesOrder"]))
             {
-                dt = dal.GetViewDataSetByCustomer(string.Format("select * from tb_ErpTwoSalesOrder where Tsorder_Number like '{0}'", tbJoinonTableWhere)).Tables[0];
+                dt = dal.GetViewDataSetByCustomer(string.Format("select * from tb_ErpTwoSalesOrder where Tsorder_Number like '{0}%'", tbJoinonTableWhere)).Tables[0];
             }
 
             if (Convert.ToBoolean(tables["tb_ErpCustomer"]))

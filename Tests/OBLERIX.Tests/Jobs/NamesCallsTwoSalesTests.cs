@@ -191,6 +191,15 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AnOtherPaymentsSearchWithoutANameOrPhoneListsEveryOrder()
+        {
+            new BLL_ErpCustomer().Add(new Model_ErpCustomer { Cus_CustomerNumber = "C001", Cus_Name = "周小琳", Cus_Telephone = "13911112222", Cus_CreateDateTime = DateTime.Now });
+            new BLL_ErpTwoSalesOrder().Add(new Model_ErpTwoSalesOrder { Tsorder_Number = "QT001", Tsorder_CustomerNumber = "C001", Tsorder_Name = "水晶相册", Tsorder_Money = 880m, Tsorder_Quantity = "1", Tsorder_CreateDatetime = DateTime.Now });
+            var found = (OBLERIX.Command.Result<object>)new BLL_ErpTwoSalesOrder().SearchOtherPaymentData(new Dictionary<string, string>(), admin.User_EmployeeID, 1, 10);
+            Assert.Single((List<object>)found.Data);
+        }
+
+        [Fact]
         public void ATwoSalesOrderKeepsItsRecorderAndTakerAsEmployeeIdsAndListsThemByName()
         {
             string album = AddCategory("BEBACDAJDFDDEACGJ", "相册", "EXXC");
