@@ -22,7 +22,7 @@ namespace OBLERIX.DAL
         {
             string strEmployeeID = (EmployeeID ?? "").Replace("'", "''");
             string strSql = "select count(id) as countI from "
-               + "  [dbo].[Vw_ErpShopBulletin] where 1=1 and ( 已读人员 not like '%" + strEmployeeID + "%' or 已读人员 is null) and (可看指定人ID like '%" + strEmployeeID + "%'  or 可看指定人ID is null or 可看指定人ID='1' )";
+               + "  [dbo].[Vw_ErpShopBulletin] where 1=1 and ( ','+已读人员+',' not like '%," + strEmployeeID + ",%' or 已读人员 is null) and (','+可看指定人ID+',' like '%," + strEmployeeID + ",%'  or 可看指定人ID is null or 可看指定人ID='1' )";
             return strSql;
         }
         #endregion 获取未读公告数量(查看是不是包含此用户)
@@ -37,7 +37,7 @@ namespace OBLERIX.DAL
         {
             string strEmployeeID = (EmployeeID ?? "").Replace("'", "''");
             string strSql = "select * from "
-               + "  [dbo].[Vw_ErpShopBulletin] where 1=1 and ( 已读人员 not like '%" + strEmployeeID + "%' or 已读人员 is null) and (  可看指定人ID like '%" + strEmployeeID + "%'  or 可看指定人ID is null or 可看指定人ID='1' )";
+               + "  [dbo].[Vw_ErpShopBulletin] where 1=1 and ( ','+已读人员+',' not like '%," + strEmployeeID + ",%' or 已读人员 is null) and (  ','+可看指定人ID+',' like '%," + strEmployeeID + ",%'  or 可看指定人ID is null or 可看指定人ID='1' )";
             return strSql;
         }
         #endregion 获取未读公告数据
@@ -50,7 +50,7 @@ namespace OBLERIX.DAL
         /// <returns></returns>
         public string GetAllDatatableByTop(int size,string EmployeeID)
         {
-            return "select top " + size + " * from  [dbo].[Vw_ErpShopBulletin] where (  可看指定人ID like '%" + (EmployeeID ?? "").Replace("'", "''") + "%'  or 可看指定人ID is null or 可看指定人ID='1' )";
+            return "select top " + size + " * from  [dbo].[Vw_ErpShopBulletin] where (  ','+可看指定人ID+',' like '%," + (EmployeeID ?? "").Replace("'", "''") + ",%'  or 可看指定人ID is null or 可看指定人ID='1' )";
         }
         #endregion 获取指定公告前几条
         #endregion 指定公告管理
