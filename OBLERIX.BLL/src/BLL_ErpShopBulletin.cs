@@ -27,9 +27,9 @@ namespace OBLERIX.BLL
             // The user id is concatenated into a SQL string literal, so single quotes are doubled
             // to keep it inside the literal.
             string safeUserId = (strUserId ?? "").Replace("'", "''");
-            // LIKE '%id%' matches the id anywhere in the comma-separated visibility list. Rows
+            // The id is matched as a whole entry of the comma-separated visibility list. Rows
             // with no list or with "1" are shown to everyone.
-            string strWhere = "(Announced_issuerID like '%" + safeUserId + "%' or Announced_issuerID is null or Announced_issuerID = '1') ";//---获取属于特定的员工的公告信息
+            string strWhere = "(','+Announced_issuerID+',' like '%," + safeUserId + ",%' or Announced_issuerID is null or Announced_issuerID = '1') ";//---获取属于特定的员工的公告信息
             strWhere += OtherCommonModel.GetDateTime("Bulletin_ReleaseTime", strDateTimeStart, strDateTimeEnd);
 
             //搜索条件
@@ -75,8 +75,8 @@ namespace OBLERIX.BLL
                     }
                 }
                 bool read=false;
-                // Read status is a substring test on the reader list, not an exact id match.
-                if(row["已读人员"].ToString().Trim().IndexOf(strUserId.Trim())!=-1)
+                // Read status is a whole-entry match on the comma-separated reader list.
+                if(("," + row["已读人员"].ToString().Trim() + ",").IndexOf("," + strUserId.Trim() + ",")!=-1)
                 {
                     read=true;
                 }

@@ -91,6 +91,15 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ABulletinForOneEmployeeIsNotListedForAnEmployeeWhoseIdIsPartOfTheirs()
+        {
+            var bulletins = new BLL_ErpShopBulletin();
+            Assert.True(bulletins.CreateBulletin("SSN001", "E12", "通知", "排班", "周六加班", "E12").Status);
+            Assert.Single((List<object>)((OBLERIX.Command.Result<object>)bulletins.GetBulletinList("", "E12", 1, 10, "", "")).Data);
+            Assert.Empty((List<object>)((OBLERIX.Command.Result<object>)bulletins.GetBulletinList("", "E1", 1, 10, "", "")).Data);
+        }
+
+        [Fact]
         public void TheCallerWizardListsAnAnsweredCallFromAnOtherNumberAndAMissedCall()
         {
             // What the caller-ID helper outside the program writes for each call.
