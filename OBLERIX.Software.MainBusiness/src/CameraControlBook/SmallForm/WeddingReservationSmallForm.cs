@@ -362,8 +362,8 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
 
         protected override void btnSave_Click(object sender, EventArgs e)
         {
-            // With an empty grid nothing is saved, including any deletions queued in listDeteleID.
-            if (dgvData.Rows.Count > 0)
+            // With an empty grid and no deletions queued in listDeteleID nothing is saved.
+            if (dgvData.Rows.Count > 0 || listDeteleID.Count > 0)
             {
                 string Users = SuccessfulLogin.LoginUserModel.User_EmployeeID;
                 // One timestamp is shared by every record in this save, so the service rows,
