@@ -323,6 +323,31 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void TheNewStaffMemberOfASavedWeddingServiceIsSentItsNotice()
+        {
+            Assert.Contains(BookWeddingService("0", new DateTime(2027, 5, 20)), s => s.Contains("保存成功"));
+            Sql("insert into tb_ErpUser (User_Account, User_Name, User_EmployeeID, User_Telephone, User_Department, User_Status, User_IsDisable, User_DividedShop) values ('lisi', @n, 'E002', '13600000002', '1', @s, 0, @d)",
+                new SqlParameter("@n", "李四"), new SqlParameter("@s", "在职"), new SqlParameter("@d", SuccessfulLogin.GetCompanyInfoID()));
+
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.WeddingReservationSmallForm { OrdNumber = "26120200002" })
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(form, "dgvData");
+                grid.CurrentCell = grid.Rows[0].Cells["服务人员1"];
+                Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns["服务人员1"].Index, 0));
+                ComboBoxTreeViewEx staff = Find<ComboBoxTreeViewEx>(form, "cmbtreevdgv");
+                typeof(ComboBoxTreeViewEx).GetMethod("SelectNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(staff, new object[] { staff.TreeView.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "李四"), TreeViewAction.ByMouse });
+                Raise(staff, "OnLeave", EventArgs.Empty);
+                Assert.Contains(Driving(() => Click(form, "btnSave"), new Dictionary<string, Action<Form>>()), s => s.Contains("保存成功"));
+            }
+
+            Assert.Equal("E002", Read("select Ws_Serviceman1 from tb_ErpWeddingService where Ws_Number = '26120200002'").Rows[0][0].ToString());
+            Assert.Single(Read("select ID from tb_ErpSMSRecord where Smsr_RecipientNumber = '13600000002'").Rows);
+        }
+
+        [Fact]
         public void AWeddingServiceBookedForAServiceOrderIsListedUnderTheCameraControlBooksServiceGuestsOnItsDay()
         {
             Assert.Contains(BookWeddingService("3", DateTime.Today), s => s.Contains("保存成功"));

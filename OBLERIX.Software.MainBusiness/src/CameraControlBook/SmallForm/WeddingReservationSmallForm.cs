@@ -410,7 +410,9 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 Model_ErpSMSRecord modelS = null;
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
-                    models = new Model_ErpWeddingService();
+                    // A saved row starts from its stored record, so the staff checks below see
+                    // who was assigned before and a newly assigned member is sent a notice.
+                    models = dgvData.Rows[i].Cells["ID"].Value.ToString().Trim() != "" ? Wbll.GetModel(Convert.ToInt32(dgvData.Rows[i].Cells["ID"].Value)) : new Model_ErpWeddingService();
                     if (dgvData.Rows[i].Cells["ID"].Value.ToString().Trim() != "")
                     {
                         //添加信息说明发送短信
