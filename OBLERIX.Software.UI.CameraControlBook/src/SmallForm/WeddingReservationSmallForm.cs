@@ -605,7 +605,7 @@ namespace OBLERIX.Software.UI.CameraControlBook.SmallForm
             this.dgvData.RowHeadersVisible = false;
             this.dgvData.RowTemplate.Height = 23;
             this.dgvData.RowTemplate.ReadOnly = true;
-            this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(872, 255);
             this.dgvData.TabIndex = 62;
             // 

@@ -348,6 +348,34 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AWeddingServiceDeletedAsTheOrdersOnlyServiceIsRemovedWhenSaved()
+        {
+            Assert.Contains(BookWeddingService("0", new DateTime(2027, 5, 20)), s => s.Contains("保存成功"));
+
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.WeddingReservationSmallForm { OrdNumber = "26120200002" })
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(form, "dgvData");
+                grid.Rows[0].Selected = true;
+                Driving(() => Click(form, "btnDelete"), new Dictionary<string, Action<Form>>());
+                Assert.Equal(0, grid.Rows.Count);
+                List<string> shown = Driving(() => Click(form, "btnSave"), new Dictionary<string, Action<Form>>
+                {
+                    ["ServicePaymentSuperSmallForm"] = pay =>
+                    {
+                        Find<Control>(pay, "txtName").Text = "退婚礼主持";
+                        Find<Control>(pay, "txtAmount").Text = "0";
+                        Click(pay, "btnOK");
+                    },
+                });
+                Assert.Contains(shown, s => s.Contains("保存成功"));
+            }
+
+            Assert.Empty(Read("select ID from tb_ErpWeddingService where Ws_Number = '26120200002'").Rows);
+        }
+
+        [Fact]
         public void AWeddingServiceBookedForAServiceOrderIsListedUnderTheCameraControlBooksServiceGuestsOnItsDay()
         {
             Assert.Contains(BookWeddingService("3", DateTime.Today), s => s.Contains("保存成功"));
