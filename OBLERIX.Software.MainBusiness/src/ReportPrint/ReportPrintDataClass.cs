@@ -347,7 +347,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                             try
                             {
                                 FileStream fs = new FileStream(dt_ReportModel.Rows[0]["Rmd_PhotoPath"].ToString().Trim(), System.IO.FileMode.Open, FileAccess.Read);
-                                Image image = Image.FromStream(fs);
+                                Image image = new Bitmap(Image.FromStream(fs));
                                 panel.BackgroundImageLayout = ImageLayout.Zoom;
                                 panel.BackgroundImage = image;
                                 fs.Close();
