@@ -394,13 +394,13 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement
         }
 
         /// <summary>
-        /// Clicking the grid replaces the recipient box with the numbers from the selected rows. If
-        /// rows exist but none is selected, Substring(0, -1) throws.
+        /// Clicking the grid replaces the recipient box with the numbers from the selected rows. With
+        /// no row selected the box is left as it is.
         /// </summary>
         protected override void dgv_Click(object sender, EventArgs e)
         {
             string Number = "";
-            if (dgv.Rows.Count > 0)
+            if (dgv.SelectedRows.Count > 0)
             {
                 for (int i = 0; i < dgv.SelectedRows.Count; i++)
                 {

@@ -160,6 +160,22 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ClickingTheGuestGridWithNoRowSelectedKeepsTheNumbers()
+        {
+            using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.FrmShortSmsMessage())
+            {
+                form.Show();
+                DataGridView grid = Find<DataGridView>(form, "dgv");
+                grid.Rows.Add("1", "张伟", "13800138000");
+                grid.ClearSelection();
+                Find<Control>(form, "richTelPhone").Text = "13900139000";
+
+                Assert.Null(Record.Exception(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty })));
+                Assert.Equal("13900139000", Find<Control>(form, "richTelPhone").Text);
+            }
+        }
+
+        [Fact]
         public void SmsSettingsSavedOnAFreshDatabaseAreShownAgain()
         {
             LogInAsAdmin();
