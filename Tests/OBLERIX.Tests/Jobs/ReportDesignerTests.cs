@@ -167,6 +167,19 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AnEmptySpacingIsNotTakenAndLeavesTheSpacingDialogOpen()
+        {
+            using (var ws = new OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm.WordSpacingSuperSmallForm { OldSpacing = 3 })
+            {
+                ws.Show();
+                Find<ComboBox>(ws, "cmbText").Text = "";
+
+                Assert.Null(Record.Exception(() => Find<Button>(ws, "btnOK").PerformClick()));
+                Assert.True(ws.Visible);
+            }
+        }
+
+        [Fact]
         public void SavingBeforeAnyReportIsChosenLeavesTheDesignerOpen()
         {
             using (var form = new OBLERIX.Software.MainBusiness.ReportPrint.OrdersReportPrintFormMain())

@@ -53,10 +53,13 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
         /// <param name="e"></param>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws FormatException on text that is not a whole number. Nothing
-            // here catches it, so the dialog stays open.
-            this.NewSpacing = Convert.ToInt32(cmbText.Text.Trim());
-            this.Close();
+            // Text that is not a whole number is not taken, and the dialog stays open.
+            int spacing;
+            if (int.TryParse(cmbText.Text.Trim(), out spacing))
+            {
+                this.NewSpacing = spacing;
+                this.Close();
+            }
         }
 
         /// <summary>
