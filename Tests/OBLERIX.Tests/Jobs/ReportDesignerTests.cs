@@ -180,6 +180,17 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void CancellingTheSpacingDialogKeepsTheOldSpacing()
+        {
+            using (var ws = new OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm.WordSpacingSuperSmallForm { OldSpacing = 3 })
+            {
+                ws.Show();
+                Find<Button>(ws, "btnCancel").PerformClick();
+                Assert.Equal(3, ws.NewSpacing);
+            }
+        }
+
+        [Fact]
         public void SavingBeforeAnyReportIsChosenLeavesTheDesignerOpen()
         {
             using (var form = new OBLERIX.Software.MainBusiness.ReportPrint.OrdersReportPrintFormMain())

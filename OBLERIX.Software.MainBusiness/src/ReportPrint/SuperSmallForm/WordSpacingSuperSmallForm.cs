@@ -4,7 +4,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
 {
     /// <summary>
     /// Spacing dialog: the caller sets OldSpacing before showing it and reads NewSpacing after it
-    /// closes. NewSpacing keeps 0 if the dialog is cancelled.
+    /// closes. NewSpacing keeps OldSpacing if the dialog is cancelled.
     /// </summary>
     public class WordSpacingSuperSmallForm : OBLERIX.Software.UI.ReportPrint.SuperSmallForm.WordSpacingSuperSmallForm
     {
@@ -44,6 +44,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
         {
             // Pre-fills the combo box so that pressing OK without an edit returns the old spacing.
             cmbText.Text = OldSpacing.ToString();
+            NewSpacing = OldSpacing;
         }
 
         /// <summary>
