@@ -191,6 +191,18 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AFontSizeThatIsNotANumberIsNotTaken()
+        {
+            using (var sf = new OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm.SetFontSizeSuperSmallForm())
+            {
+                // Typed text that matches no item, as Windows leaves it: no item selected.
+                Find<ComboBox>(sf, "cmbText").Text = "大";
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<Button>(sf, "btnOK"), new object[] { EventArgs.Empty });
+                Assert.Equal("", sf.NewFontSize);
+            }
+        }
+
+        [Fact]
         public void SavingBeforeAnyReportIsChosenLeavesTheDesignerOpen()
         {
             using (var form = new OBLERIX.Software.MainBusiness.ReportPrint.OrdersReportPrintFormMain())

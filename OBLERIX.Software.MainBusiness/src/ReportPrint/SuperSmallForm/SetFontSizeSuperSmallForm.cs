@@ -115,10 +115,11 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint.SuperSmallForm
         /// </summary>
         protected override void btnOK_Click(object sender, EventArgs e)
         {
-            if (cmbText.Text.Trim() != "")
+            float size;
+            if (cmbText.Text.Trim() != "" && (cmbText.SelectedItem != null || float.TryParse(cmbText.Text.Trim(), out size) && size > 0))
             {
                 // Text that matches no item leaves SelectedItem null; the typed text is then taken
-                // as the size.
+                // as the size if it is a size above 0, else the dialog stays open.
                 DoorCityProcess.ListItem item = (DoorCityProcess.ListItem)cmbText.SelectedItem;
                 string Key = item != null ? item.Key : cmbText.Text.Trim();
                 string Value = item != null ? item.Value : cmbText.Text.Trim();
