@@ -153,10 +153,10 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
             {
                 PicturePath = openFileDialog1.FileName;
 
-                // The image is read from a stream that is then closed, so the chosen file is not
-                // held open.
+                // The image is copied from a stream that is then closed, so the chosen file is not
+                // held open and the copy keeps its own pixels.
                 FileStream fl = new FileStream(PicturePath, FileMode.Open, FileAccess.Read);
-                panlModel.BackgroundImage = Image.FromStream(fl);
+                panlModel.BackgroundImage = new Bitmap(Image.FromStream(fl));
                 panlModel.BackgroundImageLayout = ImageLayout.Zoom;
                 fl.Close();
 
@@ -248,7 +248,7 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                         this.panlModel.BackgroundImage = null;
 
                         FileStream f1 = new FileStream(destFileName, FileMode.Open, FileAccess.Read);
-                        this.panlModel.BackgroundImage = Image.FromStream(f1);
+                        this.panlModel.BackgroundImage = new Bitmap(Image.FromStream(f1));
                         this.panlModel.BackgroundImageLayout = ImageLayout.Zoom;
                         f1.Close();
 
