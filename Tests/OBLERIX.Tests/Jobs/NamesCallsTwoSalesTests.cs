@@ -155,11 +155,14 @@ namespace OBLERIX.Tests.Jobs
             byte[] photo;
             using (var bmp = new System.Drawing.Bitmap(20, 20))
             using (var ms = new System.IO.MemoryStream()) { bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png); photo = ms.ToArray(); }
-            Assert.True(new BLL_ErpFormalDress().Add(new Model_ErpFormalDress
+            foreach (string number in new[] { "LF002", "LF001" })
             {
-                Fd_Number = "LF001", Fd_Name = "白色拖尾婚纱", Fd_Quantity = 2, Fd_RentalPrice = 300m, Fd_SalePrice = 2000m, Fd_BuyDatetime = new DateTime(2025, 3, 8), Fd_Remark = "新款",
-                Fd_PhotoAlbum = OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses.ToHexString(photo)
-            }));
+                Assert.True(new BLL_ErpFormalDress().Add(new Model_ErpFormalDress
+                {
+                    Fd_Number = number, Fd_Name = "白色拖尾婚纱", Fd_Quantity = 2, Fd_RentalPrice = 300m, Fd_SalePrice = 2000m, Fd_BuyDatetime = new DateTime(2025, 3, 8), Fd_Remark = "新款",
+                    Fd_PhotoAlbum = OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses.ToHexString(photo)
+                }));
+            }
             using (var entry = new OBLERIX.Software.MainBusiness.InitialSet.FrmDressEntry())
             {
                 entry.Show();
@@ -172,26 +175,8 @@ namespace OBLERIX.Tests.Jobs
                 Assert.Equal("新款", Find<Control>(entry, "txtFd_Remark").Text);
                 Assert.NotNull(Find<PictureBox>(entry, "picFd_PhotoAlbum").Image);
                 Assert.Contains(Driving(() => Click(entry, "btnDelete"), new Dictionary<string, Action<Form>>()), m => m.Contains("删除成功"));
-                Assert.Equal(0, Convert.ToInt32(SQLHelper.GetSingle("select count(1) from tb_ErpFormalDress")));
-            }
-        }
-
-        [Fact]
-        public void ADressWithAStoredPhotoIsDeletedFromARowReachedByKeyboard()
-        {
-            byte[] photo;
-            using (var bmp = new System.Drawing.Bitmap(20, 20))
-            using (var ms = new System.IO.MemoryStream()) { bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png); photo = ms.ToArray(); }
-            Assert.True(new BLL_ErpFormalDress().Add(new Model_ErpFormalDress
-            {
-                Fd_Number = "LF001", Fd_Name = "白色拖尾婚纱", Fd_Quantity = 2, Fd_RentalPrice = 300m, Fd_SalePrice = 2000m, Fd_BuyDatetime = new DateTime(2025, 3, 8),
-                Fd_PhotoAlbum = OBLERIX.Software.MainBusiness.DoorCityProcess.PublicCodeClasses.ToHexString(photo)
-            }));
-            using (var entry = new OBLERIX.Software.MainBusiness.InitialSet.FrmDressEntry())
-            {
-                entry.Show();
-                Application.DoEvents();
-                DataGridView grid = Find<DataGridView>(entry, "dgv1");
+                Assert.Equal(1, Convert.ToInt32(SQLHelper.GetSingle("select count(1) from tb_ErpFormalDress")));
+                // The other dress, reached by keyboard, shows no photo and is deleted all the same.
                 grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 grid.Rows[0].Selected = true;
                 Assert.Contains(Driving(() => Click(entry, "btnDelete"), new Dictionary<string, Action<Form>>()), m => m.Contains("删除成功"));
