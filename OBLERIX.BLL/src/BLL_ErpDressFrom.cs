@@ -568,12 +568,11 @@ namespace OBLERIX.BLL
             // 添加或修改礼服订单详情
             for (int i = 0; i < list.Count; i++)
             {
-                // A new line is rebuilt from scratch. Only the order number, creator, an empty
-                // return time, status "3" (not returned) and an empty remark are set on it.
+                // A new line keeps its dress, quantity and prices, and gets the order number,
+                // creator, an empty return time, status "3" (not returned) and an empty remark.
                 Model_ErpDressSendWashDetail modelIF = list[i];
                 if (modelIF.ID <= 0)
                 {
-                    modelIF = new Model_ErpDressSendWashDetail();
                     modelIF.Dswd_Number = model_ErpDressSendWashOrder.Dswo_Number;
                     modelIF.Dswd_CreateDatetime = dateNow;
                     modelIF.Dswd_CreateName = userModel.User_EmployeeID;

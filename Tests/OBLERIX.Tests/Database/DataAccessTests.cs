@@ -154,5 +154,16 @@ namespace OBLERIX.Tests.Database
             Assert.True(new BLL_ErpPayment().SaveOrderPayment(payment).Status);
             Assert.Equal(new[] { "J1 E3", " E1" }, SQLHelper.Query("select Pay_PlusPickNumber, Pay_OpenSingle from tb_ErpPayment order by ID").Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
         }
+
+        [Fact]
+        public void ANewLaundryLineIsStoredWithItsDressNumberNameAndPrices()
+        {
+            var line = new Model_ErpDressSendWashDetail { Dswd_DressNumber = "LF7401", Dswd_DressName = "白纱", Dswd_SendWashQuantity = 1, Dswd_CostPrice = 80m, Dswd_SalePrice = 120m };
+            Assert.True(new BLL_ErpDressFrom().SaveSendWashOrder(new Model_ErpDressSendWashOrder(), new List<Model_ErpDressSendWashDetail> { line },
+                new Model_ErpUser { User_EmployeeID = "20141125111443713", User_DividedShop = "SSN001" }).Status);
+            DataRow row = SQLHelper.Query("select * from tb_ErpDressSendWashDetail").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("LF7401 白纱 1 80 120 3", row["Dswd_DressNumber"] + " " + row["Dswd_DressName"] + " " + row["Dswd_SendWashQuantity"] + " "
+                + System.Convert.ToDecimal(row["Dswd_CostPrice"]).ToString("0") + " " + System.Convert.ToDecimal(row["Dswd_SalePrice"]).ToString("0") + " " + row["Dswd_BackStatus"]);
+        }
     }
 }
