@@ -716,7 +716,7 @@ namespace OBLERIX.BLL
 
         /// <summary>
         /// Other-income performance for the income category in the scheme, split main/deputy with
-        /// the store ratio set.
+        /// the later/other/upsell ratio set.
         /// </summary>
         private void ComputeOtherPerformanceCommission(WageSetDataModel wageModel, PerformanceCommissionInfo pcInof, string uEmployeeID)
         {
@@ -752,8 +752,8 @@ namespace OBLERIX.BLL
                                 WageDataRow.ResponsiblePosition = "副接单人";
                             }
                             WageDataRow.ReceiptRow = row;
-                            // Uses the store ratio set, not the post-sale one.
-                            WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, performance, row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.MainStoreProportion);
+                            // Uses the later/other/upsell ratio set, as other income is one of those.
+                            WageDataRow.CurrentPerformance = MainAndDeputyPerformanceSplit(wageModel, performance, row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.LaterOtherTwoSales);
                             pcInof.Performance += WageDataRow.CurrentPerformance;
                             pcInof.WageDataRowObjList.Add(WageDataRow);
                         }

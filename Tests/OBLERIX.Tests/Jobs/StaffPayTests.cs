@@ -147,5 +147,20 @@ namespace OBLERIX.Tests.Jobs
                 Assert.All(rows, r => Assert.Equal("3,100.00", r.Cells["TotalWages"].Value));
             }
         }
+
+        [Fact]
+        public void AnOtherIncomeTakenByTwoIsSplitByTheLaterOtherAndUpsellWeights()
+        {
+            // 1000 of other income taken by admin and 李四; later/other/upsell weights 6:4, store weights 5:5.
+            var data = new System.Data.DataTable();
+            foreach (string column in new[] { "Pay_Category", "Tsorder_Category", "Pay_OpenSingle", "PaidAmount", "Pay_PaymentMethod" }) data.Columns.Add(column);
+            data.Columns.Add("Pay_CreateDatetime", typeof(DateTime));
+            data.Rows.Add("后期收款", "QT", admin.User_EmployeeID + ",20141125111449999", "1000", "ZFFSXJ", DateTime.Now);
+            var wageModel = new OBLERIX.Model.API.WageSetDataModel { StartDateTime = DateTime.Today, EndDateTime = DateTime.Today, OtherConsumptionRecordTable = data,
+                StoreProportionCPSet = new OBLERIX.Model.API.CommissionPercentageSetInfo { MainOneLevel = 5, SubTwoLevel = 5 },
+                LaterOtherTwoSalesCPSet = new OBLERIX.Model.API.CommissionPercentageSetInfo { MainOneLevel = 6, SubTwoLevel = 4 } };
+            var scheme = new Model_WageQueryConfig { WQC_StatisticalItems = (int)WageStatisticsQueryItem.其它绩效, WQC_ProjectContent = "QT", WQC_QueryCondition = "", WQC_CommissionProgram = "" };
+            Assert.Equal(600m, new BLL_ErpWagesSet().GetPerformanceCommissionInfo(wageModel, scheme, admin.User_EmployeeID).Performance);
+        }
     }
 }
