@@ -329,7 +329,7 @@ namespace OBLERIX.BLL
                                 else
                                 {
                                     // Staff branch. The sub-number comes from the entry value, and
-                                    // the recipient is looked up from index 1.
+                                    // the notice goes to the employee who made the arrangement.
                                     for (int i = 0; i < apiPhotographyList.Count; i++)
                                     {
                                         if (apiPhotographyList[i].Ordpg_ViceNumber == item.Key.ToString())
@@ -339,8 +339,8 @@ namespace OBLERIX.BLL
                                         }
                                     }
                                     SMSContent = SMSContent.Replace("【客户姓名】", order.Ord_Brand + order.Ord_CusName).Replace("【工号】", token.EmployeeID).Replace("【服装1】", clothLocation).Replace("【服装2】", clothLocation);
-                                    employeeName = BLL_ErpOrderView.GetUserName(mesArr[1]);
-                                    mobile = BLL_ErpOrder.GetUserMobile(mesArr[1]);
+                                    employeeName = BLL_ErpOrderView.GetUserName(token.EmployeeID);
+                                    mobile = BLL_ErpOrder.GetUserMobile(token.EmployeeID);
                                 }
                                 // Per-entry placeholders go into a new string, so the shared
                                 // template keeps them for the next entry.

@@ -165,5 +165,26 @@ namespace OBLERIX.Tests.Database
             Assert.Equal("LF7401 白纱 1 80 120 3", row["Dswd_DressNumber"] + " " + row["Dswd_DressName"] + " " + row["Dswd_SendWashQuantity"] + " "
                 + System.Convert.ToDecimal(row["Dswd_CostPrice"]).ToString("0") + " " + System.Convert.ToDecimal(row["Dswd_SalePrice"]).ToString("0") + " " + row["Dswd_BackStatus"]);
         }
+
+        [Fact]
+        public void AShootingArrangedForAnotherOrderTypeTellsTheArrangingEmployee()
+        {
+            SQLHelper.ExecuteSql("update tb_ErpUser set User_Telephone = '13800001111' where User_EmployeeID = '20141125111443713'");
+            DAL_ErpUser.LoadSimpleUserDataTable();
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_CusName) values ('DD059', '0', '陈晓')");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber) values ('DD059', 'DD059_001')");
+            var shooting = new Model_ErpOrdersPhotography
+            {
+                ID = System.Convert.ToInt32(SQLHelper.GetSingle("select max(ID) from tb_ErpOrdersPhotography")), Ordpg_Number = "DD059", Ordpg_ViceNumber = "DD059_001",
+                Ordpg_ReservationPhotographyTime = System.DateTime.Today.AddDays(2).AddHours(10), Ordpg_Remark = "带婚纱", Ordpg_ReservationPhotographyName = "",
+                Ordpg_ReservationPhotographyAssistant = "", Ordpg_ReservationMakeupArtist = "", Ordpg_ReservationMakeupAssistant = "", Ordpg_ReservationBootDivision = "", Ordpg_ReservationBootDivisionAssistant = ""
+            };
+            Assert.True(new BLL_ErpOrdersPhotography().SavePhotographedReservation(new OBLERIX.Model.API.TokenModel { EmployeeID = "20141125111443713", SecondCompID = "SSN001" },
+                new List<Model_ErpOrdersPhotography> { shooting }).Status);
+            // The notice is queued on a background thread.
+            object mobile = null;
+            for (int i = 0; i < 50 && mobile == null; i++) { System.Threading.Thread.Sleep(100); mobile = SQLHelper.GetSingle("select SR_RecipientNumber from tb_SMSRecords"); }
+            Assert.Equal("13800001111", mobile?.ToString());
+        }
     }
 }
