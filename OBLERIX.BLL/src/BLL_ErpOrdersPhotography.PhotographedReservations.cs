@@ -332,7 +332,7 @@ namespace OBLERIX.BLL
                                     // the notice goes to the employee who made the arrangement.
                                     for (int i = 0; i < apiPhotographyList.Count; i++)
                                     {
-                                        if (apiPhotographyList[i].Ordpg_ViceNumber == item.Key.ToString())
+                                        if (apiPhotographyList[i].Ordpg_ViceNumber == mesArr[1])
                                         {
                                             content = "。备注：" + apiPhotographyList[i].Ordpg_Remark;
                                             break;

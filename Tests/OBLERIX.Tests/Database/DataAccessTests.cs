@@ -171,6 +171,7 @@ namespace OBLERIX.Tests.Database
         {
             SQLHelper.ExecuteSql("update tb_ErpUser set User_Telephone = '13800001111' where User_EmployeeID = '20141125111443713'");
             DAL_ErpUser.LoadSimpleUserDataTable();
+            SQLHelper.ExecuteSql("insert into tb_ErpWorkSettings_SendMessage (Wsm_SetType, Wsm_Content) values ('0', '【修改人姓名】：【修改内容】【备注】')");
             SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_CusName) values ('DD059', '0', '陈晓')");
             SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber) values ('DD059', 'DD059_001')");
             var shooting = new Model_ErpOrdersPhotography
@@ -185,6 +186,7 @@ namespace OBLERIX.Tests.Database
             object mobile = null;
             for (int i = 0; i < 50 && mobile == null; i++) { System.Threading.Thread.Sleep(100); mobile = SQLHelper.GetSingle("select SR_RecipientNumber from tb_SMSRecords"); }
             Assert.Equal("13800001111", mobile?.ToString());
+            Assert.Equal("管理员：拍摄安排为:" + shooting.Ordpg_ReservationPhotographyTime.ToString("yyyy-MM-dd HH:mm") + "。备注：带婚纱", SQLHelper.GetSingle("select SR_Content from tb_SMSRecords"));
         }
     }
 }
