@@ -2116,7 +2116,7 @@ namespace OBLERIX.BLL
                             }
                             wModel.ReceiptRow = row;
 
-                            wModel.CurrentPerformance = MainAndDeputyPerformanceSplit(m_Payment, row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.店面提成比例);
+                            wModel.CurrentPerformance = MainAndDeputyPerformanceSplit(m_Payment, row["Pay_OpenSingle"].ToString().Trim(',').Split(',').Length, isMain, CommissionPercentageType.后期二次销售提成比例);
                             pcInof.Performance += wModel.CurrentPerformance;
                             pcInof.WageDataRowObjList.Add(wModel);
                         }
