@@ -410,11 +410,13 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 Model_ErpSMSRecord modelS = null;
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
-                    // A saved row starts from its stored record, so the staff checks below see
-                    // who was assigned before and a newly assigned member is sent a notice.
-                    models = dgvData.Rows[i].Cells["ID"].Value.ToString().Trim() != "" ? Wbll.GetModel(Convert.ToInt32(dgvData.Rows[i].Cells["ID"].Value)) : new Model_ErpWeddingService();
+                    models = new Model_ErpWeddingService();
                     if (dgvData.Rows[i].Cells["ID"].Value.ToString().Trim() != "")
                     {
+                        // The existing record is reloaded by ID first, so the staff checks below see
+                        // who was assigned before and a newly assigned member is sent a notice; only
+                        // the editable fields are then overwritten before the update command is built.
+                        models = Wbll.GetModel(Convert.ToInt32(dgvData.Rows[i].Cells["ID"].Value));
                         //添加信息说明发送短信
                         if (dgvData.Rows[i].Cells["服务人员1"].Value.ToString().Trim() != "")
                         {
@@ -474,9 +476,6 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                             }
                         }
 
-                        // The existing record is reloaded by ID, and only the editable fields are
-                        // overwritten before the update command is built.
-                        models = Wbll.GetModel(Convert.ToInt32(dgvData.Rows[i].Cells["ID"].Value));
                         if (dgvData.Rows[i].Cells["数量"].Value.ToString().Trim() != "")
                         {
                             models.Ws_ProdQuantity = Convert.ToInt32(dgvData.Rows[i].Cells["数量"].Value);
