@@ -264,13 +264,7 @@ namespace OBLERIX.Tests.Jobs
                 // 添加服务 takes 婚礼主持 from the toolbox; its day and first staff member are set in the grid's editors.
                 Driving(() => Click(form, "btnAddService"), new Dictionary<string, Action<Form>>
                 {
-                    ["ToolboxSamllForm"] = box =>
-                    {
-                        Find<Control>(box, "txtQueryCriteria").Text = "婚礼主持";
-                        Click(box, "btnQuery");
-                        Click(box, "btnMovedInto");
-                        Click(box, "btnOK");
-                    },
+                    ["ToolboxSamllForm"] = TakingFromToolbox("婚礼主持"),
                 });
                 DataGridView grid = Find<DataGridView>(form, "dgvData");
                 foreach (string column in new[] { "服务日期", "服务人员1" })

@@ -120,6 +120,18 @@ namespace OBLERIX.Tests.Jobs
             return shown;
         }
 
+        /// <summary>Answers 添加's toolbox: finds the product by name, moves it in and confirms.</summary>
+        public static Action<Form> TakingFromToolbox(string product)
+        {
+            return box =>
+            {
+                Find<Control>(box, "txtQueryCriteria").Text = product;
+                Click(box, "btnQuery");
+                Click(box, "btnMovedInto");
+                Click(box, "btnOK");
+            };
+        }
+
         /// <summary>Shows 添加客人 of a service order filled in: 孙丽, her phone, an amount of 2000 and the taker.</summary>
         public static void ShowServiceOrder(Form form, Model_ErpUser taker)
         {

@@ -32,13 +32,7 @@ namespace OBLERIX.Tests.Jobs
                 // 添加 takes the service from the toolbox; 保存 pays 500 in cash in the payment dialog.
                 shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
                 {
-                    ["ToolboxSamllForm"] = box =>
-                    {
-                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
-                        Click(box, "btnQuery");
-                        Click(box, "btnMovedInto");
-                        Click(box, "btnOK");
-                    },
+                    ["ToolboxSamllForm"] = TakingFromToolbox("婚车"),
                     ["OpenSinglePaymentSuperSmallForm"] = pay =>
                     {
                         Find<Control>(pay, "txtAmount").Text = "500";
@@ -68,13 +62,7 @@ namespace OBLERIX.Tests.Jobs
                 ShowServiceOrder(form, user);
                 Driving(() => Click(form, "btnAdd"), new Dictionary<string, Action<Form>>
                 {
-                    ["ToolboxSamllForm"] = box =>
-                    {
-                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
-                        Click(box, "btnQuery");
-                        Click(box, "btnMovedInto");
-                        Click(box, "btnOK");
-                    },
+                    ["ToolboxSamllForm"] = TakingFromToolbox("婚车"),
                 });
                 // 保存 without a payment, answered 否 at 确定要保存吗？; then 保存 again, answered 是.
                 List<string> refused = new List<string>();
@@ -111,13 +99,7 @@ namespace OBLERIX.Tests.Jobs
                 Application.DoEvents();
                 shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
                 {
-                    ["ToolboxSamllForm"] = box =>
-                    {
-                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
-                        Click(box, "btnQuery");
-                        Click(box, "btnMovedInto");
-                        Click(box, "btnOK");
-                    },
+                    ["ToolboxSamllForm"] = TakingFromToolbox("婚车"),
                     ["OpenSinglePaymentSuperSmallForm"] = pay => { },
                 });
             }
@@ -163,13 +145,7 @@ namespace OBLERIX.Tests.Jobs
                 // 保存 pays 500 with the stored-value card: picking the method asks for the card number.
                 shown = Driving(() => { Click(form, "btnAdd"); Click(form, "btnSave"); }, new Dictionary<string, Action<Form>>
                 {
-                    ["ToolboxSamllForm"] = box =>
-                    {
-                        Find<Control>(box, "txtQueryCriteria").Text = "婚车";
-                        Click(box, "btnQuery");
-                        Click(box, "btnMovedInto");
-                        Click(box, "btnOK");
-                    },
+                    ["ToolboxSamllForm"] = TakingFromToolbox("婚车"),
                     ["OpenSinglePaymentSuperSmallForm"] = pay =>
                     {
                         Find<Control>(pay, "txtAmount").Text = "500";
