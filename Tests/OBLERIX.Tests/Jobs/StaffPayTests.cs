@@ -64,6 +64,32 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void AnUpFrontPaymentOfAnOrderWithAMainAndADeputyTakerIsCountedWhenNoStoreWeightsAreSet()
+        {
+            // Admin took 1000 up front on an order he shares with 李四 as deputy; no 门市 weights are set. He also did 3 pieces at 5.
+            string retouch = AddCategory("BEBBBABBEBAIHGDCB", "修片", "PieceRetouch");
+            SQLHelper.ExecuteSql("insert into tb_ErpWageCommissionSet (Wcs_TypeCode, Wcs_TypeName, Wcs_Percentage) values (@c, '修片', 5)", new SqlParameter("@c", retouch));
+            SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", admin.User_EmployeeID));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class) values ('26121400003', '0', '1')");
+            SQLHelper.ExecuteSql("insert into tb_ErpOrdersPerson (OrdPe_OrderNumber, OrdPe_OrdersPerson, OrdPe_Type) values ('26121400003', @e, '0'), ('26121400003', '20141125111449999', '1')", new SqlParameter("@e", admin.User_EmployeeID));
+            SQLHelper.ExecuteSql("insert into tb_ErpPayment (Pay_OrdNumber, Pay_AmountOf, Pay_Category, Pay_OpenSingle, Pay_CreateDatetime) values ('26121400003', 1000, '前期收款', @e, @d)",
+                new SqlParameter("@e", admin.User_EmployeeID), new SqlParameter("@d", DateTime.Now));
+            Assert.True(new BLL_ErpPieceCommissionRecords().Add(new Model_ErpPieceCommissionRecords
+            {
+                Pcr_OrderNumber = "26121400003", Pcr_DigitalDivision = admin.User_EmployeeID, Pcr_Date = DateTime.Today, Pcr_CompletionContents = retouch, Pcr_Quantity = 3
+            }));
+
+            OBLERIX.Software.MainBusiness.FinancialManagement.Payroll.FrmAllWages wages = null;
+            List<string> shown = Driving(() => wages = new OBLERIX.Software.MainBusiness.FinancialManagement.Payroll.FrmAllWages(), new Dictionary<string, Action<Form>>());
+            using (wages)
+            {
+                Assert.Empty(shown);
+                DataGridViewRow row = Find<DataGridView>(wages, "dgv").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
+                Assert.Equal("3,015.00", row.Cells["TotalWages"].Value);
+            }
+        }
+
+        [Fact]
         public void ViewDetailsOpensThePickedEmployeesPieceRecordsAndWagesStaysOpen()
         {
             SQLHelper.ExecuteSql("insert into tb_ErpWagesSet (Ws_StaffCode, Ws_BasicWage) values (@e, 3000)", new SqlParameter("@e", admin.User_EmployeeID));

@@ -1087,8 +1087,12 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                         // count. With a main ratio of 60, a deputy ratio of 40 and
                                         // one of each, 1000 becomes 1000/(60+40)*60 = 600 for the
                                         // main person and 400 for the deputy. With two deputies,
-                                        // each deputy gets 1000/(60+80)*40 ≈ 286.
-                                        Main = Pay_AmountOf / (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio) * MainCQTcRatio;
+                                        // each deputy gets 1000/(60+80)*40 ≈ 286. Weights that
+                                        // sum to 0 (no ratios set) give 0.
+                                        if (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio != 0)
+                                        {
+                                            Main = Pay_AmountOf / (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio) * MainCQTcRatio;
+                                        }
                                         dgv1.Rows[i].Cells["Pay_AmountOf"].Value = Main.ToString("N0");
                                     }
                                     if (Convert.ToInt32(OrdPe_Type) == 1)
@@ -1096,7 +1100,10 @@ namespace OBLERIX.Software.MainBusiness.FinancialManagement.Payroll
                                         //副店
                                         decimal Deputy = 0;
 
-                                        Deputy = Pay_AmountOf / (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio) * DeputyCQTcRatio;
+                                        if (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio != 0)
+                                        {
+                                            Deputy = Pay_AmountOf / (ZDTJ * MainCQTcRatio + FDTJ * DeputyCQTcRatio) * DeputyCQTcRatio;
+                                        }
 
                                         dgv1.Rows[i].Cells["Pay_AmountOf"].Value = Deputy.ToString("N0");
                                     }
