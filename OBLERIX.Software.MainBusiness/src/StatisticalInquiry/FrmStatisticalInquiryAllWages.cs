@@ -1101,8 +1101,12 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                                         // photographer and the makeup artists. With amount 1000,
                                         // one photographer, two makeup artists, MainStore 60 and
                                         // DeputyStore 20, the divisor is 1*60 + 2*20 = 100. The
-                                        // photographer's share is 1000 / 100 * 60 = 600.
-                                        Pay_AmountOfPh = Pay_AmountOf / (Photo * MainStore + Makeup * DeputyStore) * MainStore;
+                                        // photographer's share is 1000 / 100 * 60 = 600. Weights
+                                        // that sum to 0 (no ratios set) give 0.
+                                        if (Photo * MainStore + Makeup * DeputyStore != 0)
+                                        {
+                                            Pay_AmountOfPh = Pay_AmountOf / (Photo * MainStore + Makeup * DeputyStore) * MainStore;
+                                        }
                                         dgv1.Rows[i].Cells["Pay_AmountOf"].Value = Pay_AmountOfPh.ToString("N0");
                                     }
                                     if (Convert.ToInt32(Type) == 1)
@@ -1110,7 +1114,10 @@ namespace OBLERIX.Software.MainBusiness.StatisticalInquiry
                                         decimal Pay_AmountOfMk = 0;
                                         // Each makeup artist's share uses the same divisor. In the
                                         // example above that is 1000 / 100 * 20 = 200.
-                                        Pay_AmountOfMk = Pay_AmountOf / (Photo * MainStore + Makeup * DeputyStore) * DeputyStore;
+                                        if (Photo * MainStore + Makeup * DeputyStore != 0)
+                                        {
+                                            Pay_AmountOfMk = Pay_AmountOf / (Photo * MainStore + Makeup * DeputyStore) * DeputyStore;
+                                        }
                                         dgv1.Rows[i].Cells["Pay_AmountOf"].Value = Pay_AmountOfMk.ToString("N0");
                                     }
                                 }

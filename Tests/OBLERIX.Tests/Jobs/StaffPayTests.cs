@@ -87,6 +87,15 @@ namespace OBLERIX.Tests.Jobs
                 DataGridViewRow row = Find<DataGridView>(wages, "dgv").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
                 Assert.Equal("3,015.00", row.Cells["TotalWages"].Value);
             }
+            // 统计查询's 工资 counts them alike.
+            OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryAllWages inquiry = null;
+            shown = Driving(() => inquiry = new OBLERIX.Software.MainBusiness.StatisticalInquiry.FrmStatisticalInquiryAllWages(), new Dictionary<string, Action<Form>>());
+            using (inquiry)
+            {
+                Assert.Empty(shown);
+                DataGridViewRow row = Find<DataGridView>(inquiry, "dgv").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["User_EmployeeID"].Value == admin.User_EmployeeID);
+                Assert.Equal("3,015.00", row.Cells["TotalWages"].Value);
+            }
         }
 
         [Fact]
