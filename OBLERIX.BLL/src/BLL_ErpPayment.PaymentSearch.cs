@@ -285,9 +285,9 @@ namespace OBLERIX.BLL
                 foreach (DataRow orderRow in dt.Rows)
                 {
                     // Order numbers are compared as integers, so the values must be numeric or
-                    // Convert.ToInt32 throws.
-                    var customerList = tempCustomerData.AsEnumerable().Where(x => Convert.ToInt32(x["GP_OrderNumber"]) == Convert.ToInt32(orderRow["Ord_Number"])).ToList();
-                    var amountList = amountData.AsEnumerable().Where(x => Convert.ToInt32(x["Order_Number"]) == Convert.ToInt32(orderRow["Ord_Number"])).ToList();
+                    // Convert.ToInt64 throws.
+                    var customerList = tempCustomerData.AsEnumerable().Where(x => Convert.ToInt64(x["GP_OrderNumber"]) == Convert.ToInt64(orderRow["Ord_Number"])).ToList();
+                    var amountList = amountData.AsEnumerable().Where(x => Convert.ToInt64(x["Order_Number"]) == Convert.ToInt64(orderRow["Ord_Number"])).ToList();
                     dynamic orderItem = new ExpandoObject();
                     orderItem.Ord_Number = orderRow["Ord_Number"].ToString().Trim();
                     orderItem.Ord_SinceOrderNumber = orderRow["Ord_SinceOrderNumber"].ToString().Trim();

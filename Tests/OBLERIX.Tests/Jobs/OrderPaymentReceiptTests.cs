@@ -64,5 +64,19 @@ namespace OBLERIX.Tests.Jobs
             Assert.Contains("3999.00", text);
             Assert.Contains("500.00", text);
         }
+
+        [Fact]
+        public void TheOrderPaymentSearchListsEachOrder()
+        {
+            // Two wedding orders: 26121300002 picked up, 26121300003 not.
+            foreach (string[] order in new[] { new[] { "26121300002", "OK" }, new[] { "26121300003", "未取" } })
+            {
+                SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesPrice) values (@n, '0', '1', 3999)", new SqlParameter("@n", order[0]));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrderDigitalStatus (Ords_OrdNumber, Ords_ViceNumber, Ords_ProductPickupStatus) values (@n, @n, @s)", new SqlParameter("@n", order[0]), new SqlParameter("@s", order[1]));
+            }
+            var found = (OBLERIX.Command.Result<object>)new BLL_ErpPayment().SearchOrderPaymentData(new Dictionary<string, string>(), 1, 10);
+            var list = ((List<object>)((IDictionary<string, object>)found.Data)["List"]).Cast<IDictionary<string, object>>();
+            Assert.Equal(new[] { "26121300002", "26121300003" }, list.Select(o => o["Ord_Number"]).OrderBy(o => o));
+        }
     }
 }
