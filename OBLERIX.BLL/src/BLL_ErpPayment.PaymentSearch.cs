@@ -1,9 +1,11 @@
 using OBLERIX.BLL.Common;
 using OBLERIX.Command;
 using OBLERIX.DAL;
+using OBLERIX.Helper;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Dynamic;
 using System.Linq;
 
@@ -334,9 +336,10 @@ namespace OBLERIX.BLL
                     // For example, 3000 + 500 - 2000 gives 1500. An overpaid order gives a
                     // negative balance.
                     orderItem.ArrearAmount = seriesPrice + plusPrice - paymentAmount;
-                    // Every row carries the same pickup status, which is the filter value or "未取"
-                    // when no pickupstatus key was sent.
-                    orderItem.PickupStatus = pickupStatus;
+                    // Each row carries its order's own pickup status: OK when every sub-order is
+                    // picked up, 未取 when none is or the order has no status row, else 部分已取.
+                    List<string> pickupList = SQLHelper.Query("select Ords_ProductPickupStatus from tb_ErpOrderDigitalStatus where Ords_OrdNumber = @n", new SqlParameter("@n", orderRow["Ord_Number"].ToString())).Tables[0].AsEnumerable().Select(x => x[0].ToString().Trim()).ToList();
+                    orderItem.PickupStatus = pickupList.Count > 0 && pickupList.All(x => x == "OK") ? "OK" : (pickupList.Contains("OK") || pickupList.Contains("部分已取") ? "部分已取" : "未取");
                     newList.Add(orderItem);
                 }
             }

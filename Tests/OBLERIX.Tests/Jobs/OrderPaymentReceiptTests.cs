@@ -66,7 +66,7 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
-        public void TheOrderPaymentSearchListsEachOrder()
+        public void TheOrderPaymentSearchListsEachOrderWithItsOwnPickupStatus()
         {
             // Two wedding orders: 26121300002 picked up, 26121300003 not.
             foreach (string[] order in new[] { new[] { "26121300002", "OK" }, new[] { "26121300003", "未取" } })
@@ -76,7 +76,7 @@ namespace OBLERIX.Tests.Jobs
             }
             var found = (OBLERIX.Command.Result<object>)new BLL_ErpPayment().SearchOrderPaymentData(new Dictionary<string, string>(), 1, 10);
             var list = ((List<object>)((IDictionary<string, object>)found.Data)["List"]).Cast<IDictionary<string, object>>();
-            Assert.Equal(new[] { "26121300002", "26121300003" }, list.Select(o => o["Ord_Number"]).OrderBy(o => o));
+            Assert.Equal(new[] { "26121300002 OK", "26121300003 未取" }, list.Select(o => o["Ord_Number"] + " " + o["PickupStatus"]).OrderBy(o => o));
         }
     }
 }
