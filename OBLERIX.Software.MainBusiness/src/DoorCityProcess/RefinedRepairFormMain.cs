@@ -188,7 +188,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (this.chkKidsVersion.Checked || BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())//是否是儿童版
                         {
-                            if (IsPortrait)//开启类
+                            if (IsPortrait && !this.chkKidsVersion.Checked)//开启类且未选儿童版
                             {
                                 StrCustomName = dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }
@@ -450,7 +450,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (this.chkKidsVersion.Checked || BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())//是否是儿童版
                         {
-                            if (IsPortrait)//开启类
+                            if (IsPortrait && !this.chkKidsVersion.Checked)//开启类且未选儿童版
                             {
                                 StrCustomName = dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }

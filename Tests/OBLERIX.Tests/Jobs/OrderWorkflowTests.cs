@@ -236,6 +236,26 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ExportingFromTheRefinementStageWithTheChildrensBoxTickedLooksForTheOrdersPhotos()
+        {
+            // A flagship studio with portrait photography on; the order is a children's order, shot, its photos not imported yet.
+            LogIn("admin", new Model_SoftwareInfo { BusinessType = (int)BusinessType.旗舰版 });
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel.IsEnablePhotoEdition = true;
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_Type = '1'");
+            SQLHelper.ExecuteSql("update tb_ErpOrdersPhotography set Ordpg_PhotographyStatus = '1'");
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.RefinedRepairFormMain())
+            {
+                stage.Show();
+                Application.DoEvents();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<CheckBox>(stage, "chkKidsVersion"), new object[] { EventArgs.Empty });
+                OpenStageRow(stage, Number);
+                List<string> shown = Driving(() => { Click(stage, "btnExportSelectedGoodSlices"); Click(stage, "btnExportRefinedPiece"); }, new Dictionary<string, Action<Form>>());
+                stage.Close();
+                Assert.Equal(2, shown.Count(s => s.Contains("此单未导片")));
+            }
+        }
+
+        [Fact]
         public void SendingOnePhotoToAMakerKeepsTheOtherPhotosOfTheSubOrderWithTheirState()
         {
             SQLHelper.ExecuteSql("insert into tb_ErpVendor (Vd_Number, Vd_Name) values ('V001', @m)", new SqlParameter("@m", "彩印坊"));
