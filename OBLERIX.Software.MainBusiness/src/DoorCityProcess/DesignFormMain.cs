@@ -234,7 +234,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
                         {
-                            if (IsPortrait)
+                            if (IsPortrait && !chkKidsVersion.Checked)
                             {
                                 DirectoryName = dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }
@@ -504,7 +504,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
                         {
-                            if (IsPortrait)
+                            if (IsPortrait && !chkKidsVersion.Checked)
                             {
                                 DirectoryName = dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }

@@ -89,6 +89,49 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ExportingTheDesignsWithTheChildrensBoxTickedPutsThePagesInTheChosenFolder()
+        {
+            // A flagship studio with portrait photography on; the order is a children's order, whose pages go in its sight's folder.
+            LogIn("admin", new Model_SoftwareInfo { BusinessType = (int)BusinessType.旗舰版 });
+            BLL_SystemGlobalSetting.SysTemGlobalSetMoel.IsEnablePhotoEdition = true;
+            SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_Type = '1'");
+            string sight = @"\\127.0.0.1\" + share + @"\" + BLL_SystemGlobalSetting.GetParentDirectoryName(Model_ErpOrder.DirectoryType.DesignPiece) + @"\" + Number + @"\海景\";
+            Assert.True(new PhotoImportExport(new BLL_ErpOrder().GetModel("Ord_Number", Number), new BLL_ErpOrderDigital().GetModel("Ordv_ViceNumber", Vice)).ImportDesignFilm(pages, sight, null));
+            string usb = pages + "-usb";
+            Directory.CreateDirectory(usb);
+            List<string> shown;
+            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.DesignFormMain())
+            {
+                stage.Show();
+                Application.DoEvents();
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<CheckBox>(stage, "chkKidsVersion"), new object[] { EventArgs.Empty });
+                OpenStageRow(stage, Number);
+                // 导出设计版 with the new-design choice, into the chosen folder; then 导出精修底片, of which there is none.
+                shown = Driving(() => { Click(stage, "btnExporting"); Click(stage, "btnExportRefinementGoodPiece"); }, new Dictionary<string, Action<Form>>
+                {
+                    { "DesignExportOptionSuperSmallForm", option => { Find<RadioButton>(option, "rdoDesign").Checked = true; Click(option, "btnOK"); } },
+                    { "DialogForm", folder =>
+                        {
+                            FolderBrowserDialog dialog = (FolderBrowserDialog)folder.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(folder);
+                            typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, usb);
+                            folder.DialogResult = DialogResult.OK;
+                        } },
+                });
+                stage.Close();
+            }
+            try
+            {
+                Assert.DoesNotContain(shown, s => s.Contains("导片出错"));
+                Assert.Contains(shown, s => s.Contains("此单未导片"));
+                Assert.Equal(2, Directory.GetFiles(Path.Combine(usb, Number + "(设计片)", "海景")).Length);
+            }
+            finally
+            {
+                Directory.Delete(usb, true);
+            }
+        }
+
+        [Fact]
         public void BurningTheDesignPagesPutsThemInTheOrdersDesignFolderOnTheDisc()
         {
             string discs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Disc");
