@@ -214,7 +214,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (this.chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
                         {
-                            if (this.IsPortrait)
+                            if (this.IsPortrait && !this.chkKidsVersion.Checked)
                             {
                                 strOrderName = this.dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + this.dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }
@@ -487,7 +487,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess
                         }
                         else if (this.chkKidsVersion.Checked || EnumPermissions.BusinessType.儿童版 == SuccessfulLogin.GetBusinessType())
                         {
-                            if (this.IsPortrait)
+                            if (this.IsPortrait && !this.chkKidsVersion.Checked)
                             {
                                 strOrderName = this.dgvData.CurrentRow.Cells["男/家姓名"].Value.ToString().Trim() + this.dgvData.CurrentRow.Cells["女/宝姓名"].Value.ToString().Trim();
                             }

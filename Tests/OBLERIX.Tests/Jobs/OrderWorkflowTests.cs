@@ -236,22 +236,30 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
-        public void ExportingFromTheRefinementStageWithTheChildrensBoxTickedLooksForTheOrdersPhotos()
+        public void ExportingFromTheRetouchStagesWithTheChildrensBoxTickedLooksForTheOrdersPhotos()
         {
             // A flagship studio with portrait photography on; the order is a children's order, shot, its photos not imported yet.
             LogIn("admin", new Model_SoftwareInfo { BusinessType = (int)BusinessType.旗舰版 });
             BLL_SystemGlobalSetting.SysTemGlobalSetMoel.IsEnablePhotoEdition = true;
             SQLHelper.ExecuteSql("update tb_ErpOrder set Ord_Type = '1'");
             SQLHelper.ExecuteSql("update tb_ErpOrdersPhotography set Ordpg_PhotographyStatus = '1'");
-            using (Form stage = new OBLERIX.Software.MainBusiness.DoorCityProcess.RefinedRepairFormMain())
+            // 初修 (导出原片, 导出修饰片) and 精修 (导出选中精片, 导出精修稿片).
+            foreach (var stage in new Dictionary<Form, string[]>
             {
-                stage.Show();
-                Application.DoEvents();
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<CheckBox>(stage, "chkKidsVersion"), new object[] { EventArgs.Empty });
-                OpenStageRow(stage, Number);
-                List<string> shown = Driving(() => { Click(stage, "btnExportSelectedGoodSlices"); Click(stage, "btnExportRefinedPiece"); }, new Dictionary<string, Action<Form>>());
-                stage.Close();
-                Assert.Equal(2, shown.Count(s => s.Contains("此单未导片")));
+                { new OBLERIX.Software.MainBusiness.DoorCityProcess.RepairPieceFormMain(), new[] { "btnExportingZOOM", "btnExportRepairedPiece" } },
+                { new OBLERIX.Software.MainBusiness.DoorCityProcess.RefinedRepairFormMain(), new[] { "btnExportSelectedGoodSlices", "btnExportRefinedPiece" } },
+            })
+            {
+                using (Form form = stage.Key)
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<CheckBox>(form, "chkKidsVersion"), new object[] { EventArgs.Empty });
+                    OpenStageRow(form, Number);
+                    List<string> shown = Driving(() => { foreach (string button in stage.Value) Click(form, button); }, new Dictionary<string, Action<Form>>());
+                    form.Close();
+                    Assert.Equal(new[] { "此单未导片", "此单未导片" }, shown.Select(s => s.Split('\n')[0]));
+                }
             }
         }
 
