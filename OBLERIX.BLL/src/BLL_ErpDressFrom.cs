@@ -196,14 +196,14 @@ namespace OBLERIX.BLL
                 dressModel.Dsfm_CreateName = EmployeeID;
                 dressModel.Dsfm_UpdateName = "";
                 // ID is copied from the input, so a nonzero ID turns every copy into an update of
-                // that same row instead of an insert.
+                // that same row instead of an insert. The update keeps the row's number and creation.
                 if (dressModel.ID == 0)
                 {
                     listCmd.Add(GetAddCommandInfo(dressModel, "ID"));
                 }
                 else
                 {
-                    listCmd.Add(GetUpdateCommandInfo(dressModel, "ID", "=", "ID", null));
+                    listCmd.Add(GetUpdateCommandInfo(dressModel, "ID", "=", "ID,Dsfm_DressNumber,Dsfm_CreateDateTime,Dsfm_CreateName", null));
                 }
                 listDressNumber.Add(dressModel.Dsfm_DressNumber);
             }

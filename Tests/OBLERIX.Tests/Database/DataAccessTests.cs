@@ -167,6 +167,22 @@ namespace OBLERIX.Tests.Database
         }
 
         [Fact]
+        public void AnEditedDressKeepsItsNumberAndCreation()
+        {
+            BLL_ErpDressFrom bll = new BLL_ErpDressFrom();
+            Assert.Equal("保存成功！", bll.AddOrUpdateDressFrom(new Model_ErpDressFrom { Dsfm_DressName = "白纱", Dsfm_DressType = "婚纱", Dsfm_DressQuantity = 1,
+                Dsfm_IsEnabled = "1", Dsfm_DressBuyDate = System.DateTime.Today }, "20141125111443713"));
+            SQLHelper.ExecuteSql("update tb_ErpDressFrom set Dsfm_CreateDateTime = '2026-05-02 10:00:00'");
+            string stored = "select Dsfm_DressNumber + ' ' + Dsfm_DressCustomNumber + ' ' + Dsfm_CreateName + ' ' + CONVERT(varchar(10), Dsfm_CreateDateTime, 120) from tb_ErpDressFrom";
+            string before = SQLHelper.GetSingle(stored).ToString();
+            Model_ErpDressFrom dress = bll.GetModel("Dsfm_DressName", "白纱");
+            dress.Dsfm_DressName = "白色拖尾婚纱";
+            Assert.Equal("保存成功！", bll.AddOrUpdateDressFrom(dress, "E2"));
+            Assert.Equal(before, SQLHelper.GetSingle(stored).ToString());
+            Assert.Equal("白色拖尾婚纱", SQLHelper.GetSingle("select Dsfm_DressName from tb_ErpDressFrom"));
+        }
+
+        [Fact]
         public void AShootingArrangedForAnotherOrderTypeTellsTheArrangingEmployee()
         {
             SQLHelper.ExecuteSql("update tb_ErpUser set User_Telephone = '13800001111' where User_EmployeeID = '20141125111443713'");
