@@ -150,7 +150,7 @@ namespace OBLERIX.BLL
             Model_ErpDressFrom dressModel = null;
             List<CommandInfo> listCmd = new List<CommandInfo>();
 
-            string strDressPhotos = "";
+            string strDressPhotos = fromModel.Dsfm_DressPhotoNames ?? "";
             List<string> listDressNumber = new List<string>();
             // Writes one row per physical copy. A quantity of 0 or less builds no command, and the
             // save then reports failure.

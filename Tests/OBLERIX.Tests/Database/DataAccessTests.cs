@@ -167,11 +167,11 @@ namespace OBLERIX.Tests.Database
         }
 
         [Fact]
-        public void AnEditedDressKeepsItsNumberAndCreation()
+        public void AnEditedDressKeepsItsNumberCreationAndPhotoNames()
         {
             BLL_ErpDressFrom bll = new BLL_ErpDressFrom();
             Assert.Equal("保存成功！", bll.AddOrUpdateDressFrom(new Model_ErpDressFrom { Dsfm_DressName = "白纱", Dsfm_DressType = "婚纱", Dsfm_DressQuantity = 1,
-                Dsfm_IsEnabled = "1", Dsfm_DressBuyDate = System.DateTime.Today }, "20141125111443713"));
+                Dsfm_IsEnabled = "1", Dsfm_DressBuyDate = System.DateTime.Today, Dsfm_DressPhotoNames = "白纱1.jpg" }, "20141125111443713"));
             SQLHelper.ExecuteSql("update tb_ErpDressFrom set Dsfm_CreateDateTime = '2026-05-02 10:00:00'");
             string stored = "select Dsfm_DressNumber + ' ' + Dsfm_DressCustomNumber + ' ' + Dsfm_CreateName + ' ' + CONVERT(varchar(10), Dsfm_CreateDateTime, 120) from tb_ErpDressFrom";
             string before = SQLHelper.GetSingle(stored).ToString();
@@ -179,7 +179,7 @@ namespace OBLERIX.Tests.Database
             dress.Dsfm_DressName = "白色拖尾婚纱";
             Assert.Equal("保存成功！", bll.AddOrUpdateDressFrom(dress, "E2"));
             Assert.Equal(before, SQLHelper.GetSingle(stored).ToString());
-            Assert.Equal("白色拖尾婚纱", SQLHelper.GetSingle("select Dsfm_DressName from tb_ErpDressFrom"));
+            Assert.Equal("白色拖尾婚纱 白纱1.jpg", SQLHelper.GetSingle("select Dsfm_DressName + ' ' + Dsfm_DressPhotoNames from tb_ErpDressFrom"));
         }
 
         [Fact]
