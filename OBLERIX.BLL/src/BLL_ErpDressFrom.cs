@@ -718,9 +718,8 @@ namespace OBLERIX.BLL
                 {
                     strWhere += " and ";
                 }
-                // Any non-empty type filters to "出租" (rental) only. The value passed in is not
-                // used in the SQL.
-                strWhere += " 订单类型 = '出租' ";
+                // The requested type (出租 or 出售) is matched, escaped like the key.
+                strWhere += " 订单类型 = '" + EscapeSqlText(strSearchType) + "' ";
             }
             if (!string.IsNullOrEmpty(strSerachStatus))
             {
