@@ -146,6 +146,30 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ReworkWhoseReasonWindowIsClosedUnchosenChangesNoProduct()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpOrderProductList (OPlist_OrderNumber, OPlist_ViceNumber, OPlist_ProdName, OPlist_Type, OPlist_SendStatus, OPlist_SendVendor, OPlist_ReworkStatus, OPlist_ReworkRemark, OPlist_ReworkTime) values (@n, @v, '放大相框', '2', '1', '彩印坊', '1', '工厂', '2026-05-02')",
+                new SqlParameter("@n", Taken), new SqlParameter("@v", Taken + "_001"));
+            List<string> shown;
+            using (var piece = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.HairPieceSingleSmallForm())
+            {
+                piece.DictDataArray["OrdNumber"] = Taken;
+                piece.DictDataArray["ViceNumber"] = Taken + "_001";
+                piece.Show();
+                Find<TabControl>(piece, "tabpanel").SelectedIndex = 1;
+                // Both products selected; 返工 of the grid's right-click menu, its reason window closed with no choice.
+                Find<DataGridView>(piece, "dgvDataRework").SelectAll();
+                Driving(() => piece.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(piece, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "返工", Tag = "R" }) }),
+                    new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => f.Close() } });
+                shown = Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
+            }
+            Assert.Contains(shown, s => s.Contains("未做任何修改操作"));
+            Assert.Equal(new[] { "精美相册 0  ", "放大相框 1 工厂 2026-05-02" }, SQLHelper.Query("select OPlist_ProdName, isnull(OPlist_ReworkStatus, '0'), isnull(OPlist_ReworkRemark, ''), isnull(convert(varchar(10), OPlist_ReworkTime, 120), '') from tb_ErpOrderProductList where OPlist_ViceNumber = @v order by ID",
+                new SqlParameter("@v", Taken + "_001")).Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " " + r[3]));
+        }
+
+        [Fact]
         public void TheMonthsProductsListedByMakerAreThoseSentToTheChosenMaker()
         {
             // A portrait studio, whose month lists take no order-type clause; both orders are portrait orders.

@@ -996,8 +996,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
             //返工
             if (item.Tag.ToString().Trim() == "R")
             {
-                // Here the reason dialog's result is not checked, so an empty reason still writes
-                // "返工/".
+                // An empty reason (the dialog closed with no choice) changes no row, as with the
+                // batch button.
                 if (item.Text == "返工")
                 {
                     ReworkReasonSuperSmallForm rework = new ReworkReasonSuperSmallForm();
@@ -1005,7 +1005,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                     string UserNametext = rework.UserName;
                     for (int i = 0; i < this.dgvDataRework.SelectedRows.Count; i++)//直接选择列不防止用户没有选择这行却选这列
                     {
-                        if (this.dgvDataRework.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
+                        if (UserNametext != "" && this.dgvDataRework.SelectedRows[i].Cells["完成"].Value.ToString().Trim() != "OK")//如果未完成第允许返工
                         {
                             this.dgvDataRework.SelectedRows[i].Cells["返工"].Value = "返工/" + UserNametext;
                             this.dgvDataRework.SelectedRows[i].Cells["返工日期"].Value = UserName;
