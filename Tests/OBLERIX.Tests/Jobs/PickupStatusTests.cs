@@ -158,9 +158,18 @@ namespace OBLERIX.Tests.Jobs
                 piece.Show();
                 Find<TabControl>(piece, "tabpanel").SelectedIndex = 1;
                 // Both products selected; 返工 of the grid's right-click menu, its reason window closed with no choice.
-                Find<DataGridView>(piece, "dgvDataRework").SelectAll();
+                DataGridView rework = Find<DataGridView>(piece, "dgvDataRework");
+                rework.SelectAll();
                 Driving(() => piece.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(piece, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "返工", Tag = "R" }) }),
+                    new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => f.Close() } });
+                // The reworked product's rework cell double-clicked, 返工 chosen, its reason window closed with no choice.
+                rework.CurrentCell = rework.Rows[1].Cells["返工"];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(rework, new object[] { new DataGridViewCellEventArgs(rework.Columns["返工"].Index, 1) });
+                Control choice = Find<Control>(piece, "cmbdgv_R");
+                choice.Text = "返工";
+                Driving(() => typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(choice, new object[] { EventArgs.Empty }),
                     new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => f.Close() } });
                 shown = Driving(() => Click(piece, "btnSave"), new Dictionary<string, Action<Form>>());
             }

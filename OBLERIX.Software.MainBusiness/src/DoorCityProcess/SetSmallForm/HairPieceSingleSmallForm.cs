@@ -563,7 +563,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 if (this.cmbdgv_R.Tag.ToString().Trim() == "R" && this.cmbdgv_R.Text.Trim() != this.dgvDataRework.CurrentRow.Cells["返工"].Value.ToString().Trim())
                 {
                     // Only the "返工" choice opens the reason dialog. If no reason is given, the
-                    // cells stay as they were, but the row is still tagged.
+                    // cells stay as they were and the row is not tagged.
                     if (this.cmbdgv_R.Text.Trim() != "" && this.cmbdgv_R.Text.Trim() == "返工")
                     {
                         ReworkReasonSuperSmallForm rework = new ReworkReasonSuperSmallForm();
@@ -574,6 +574,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                             string row = this.cmbdgv_R.Text + "/" + rework.UserName;
                             this.dgvDataRework.CurrentRow.Cells["返工"].Value = row;
                             this.dgvDataRework.CurrentRow.Cells["返工日期"].Value = UserName;
+                            this.dgvDataRework.CurrentRow.Tag = "1";
                         }
                     }
                     else
@@ -581,8 +582,8 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         this.dgvDataRework.CurrentRow.Cells["OPlist_ReworNameCode"].Value = "";
                         this.dgvDataRework.CurrentRow.Cells["返工"].Value = "";
                         this.dgvDataRework.CurrentRow.Cells["返工日期"].Value = "/";
+                        this.dgvDataRework.CurrentRow.Tag = "1";
                     }
-                    this.dgvDataRework.CurrentRow.Tag = "1";
                 }
                 this.cmbdgv_R.Visible = false;
             }
