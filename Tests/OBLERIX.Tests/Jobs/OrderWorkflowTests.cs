@@ -310,28 +310,31 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
-        public void APhotoReworkedFromTheMenuWithNoReasonChosenIsSavedAndACompletedOneSelectedWithItStaysAsItWas()
+        public void APhotoReworkedFromTheMenuIsSavedOnlyWithAReasonAndACompletedOneSelectedWithItStaysAsItWas()
         {
             SQLHelper.ExecuteSql("insert into tb_ErpOrderPhotoPrints (Opps_OrderNumber, Opps_PhotoName, Opps_SendStatus, Opps_SendVendor, Opps_SendTime, Opps_CompletedStatus, Opps_ReworkStatus) values "
                 + "(@v, 'IMG_0001', '1', @m, '2026-05-02', '0', '0'), (@v, 'IMG_0002', '1', @m, '2026-05-02', '1', '0')",
                 new SqlParameter("@v", Vice), new SqlParameter("@m", "彩印坊"));
-            List<string> shown;
+            Func<List<string>> stored = () => SQLHelper.Query("select Opps_PhotoName, Opps_ReworkStatus from tb_ErpOrderPhotoPrints order by ID").Tables[0].Rows.Cast<DataRow>()
+                .Select(r => r[0] + " " + r[1]).ToList();
             using (var manage = new OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm.PhotofinishingManageSmallForm { EntOrdNumber = Number, EntViceNumber = Vice })
             {
                 manage.Show();
                 Find<TabControl>(manage, "tabpanel").SelectedIndex = 1;
-                // Both photos selected, the uncompleted one current; 返工 of the grid's right-click menu, its reason window closed with no choice.
+                // Both photos selected, the uncompleted one current; 返工 of the grid's right-click menu, its reason window
+                // closed with no choice (nothing changes), then with the factory's fault.
                 DataGridView rework = Find<DataGridView>(manage, "dgvData_R");
                 rework.CurrentCell = rework.Rows[0].Cells["相片名称"];
                 rework.SelectAll();
-                Driving(() => manage.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(manage, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "返工", Tag = "Rework" }) }),
-                    new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", f => f.Close() } });
-                shown = Driving(() => Click(manage, "btnSave"), new Dictionary<string, Action<Form>>());
+                foreach (var step in new[] { Tuple.Create<Action<Form>, string>(f => f.Close(), "0"), Tuple.Create<Action<Form>, string>(f => { Click(f, "rdoFactory"); Click(f, "btnOK"); }, "1") })
+                {
+                    Driving(() => manage.GetType().GetMethod("contextMenuStrip1_ItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(manage, new object[] { null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem { Text = "返工", Tag = "Rework" }) }),
+                        new Dictionary<string, Action<Form>> { { "ReworkReasonSuperSmallForm", step.Item1 } });
+                    Assert.Contains(Driving(() => Click(manage, "btnSave"), new Dictionary<string, Action<Form>>()), s => s.Contains("保存完成"));
+                    Assert.Equal(new[] { "IMG_0001 " + step.Item2, "IMG_0002 0" }, stored());
+                }
             }
-            Assert.Contains(shown, s => s.Contains("保存完成"));
-            Assert.Equal(new[] { "IMG_0001 1", "IMG_0002 0" }, SQLHelper.Query("select Opps_PhotoName, Opps_ReworkStatus from tb_ErpOrderPhotoPrints order by ID").Tables[0].Rows.Cast<DataRow>()
-                .Select(r => r[0] + " " + r[1]));
         }
 
         [Fact]

@@ -948,11 +948,12 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                 {
                     ReworkReasonSuperSmallForm frm = new ReworkReasonSuperSmallForm();
                     frm.ShowDialog();
-                    // The reason text is applied even when it is empty.
+                    // An empty reason (the form closed with no choice) changes no row, as with the
+                    // batch button.
                     string txt = frm.UserName;
                     for (int i = 0; i < dgvData_R.SelectedRows.Count; i++)
                     {
-                        if (dgvData_R.SelectedRows[i].Cells["是否完成"].Value.ToString().Trim() == "未完")
+                        if (txt != "" && dgvData_R.SelectedRows[i].Cells["是否完成"].Value.ToString().Trim() == "未完")
                         {
                             dgvData_R.SelectedRows[i].Cells["返工"].Value = "返工/" + txt;
                             dgvData_R.SelectedRows[i].Cells["返工日期"].Value = DateTime.Now.ToString("yyyy-MM-dd");
