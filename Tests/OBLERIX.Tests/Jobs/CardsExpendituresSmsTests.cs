@@ -176,6 +176,35 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ScreeningListsTheOrdersOnOpeningAndByKeyword()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Type, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType) values "
+                + "('C1', '订单客户', @m, 0, '13800138000', 'Dress'), ('C2', '订单客户', @w, 1, '13900139000', 'Dress'), ('C3', '订单客户', @o, 1, '13700137000', 'Dress')",
+                new SqlParameter("@m", "周杰"), new SqlParameter("@w", "林娜"), new SqlParameter("@o", "王芳"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesName, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime, Ord_CustomerListID, Ord_MainContact) values "
+                + "('26121700001', '0', '1', @s, 3999, 'SSN001', GETDATE(), 'C1,C2', 'C1'), ('26121700002', '0', '1', @s, 3999, 'SSN001', GETDATE(), 'C3', 'C3')", new SqlParameter("@s", "经典婚纱"));
+            string[] listed = null, found = null;
+            using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.FrmShortSmsMessage())
+            {
+                form.Show();
+                List<string> shown = Driving(() => Click(form, "btnScreening"), new Dictionary<string, Action<Form>> { { "FrmScreening", f =>
+                {
+                    DataGridView grid = Find<DataGridView>(f, "dgv");
+                    listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Ord_Number"].Value + " " + r.Cells["Ord_CustomerName1"].Value + " " + r.Cells["Ord_CustomerName2"].Value).ToArray();
+                    Find<Control>(f, "txtKeyWords").Text = "林娜";
+                    Record.Exception(() =>
+                    {
+                        Click(f, "btnSelcet");
+                        found = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Ord_Number"].Value.ToString()).ToArray();
+                    });
+                } } });
+                Assert.Equal(new[] { "FrmScreening" }, shown);
+            }
+            Assert.Equal(new[] { "26121700002 王芳 ", "26121700001 周杰 林娜" }, listed);
+            Assert.Equal(new[] { "26121700001" }, found);
+        }
+
+        [Fact]
         public void SmsSettingsSavedOnAFreshDatabaseAreShownAgain()
         {
             LogInAsAdmin();

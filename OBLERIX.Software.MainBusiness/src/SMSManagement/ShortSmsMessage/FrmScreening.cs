@@ -40,9 +40,9 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
             {
                 BLL_ErpSMSRecord SMSMessage_BLL = new BLL_ErpSMSRecord();
                 DataTable CustomerDT = new DataTable();
-                // An empty condition lists every customer, the same call the keyword search makes
-                // when no keyword is given.
-                CustomerDT = SMSMessage_BLL.View_Sms_tb_ErpCustomer("").Tables[0];
+                // An empty condition lists every order with its two customers, the same call the
+                // keyword search and the advanced search make.
+                CustomerDT = SMSMessage_BLL.View_Sms_tb_ErpCustomerHight("").Tables[0];
                 if (CustomerDT.Rows.Count > 0)
                 {
                     for (int i = 0; i < CustomerDT.Rows.Count; i++)
@@ -576,14 +576,14 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
             // The IsNullOrEmpty check runs on the untrimmed text.
             if (string.IsNullOrEmpty(txtKeyWords.Text))
             {
-                CustomerDT = SMSBLL.View_Sms_tb_ErpCustomer("").Tables[0];
+                CustomerDT = SMSBLL.View_Sms_tb_ErpCustomerHight("").Tables[0];
             }
             else
             {
                 // Doubling single quotes keeps the keyword inside the SQL string literals of the
                 // condition.
                 string keyWords = txtKeyWords.Text.Trim().Replace("'", "''");
-                CustomerDT = SMSBLL.View_Sms_tb_ErpCustomer("(Ord_Number like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 1,1) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 2,1) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 1,3) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 2,3) like '%" + keyWords + "%') or  (dbo.tb_Product(dbo.fn_GetCustomer(Ord_CustomerListID, 1,1)) like '%" + keyWords + "%') or (dbo.tb_Product(dbo.fn_GetCustomer(Ord_CustomerListID, 2,1)) like '%" + keyWords + "%')").Tables[0];
+                CustomerDT = SMSBLL.View_Sms_tb_ErpCustomerHight(" and ((Ord_Number like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 1,1) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 2,1) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 1,3) like '%" + keyWords + "%') or (dbo.fn_GetCustomer(Ord_CustomerListID, 2,3) like '%" + keyWords + "%') or  (dbo.tb_Product(dbo.fn_GetCustomer(Ord_CustomerListID, 1,1)) like '%" + keyWords + "%') or (dbo.tb_Product(dbo.fn_GetCustomer(Ord_CustomerListID, 2,1)) like '%" + keyWords + "%'))").Tables[0];
             }           
             for (int i = 0; i < CustomerDT.Rows.Count; i++)
             {
