@@ -205,6 +205,21 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ScreeningShowsALunarBirthdayOnItsSolarDayThisYear()
+        {
+            // Born and wed on the lunar 8/15, shown as this year's solar day of the lunar 8/15.
+            string day = OBLERIX.Command.Command_ChineseCalendarInfo.FromLunarDate(DateTime.Today.Year, 8, 15).SolarDate.ToString("MM-dd");
+            using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage.FrmScreening())
+            {
+                DataGridView grid = Find<DataGridView>(form, "dgv");
+                grid.Rows.Add("1", "26121700001", "周杰", "林娜", "1990-08-15", "", "2015-08-15", "", "1", "", "1", "", "公历", "13800138000", "13900139000", "", "经典婚纱", "3999");
+                form.Hzdgv();
+                Assert.Equal(day, grid.Rows[0].Cells["Cus_Birthday1"].Value);
+                Assert.Equal(day, grid.Rows[0].Cells["Cus_DayForMarriage1"].Value);
+            }
+        }
+
+        [Fact]
         public void SmsSettingsSavedOnAFreshDatabaseAreShownAgain()
         {
             LogInAsAdmin();

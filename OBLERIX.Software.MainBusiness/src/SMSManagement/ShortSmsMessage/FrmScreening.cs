@@ -709,12 +709,12 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                             // cannot parse throws out of Hzdgv, and the catch blocks of the Shown
                             // and advanced-search handlers then show the message.
                             DateTime Birthday1 = Convert.ToDateTime(Cus_Birthday1);//得到日期
-                            int Birthday1year = Convert.ToInt32(Birthday1.Year);
+                            int Birthday1year = DateTime.Now.Year;
                             int Birthday1Month = Convert.ToInt32(Birthday1.Month);
                             int Birthday1Day = Convert.ToInt32(Birthday1.Day);
-                            // The stored year, month and day are read as a lunar date. Only the
-                            // month and day of the solar result are kept, so the value shown is
-                            // the solar day in the record's own year.
+                            // The stored month and day are read as a lunar date in the current
+                            // year. Only the month and day of the solar result are kept, so the
+                            // value shown is this year's solar day.
                             Command_ChineseCalendarInfo info = Command_ChineseCalendarInfo.FromLunarDate(Birthday1year, Birthday1Month, Birthday1Day, false);//转为公历
                             DateTime birth = info.SolarDate;
                             dgv.Rows[i].Cells["Cus_Birthday1"].Value = Convert.ToDateTime(birth).ToString("MM-dd");//转为公历时间替换
@@ -726,7 +726,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                         if (!string.IsNullOrEmpty(Cus_Birthday2))//如果不为空
                         {
                             DateTime Birthday2 = Convert.ToDateTime(Cus_Birthday2);
-                            int Birthday2year = Convert.ToInt32(Birthday2.Year);
+                            int Birthday2year = DateTime.Now.Year;
                             int Birthday2Month = Convert.ToInt32(Birthday2.Month);
                             int Birthday2Day = Convert.ToInt32(Birthday2.Day);
                             Command_ChineseCalendarInfo info2 = Command_ChineseCalendarInfo.FromLunarDate(Birthday2year, Birthday2Month, Birthday2Day, false);//转为公历
@@ -740,7 +740,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                         if (!string.IsNullOrEmpty(Cus_DayForMarriage1))
                         {
                             DateTime Day1ForMarriage = Convert.ToDateTime(Cus_DayForMarriage1);
-                            int Day1ForMarriageyear = Convert.ToInt32(Day1ForMarriage.Year);
+                            int Day1ForMarriageyear = DateTime.Now.Year;
                             int Day1ForMarriageMonth = Convert.ToInt32(Day1ForMarriage.Month);
                             int Day1ForMarriageDay = Convert.ToInt32(Day1ForMarriage.Day);
                             Command_ChineseCalendarInfo info3 = Command_ChineseCalendarInfo.FromLunarDate(Day1ForMarriageyear, Day1ForMarriageMonth, Day1ForMarriageDay, false);//转为公历
@@ -754,7 +754,7 @@ namespace OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage
                         if (!string.IsNullOrEmpty(Cus_DayForMarriage2))
                         {
                             DateTime Day2ForMarriage = Convert.ToDateTime(Cus_DayForMarriage2);
-                            int Day2ForMarriageyear = Convert.ToInt32(Day2ForMarriage.Year);
+                            int Day2ForMarriageyear = DateTime.Now.Year;
                             int Day2ForMarriageMonth = Convert.ToInt32(Day2ForMarriage.Month);
                             int Day2ForMarriageDay = Convert.ToInt32(Day2ForMarriage.Day);
                             Command_ChineseCalendarInfo info4 = Command_ChineseCalendarInfo.FromLunarDate(Day2ForMarriageyear, Day2ForMarriageMonth, Day2ForMarriageDay, false);//转为公历
