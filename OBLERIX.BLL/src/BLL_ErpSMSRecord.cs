@@ -90,7 +90,7 @@ namespace OBLERIX.BLL
                 // substring from position 5 leaves mmdd to compare against targetMonthDay. Child customers
                 // are excluded, and LIKE '%Dress%' also matches customers who have several service
                 // types.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -118,7 +118,7 @@ namespace OBLERIX.BLL
                 }
                 // Lunar birthdays are all fetched with no date filter, because the solar date of a
                 // lunar birthday moves each year. Matching is done row by row in memory.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -195,7 +195,7 @@ namespace OBLERIX.BLL
                     string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Solar wedding day: Cus_DayForMarriage must equal today's full date, year
                     // included. This matches a wedding happening today, not its anniversary.
-                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                     "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
@@ -289,7 +289,7 @@ namespace OBLERIX.BLL
                 string targetDate = dt.ToString("yyyy-MM-dd");
                 // Solar anniversaries match month and day only (style 112, characters 5 onward),
                 // ignoring the wedding year.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -335,7 +335,7 @@ namespace OBLERIX.BLL
                 // Lunar anniversaries are selected by Cus_DayForMarriageLunar=1. The null and
                 // sentinel test in this filter is on Cus_DayForMarriage, which is what
                 // gets read below.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Dress%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -433,7 +433,7 @@ namespace OBLERIX.BLL
                 dt = Convert.ToDateTime(dt.ToString());
                 string targetDate = dt.ToString("yyyy-MM-dd");
                 // Child customers are excluded here as well; the service filter is LIKE '%Baby%'.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -459,7 +459,7 @@ namespace OBLERIX.BLL
                     }
                 }
                 // Lunar birthdays for this service line, converted in memory.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -528,7 +528,7 @@ namespace OBLERIX.BLL
                     dt = System.DateTime.Now;
                     string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Matches today's full date, year included.
-                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                     "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
@@ -614,7 +614,7 @@ namespace OBLERIX.BLL
                 dt = Convert.ToDateTime(dt.ToString());
                 string targetDate = dt.ToString("yyyy-MM-dd");
                 // Month and day only, compared with the lead-adjusted target.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -651,7 +651,7 @@ namespace OBLERIX.BLL
                 }
                 // The date guard here checks Cus_DayForMarriage, which is converted below,
                 // mirroring the wedding-dress method.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Baby%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -740,7 +740,7 @@ namespace OBLERIX.BLL
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
                 string targetDate = dt.ToString("yyyy-MM-dd");
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=0 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_Birthday, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -765,7 +765,7 @@ namespace OBLERIX.BLL
                     }
                 }
                 // Lunar birthdays for this service line, matched in memory.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null or Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_BirthdayLunar=1 and (Cus_Birthday is not  null and Cus_Birthday!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)
@@ -830,7 +830,7 @@ namespace OBLERIX.BLL
                     dt = System.DateTime.Now;
                     string targetMonthDayDashed = dt.ToString("MM-dd");
                     // Matches today's full date, year included.
-                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                    tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                     "and  Cus_DayForMarriage='" + targetDate + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                     if (tdbCus.Rows.Count > 0)
                     {
@@ -913,7 +913,7 @@ namespace OBLERIX.BLL
                 dt = dt.AddDays(time);
                 dt = Convert.ToDateTime(dt.ToString());
                 string targetDate = dt.ToString("yyyy-MM-dd");
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=0 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000') and (Cus_Telephone!='' or Cus_Telephone!=null) " +
                 "and substring(CONVERT(varchar(8), Cus_DayForMarriage, 112),5,9)='" + targetMonthDay + "' and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
@@ -949,7 +949,7 @@ namespace OBLERIX.BLL
                     }
                 }
                 // Lunar anniversaries; the guard checks Cus_DayForMarriage, which is converted.
-                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null or Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
+                tdbCus = bllerpcus.View_tb_ErpCustomer(" and Cus_Type!='儿童' and Cus_DayForMarriageLunar=1 and (Cus_DayForMarriage is not  null and Cus_DayForMarriage!='1753-01-01 00:00:00.000')  and (Cus_Telephone!='' or Cus_Telephone!=null) and Cus_ServiceType like '%Portrait%'").Tables[0];
                 if (tdbCus.Rows.Count > 0)
                 {
                     for (int i = 0; i < tdbCus.Rows.Count; i++)

@@ -220,6 +220,26 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void BirthdayGreetingsLeaveOutCustomersWithoutABirthday()
+        {
+            // 赵敏 and 钱芳 hold the date kept for no birthday, as a solar and as a lunar date; 孙丽 was born on January 1.
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Type, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType, Cus_Birthday, Cus_BirthdayLunar) values "
+                + "('P1', '订单客户', @a, 1, '13500135000', 'Dress', '1753-01-01', '0'), ('P2', '订单客户', @b, 1, '13600136000', 'Dress', '1753-01-01', '1'), "
+                + "('P3', '订单客户', @c, 1, '13700137000', 'Dress', '1990-01-01', '0')", new SqlParameter("@a", "赵敏"), new SqlParameter("@b", "钱芳"), new SqlParameter("@c", "孙丽"));
+            System.Globalization.ChineseLunisolarCalendar lunar = new System.Globalization.ChineseLunisolarCalendar();
+            // The greetings are queued ahead by the lead time, for January 1 and then for the lunar new year's day (the hidden
+            // 测试自动发送短信 button of 短信设置 runs this).
+            foreach (DateTime day in new[] { new DateTime(DateTime.Today.Year + 1, 1, 1), lunar.ToDateTime(lunar.GetYear(DateTime.Today) + 1, 1, 1, 0, 0, 0, 0) })
+            {
+                SQLHelper.ExecuteSql("update tb_ErpSystemConfigure set Sconfig_Value = @v, Sconfig_Remark = @r where Sconfig_Code = 'CustomersBirthday'",
+                    new SqlParameter("@v", (day - DateTime.Today).Days.ToString()), new SqlParameter("@r", "生日快乐"));
+                new BLL_ErpSMSRecord().AutomaticallySentWedding();
+            }
+            DataTable sent = SQLHelper.Query("select Smsr_RecipientNumber from tb_ErpSMSRecord where Smsr_BirthdayMarriage = '0'").Tables[0];
+            Assert.Equal(new[] { "13700137000" }, sent.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        [Fact]
         public void SmsSettingsSavedOnAFreshDatabaseAreShownAgain()
         {
             LogInAsAdmin();
