@@ -130,6 +130,38 @@ namespace OBLERIX.Tests.Jobs
         }
 
         [Fact]
+        public void ASolarCustomerPickedAfterALunarOneHasTheLunarBoxesCleared()
+        {
+            LogInAsAdmin();
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Name, Cus_Telephone, Cus_Sex, Cus_Birthday, Cus_BirthdayLunar, Cus_DayForMarriage, Cus_DayForMarriageLunar) values "
+                + "('KH0001', @a, '13800138001', 1, '1990-08-15', '1', '2020-05-20', '1'), ('KH0002', @b, '13800138002', 1, '1992-03-08', '0', '2021-10-01', '0')",
+                new SqlParameter("@a", "陈静"), new SqlParameter("@b", "吴敏"));
+            using (var form = new OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm.OpenServiceOrderSmallForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                CheckBox birthday = Find<CheckBox>(form, "chkCus_Lunar"), marriage = Find<CheckBox>(form, "chkCus_Marriage");
+                // 陈静 is picked from 客户信息's list of the customers whose phone begins with what was typed, then 吴敏.
+                foreach (string customer in new[] { "KH0001", "KH0002" })
+                {
+                    Find<Control>(form, "txtCus_Telephone").Text = "1380013800";
+                    Driving(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(form, "btnTips"), new object[] { EventArgs.Empty }),
+                        new Dictionary<string, Action<Form>>
+                        {
+                            ["OrderHistoryCustomerSuperSmallForm"] = list =>
+                            {
+                                DataGridView grid = Find<DataGridView>(list, "dgvHistoryCustomer");
+                                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Column14"].Value.ToString() == customer).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                                Click(list, "btnOK");
+                            },
+                        });
+                }
+                Assert.Equal("吴敏", Find<Control>(form, "txtCus_Name").Text);
+                Assert.False(birthday.Checked || marriage.Checked);
+            }
+        }
+
+        [Fact]
         public void AServiceOrderPaidByStoredValueCardTakesThePaymentFromTheCard()
         {
             Model_ErpUser user = LogInAsAdmin();

@@ -1345,11 +1345,15 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 txtCus_Name.Text = dtn.Rows[0]["Cus_Name"].ToString().Trim();
                 txtCus_FixedPhone.Text = dtn.Rows[0]["Cus_FixedPhone"].ToString().Trim();
                 txtCus_Birthday.DateValue = dtn.Rows[0]["Cus_Birthday"].ToString().Trim();
-                // The lunar boxes are only ever ticked here, never cleared, so a tick left from an
-                // earlier customer stays.
+                // The lunar boxes follow the chosen customer's flags, so no tick is left from an
+                // earlier customer.
                 if (dtn.Rows[0]["Cus_BirthdayLunar"].ToString().Trim() == "1")
                 {
                     chkCus_Lunar.Checked = true;
+                }
+                else
+                {
+                    chkCus_Lunar.Checked = false;
                 }
                 if (Convert.ToBoolean(dtn.Rows[0]["Cus_Sex"]))
                 {
@@ -1365,6 +1369,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                 if (dtn.Rows[0]["Cus_DayForMarriageLunar"].ToString().Trim() == "1")
                 {
                     chkCus_Marriage.Checked = true;
+                }
+                else
+                {
+                    chkCus_Marriage.Checked = false;
                 }
                 txtCus_Address.Text = dtn.Rows[0]["Cus_Address"].ToString().Trim();
                 cmbCus_Region.Text = dtn.Rows[0]["Cus_Region"].ToString().Trim();
@@ -1403,6 +1411,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         {
                             chkCus_Lunar.Checked = true;
                         }
+                        else
+                        {
+                            chkCus_Lunar.Checked = false;
+                        }
                         if (Convert.ToBoolean(dtn.Rows[0]["Cus_Sex"]))
                         {
                             rdoCus_Sex1_2.Checked = true;
@@ -1417,6 +1429,10 @@ namespace OBLERIX.Software.MainBusiness.CameraControlBook.SmallForm
                         if (dtn.Rows[0]["Cus_DayForMarriageLunar"].ToString().Trim() == "1")
                         {
                             chkCus_Marriage.Checked = true;
+                        }
+                        else
+                        {
+                            chkCus_Marriage.Checked = false;
                         }
                         txtCus_Address.Text = dtn.Rows[0]["Cus_Address"].ToString().Trim();
                         cmbCus_Region.Text = dtn.Rows[0]["Cus_Region"].ToString().Trim();
