@@ -760,7 +760,7 @@ namespace OBLERIX.BLL
                 }
                 else if (type == 3)
                 {
-                    name = "Hct_CustomerName"; num = "Hct_CustomerName"; mobile = "Hct_MyselfMobile";
+                    name = "Hct_CustomerName"; num = "Hct_Oddnumber"; mobile = "Hct_MyselfMobile";
                 }
                 dynamic d = new System.Dynamic.ExpandoObject();
                 d.CusName = row[name].ToString();

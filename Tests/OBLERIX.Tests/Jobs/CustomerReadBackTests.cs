@@ -13,7 +13,8 @@ namespace OBLERIX.Tests.Jobs
 {
     /// <summary>
     /// Customers read back into 开新卡 and into 订单报表's 查看订单 and 客户资料 of a children's order: their sex (Cus_Sex is a
-    /// bit, false 男 and true 女), the baby and the parents, and the parents' phone column.
+    /// bit, false 男 and true 女), the baby and the parents, and the parents' phone column; a hospital client bound as a
+    /// customer for the follow-up record.
     /// </summary>
     [Collection("WinForms")]
     public class CustomerReadBackTests
@@ -84,6 +85,15 @@ namespace OBLERIX.Tests.Jobs
             OnTheOrder("btnCustomerData", "ChildrenCustomerInofSuperSmallForm", f => parents = Find<DataGridView>(f, "dgvData").Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["CusName"].Value + " " + r.Cells["CusSex"].Value + " " + r.Cells["CusTelephone"].Value + " " + r.Cells["CusQQ"].Value).ToArray());
             Assert.Equal(new[] { "陈静 女 13700137000 ", "李伟 男 13800138000 " }, parents);
+        }
+
+        [Fact]
+        public void AHospitalClientBoundForTheFollowUpKeepsItsNumber()
+        {
+            SQLHelper.ExecuteSql("insert into tb_ErpHospitalClient (Hct_Oddnumber, Hct_CustomerName, Hct_MyselfMobile) values ('YY0001', @n, '13500135000')", new SqlParameter("@n", "刘洋"));
+            // 3 binds the professional's executor: the hospital client found by its number.
+            var client = (IDictionary<string, object>)((OBLERIX.Command.Result<List<object>>)new OBLERIX.BLL.BLL_ErpCustomer().BindCustomerData(3, "YY0001")).Data.Single();
+            Assert.Equal("刘洋 YY0001 13500135000", client["CusName"] + " " + client["CusNumber"] + " " + client["CusTelephone"]);
         }
 
         [Fact]
