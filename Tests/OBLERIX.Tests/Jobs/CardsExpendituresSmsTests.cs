@@ -209,11 +209,15 @@ namespace OBLERIX.Tests.Jobs
         {
             // Born and wed on the lunar 8/15, shown as this year's solar day of the lunar 8/15.
             string day = OBLERIX.Command.Command_ChineseCalendarInfo.FromLunarDate(DateTime.Today.Year, 8, 15).SolarDate.ToString("MM-dd");
+            SQLHelper.ExecuteSql("insert into tb_ErpCustomer (Cus_CustomerNumber, Cus_Type, Cus_Name, Cus_Sex, Cus_Telephone, Cus_ServiceType, Cus_Birthday, Cus_BirthdayLunar, Cus_DayForMarriage, Cus_DayForMarriageLunar) values "
+                + "('C1', '订单客户', @m, 0, '13800138000', 'Dress', '1990-08-15', '1', '2015-08-15', '1')", new SqlParameter("@m", "周杰"));
+            SQLHelper.ExecuteSql("insert into tb_ErpOrder (Ord_Number, Ord_Type, Ord_Class, Ord_SeriesName, Ord_SeriesPrice, Ord_DividedShop, Ord_CreateDatetime, Ord_CustomerListID, Ord_MainContact) values "
+                + "('26121700001', '0', '1', @s, 3999, 'SSN001', GETDATE(), 'C1', 'C1')", new SqlParameter("@s", "经典婚纱"));
             using (var form = new OBLERIX.Software.MainBusiness.SMSManagement.ShortSmsMessage.FrmScreening())
             {
                 DataGridView grid = Find<DataGridView>(form, "dgv");
-                grid.Rows.Add("1", "26121700001", "周杰", "林娜", "1990-08-15", "", "2015-08-15", "", "1", "", "1", "", "公历", "13800138000", "13900139000", "", "经典婚纱", "3999");
-                form.Hzdgv();
+                form.Show();
+                Application.DoEvents();
                 Assert.Equal(day, grid.Rows[0].Cells["Cus_Birthday1"].Value);
                 Assert.Equal(day, grid.Rows[0].Cells["Cus_DayForMarriage1"].Value);
             }
