@@ -263,21 +263,34 @@ namespace OBLERIX.BLL
         }
 
         /// <summary>
-        /// 订单报表打印的订单资料：订单号、自编单号、显示单号（自编单号或订单号）、两位客人的姓名、电话、生日与性别、会员卡、金额、欠款、
-        /// 入底入册、引导师、取件阶段、摄影类别、客户来源、接单人员、套系、折扣与授权、录入人、备注。
+        /// 订单报表打印的订单资料，每个附属单一行（没有附属单的订单一行）：订单号、自编单号、显示单号（自编单号或订单号）、两位客人的姓名、电话、生日与性别、会员卡、金额、欠款、
+        /// 入底入册、引导师、取件阶段、摄影类别、客户来源、接单人员、套系、折扣与授权、录入人、备注，
+        /// 以及附属单的拍照（第一个拍摄景点）、初修、选片、精修、设计、看设计状态，预约拍照、拍照、选片、看设计时间，摄影、化妆、服装、初修、选片、精修、设计、看设计人员姓名，订单的取件状态与取件日期。
         /// strAndWhere 为以 and 开头的条件（如 Ord_ShowNumber）。
         /// </summary>
         public DataSet GetView_OrderReportPrintData(string strAndWhere)
         {
-            string inner = "select o.Ord_Number, o.Ord_SinceOrderNumber, case when isnull(o.Ord_SinceOrderNumber, '') = '' then o.Ord_Number else o.Ord_SinceOrderNumber end AS Ord_ShowNumber,"
+            string inner = "select d.ID AS VID, o.Ord_Number, o.Ord_SinceOrderNumber, case when isnull(o.Ord_SinceOrderNumber, '') = '' then o.Ord_Number else o.Ord_SinceOrderNumber end AS Ord_ShowNumber,"
                 + " dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 1) AS Ord_CustomerName1, dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 1) AS Ord_CustomerName2,"
                 + " dbo.fn_GetCustomer(o.Ord_CustomerListID, 1, 3) AS Ord_CustomerTelephone1, dbo.fn_GetCustomer(o.Ord_CustomerListID, 2, 3) AS Ord_CustomerTelephone2,"
                 + " o.Ord_CustomerBirthday1, o.Ord_CustomerBirthday2, o.Ord_CustomerSex1, o.Ord_CustomerSex2, o.Ord_Mc_Number, o.Ord_Price,"
                 + " dbo.fn_GetOrderArrears(o.Ord_Number) AS Ord_OrderArrears, o.Ord_IntoBottom, o.Ord_IntoRegister, o.Ord_BootDivision, o.Ord_TakenStages,"
                 + " o.Ord_PhotographyCategory, o.Ord_CustomerSource, dbo.fn_GetUserName(o.Ord_Number) AS Ord_OrdersPerson, o.Ord_SeriesName, o.Ord_SeriesPrice,"
-                + " o.Ord_Discount, o.Ord_Authorize, o.Ord_AfterDiscount, o.Ord_AfterAuthorize, isnull(uc.User_Name, o.Ord_CreateName) AS Ord_EntryClerkName, o.Ord_Remark"
-                + " from tb_ErpOrder o left join tb_ErpUser uc on uc.User_EmployeeID = o.Ord_CreateName";
-            return SQLHelper.Query("select * from (" + inner + ") t where 1=1 " + strAndWhere);
+                + " o.Ord_Discount, o.Ord_Authorize, o.Ord_AfterDiscount, o.Ord_AfterAuthorize, isnull(uc.User_Name, o.Ord_CreateName) AS Ord_EntryClerkName, o.Ord_Remark,"
+                + " p.Ordpg_PhotographyStatus AS Ord_PhotographyStatus, d.Ordv_EarlyRepairStatus AS Ord_EarlyRepairStatus, d.Ordv_FilmSelectionStatus AS Ord_FilmSelectionStatus,"
+                + " d.Ordv_RefinementStatus AS Ord_RefinementStatus, d.Ordv_DesignerStatus AS Ord_DesignerStatus, d.Ordv_LookDesignStatus AS Ord_LookDesignStatus,"
+                + " dbo.fn_GetOrderTakePiecesStatus(o.Ord_Number) AS Ord_TakePiecesStatus, p.Ordpg_ReservationPhotographyTime AS Ord_AppointmentTime, p.Ordpg_PhotographyTime AS Ord_PhotographyTime,"
+                + " d.Ordv_FilmSelectionTime AS Ord_FilmSelectionTime, d.Ordv_LookDesignTime AS Ord_LookDesignTime, dbo.fn_GetOrderPickupDate(o.Ord_Number) AS Ord_PickupDate,"
+                + " up.User_Name AS Ord_Photographer, um.User_Name AS Ord_MakeupArtist, ucl.User_Name AS Ord_ClothingName, ue.User_Name AS Ord_EarlyRepairName,"
+                + " uf.User_Name AS Ord_FilmSelectionName, ur.User_Name AS Ord_RefinementName, ud.User_Name AS Ord_DesignerName, ul.User_Name AS Ord_LookDesignName"
+                + " from tb_ErpOrder o left join tb_ErpUser uc on uc.User_EmployeeID = o.Ord_CreateName"
+                + " left join tb_ErpOrderDigital d on d.Ordv_Number = o.Ord_Number"
+                + " left join tb_ErpOrdersPhotography p on p.ID = (select min(p2.ID) from tb_ErpOrdersPhotography p2 where p2.Ordpg_ViceNumber = d.Ordv_ViceNumber)"
+                + " left join tb_ErpUser up on up.User_EmployeeID = p.Ordpg_Photographer left join tb_ErpUser um on um.User_EmployeeID = p.Ordpg_MakeupArtist"
+                + " left join tb_ErpUser ucl on ucl.User_EmployeeID = d.Ordv_ClothingName left join tb_ErpUser ue on ue.User_EmployeeID = d.Ordv_EarlyRepairName"
+                + " left join tb_ErpUser uf on uf.User_EmployeeID = d.Ordv_FilmSelectionName left join tb_ErpUser ur on ur.User_EmployeeID = d.Ordv_RefinementName"
+                + " left join tb_ErpUser ud on ud.User_EmployeeID = d.Ordv_DesignerName left join tb_ErpUser ul on ul.User_EmployeeID = d.Ordv_LookDesignName";
+            return SQLHelper.Query("select * from (" + inner + ") t where 1=1 " + strAndWhere + " order by VID");
         }
     }
 }

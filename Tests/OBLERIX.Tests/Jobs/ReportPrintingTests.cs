@@ -97,5 +97,56 @@ namespace OBLERIX.Tests.Jobs
             Assert.Contains("WD26121300007", text);
             Assert.Contains("3999", text);
         }
+
+        [Fact]
+        public void AChildrensOrderReportShowsItsSubOrdersShootingAndStaff()
+        {
+            // A children's order with two sub-orders: the first shot by admin on 2026-12-01, the second not yet shot.
+            Assert.True(new BLL_ErpOrder().Add(new Model_ErpOrder { Ord_Number = "26121700001", Ord_Type = "1", Ord_Price = 1999m, Ord_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID }));
+            foreach (string[] vice in new[] { new[] { "_001", "1", SuccessfulLogin.LoginUserModel.User_EmployeeID }, new[] { "_002", "0", "" } })
+            {
+                SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values ('26121700001', @v, 0)", new SqlParameter("@v", "26121700001" + vice[0]));
+                SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, Ordpg_PhotographyStatus, Ordpg_Photographer, Ordpg_PhotographyTime) values ('26121700001', @v, @s, @p, @t)",
+                    new SqlParameter("@v", "26121700001" + vice[0]), new SqlParameter("@s", vice[1]), new SqlParameter("@p", vice[2]), new SqlParameter("@t", vice[1] == "1" ? (object)new DateTime(2026, 12, 1, 10, 0, 0) : DBNull.Value));
+            }
+            // The 儿童版 layout as OrdersReportPrintFormMain's 保存 writes it.
+            string label = "{{Name:\"{0}\",Value:\"{0}\",Column:\"{1}\",Type:\"{2}\",LocationWidth:\"10\",LocationHigh:\"{3}\",Align:\"Left\",WordPitch:\"0\","
+                + "SizeWidth:\"300\",SizeHigh:\"40\",FontSize:\"9\",DateFormat:\"yyyy-MM-dd\",MoneyFormat:\"\",ToUpper:\"False\"}}";
+            System.Collections.Hashtable values = new System.Collections.Hashtable();
+            values["ModelJion"] = ":[{Name:\"panlModel\",IsPrint:\"False\",SizeWidth:\"800\",SizeHigh:\"600\"}]";
+            values["StrJion"] = ":[" + string.Join(",", string.Format(label, "lblOrd_Number", "Ord_Number", "NvarChar", 10), string.Format(label, "lblOrd_PhotographyStatus", "Ord_PhotographyStatus", "NvarChar", 60),
+                string.Format(label, "lblOrd_Photographer", "Ord_Photographer", "NvarChar", 110), string.Format(label, "lblOrd_PhotographyTime", "Ord_PhotographyTime", "DateTime", 160)) + "]";
+            System.Collections.Hashtable where = new System.Collections.Hashtable();
+            where["EnglishName"] = "OrderReport_Children";
+            System.Collections.Hashtable update = new System.Collections.Hashtable();
+            update["htdata"] = values;
+            update["htwhere"] = where;
+            Assert.True((bool)new BLL_ErpReportModel().EditToReportModel(update)["ReturnFlag"]);
+
+            // 开单's 打印 with the 儿童版 chosen; the preview is closed as soon as it shows.
+            var report = new OBLERIX.Software.MainBusiness.ReportPrint.ReportPrintDataClass();
+            string result;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "PrintPreviewSmallForm");
+                    if (preview == null) return;
+                    timer.Stop();
+                    preview.Close();
+                };
+                timer.Start();
+                result = report.GetOrderReportData("26121700001", "OrderReport_Children");
+            }
+
+            Assert.Equal("", result);
+            Dictionary<string, string> printed = ((Panel)typeof(OBLERIX.Software.MainBusiness.ReportPrint.ReportPrintDataClass)
+                .GetField("Nowpanel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Controls.Cast<Control>().ToDictionary(c => c.Name, c => c.Text);
+            Assert.Equal("26121700001", printed["lblOrd_Number"]);
+            Assert.Equal("管理员", printed["lblOrd_Photographer"]);
+            Assert.Equal("2026-12-01", printed["lblOrd_PhotographyTime"]);
+            Assert.Contains("OK", printed["lblOrd_PhotographyStatus"]);
+            Assert.Contains("未拍", printed["lblOrd_PhotographyStatus"]);
+        }
     }
 }
