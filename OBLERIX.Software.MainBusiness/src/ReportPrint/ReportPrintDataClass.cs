@@ -133,10 +133,12 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                 for (int k = 0; k < dt_Data.Rows.Count; k++)
                 {
                     string Ord_TakenStages = dt_Data.Rows[k]["Ord_TakenStages"].ToString().Trim();
-                    // The de-duplication is a substring test on the string built so far. Values
-                    // are appended with no separator. A value that is already contained in an
-                    // earlier one is dropped. An empty value always has an index of 0, so it is
-                    // never appended. The same holds for every field in this loop.
+                    // The de-duplication is a substring test on the string built so far. A value
+                    // that is already contained in an earlier one is dropped. An empty value always
+                    // has an index of 0, so it is never appended. The same holds for every field in
+                    // this loop. The sub-orders' statuses and staff names are joined with a comma;
+                    // the stages here, the pickup status and date are the order's own, the same in
+                    // every row, and dates are appended with no separator.
                     if (ArrTakenStages.IndexOf(Ord_TakenStages) == -1)
                     {
                         ArrTakenStages += Ord_TakenStages;
@@ -146,42 +148,42 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     string Ord_PhotographyStatus = (dt_Data.Rows[k]["Ord_PhotographyStatus"].ToString().Trim() == "0" ? "未拍" : (dt_Data.Rows[k]["Ord_PhotographyStatus"].ToString().Trim() == "2" ? "拍摄中" : "OK"));
                     if (ArrPhotographyStatus.IndexOf(Ord_PhotographyStatus) == -1)
                     {
-                        ArrPhotographyStatus += Ord_PhotographyStatus;
+                        ArrPhotographyStatus += (ArrPhotographyStatus == "" ? "" : ",") + Ord_PhotographyStatus;
                     }
 
                     string Ord_ClothingName = dt_Data.Rows[k]["Ord_ClothingName"].ToString().Trim();
                     if (ArrClothingName.IndexOf(Ord_ClothingName) == -1)
                     {
-                        ArrClothingName += Ord_ClothingName;
+                        ArrClothingName += (ArrClothingName == "" ? "" : ",") + Ord_ClothingName;
                     }
                     // For repair status, "1" means in progress, unlike photography status, where
                     // "2" does.
                     string Ord_EarlyRepairStatus = (dt_Data.Rows[k]["Ord_EarlyRepairStatus"].ToString().Trim() == "0" ? "未修" : (dt_Data.Rows[k]["Ord_EarlyRepairStatus"].ToString().Trim() == "1" ? "修片中" : "OK"));
                     if (ArrEarlyRepairStatus.IndexOf(Ord_EarlyRepairStatus) == -1)
                     {
-                        ArrEarlyRepairStatus += Ord_EarlyRepairStatus;
+                        ArrEarlyRepairStatus += (ArrEarlyRepairStatus == "" ? "" : ",") + Ord_EarlyRepairStatus;
                     }
                     // Film selection and look-design status have only two states. Anything other
                     // than "0" prints as OK.
                     string Ord_FilmSelectionStatus = (dt_Data.Rows[k]["Ord_FilmSelectionStatus"].ToString().Trim() == "0" ? "未选" : "OK");
                     if (ArrFilmSelectionStatus.IndexOf(Ord_FilmSelectionStatus) == -1)
                     {
-                        ArrFilmSelectionStatus += Ord_FilmSelectionStatus;
+                        ArrFilmSelectionStatus += (ArrFilmSelectionStatus == "" ? "" : ",") + Ord_FilmSelectionStatus;
                     }
                     string Ord_RefinementStatus = (dt_Data.Rows[k]["Ord_RefinementStatus"].ToString().Trim() == "0" ? "未修" : (dt_Data.Rows[k]["Ord_RefinementStatus"].ToString().Trim() == "1" ? "修片中" : "OK"));
                     if (ArrRefinementStatus.IndexOf(Ord_RefinementStatus) == -1)
                     {
-                        ArrRefinementStatus += Ord_RefinementStatus;
+                        ArrRefinementStatus += (ArrRefinementStatus == "" ? "" : ",") + Ord_RefinementStatus;
                     }
                     string Ord_DesignerStatus = (dt_Data.Rows[k]["Ord_DesignerStatus"].ToString().Trim() == "0" ? "未设计" : (dt_Data.Rows[k]["Ord_DesignerStatus"].ToString().Trim() == "1" ? "设计中" : "OK"));
                     if (ArrDesignerStatus.IndexOf(Ord_DesignerStatus) == -1)
                     {
-                        ArrDesignerStatus += Ord_DesignerStatus;
+                        ArrDesignerStatus += (ArrDesignerStatus == "" ? "" : ",") + Ord_DesignerStatus;
                     }
                     string Ord_LookDesignStatus = (dt_Data.Rows[k]["Ord_LookDesignStatus"].ToString().Trim() == "0" ? "未看" : "OK");
                     if (ArrLookDesignStatus.IndexOf(Ord_LookDesignStatus) == -1)
                     {
-                        ArrLookDesignStatus += Ord_LookDesignStatus;
+                        ArrLookDesignStatus += (ArrLookDesignStatus == "" ? "" : ",") + Ord_LookDesignStatus;
                     }
                     string Ord_TakePiecesStatus = dt_Data.Rows[k]["Ord_TakePiecesStatus"].ToString().Trim();
                     if (ArrTakePiecesStatus.IndexOf(Ord_TakePiecesStatus) == -1)
@@ -191,7 +193,9 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
 
                     // Dates are cut to yyyy-MM-dd, so two rows with the same day but different
                     // times collapse into one entry. A value that is not blank but cannot be
-                    // parsed as a date makes Convert.ToDateTime throw.
+                    // parsed as a date makes Convert.ToDateTime throw. Sub-orders on different
+                    // days give several dates, which a DateTime label cannot convert, so such a
+                    // print stops with 生成模板时错误.
                     string Ord_AppointmentTime = (dt_Data.Rows[k]["Ord_AppointmentTime"].ToString().Trim() == "" ? "" : Convert.ToDateTime(dt_Data.Rows[k]["Ord_AppointmentTime"]).ToString("yyyy-MM-dd"));
                     if (ArrAppointmentTime.IndexOf(Ord_AppointmentTime) == -1)
                     {
@@ -222,37 +226,37 @@ namespace OBLERIX.Software.MainBusiness.ReportPrint
                     string Ord_Photographer = (dt_Data.Rows[k]["Ord_Photographer"].ToString().Trim());
                     if (ArrPhotographer.IndexOf(Ord_Photographer) == -1)
                     {
-                        ArrPhotographer += Ord_Photographer;
+                        ArrPhotographer += (ArrPhotographer == "" ? "" : ",") + Ord_Photographer;
                     }
                     string Ord_MakeupArtist = (dt_Data.Rows[k]["Ord_MakeupArtist"].ToString().Trim());
                     if (ArrMakeupArtist.IndexOf(Ord_MakeupArtist) == -1)
                     {
-                        ArrMakeupArtist += Ord_MakeupArtist;
+                        ArrMakeupArtist += (ArrMakeupArtist == "" ? "" : ",") + Ord_MakeupArtist;
                     }
                     string Ord_EarlyRepairName = (dt_Data.Rows[k]["Ord_EarlyRepairName"].ToString().Trim());
                     if (ArrEarlyRepairName.IndexOf(Ord_EarlyRepairName) == -1)
                     {
-                        ArrEarlyRepairName += Ord_EarlyRepairName;
+                        ArrEarlyRepairName += (ArrEarlyRepairName == "" ? "" : ",") + Ord_EarlyRepairName;
                     }
                     string Ord_FilmSelectionName = (dt_Data.Rows[k]["Ord_FilmSelectionName"].ToString().Trim());
                     if (ArrFilmSelectionName.IndexOf(Ord_FilmSelectionName) == -1)
                     {
-                        ArrFilmSelectionName += Ord_FilmSelectionName;
+                        ArrFilmSelectionName += (ArrFilmSelectionName == "" ? "" : ",") + Ord_FilmSelectionName;
                     }
                     string Ord_RefinementName = (dt_Data.Rows[k]["Ord_RefinementName"].ToString().Trim());
                     if (ArrRefinementName.IndexOf(Ord_RefinementName) == -1)
                     {
-                        ArrRefinementName += Ord_RefinementName;
+                        ArrRefinementName += (ArrRefinementName == "" ? "" : ",") + Ord_RefinementName;
                     }
                     string Ord_DesignerName = (dt_Data.Rows[k]["Ord_DesignerName"].ToString().Trim());
                     if (ArrDesignerName.IndexOf(Ord_DesignerName) == -1)
                     {
-                        ArrDesignerName += Ord_DesignerName;
+                        ArrDesignerName += (ArrDesignerName == "" ? "" : ",") + Ord_DesignerName;
                     }
                     string Ord_LookDesignName = (dt_Data.Rows[k]["Ord_LookDesignName"].ToString().Trim());
                     if (ArrLookDesignName.IndexOf(Ord_LookDesignName) == -1)
                     {
-                        ArrLookDesignName += Ord_LookDesignName;
+                        ArrLookDesignName += (ArrLookDesignName == "" ? "" : ",") + Ord_LookDesignName;
                     }
                 }
                 // This overwrites the product summary built above for Ord_TakenStages. The

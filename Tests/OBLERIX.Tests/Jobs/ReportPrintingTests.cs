@@ -101,13 +101,14 @@ namespace OBLERIX.Tests.Jobs
         [Fact]
         public void AChildrensOrderReportShowsItsSubOrdersShootingAndStaff()
         {
-            // A children's order with two sub-orders: the first shot by admin on 2026-12-01, the second not yet shot.
+            // A children's order with two sub-orders shot on 2026-12-01: the first by admin, the second, still shooting, by 李四.
+            SQLHelper.ExecuteSql("insert into tb_ErpUser (User_Account, User_Name, User_EmployeeID) values ('lisi', N'李四', '20261217000002')");
             Assert.True(new BLL_ErpOrder().Add(new Model_ErpOrder { Ord_Number = "26121700001", Ord_Type = "1", Ord_Price = 1999m, Ord_CreateName = SuccessfulLogin.LoginUserModel.User_EmployeeID }));
-            foreach (string[] vice in new[] { new[] { "_001", "1", SuccessfulLogin.LoginUserModel.User_EmployeeID }, new[] { "_002", "0", "" } })
+            foreach (string[] vice in new[] { new[] { "_001", "1", SuccessfulLogin.LoginUserModel.User_EmployeeID }, new[] { "_002", "2", "20261217000002" } })
             {
                 SQLHelper.ExecuteSql("insert into tb_ErpOrderDigital (Ordv_Number, Ordv_ViceNumber, Ordv_DigitalNumber) values ('26121700001', @v, 0)", new SqlParameter("@v", "26121700001" + vice[0]));
                 SQLHelper.ExecuteSql("insert into tb_ErpOrdersPhotography (Ordpg_Number, Ordpg_ViceNumber, Ordpg_PhotographyStatus, Ordpg_Photographer, Ordpg_PhotographyTime) values ('26121700001', @v, @s, @p, @t)",
-                    new SqlParameter("@v", "26121700001" + vice[0]), new SqlParameter("@s", vice[1]), new SqlParameter("@p", vice[2]), new SqlParameter("@t", vice[1] == "1" ? (object)new DateTime(2026, 12, 1, 10, 0, 0) : DBNull.Value));
+                    new SqlParameter("@v", "26121700001" + vice[0]), new SqlParameter("@s", vice[1]), new SqlParameter("@p", vice[2]), new SqlParameter("@t", new DateTime(2026, 12, 1, vice[1] == "1" ? 10 : 14, 0, 0)));
             }
             // The 儿童版 layout as OrdersReportPrintFormMain's 保存 writes it.
             string label = "{{Name:\"{0}\",Value:\"{0}\",Column:\"{1}\",Type:\"{2}\",LocationWidth:\"10\",LocationHigh:\"{3}\",Align:\"Left\",WordPitch:\"0\","
@@ -143,10 +144,9 @@ namespace OBLERIX.Tests.Jobs
             Dictionary<string, string> printed = ((Panel)typeof(OBLERIX.Software.MainBusiness.ReportPrint.ReportPrintDataClass)
                 .GetField("Nowpanel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Controls.Cast<Control>().ToDictionary(c => c.Name, c => c.Text);
             Assert.Equal("26121700001", printed["lblOrd_Number"]);
-            Assert.Equal("管理员", printed["lblOrd_Photographer"]);
+            Assert.Equal("管理员,李四", printed["lblOrd_Photographer"]);
             Assert.Equal("2026-12-01", printed["lblOrd_PhotographyTime"]);
-            Assert.Contains("OK", printed["lblOrd_PhotographyStatus"]);
-            Assert.Contains("未拍", printed["lblOrd_PhotographyStatus"]);
+            Assert.Equal("OK,拍摄中", printed["lblOrd_PhotographyStatus"]);
         }
     }
 }
