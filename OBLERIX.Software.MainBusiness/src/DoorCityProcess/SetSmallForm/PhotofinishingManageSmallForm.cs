@@ -548,8 +548,7 @@ namespace OBLERIX.Software.MainBusiness.DoorCityProcess.SetSmallForm
                         {
                             // The rework cell holds text like "返工/[划痕]". The remark saved is the
                             // text between the first '[' and the first ']', so "返工/[划痕]" stores
-                            // "划痕". A text with no ']', such as "返工/" from the menu with no reason
-                            // chosen, stores an empty remark.
+                            // "划痕". A text with no ']' stores an empty remark.
                             reworkInfo = reworkInfo.Substring(reworkInfo.IndexOf('[') + 1, reworkInfo.Length - (reworkInfo.IndexOf('[') + 1));
                             // The rework reason is quote-doubled here because it comes from free
                             // text. The date cell is written as the "yyyy-MM-dd" string that the
